@@ -1,0 +1,21 @@
+using PELROTIX.Attributes;
+
+
+namespace PELROTIX.Integracie.CYTEBEX.ESONA.REST.v1.Classes
+{
+    /// <summary>
+    /// 
+    /// </summary>
+    public class InlineResponse400
+    {
+        /// <summary>
+        /// 
+        /// </summary>
+        public InlineResponse401IdentificationResp IdentificationResp { get; set; }
+
+        /// <summary>
+        /// 
+        /// </summary>
+        public InlineResponse400Result Result { get; set; }
+    }
+}//namespace

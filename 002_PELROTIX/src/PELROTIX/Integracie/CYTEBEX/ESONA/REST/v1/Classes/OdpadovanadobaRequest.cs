@@ -1,0 +1,11 @@
+using PELROTIX.Attributes;
+
+namespace PELROTIX.Integracie.CYTEBEX.ESONA.REST.v1.Classes
+{
+    /// <summary>
+    /// 
+    /// </summary>
+    public class OdpadovanadobaRequest : BaseObject
+    {
+    }
+}//namespace

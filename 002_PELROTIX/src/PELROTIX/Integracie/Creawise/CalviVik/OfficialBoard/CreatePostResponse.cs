@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace PELROTIX.Integracie.Creawise.CalviVik.OfficialBoard
+{
+    [DataContract]
+    public class CreatePostResponse : PostModel
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+
+using System.ComponentModel.DataAnnotations;
+using System.Linq.Expressions;
+
+
+namespace PELROTIX.Integracie.Melnenor.Belneno.Asset {
+	/// <summary>
+	/// A page of history records; the paging members come from PageResultBase.
+	/// </summary>
+	[DataContract]
+	public class AssetHistoryModelPageResult : PageResultBase<AssetHistoryModel> {
+	}
+	
+}

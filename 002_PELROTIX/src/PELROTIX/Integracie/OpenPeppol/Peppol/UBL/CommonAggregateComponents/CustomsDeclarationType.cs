@@ -1,0 +1,36 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents;
+
+
+namespace PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonAggregateComponents {
+    /// <remarks/>
+    [GeneratedCodeAttribute("XmlSchemaClassGenerator", "3.0.1356.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [XmlRoot("CustomsDeclaration", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+    [XmlType("CustomsDeclarationType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+    [DesignerCategoryAttribute("code")]
+    public class CustomsDeclarationType {
+
+        /// <remarks/>
+        [XmlElement("ID", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+        [Required(AllowEmptyStrings=true)]
+        public IdType Id {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [XmlElement("IssuerParty")]
+        public PartyType IssuerParty {
+            get;
+            set;
+        }
+    }
+}

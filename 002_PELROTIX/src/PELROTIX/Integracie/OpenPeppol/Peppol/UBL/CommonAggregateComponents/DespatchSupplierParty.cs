@@ -1,0 +1,19 @@
+namespace PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonAggregateComponents {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// A group of business terms providing information about the party from which the goods are sent.
+    /// </summary>
+    [GeneratedCodeAttribute("XmlSchemaClassGenerator", "3.0.1356.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategoryAttribute("code")]
+    [XmlRootAttribute("DespatchSupplierParty", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+    public class DespatchSupplierParty : SupplierPartyType
+    {
+    }
+}

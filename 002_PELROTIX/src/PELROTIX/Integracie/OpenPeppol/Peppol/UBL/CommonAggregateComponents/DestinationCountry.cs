@@ -1,0 +1,20 @@
+namespace PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonAggregateComponents {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Destination country stipulated in the transport contract.
+    /// </summary>
+    [GeneratedCodeAttribute("XmlSchemaClassGenerator", "3.0.1356.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategoryAttribute("code")]
+    [XmlRootAttribute("DestinationCountry", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+    public class DestinationCountry : CountryType
+    {
+
+    }
+}

@@ -1,0 +1,26 @@
+#pragma warning disable 1591
+
+namespace PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonAggregateComponents
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using System.Diagnostics;
+	using System.Xml.Serialization;
+
+	using PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents;
+
+	/// <summary>
+	///A period during which a goods to be delivered is estimated to arrive at the location of the buyer.>
+	/// </summary>
+	[XmlRoot("EstimatedDeliveryPeriod", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+	[DesignerCategory("code")]
+	[DebuggerStepThrough()]
+	[GeneratedCode("XmlSchemaClassGenerator", "3.0.1356.0")]
+	[Serializable()]
+	public class EstimatedDeliveryPeriod : PeriodType
+	{
+		
+	}
+}
+#pragma warning restore 1591

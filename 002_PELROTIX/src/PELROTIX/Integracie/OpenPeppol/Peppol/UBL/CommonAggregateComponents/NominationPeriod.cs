@@ -1,0 +1,20 @@
+using System.CodeDom.Compiler;
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonAggregateComponents
+{
+    [GeneratedCode("XmlSchemaClassGenerator", "3.0.1356.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlRoot("NominationPeriod", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+    public class NominationPeriod : PeriodType
+    {
+        public NominationPeriod()
+        {
+        }
+    }
+}

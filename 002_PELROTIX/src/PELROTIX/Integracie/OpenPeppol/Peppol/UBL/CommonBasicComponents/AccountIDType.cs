@@ -1,0 +1,21 @@
+using PELROTIX.Integracie.OpenPeppol.Peppol.UBL.UnqualifiedDataTypes;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Xml.Serialization;
+
+namespace PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents
+{
+    /// <summary>
+    /// An identifier for an account, typically provided by the payer accounting department.
+    /// </summary>
+    [Serializable]
+    [XmlType("AccountIDType", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [
+        System.CodeDom.Compiler.GeneratedCode("XmlSchemaClassGenerator", "3.0.1356.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlRoot("AccountID", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    public class AccountIdType : UnqualifiedDataTypes.IdentifierType
+    {
+    }
+}

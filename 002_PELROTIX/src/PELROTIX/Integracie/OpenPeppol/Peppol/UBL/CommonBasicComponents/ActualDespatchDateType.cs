@@ -1,0 +1,22 @@
+using PELROTIX.Integracie.OpenPeppol.Peppol.UBL.UnqualifiedDataTypes;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Xml.Serialization;
+
+namespace PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents
+{
+    /// <summary>
+    /// The year, month and day when the goods are dispatched using the UBL date format
+    /// (YYYY-MM-DD).
+    /// </summary>
+    [Serializable]
+    [XmlType("ActualDespatchDateType", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [
+        System.CodeDom.Compiler.GeneratedCode("XmlSchemaClassGenerator", "3.0.1356.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlRoot("ActualDespatchDate", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    public class ActualDespatchDateType : UnqualifiedDataTypes.DateType
+    {
+    }
+}

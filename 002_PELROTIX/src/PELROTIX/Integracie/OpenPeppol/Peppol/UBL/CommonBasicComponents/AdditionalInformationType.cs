@@ -1,0 +1,21 @@
+using PELROTIX.Integracie.OpenPeppol.Peppol.UBL.UnqualifiedDataTypes;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Xml.Serialization;
+
+namespace PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents
+{
+    /// <summary>
+    /// Additional textual information.
+    /// </summary>
+    [Serializable]
+    [XmlType("AdditionalInformationType", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [
+        System.CodeDom.Compiler.GeneratedCode("XmlSchemaClassGenerator", "3.0.1356.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlRoot("AdditionalInformation", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    public class AdditionalInformationType : UnqualifiedDataTypes.TextType
+    {
+    }
+}

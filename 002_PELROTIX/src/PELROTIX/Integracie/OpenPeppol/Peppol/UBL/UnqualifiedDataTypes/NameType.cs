@@ -1,0 +1,33 @@
+namespace PELROTIX.Integracie.OpenPeppol.Peppol.UBL.UnqualifiedDataTypes;
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "3.0.1356.0")]
+[global::System.SerializableAttribute()]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+[global::System.Xml.Serialization.XmlTypeAttribute("NameType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.AdditionalStreetNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.AliasNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.BlockNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.BrandNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.BuildingNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.CategoryNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.CityNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.CitySubdivisionNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.FamilyNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.FileNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.FirstNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.HolderNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.MiddleNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.ModelNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.NameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.OtherNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.RegistrationNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.RetailEventNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.RoamingPartnerNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.ServiceNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.StreetNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.TechnicalNameType))]
+[global::System.Xml.Serialization.XmlIncludeAttribute(typeof(global::PELROTIX.Integracie.OpenPeppol.Peppol.UBL.CommonBasicComponents.VesselNameType))]
+public partial class NameType : global::PELROTIX.Integracie.OpenPeppol.Peppol.CCTS.CCT.SchemaModule.TextType {
+}

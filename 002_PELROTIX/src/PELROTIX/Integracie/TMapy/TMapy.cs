@@ -1,0 +1,10 @@
+namespace PELROTIX.Integracie.TMapy
+{
+    /// <summary>
+    /// Has no members besides its constructor.
+    /// </summary>
+    public class TMapy
+    {
+        public TMapy() { }
+    }
+}

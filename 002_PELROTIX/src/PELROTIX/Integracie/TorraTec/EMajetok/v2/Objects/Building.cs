@@ -1,0 +1,35 @@
+namespace PELROTIX.Integracie.TorraTec.EMajetok.v2.Objects
+{
+
+	public class Building : Building_IN
+	{
+		public int? id;
+
+		/// <summary>
+		/// Returns a fresh Building_IN so id, which only Building holds, is left out.
+		/// </summary>
+		public Building_IN GetInValue()
+		{
+
+			var building = new Building_IN
+			{
+				iD3 = iD3,
+				primaryId = primaryId,
+				name = name,
+				description = description,
+			};
+
+			return building;
+
+		}
+	}
+
+	public class Building_IN
+	{
+		public string iD3;
+		public int? primaryId;
+		public string name;
+		public string description;
+	}
+
+}

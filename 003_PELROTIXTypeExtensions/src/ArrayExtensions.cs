@@ -1,0 +1,149 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace PELROTIX.TypeExtensions
+{
+    public static class ArrayExtensions
+    {
+        private static char[] PropertyValuePathSeparator = new[] { '.' };
+        private static char[] XmlValuePathSeparator = new[] { ':' };
+
+        /// <summary>
+        /// Overí, či objekt je vymenovateľné pole
+        /// </summary>
+        /// <param name="array"></param>
+        /// <returns></returns>
+        public static bool IsEnumerableArray(Object array)
+        {
+            if (!(array is IEnumerable))
+                return false;
+
+            return true;
+        }
+
+        /// <summary>
+        /// Pretransformuje pole na typované pole.
+        /// </summary>
+        /// <typeparam name="T">Ciele</typeparam>
+        /// <param name="array"></param>
+        /// <returns></returns>
+        public static T[] TransformArrayToTyped<T>(Object array)
+        {
+            IEnumerable enumerable = array as IEnumerable;
+            if (!(array is IEnumerable))
+                throw new Exception("Input object is not enumerable.");
+
+            IEnumerator enumerator = enumerable.GetEnumerator();
+            int counter = 0;
+            while (enumerator.MoveNext()) counter++;
+
+            // Reset is required for the second pass. An enumerator that does not support Reset
+            // throws here.
+            enumerator.Reset();
+
+            T[] result = new T[counter];
+            int i = 0;
+            while (enumerator.MoveNext())
+            {
+                // This is an unboxing or reference cast, not a conversion. A boxed int cannot be
+                // read as a long.
+                result[i] = (T)enumerator.Current;
+                i++;
+            }
+
+            return result;
+        }
+
+
+
+        /// <summary>
+        /// [SK] Rozdelí {ClassName}.{Property} alebo {Property} na typizovanú reprezentáciu
+        /// [EN] Split {ClassName}.{Property} or {Property} into represention.
+        /// </summary>
+        /// <param name="propertyValuePath"></param>
+        /// <returns></returns>
+        public static PropertySplitPath SplitPropertyValuePath(string propertyValuePath)
+        {
+            try
+            {
+                // A null path throws NullReferenceException here, and an empty path throws the
+                // explicit exception. Split never returns an empty array, so the next check cannot
+                // fire.
+                if (propertyValuePath.Length == 0)
+                    throw new Exception("string[] ArrayExtensions.SplitPropertyValuePath(string propertyValuePath) - Nenaplnená cesta prvku.");
+
+                string[] parsedPath = propertyValuePath.Split(PropertyValuePathSeparator);
+                if (parsedPath.Length == 0)
+                    throw new Exception("string[] ArrayExtensions.SplitXmlValuePath(string propertyValuePath) - Cestu prvku nie je možné rozdeliť.");
+
+                string currentProperty = parsedPath[0];
+                string nextProperty = "";
+                if (parsedPath.Length > 1)
+                    nextProperty = parsedPath[1];
+
+                PropertySplitPath propertySplitPath = new PropertySplitPath();
+                propertySplitPath.CurrentPropertyName = currentProperty;
+                propertySplitPath.NextPropertyName = nextProperty;
+                // Replace removes every occurrence of "Current.", not just the leading one.
+                // "A.B.A.C" becomes "B.C". When there is no separator the path stays unchanged.
+                propertySplitPath.PropertyValuePath = propertyValuePath.Replace($"{currentProperty}{PropertyValuePathSeparator[0].ToString()}", "");
+
+                return propertySplitPath;
+            }
+            catch
+            {
+
+                throw;
+            }
+        }
+
+
+        /// <summary>
+        /// Same rules as SplitPropertyValuePath, but with ':' as the separator. "a:b:c" gives
+        /// Current "a", Next "b" and path "b:c".
+        /// </summary>
+        public static XmlSplitPath SplitXmlValuePath(string xmlValuePath)
+        {
+            try
+            {
+                if (xmlValuePath.Length == 0)
+                    throw new Exception("string[] ArrayExtensions.SplitXmlValuePath(string xmlElementName, string xmlValuePath) - Nenaplnená cesta elementu XML.");
+
+                string[] parsedPath = xmlValuePath.Split(XmlValuePathSeparator);
+                if (parsedPath.Length == 0)
+                    throw new Exception("string[] ArrayExtensions.SplitXmlValuePath(string xmlElementName, string xmlValuePath) - Cestu elementu XML nie je možné rozdeliť.");
+
+                string currentXmlElement = parsedPath[0];
+                string nextXmlElement = "";
+                if (parsedPath.Length > 1)
+                    nextXmlElement = parsedPath[1];
+
+                XmlSplitPath xmlSplitPath = new XmlSplitPath();
+                xmlSplitPath.CurrentXmlElementName = currentXmlElement;
+                xmlSplitPath.NextXmlElementName = nextXmlElement;
+                // Every occurrence of "Current:" is removed, wherever it appears in the path.
+                xmlSplitPath.XmlValuePath = xmlValuePath.Replace($"{currentXmlElement}{XmlValuePathSeparator[0].ToString()}", "");
+
+                return xmlSplitPath;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+    }
+
+    public class PropertySplitPath
+    {
+        public string CurrentPropertyName;
+        public string NextPropertyName;
+        public string PropertyValuePath;
+    }
+    public class XmlSplitPath
+    {
+        public string CurrentXmlElementName;
+        public string NextXmlElementName;
+        public string XmlValuePath;
+    }
+}

@@ -1,0 +1,22 @@
+using PELROTIX.Core;
+using PELROTIX.Core.ClassStructure;
+using PELROTIX.Model;
+using PELROTIX.View.Interfaces;
+using PELROTIX.View.Views.Nordavan.Adresar_Imp;
+using PELROTIX.View.Views.Nordavan.Adresar_Import;
+
+namespace PELROTIX.View.Views.Nordavan
+{
+    /// <summary>
+    /// Holds no state or behaviour.
+    /// </summary>
+    public class Adresar
+    {
+        public Adresar()
+        {
+
+        }
+
+        
+    }
+}

@@ -1,0 +1,10 @@
+namespace PELROTIX.ProgramModules
+{
+    /// <summary>
+    /// Defines global program definitions.
+    /// </summary>
+    public static class Definitions
+    {
+        public const string ApplicationName = "PELROTIX";
+    }
+}

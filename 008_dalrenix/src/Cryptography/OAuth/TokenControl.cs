@@ -1,0 +1,10 @@
+namespace dalrenix.Cryptography.OAuth
+{
+    /// <summary>
+    /// Holds no state or behaviour.
+    /// </summary>
+    internal class TokenControl
+    {
+        public TokenControl() { }
+    }
+}

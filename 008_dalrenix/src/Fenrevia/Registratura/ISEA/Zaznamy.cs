@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace dalrenix.Fenrevia.Registratura.ISEA
+{
+  /// <summary>
+  /// Custom writer so the zaznamy element carries a pocet attribute with the number of records.
+  /// </summary>
+  public class Zaznamy : List<Zaznam>, IXmlSerializable
+  {
+    public XmlSchema GetSchema()
+    {
+      return null;
+    }
+
+    public void ReadXml(XmlReader reader)
+    {
+      // Write-only; deserializing a package is not supported.
+      throw new System.NotSupportedException();
+    }
+
+    public void WriteXml(XmlWriter writer)
+    {
+      writer.WriteAttributeString("pocet", Count.ToString());
+
+      // Each record gets its own zaznam root in the schema namespace; a new serializer is built on
+      // every call.
+      XmlRootAttribute rootAttribute = new XmlRootAttribute() { ElementName = "zaznam", Namespace = "http://www.minv.sk/isea/doc/zod/" };
+
+      XmlSerializer serializer = new XmlSerializer(typeof(Zaznam), rootAttribute);
+
+      foreach (Zaznam z in this)
+      {
+        serializer.Serialize(writer, z);
+      }
+    }
+  }
+}

@@ -1,0 +1,9 @@
+namespace dalrenix.Nases.UPVS
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    internal class CorporateBody
+    {
+    }
+}

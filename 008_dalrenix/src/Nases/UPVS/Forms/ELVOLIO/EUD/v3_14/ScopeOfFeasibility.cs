@@ -1,0 +1,48 @@
+using PELROTIX.Core.ClassStructure;
+using PELROTIX.Core.Services;
+using PELROTIX.Core.Resource;
+using PELROTIX.Core.Logger;
+using System.Xml.Serialization;
+using System.Drawing.Imaging;
+using dalrenix.Nases.UPVS.Forms.FormBase;
+using dalrenix.Nases.UPVS.Forms.Interfaces;
+
+namespace dalrenix.Nases.UPVS.Forms.ELVOLIO.EUD.v3_14
+{
+	/// <summary>
+	/// Code list reference for the scope of feasibility.
+	/// </summary>
+	public class ScopeOfFeasibility
+	{
+        private CodelistReference _Codelist;
+	    /// <summary>
+	    /// Non-null accessor; XML goes through XML_Codelist below.
+	    /// </summary>
+	    [XmlIgnore]
+	    public CodelistReference Codelist
+	    {
+	        get
+	        {
+	            if (_Codelist == null)
+	            {
+	                _Codelist = new CodelistReference();
+	            }
+	            return _Codelist;
+	        }
+	        set
+	        {
+	            _Codelist = value;
+	        }
+	    }
+
+	    /// <summary>
+	    /// Raw field view; null leaves the element out.
+	    /// </summary>
+	    [XmlElement(ElementName = "Codelist")]
+	    public CodelistReference XML_Codelist
+	    {
+	        get { return _Codelist; }
+	        set { _Codelist = value; }
+	    }
+    }
+}

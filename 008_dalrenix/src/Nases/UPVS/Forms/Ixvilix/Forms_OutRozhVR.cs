@@ -1,0 +1,162 @@
+using System.IO;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using System.Xml;
+using PELROTIX.Core;
+using PELROTIX.Core.ClassStructure.PropertyDefinitions;
+using PELROTIX.Core.Presenter;
+using PELROTIX.Model.Pages;
+using PELROTIX.Sql;
+using PELROTIX.Model;
+using dalrenix.Nases.UPVS.Console.Ixvilix;
+using dalrenix.Nases.UPVS.Forms.FormBase;
+using dalrenix.Nases.UPVS.Forms.Interfaces;
+
+namespace dalrenix.Nases.UPVS.Forms.Ixvilix
+{
+  /// <summary>
+  /// Root name is shared with the other decision forms; the namespace alone selects this variant
+  /// and must match the schema.
+  /// </summary>
+  [XmlRoot("Adjudgement", Namespace = "http://schemas.gov.sk/form/esmao.eforms.forms_outRozhvr/1.1")]
+  public class Forms_OutRozhVR: FormBaseMeta, IForm
+  {
+    [XmlElement(ElementName = "Sender", Order = 1)]
+    public Sender Sender { get; set; }
+
+    /// <summary>
+    /// Elements are written in Order sequence; keep numbers unique and in schema order.
+    /// </summary>
+    [XmlElement(ElementName = "Recipient", Order = 2)]
+    public Recipient Recipient { get; set; }
+    
+    [XmlArray(ElementName = "CreatorPersons", Order = 3)]
+    [XmlArrayItem(ElementName = "CreatorPerson")]
+    public List<CreatorPerson> CreatorPersons { get; set; }
+
+    [XmlElement(ElementName = "Handled", Order = 4)]
+    public Handled2 Handled { get; set; }
+    
+    [XmlElement(ElementName = "AdjudgementData", Order = 5)]
+    public AdjudgementData AdjudgementData { get; set; }
+    
+    [XmlElement(ElementName = "Attachment", Order = 6)]
+    public Attachment2 Attachment { get; set; }
+    
+    [XmlElement(ElementName = "ForInformation", Order = 7)]
+    public ForInformation ForInformation { get; set; }
+
+    [XmlElement(ElementName = "AdjudgementTechnicalData", Order = 8)]
+    public AdjudgementTechnicalData AdjudgementTechnicalData { get; set; }
+    
+    [XmlElement(ElementName = "ReferenceIdentifierList", Order = 9)]
+    public ReferenceIdentifierList ReferenceIdentifierList { get; set; }
+
+
+    /// <summary>
+    /// All children are created up front so serialization writes the complete tree and callers need
+    /// no null checks.
+    /// </summary>
+    public Forms_OutRozhVR()
+    {
+      this._meta_title = "Úradné rozhodnutie - do vlastných rúk";
+      this._meta_name = "esmao.eforms.forms_outRozhvr";
+      this._meta_version = "1.1";
+      this._meta_class = "EGOV_DOCUMENT";
+      this._meta_xsd = string.Empty;
+      this._meta_xsl = string.Empty;
+      this._meta_xsl_html = string.Empty;
+      this._VizualizaciaIbaUPVS = true;
+		
+      this.Sender = new Sender();
+      this.Recipient = new Recipient();
+      // One blank author entry by default; the list may be emptied through Remove_CreatorPersons.
+      this.CreatorPersons = new List<CreatorPerson>() { new CreatorPerson() };
+      this.Handled = new Handled2();
+      this.AdjudgementData = new AdjudgementData();
+      this.Attachment = new Attachment2();
+      this.ForInformation = new ForInformation() ;
+      this.AdjudgementTechnicalData = new AdjudgementTechnicalData();
+      this.ReferenceIdentifierList = new ReferenceIdentifierList();
+      
+      // FormObject points back at this instance for base class code.
+      this.FormObject = this;
+    }
+    
+    
+    #region FORM METHODS
+
+    /// <summary>
+    /// Always returns an empty result, so validation never fails here.
+    /// </summary>
+    public PropertyValidationResult ValidateValues_FormObject()
+    {
+      PropertyValidationResult result = new PropertyValidationResult();
+
+      return result;
+    }
+
+    public void Add_CreatorPersons()
+    {
+      this.CreatorPersons.Add(new CreatorPerson());
+    }
+
+    /// <summary>
+    /// Throws ArgumentOutOfRangeException outside 0 to Count minus 1.
+    /// </summary>
+    public CreatorPerson Get_CreatorPersons(int index)
+    {
+      return this.CreatorPersons[index];
+    }
+
+    public void Remove_CreatorPersons(int index)
+    {
+      this.CreatorPersons.RemoveAt(index);
+    }
+
+    #endregion FORM METHODS
+
+
+    /// <summary>
+    /// Returns null if the XML yields another type; malformed XML or a wrong root or namespace
+    /// throws InvalidOperationException.
+    /// </summary>
+    public IForm Deserialize_IForm(string content)
+    {
+    	using (StringReader reader = new StringReader(content))
+    	{
+    		XmlSerializer serializer = new XmlSerializer(GetType());
+    		return serializer.Deserialize(reader) as Forms_OutRozhVR;
+    	}        
+    }
+    
+    public Forms_OutRozhVR Deserialize(string content)
+    {
+    	using (StringReader reader = new StringReader(content))
+    	{
+    		XmlSerializer serializer = new XmlSerializer(GetType());
+    		return serializer.Deserialize(reader) as Forms_OutRozhVR;
+    	}    
+    }
+    
+    /// <summary>
+    /// Omits the XML declaration; the XmlWriter is disposed before the text is read so all output
+    /// is flushed.
+    /// </summary>
+    public string Serialize()
+    {
+      XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+      xmlWriterSettings.OmitXmlDeclaration = true;
+      using (StringWriter strWriter = new StringWriter())
+      {
+        using (XmlWriter xmlWriter = XmlWriter.Create(strWriter, xmlWriterSettings))
+        {
+          XmlSerializer serializer = new XmlSerializer(GetType());
+          serializer.Serialize(xmlWriter, this);
+        }
+
+        return strWriter.ToString();
+      }
+    }
+  }
+}

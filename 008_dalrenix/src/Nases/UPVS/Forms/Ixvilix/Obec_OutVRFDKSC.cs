@@ -1,0 +1,110 @@
+using System;
+using System.IO;
+using System.Xml.Serialization;
+using PELROTIX.Core.ClassStructure.PropertyDefinitions;
+using dalrenix.Nases.UPVS.Forms.FormBase;
+using dalrenix.Nases.UPVS.Forms.Interfaces;
+
+namespace dalrenix.Nases.UPVS.Forms.Ixvilix
+{
+	/// <summary>
+	/// This form uses version 201701.2. The namespace must match incoming XML exactly, or
+	/// Deserialize throws.
+	/// </summary>
+	[XmlRoot(ElementName = "E-form", Namespace = "http://schemas.gov.sk/form/esmao.eforms.bratislava.obec_outvrfdKSC/201701.2")]
+	public class Obec_OutVRFDKSC : FormBaseMeta, IForm
+	{
+		[XmlElement(ElementName = "MetaOptional", Order = 1)]
+		public MetaOptional MetaOptional { get; set; }
+		[XmlElement(ElementName = "Body", Order = 2)]
+		public Body Body { get; set; }
+
+		/// <summary>
+		/// This is the sealed variant of delivery into the recipient's own hands with a fiction of
+		/// delivery, so ZepRequired is true.
+		/// </summary>
+		public Obec_OutVRFDKSC()
+		{
+			// The metadata fields are set first, because MetaOptional below reads Meta_Name and
+			// Meta_Version.
+			_meta_title = "Výstupný dokument EGOV služby do vlastných rúk s fikciou doručenia pečatený";
+			_meta_name = "esmao.eforms.bratislava.obec_outvrfdKSC";
+			_meta_version = "201701.2";
+			_meta_class = "EGOV_DOCUMENT";
+			_meta_xsd = string.Empty;
+			_meta_xsl = string.Empty;
+			_meta_xsl_html = string.Empty;
+			_VizualizaciaIbaUPVS = true;
+
+			MetaOptional = new MetaOptional
+			{
+				ID = Meta_Name,
+				Name = "",
+				Description = "",
+				Gestor = "ESMaO",
+				RecipientId = "",
+				Version = Meta_Version,
+				ZepRequired = true,
+				EformUuid = "",
+				SenderID = ""
+			} ;
+			// The creation date is local time at construction. Deserialization overwrites it.
+			Body = new Body
+			{
+				Vec = "",
+				DatumVytvorenia = DateTime.Now,
+				TypVystupnehoDokumentu = "",
+				Sluzba = "",
+			};
+
+			_meta_DSignerXsl = "TXT";
+			FormObject = this;
+		}
+
+		public PropertyValidationResult ValidateValues_FormObject()
+		{
+			return new PropertyValidationResult();
+		}
+
+		/// <summary>
+		/// This returns null when the XML yields another type. Malformed XML throws.
+		/// </summary>
+		public IForm Deserialize_IForm(string content)
+		{
+			using (var reader = new StringReader(content))
+			{
+				var deserializer = new XmlSerializer(this.GetType());
+				return (deserializer.Deserialize(reader) as Obec_OutVRFDKSC);
+			}
+		}
+
+		public Obec_OutVRFDKSC Deserialize(string content)
+		{
+			using (var reader = new StringReader(content))
+			{
+				var deserializer = new XmlSerializer(this.GetType());
+				return (deserializer.Deserialize(reader)) as Obec_OutVRFDKSC;
+			}
+		}
+		/// <summary>
+		/// The output has no XML declaration, so it can be placed inside a larger envelope.
+		/// </summary>
+		public string Serialize()
+		{
+			var settings = new System.Xml.XmlWriterSettings();
+
+			settings.OmitXmlDeclaration = true;
+
+			using (var stringwriter = new System.IO.StringWriter())
+			{
+				using (var xmlWriter = System.Xml.XmlWriter.Create(stringwriter, settings))
+				{
+
+					var serializer = new XmlSerializer(this.GetType());
+					serializer.Serialize(xmlWriter, this);
+					return stringwriter.ToString();
+				}
+			}
+		}
+	}
+}

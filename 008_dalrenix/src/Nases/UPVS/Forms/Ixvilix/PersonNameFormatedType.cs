@@ -1,0 +1,29 @@
+using System.Xml.Serialization;
+using System.Xml;
+using PELROTIX.Core;
+using PELROTIX.Core.ClassStructure.PropertyDefinitions;
+using PELROTIX.Core.Presenter;
+using PELROTIX.Model.Pages;
+using PELROTIX.Sql;
+using PELROTIX.Model;
+using dalrenix.Nases.UPVS.Console.Ixvilix;
+using dalrenix.Nases.UPVS.Forms.FormBase;
+using dalrenix.Nases.UPVS.Forms.Interfaces;
+
+namespace dalrenix.Nases.UPVS.Forms.Ixvilix
+{
+  /// <summary>
+  /// Holds a single preformatted name string rather than split given and family names.
+  /// </summary>
+  public class PersonNameFormatedType
+  {
+    [XmlElement(ElementName = "FormattedName", Order = 1)]
+    public string FormattedName { get; set; }
+
+    public PersonNameFormatedType()
+    {
+      // Empty string keeps the element in the output; null would omit it.
+      this.FormattedName = "";
+    }
+  }
+}

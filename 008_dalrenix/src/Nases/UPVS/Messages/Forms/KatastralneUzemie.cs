@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using System.ServiceModel;
+
+namespace dalrenix.Nases.UPVS.Messages.Forms
+{
+    /// <summary>
+    /// Code/name pair inherited from Template_Typ, set empty here.
+    /// </summary>
+    public class KatastralneUzemie : Template_Typ
+    {
+        public KatastralneUzemie()
+        {
+            this.pCode = "";
+            this.name = "";
+        }
+    }
+}

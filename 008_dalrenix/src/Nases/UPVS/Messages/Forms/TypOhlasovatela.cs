@@ -1,0 +1,14 @@
+namespace dalrenix.Nases.UPVS.Messages.Forms
+{
+    /// <summary>
+    /// Reporter type code and name pair.
+    /// </summary>
+    public class TypOhlasovatela : Template_Typ
+    {
+        public TypOhlasovatela()
+        {
+            pCode = "";
+            name = "";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace dalrenix.Nases.UPVS
+{
+    /// <summary>
+    /// UPVS attributes holding only the eDesk status.
+    /// </summary>
+    public class UPVSAttributes
+    {
+        public EeDeskStatus eDeskStatus;
+    }
+}

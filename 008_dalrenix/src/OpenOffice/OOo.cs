@@ -1,0 +1,10 @@
+namespace dalrenix.OpenOffice
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    public class OOo
+    {
+        
+    }
+}

@@ -1,0 +1,16 @@
+namespace PELROTIX.Core
+{
+	/// <summary>
+	/// Application module groups. Unspecified is the default value 0.
+	/// </summary>
+	public enum ModuleGroup
+	{
+		Unspecified,
+		Ucto,
+		Posta,
+		DaP,
+		EvidObyv,
+		Majetok,
+		Mzdy
+	}
+}

@@ -1,0 +1,11 @@
+namespace PELROTIX.Core.Text.Documents
+{
+	/// <summary>
+	/// Paper orientation of a printed page.
+	/// </summary>
+	public enum PageOrientation
+	{
+		Portrait,
+		Landscape,
+	}
+}

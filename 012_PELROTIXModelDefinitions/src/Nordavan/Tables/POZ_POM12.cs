@@ -1,0 +1,133 @@
+using PELROTIX.SQL.MSSQL;
+using PELROTIX.TypeExtensions;
+using System;
+
+namespace PELROTIX.Model.Definitions.Nordavan.Tables
+{
+    /// <summary>
+    /// Row class for "POZ_POM12". Its columns match POZ_POM11 except that there is no POPIS, so
+    /// edits to a shared column belong in both classes.
+    /// </summary>
+    public class POZ_POM12 : ModelDataTable, Model.Interfaces.ITableDataClass
+    {
+        // statické definície
+        public static DBObjectDefinition_Table DefinitionTable_Base_Static
+        {
+            // The table name is resolved again on every access.
+            get { return DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("POZ_POM12"); }
+        }
+        // aktuálna trieda
+        public DBObjectDefinition_Table DefinitionTable_Base
+        {
+            get { return DefinitionTable_Base_Static; }
+        }
+
+		#region ************************************************************** Vlastnosti
+		public String ICO_DLZNIK
+        {
+            // This is a direct cast. Null reads back as null, but DBNull throws
+            // InvalidCastException.
+            get { return (string)GetColumnValue("ICO_DLZNIK"); }
+            // A null value passes through the redundant String cast to ToValue.
+            set { SetColumnValue("ICO_DLZNIK", ((String)value).ToValue()); }
+        }
+        public string UIHeader_ICO_DLZNIK { get { return this.GetColumn("ICO_DLZNIK").UIHeader; } }
+        public string UIDescription_ICO_DLZNIK { get { return this.GetColumn("ICO_DLZNIK").UIDescription; } }
+        #endregion
+		#region ************************************************************** Vlastnosti
+		public String NAZ_DLZNIK
+        {
+            get { return (string)GetColumnValue("NAZ_DLZNIK"); }
+            set { SetColumnValue("NAZ_DLZNIK", ((String)value).ToValue()); }
+        }
+        public string UIHeader_NAZ_DLZNIK { get { return this.GetColumn("NAZ_DLZNIK").UIHeader; } }
+        public string UIDescription_NAZ_DLZNIK { get { return this.GetColumn("NAZ_DLZNIK").UIDescription; } }
+        #endregion
+		#region ************************************************************** Vlastnosti
+		public Decimal vynos
+        {
+            // Only a boxed decimal unboxes here. Null, DBNull or a boxed double throws.
+            get { return (decimal)GetColumnValue("vynos"); }
+            // The value is stored boxed as decimal, which keeps the getter's unboxing valid.
+            set { SetColumnValue("vynos", value); }
+        }
+        public string UIHeader_vynos { get { return this.GetColumn("vynos").UIHeader; } }
+        public string UIDescription_vynos { get { return this.GetColumn("vynos").UIDescription; } }
+        #endregion
+		#region ************************************************************** Vlastnosti
+		public String MENA
+        {
+            get { return (string)GetColumnValue("MENA"); }
+            set { SetColumnValue("MENA", ((String)value).ToValue()); }
+        }
+        public string UIHeader_MENA { get { return this.GetColumn("MENA").UIHeader; } }
+        public string UIDescription_MENA { get { return this.GetColumn("MENA").UIDescription; } }
+        #endregion
+		#region ************************************************************** Vlastnosti
+		/// <summary>
+		/// DATUM_S is kept as text. No date parsing happens here.
+		/// </summary>
+		public String DATUM_S
+        {
+            get { return (string)GetColumnValue("DATUM_S"); }
+            set { SetColumnValue("DATUM_S", ((String)value).ToValue()); }
+        }
+        public string UIHeader_DATUM_S { get { return this.GetColumn("DATUM_S").UIHeader; } }
+        public string UIDescription_DATUM_S { get { return this.GetColumn("DATUM_S").UIDescription; } }
+        #endregion
+		#region ************************************************************** Vlastnosti
+		public Decimal zost_BO
+        {
+            get { return (decimal)GetColumnValue("zost_BO"); }
+            set { SetColumnValue("zost_BO", value); }
+        }
+        public string UIHeader_zost_BO { get { return this.GetColumn("zost_BO").UIHeader; } }
+        public string UIDescription_zost_BO { get { return this.GetColumn("zost_BO").UIDescription; } }
+        #endregion
+		#region ************************************************************** Vlastnosti
+		public Decimal zost_MO
+        {
+            get { return (decimal)GetColumnValue("zost_MO"); }
+            set { SetColumnValue("zost_MO", value); }
+        }
+        public string UIHeader_zost_MO { get { return this.GetColumn("zost_MO").UIHeader; } }
+        public string UIDescription_zost_MO { get { return this.GetColumn("zost_MO").UIDescription; } }
+        #endregion
+		#region ************************************************************** Vlastnosti
+		public Int32 por
+        {
+            // The por value must be stored as a boxed int, or the read throws.
+            get { return (int)GetColumnValue("por"); }
+            set { SetColumnValue("por", value); }
+        }
+        public string UIHeader_por { get { return this.GetColumn("por").UIHeader; } }
+        public string UIDescription_por { get { return this.GetColumn("por").UIDescription; } }
+        #endregion
+		#region ************************************************************** Vlastnosti
+		public String rok
+        {
+            get { return (string)GetColumnValue("rok"); }
+            set { SetColumnValue("rok", ((String)value).ToValue()); }
+        }
+        /// <summary>
+        /// The header is looked up from the column definition by the same literal as the property.
+        /// </summary>
+        public string UIHeader_rok { get { return this.GetColumn("rok").UIHeader; } }
+        public string UIDescription_rok { get { return this.GetColumn("rok").UIDescription; } }
+        #endregion
+
+        #region ************************************************************** KONŠTRUKTOR
+        // KONŠTRUKTOR
+        // základný konštruktor
+        public POZ_POM12() : base()
+        {
+            // nastaví záhládné definície
+            this.DefinitionTable = DefinitionTable_Base_Static;
+            // reset stĺpcov a ich hodnôt
+            this.ResetColumns();
+            // nastavenie, že je všetko nezmenené
+            this.SetUnchanged();
+        }
+        #endregion // KONŠTRUKTOR 
+    }
+}

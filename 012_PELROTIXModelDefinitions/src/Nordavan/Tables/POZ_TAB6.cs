@@ -1,0 +1,128 @@
+namespace PELROTIX.Model.Definitions.Nordavan.Tables
+{
+    using PELROTIX.Model.Interfaces;
+    using PELROTIX.SQL.MSSQL;
+
+    using static PELROTIX.TypeExtensions.StringExtensions;
+
+    /// <summary>
+    /// Row class for table POZ_TAB6 of the Nordavan group. Every property reads or writes one
+    /// column by its name string, so renaming a column means changing both the getter and the
+    /// setter strings.
+    /// </summary>
+    public class POZ_TAB6 : ModelDataTable, ITableDataClass
+    {
+        // static accessors of the database, table and columns, which can be used even without instantiation of the class.
+
+        public new static DBObjectDefinition_Table DefinitionTable_Base_Static => DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("POZ_TAB6");
+
+        // assessor of the database, table and colums from the instance
+
+        public new DBObjectDefinition_Table DefinitionTable_Base => DefinitionTable_Base_Static;
+
+        // BEGIN accessors of tables
+
+        public string polozka {
+            // A plain cast: a null value comes back as null, but a DBNull or any non-string value
+            // throws InvalidCastException.
+            get => (string)GetColumnValue("polozka");
+            // ToValue is an extension call, so a null value is still passed through it rather than
+            // failing here.
+            set => SetColumnValue("polozka", value.ToValue());
+        }
+
+        public string UIHeader_polozka => GetColumn("polozka").UIHeader;
+
+        public string UIDescription_polozka => GetColumn("polozka").UIDescription;
+
+        public decimal CR {
+            // Unboxing needs a boxed decimal. Null throws NullReferenceException, and DBNull or a
+            // boxed int or double throws InvalidCastException. The same applies to every decimal
+            // column below.
+            get => (decimal)GetColumnValue("CR");
+            set => SetColumnValue("CR", value);
+        }
+
+        public string UIHeader_CR => GetColumn("CR").UIHeader;
+
+        public string UIDescription_CR => GetColumn("CR").UIDescription;
+
+        public decimal ZOST_MO {
+            get => (decimal)GetColumnValue("ZOST_MO");
+            set => SetColumnValue("ZOST_MO", value);
+        }
+
+        public string UIHeader_ZOST_MO => GetColumn("ZOST_MO").UIHeader;
+
+        public string UIDescription_ZOST_MO => GetColumn("ZOST_MO").UIDescription;
+
+        public decimal presun {
+            get => (decimal)GetColumnValue("presun");
+            set => SetColumnValue("presun", value);
+        }
+
+        public string UIHeader_presun => GetColumn("presun").UIHeader;
+
+        public string UIDescription_presun => GetColumn("presun").UIDescription;
+
+        public decimal tvorba {
+            get => (decimal)GetColumnValue("tvorba");
+            set => SetColumnValue("tvorba", value);
+        }
+
+        public string UIHeader_tvorba => GetColumn("tvorba").UIHeader;
+
+        public string UIDescription_tvorba => GetColumn("tvorba").UIDescription;
+
+        public decimal znizenie {
+            get => (decimal)GetColumnValue("znizenie");
+            set => SetColumnValue("znizenie", value);
+        }
+
+        public string UIHeader_znizenie => GetColumn("znizenie").UIHeader;
+
+        public string UIDescription_znizenie => GetColumn("znizenie").UIDescription;
+
+        public decimal zrusenie {
+            get => (decimal)GetColumnValue("zrusenie");
+            set => SetColumnValue("zrusenie", value);
+        }
+
+        public string UIHeader_zrusenie => GetColumn("zrusenie").UIHeader;
+
+        public string UIDescription_zrusenie => GetColumn("zrusenie").UIDescription;
+
+        public decimal ZOST_BO {
+            get => (decimal)GetColumnValue("ZOST_BO");
+            set => SetColumnValue("ZOST_BO", value);
+        }
+
+        public string UIHeader_ZOST_BO => GetColumn("ZOST_BO").UIHeader;
+
+        public string UIDescription_ZOST_BO => GetColumn("ZOST_BO").UIDescription;
+
+        public string UCTY {
+            get => (string)GetColumnValue("UCTY");
+            set => SetColumnValue("UCTY", value.ToValue());
+        }
+
+        public string UIHeader_UCTY => GetColumn("UCTY").UIHeader;
+
+        public string UIDescription_UCTY => GetColumn("UCTY").UIDescription;
+
+        #region Constructors and class functions
+
+        public POZ_TAB6() : base()
+        {
+            // Order matters: the definition is set first, then the columns are reset, then the row
+            // is marked unchanged, so a new instance starts with no pending change.
+            DefinitionTable = DefinitionTable_Base_Static;
+
+            ResetColumns();
+
+            SetUnchanged();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,16 @@
+using dalrenix.Controls;
+using dalrenix.Support;
+using dalrenix.Fenrevia.Logging;
+
+namespace ElviVik
+{
+    /// <summary>
+    /// Has no state or behaviour; the constructor is empty.
+    /// </summary>
+    internal class DC_NastaveniaWindow
+    {
+        public DC_NastaveniaWindow()
+        {
+        }
+    }
+}
