@@ -14,7 +14,7 @@ namespace PELROTIX.TypeExtensions
         /// </summary>
         /// <param name="array"></param>
         /// <returns></returns>
-        public static bool IsEnumerableArray(Object array)
+        public static bool IsEnumerableArray(this Object array)
         {
             if (!(array is IEnumerable))
                 return false;
@@ -28,7 +28,7 @@ namespace PELROTIX.TypeExtensions
         /// <typeparam name="T">Ciele</typeparam>
         /// <param name="array"></param>
         /// <returns></returns>
-        public static T[] TransformArrayToTyped<T>(Object array)
+        public static T[] TransformArrayToTyped<T>(this Object array)
         {
             IEnumerable enumerable = array as IEnumerable;
             if (!(array is IEnumerable))

@@ -66,7 +66,7 @@ namespace PELROTIX.TypeExtensions
         /// Maps null to DBNull.Value so it can be bound as a database parameter. Every other
         /// NullableXToDBValue helper follows this same rule.
         /// </summary>
-        public static object NullableBoolToDBValue(bool? sender)
+        public static object NullableBoolToDBValue(this bool? sender)
         {
             if (sender.HasValue)
                 return sender.Value;

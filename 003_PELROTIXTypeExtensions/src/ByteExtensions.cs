@@ -16,7 +16,7 @@ namespace PELROTIX.TypeExtensions
             return result;
         }
 
-        public static object NullableByteToDBValue(byte? sender)
+        public static object NullableByteToDBValue(this byte? sender)
         {
             if (sender.HasValue)
                 return sender.Value;
@@ -24,7 +24,7 @@ namespace PELROTIX.TypeExtensions
                 return DBNull.Value;
         }
 
-        public static object NullableByteArrayToDBValue(byte[] sender)
+        public static object NullableByteArrayToDBValue(this byte[] sender)
         {
             if (sender != null)
                 return sender;
@@ -81,7 +81,7 @@ namespace PELROTIX.TypeExtensions
         /// <summary>
         /// Returns a new array with bytes1 followed by bytes2. Null inputs throw.
         /// </summary>
-        public static byte[] MergeBytes(byte[] bytes1, byte[] bytes2)
+        public static byte[] MergeBytes(this byte[] bytes1, byte[] bytes2)
         {
             try
             {
@@ -109,7 +109,7 @@ namespace PELROTIX.TypeExtensions
         /// <summary>
         /// Compares element by element. A null array throws instead of comparing equal.
         /// </summary>
-        public static bool CompareByteArrays(byte[] bytes1, byte[] bytes2)
+        public static bool CompareByteArrays(this byte[] bytes1, byte[] bytes2)
         {
             if (bytes1.Length != bytes2.Length)
                 return false;

@@ -180,7 +180,7 @@ namespace PELROTIX.TypeExtensions
                 return DBNull.Value;
         }
 
-        public static object NullableDateTimeToDBValue(DateTime? sender)
+        public static object NullableDateTimeToDBValue(this DateTime? sender)
         {
             if (sender.HasValue)
                 return sender.Value;

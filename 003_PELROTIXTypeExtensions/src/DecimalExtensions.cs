@@ -4,7 +4,7 @@ namespace PELROTIX.TypeExtensions
 {
     public static class DecimalExtensions
     {
-        public static object NullableDecimalToDBValue(decimal? sender)
+        public static object NullableDecimalToDBValue(this decimal? sender)
         {
             if (sender.HasValue)
                 return sender.Value;

@@ -4,7 +4,7 @@ namespace PELROTIX.TypeExtensions
 {
     public static class GuidExtensions
     {
-        public static object NullablGuidToDBValue(Guid? sender)
+        public static object NullablGuidToDBValue(this Guid? sender)
         {
             if (sender.HasValue)
                 return sender.Value;

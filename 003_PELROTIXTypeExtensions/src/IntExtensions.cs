@@ -37,7 +37,7 @@ namespace PELROTIX.TypeExtensions
             return result;
         }
 
-        public static object NullableIntToDBValue(int? sender)
+        public static object NullableIntToDBValue(this int? sender)
         {
             if (sender.HasValue)
                 return sender.Value;
@@ -45,7 +45,7 @@ namespace PELROTIX.TypeExtensions
                 return DBNull.Value;
         }
 
-        public static object NullableInt64ToDBValue(long? sender)
+        public static object NullableInt64ToDBValue(this long? sender)
         {
             if (sender.HasValue)
                 return sender.Value;
@@ -53,7 +53,7 @@ namespace PELROTIX.TypeExtensions
                 return DBNull.Value;
         }
 
-        public static int NullableIntReplaceIfEmpty(int? sender, int replace)
+        public static int NullableIntReplaceIfEmpty(this int? sender, int replace)
         {
             if (sender.HasValue && sender.Value != 0)
                 return sender.Value;

@@ -20,7 +20,7 @@ namespace PELROTIX.TypeExtensions
         /// <summary>
         /// Throws on a null list or a null element, because Equals is called on each element.
         /// </summary>
-        public static bool Contains(List<string> list, string value, StringComparison comparisonType)
+        public static bool Contains(this List<string> list, string value, StringComparison comparisonType)
         {
             for (int i = 0; i < list.Count; i++)
                 if (list[i].Equals(value, comparisonType))

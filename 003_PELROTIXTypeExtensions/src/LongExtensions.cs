@@ -2,9 +2,9 @@ using System;
 
 namespace PELROTIX.TypeExtensions
 {
-    public class LongExtensions
+    public static class LongExtensions
     {
-        public static object NullableLongToDBValue(long? sender)
+        public static object NullableLongToDBValue(this long? sender)
         {
             if (sender.HasValue)
                 return sender.Value;

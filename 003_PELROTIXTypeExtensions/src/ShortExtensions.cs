@@ -9,7 +9,7 @@ namespace PELROTIX.TypeExtensions
         /// A plain static method, not an extension method. Missing values map to DBNull for
         /// database parameters.
         /// </summary>
-        public static Object NullableShortToDBValue(short? sender)
+        public static Object NullableShortToDBValue(this short? sender)
         {
             if (sender.HasValue)
             {

@@ -156,6 +156,11 @@ namespace PELROTIX.SQL.MSSQL
       return this.CommandQuery;
     }
 
+    public SQLQuery GetQuery(string methodName)
+    {
+      return GetQuery(new SQLQueryCallerID(methodName));
+    }
+
     /// <summary>
     /// Runs the query either directly on the shared connection or inside the caller's transaction.
     /// The query text and parameters are cleared afterwards, so the same query object can be

@@ -43,6 +43,12 @@ namespace PELROTIX.SQL.MSSQL
             }
         }
 
+        public string UIDescription
+        {
+            get { return this.Column_Description; }
+            set { this.Column_Description = value; }
+        }
+
         private string _uiheader;
         public string UIHeader
         {

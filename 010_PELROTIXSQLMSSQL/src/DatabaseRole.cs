@@ -45,6 +45,7 @@ namespace PELROTIX.SQL.MSSQL
         /// <summary>
         /// db_securityadmin
         /// </summary>
-        db_securityadmin
+        db_securityadmin,
+        undefined
     }
 }

@@ -16,6 +16,11 @@ namespace PELROTIX.SQL.MSSQL
         /// <summary>
         /// Provádí statement, ktorý vracia scalar value (SELECT COUNT atd.).
         /// </summary>
-        Scalar
+        Scalar,
+        ExecuteNonQuery = NonQuery,
+        ExecuteReader = Reader,
+        Query = Reader,
+        Table = Reader,
+        Single = Scalar
     }
 }

@@ -20,7 +20,7 @@ namespace PELROTIX.SQL.MSSQL
         /// Doubles every single quote so the text can sit inside a quoted SQL literal, for example
         /// it's becomes it''s. Other characters are left unchanged, and a null value throws.
         /// </summary>
-        public static string GetEscapeString(string value)
+        public static string GetEscapeString(this string value)
         {
             return value.Replace("'", "''");
         }
@@ -35,7 +35,7 @@ namespace PELROTIX.SQL.MSSQL
         /// case, such as Float or Real, return an empty string, which leaves the declaration
         /// without a type.
         /// </summary>
-        public static string GetQueryString_Declare_Type(SqlDbType type, int size, int precision, int scale, bool isNumeric)
+        public static string GetQueryString_Declare_Type(this SqlDbType type, int size, int precision, int scale, bool isNumeric)
         {
             switch (type)
             {
@@ -237,7 +237,7 @@ namespace PELROTIX.SQL.MSSQL
             return SqlDbTypeToStringType(sqlParameter.SqlDbType, sqlParameter.Size, sqlParameter.Precision, sqlParameter.Scale, isNumeric);
         }
 
-        public static string SqlDbTypeToStringType(DBObjectDefinition_Column column)
+        public static string SqlDbTypeToStringType(this DBObjectDefinition_Column column)
         {
             return SqlDbTypeToStringType(column.Type, (int)column.Size, (int)column.Precision, (int)column.Scale, column.IsNumeric);
         }
@@ -361,7 +361,7 @@ namespace PELROTIX.SQL.MSSQL
         /// Quoting is done by the server's QUOTENAME, so the rules and the result length are those
         /// of SQL Server. A null connector falls back to the default connector.
         /// </summary>
-        public static string QuoteName(Connector connector, string name, bool defaultQuotes, string quotes)
+        public static string QuoteName(this Connector connector, string name, bool defaultQuotes, string quotes)
         {
             if (connector == null) connector = Connector.DefaultConnector;
             string query;
@@ -383,8 +383,8 @@ namespace PELROTIX.SQL.MSSQL
 
             return result;
         }
-        public static string QuoteName(Connector connector, string name, bool defaultQuotes) { return QuoteName(connector, name, defaultQuotes, null); }
-        public static string QuoteName(Connector connector, string name) { return QuoteName(connector, name, true, null); }
+        public static string QuoteName(this Connector connector, string name, bool defaultQuotes) { return QuoteName(connector, name, defaultQuotes, null); }
+        public static string QuoteName(this Connector connector, string name) { return QuoteName(connector, name, true, null); }
 
         /// <summary>
         /// Sends the value as a VarChar parameter and returns what the server echoes back, so the
@@ -409,7 +409,7 @@ namespace PELROTIX.SQL.MSSQL
         /// Reads the clock of the database server, not of the local machine, so timestamps agree
         /// across clients that use the same server.
         /// </summary>
-        public static DateTime GetServerTime(Connector connector)
+        public static DateTime GetServerTime(this Connector connector)
         {
             if (connector == null) connector = Connector.DefaultConnector;
             object result;
@@ -423,7 +423,7 @@ namespace PELROTIX.SQL.MSSQL
         }
         public static DateTime GetServerTime() { return GetServerTime(null); }
 
-        public static string GetServerTimeStamp1(Connector connector)
+        public static string GetServerTimeStamp1(this Connector connector)
         {
             if (connector == null) connector = Connector.DefaultConnector;
             object result;

@@ -1,4 +1,3 @@
-using PELROTIX.ConsoleWork;
 using System;
 using System.Data;
 

@@ -1,4 +1,3 @@
-using PELROTIX.ConsoleWork;
 using PELROTIX.TypeExtensions;
 using System;
 using System.Collections.Generic;

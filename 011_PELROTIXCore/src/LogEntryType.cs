@@ -7,6 +7,14 @@ namespace PELROTIX.Core
 	{
 		General,
 		Begin,
-		End
+		End,
+		BeginCall = Begin, BeginOfMethod = Begin, Beginning = Begin, ENTER = Begin, ENTRY = Begin, Enter = Begin,
+		Entering = Begin, Entry = Begin, MethodBeginning = Begin, MethodBegins = Begin, MethodCallStart = Begin,
+		METHOD_START = Begin, Method_Entrance = Begin, Open = Begin, OperationEntry = Begin, Start = Begin,
+		StartOfMethod = Begin, StartOperation = Begin, VstupMetody = Begin,
+		CLOSE = End, Close = End, EXIT = End, EndCall = End, EndOK = End, EndOfMethod = End, EndOperation = End,
+		Exit = End, FinishSuccessfully = End, Leaving = End, METHOD_END = End, MethodCallEnd = End, MethodEnding = End,
+		MethodEnds = End, Method_Exit = End, OperationExit = End, RETURN = End, VystupMetody = End,
+		INIT = General, Commit = General, Debug = General, Info = General
 	}
 }

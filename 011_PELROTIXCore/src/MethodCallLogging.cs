@@ -39,7 +39,7 @@ namespace PELROTIX.Core
         public static bool LogToFile = false;
         public static bool LogToEvents = false;
 
-        public static EventLog EventLog { get; set; }
+        public static System.Diagnostics.EventLog EventLog { get; set; }
 
         #endregion Public properties
 

@@ -11,6 +11,9 @@ namespace PELROTIX.Core
 		DaP,
 		EvidObyv,
 		Majetok,
-		Mzdy
+		Mzdy,
+		Accounting = Ucto,
+		Soc,
+		Nordavan
 	}
 }

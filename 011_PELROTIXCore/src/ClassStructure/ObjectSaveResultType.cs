@@ -7,6 +7,11 @@ namespace PELROTIX.Core.ClassStructure
 	{
 		Undefined,
 		New,
-		Replace
+		Replace,
+		Add = New,
+		Edit = Replace,
+		Edited = Replace,
+		Modified = Replace,
+		Update = Replace
 	}
 }

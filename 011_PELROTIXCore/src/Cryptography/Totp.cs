@@ -24,7 +24,7 @@ namespace PELROTIX.Core.Cryptography
 		    if (BitConverter.IsLittleEndian)
 			    Array.Reverse(steps); // toto musí byť v big endian
 
-			var hash = Core.Data.Encryption.Hash.GetHash(Data.Encryption.Hash.HashAlg.HMACSHA1, steps, key);
+			var hash = Hash.GetHash(Hash.HashAlg.HMACSHA1, steps, key);
 			// convert the resulting 4 byte substring into a 31 bit unsigned integer
 			int start = hash[hash.Length - 1] & 0x0F;
 			// Masking the top byte with 0x7F keeps the result positive, so the modulo below is

@@ -12,6 +12,8 @@ namespace PELROTIX.Core.Cryptography
 		Numeric = 1 << 0,
 		Alphanumeric = 1 << 1,
 		Masked = 1 << 2,
-		Plain = 1 << 3
+		Plain = 1 << 3,
+		Keyboard = Masked,
+		Graphical = Plain
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using PELROTIX.Core.Security;
 
 namespace PELROTIX.Core.Cryptography
 {

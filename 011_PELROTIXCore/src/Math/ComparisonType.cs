@@ -13,6 +13,13 @@ namespace PELROTIX.Core.Math
 		LessThanEquals,
 		StartsWith,
 		EndsWith,
-		Contains
+		Contains,
+		Equal = Equals,
+		NotEqual = NotEquals,
+		GreaterThan = MoreThan,
+		GreaterThantOrEqual = MoreThanEquals,
+		LessThanOrEqual = LessThanEquals,
+		Left = StartsWith,
+		Right = EndsWith
 	}
 }

@@ -6,6 +6,7 @@ namespace PELROTIX.Core.Data.Addresses
     public enum AddressType
     {
         Street,
-        RegistrationNumber
+        RegistrationNumber,
+        LandParcel
     }
 }
