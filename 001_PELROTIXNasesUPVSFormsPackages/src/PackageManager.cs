@@ -276,7 +276,7 @@ namespace PELROTIX.Nases.UPVS.Forms.Packages
             byte[] tmp = WebClient.DownloadData($"{"https://formulare.slovensko.sk"}/_layouts/eFLCM/GetEFormArtefact.aspx?ac=4&vid={identifier}&sid=&vh={v[0]}&vl={v[1]}");
             // FileMode.Create truncates any existing file. Whatever the portal returned is stored
             // unchanged as the zip.
-            using (FileStream fs = new FileStream(packagePath, FileMode.Create, FileAccess.ReadWrite))
+            using (System.IO.FileStream fs = new System.IO.FileStream(packagePath, FileMode.Create, FileAccess.ReadWrite))
             {
                 using (BinaryWriter bw = new BinaryWriter(fs))
                 {
