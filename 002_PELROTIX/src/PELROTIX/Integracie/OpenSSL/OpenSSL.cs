@@ -3,7 +3,7 @@ namespace PELROTIX.Integracie.OpenSSL
     using System;
     using System.Diagnostics;
     using System.Windows;
-    using Microsoft.Win32;
+    using global::Microsoft.Win32;
 
 
     public class OpenSSL

@@ -7,7 +7,7 @@ using System.Text;
 using System.Net;
 using System.Linq;
 using System.Net.Http;
-using System.Web.Helpers;
+using System.Web.Script.Serialization;
 
 namespace PELROTIX.Integracie.CYTEBEX.ESONA.REST.v1
 {
@@ -258,7 +258,7 @@ namespace PELROTIX.Integracie.CYTEBEX.ESONA.REST.v1
             // all.
             if (data != null)
             {
-                string strData = System.Web.Helpers.Json.Encode(data);
+                string strData = new JavaScriptSerializer().Serialize(data);
                 postBytes = Encoding.UTF8.GetBytes(strData);
             }
             else postBytes = new byte[0];
@@ -345,7 +345,7 @@ namespace PELROTIX.Integracie.CYTEBEX.ESONA.REST.v1
 
             // The decode only checks that the body fits the code-list shape, and a mismatch
             // throws; the raw JSON string is what gets returned.
-            InlineResponse200 dyn_response = Json.Decode(result, typeof(InlineResponse200));
+            InlineResponse200 dyn_response = new JavaScriptSerializer().Deserialize<InlineResponse200>(result);
 
             return result;
         }//method
@@ -384,7 +384,7 @@ namespace PELROTIX.Integracie.CYTEBEX.ESONA.REST.v1
 
             // The body must be a JSON array of subjects, or the decode throws; the caller still
             // receives the raw string.
-            List<SubjektResponse> dyn_response = Json.Decode(result, typeof(List<SubjektResponse>));
+            List<SubjektResponse> dyn_response = new JavaScriptSerializer().Deserialize<List<SubjektResponse>>(result);
 
             return result;
         }//method
@@ -421,7 +421,7 @@ namespace PELROTIX.Integracie.CYTEBEX.ESONA.REST.v1
 
             // The body must be a JSON array of containers, or the decode throws before anything is
             // returned.
-            List<OdpadovanadobaResponse> dyn_response = Json.Decode(result, typeof(List<OdpadovanadobaResponse>));
+            List<OdpadovanadobaResponse> dyn_response = new JavaScriptSerializer().Deserialize<List<OdpadovanadobaResponse>>(result);
 
 
             return result;
@@ -444,7 +444,7 @@ namespace PELROTIX.Integracie.CYTEBEX.ESONA.REST.v1
 
             // A successful response carries an identification and a processing result, and the
             // decode throws if the body does not fit that shape.
-            InlineResponse2001 dyn_inlineResponse200 = Json.Decode(result, typeof(InlineResponse2001));
+            InlineResponse2001 dyn_inlineResponse200 = new JavaScriptSerializer().Deserialize<InlineResponse2001>(result);
 
 
             return result;
@@ -463,7 +463,7 @@ namespace PELROTIX.Integracie.CYTEBEX.ESONA.REST.v1
                                           ContentType_JSON,
                                           REST_Method_POST, null, body);
 
-            InlineResponse2001 dyn_inlineResponse200 = Json.Decode(result, typeof(InlineResponse2001));
+            InlineResponse2001 dyn_inlineResponse200 = new JavaScriptSerializer().Deserialize<InlineResponse2001>(result);
 
 
             return result;
@@ -482,7 +482,7 @@ namespace PELROTIX.Integracie.CYTEBEX.ESONA.REST.v1
                                           ContentType_JSON,
                                           REST_Method_POST, null, body);
 
-            InlineResponse2001 dyn_inlineResponse200 = Json.Decode(result, typeof(InlineResponse2001));
+            InlineResponse2001 dyn_inlineResponse200 = new JavaScriptSerializer().Deserialize<InlineResponse2001>(result);
 
 
             return result;
@@ -501,7 +501,7 @@ namespace PELROTIX.Integracie.CYTEBEX.ESONA.REST.v1
                                           ContentType_JSON,
                                           REST_Method_POST, null, body);
 
-            InlineResponse2001 dyn_inlineResponse200 = Json.Decode(result, typeof(InlineResponse2001));
+            InlineResponse2001 dyn_inlineResponse200 = new JavaScriptSerializer().Deserialize<InlineResponse2001>(result);
 
 
             return result;

@@ -1,8 +1,6 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using PELROTIX.Core.Log;
-using PELROTIX.TypeExtensions.Double;
 using PELROTIX.TypeExtensions;
 using System.Linq.Expressions;
 

@@ -1,4 +1,3 @@
-using PELROTIX.Attributes;
 
 
 namespace PELROTIX.Integracie.CYTEBEX.ESONA.REST.v1.Classes

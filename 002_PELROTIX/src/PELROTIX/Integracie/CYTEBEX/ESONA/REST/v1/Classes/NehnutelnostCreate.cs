@@ -1,4 +1,3 @@
-using PELROTIX.Attributes;
 using System.Collections.Generic;
 
 namespace PELROTIX.Integracie.CYTEBEX.ESONA.REST.v1.Classes

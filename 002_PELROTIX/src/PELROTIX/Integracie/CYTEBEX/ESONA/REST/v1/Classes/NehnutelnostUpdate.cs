@@ -1,4 +1,3 @@
-using PELROTIX.Attributes;
 using System.Collections.Generic;
 
 
