@@ -174,7 +174,7 @@ namespace PELROTIX.SQL.MSSQL
         }
         public string GetUpdateString(bool includeIdentityColumns)
         {
-            return GetUpdateString(false, HelperSQLTable.QueryLevel.Advanced);
+            return GetUpdateString(includeIdentityColumns, HelperSQLTable.QueryLevel.Advanced);
         }
         public string GetUpdateString(HelperSQLTable.QueryLevel queryLevel)
         {
