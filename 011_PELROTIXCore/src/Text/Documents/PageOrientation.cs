@@ -7,5 +7,7 @@ namespace PELROTIX.Core.Text.Documents
 	{
 		Portrait,
 		Landscape,
+		portrait = Portrait,
+		landscape = Landscape,
 	}
 }
