@@ -9,7 +9,7 @@ namespace Fenrevia.IRSP.Ext.UI.ViewModel
     /// <summary>
     /// One issue row, extended with a background "ignore" action and its busy and error state.
     /// </summary>
-    public sealed class Message : Data.SqlClient.Objects.IRSP.Issue, IDisposable, INotifyPropertyChanged
+    public sealed class Message : Ext.Data.SqlClient.Objects.IRSP.Issue, IDisposable, INotifyPropertyChanged
     {
         public event ExceptionEventHandler ExceptionOccured;
         public event EventHandler MessageIgnored;
@@ -150,7 +150,7 @@ namespace Fenrevia.IRSP.Ext.UI.ViewModel
         void OnWorkerDoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             // Description is passed as typed and may be null if the user entered nothing.
-            e.Result = Data.SqlClient.Objects.IRSP.IgnoreIssue(RECORDID, "debug", Description);
+            e.Result = Ext.Data.SqlClient.Objects.IRSP.IgnoreIssue(RECORDID, "debug", Description);
         }
 
         void OnWorkerIsBusyChanged(object sender, EventArgs e)
