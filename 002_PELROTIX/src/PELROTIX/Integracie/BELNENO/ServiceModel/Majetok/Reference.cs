@@ -2,7 +2,7 @@ namespace PELROTIX.Integracie.BELNENO.ServiceModel.Majetok {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://assetvendor.example/BELNENO_API")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://melnenor.sk/BELNENO_API")]
     public class GetInventoryAssetsRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -47,7 +47,7 @@ namespace PELROTIX.Integracie.BELNENO.ServiceModel.Majetok {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://assetvendor.example/BELNENO_API")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://melnenor.sk/BELNENO_API")]
     public class GetInventoryAssetsExRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -92,7 +92,7 @@ namespace PELROTIX.Integracie.BELNENO.ServiceModel.Majetok {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://assetvendor.example/BELNENO_API")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://melnenor.sk/BELNENO_API")]
     public class GetAssetsHistoryCountRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -125,7 +125,7 @@ namespace PELROTIX.Integracie.BELNENO.ServiceModel.Majetok {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://assetvendor.example/BELNENO_API")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://melnenor.sk/BELNENO_API")]
     public class GetAssetsHistoryRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -158,7 +158,7 @@ namespace PELROTIX.Integracie.BELNENO.ServiceModel.Majetok {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://assetvendor.example/BELNENO_API")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://melnenor.sk/BELNENO_API")]
     public class GetAssetsHistoryExRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -191,7 +191,7 @@ namespace PELROTIX.Integracie.BELNENO.ServiceModel.Majetok {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://assetvendor.example/BELNENO_API")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://melnenor.sk/BELNENO_API")]
     public class GetAssetDocumentsRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
