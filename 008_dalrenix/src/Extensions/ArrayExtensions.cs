@@ -20,7 +20,7 @@ namespace dalrenix.Extensions
 		/// <param name="xmlValuePath">Parameter špecifikuje cestu elementu XML.</param>
 		/// <exception cref="Exception">Výnimka, ktorá nastane ak je cesta prázdna alebo
 		/// ju nie je možné rozdeliť.</exception>
-		public static SplitPath SplitXmlValuePath(string xmlValuePath)
+		public static SplitPath SplitXmlValuePath(this string xmlValuePath)
 		{
 			try
 			{

@@ -6,5 +6,7 @@ namespace PELROTIX.Core.ClassStructure.PropertyDefinitions
 	public interface IPropertyDefinition
 	{
 		PropertyValidationResult ValidateValue(string valuePath);
+
+		void SetFieldValue(string xmlValuePath, object value);
 	}
 }

@@ -122,7 +122,7 @@ namespace dalrenix.Nases.UPVS.Forms
         /// Only direct child names are accepted. The value must be a string or null, otherwise the
         /// cast throws InvalidCastException to the caller.
         /// </summary>
-        public void SetFieldValue(String xmlValuePath, Object value)
+        public void SetFieldValue(String xmlValuePath, object value)
         {
             try
             {

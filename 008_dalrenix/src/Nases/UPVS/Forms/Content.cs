@@ -121,7 +121,7 @@ namespace dalrenix.Nases.UPVS.Forms
         /// Unknown names throw. The message names the current and the requested element, for
         /// example Content and Foo.
         /// </summary>
-        public void SetFieldValue(String xmlValuePath, Object value)
+        public void SetFieldValue(String xmlValuePath, object value)
         {
             try
             {

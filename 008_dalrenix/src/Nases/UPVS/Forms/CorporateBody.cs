@@ -3,21 +3,13 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-using PELROTIX.ProgramModules;
-using dalrenix.EF.UPVS.Forms.ERZ_PODANIE_17;
 using dalrenix.General;
 using dalrenix.Nases.UPVS.Forms;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
-using PELROTIX.GUI;
-using VOGUIClasses;
 using System.IO;
 using PELROTIX.SQL;
-using VOSQLClasses;
-using PELROTIX.TaskProgressHost;
-using Atributy = dalrenix.Nases.UPVS.Forms.AtributyFormularov;
 using dalrenix.Extensions;
-using PELROTIX.Model.Interfaces;
 
 namespace dalrenix.Nases.UPVS.Forms
 {

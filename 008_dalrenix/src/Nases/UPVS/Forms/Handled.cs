@@ -380,7 +380,7 @@ namespace dalrenix.Nases.UPVS.Forms
         /// Dates arrive as dd.MM.yyyy or the empty mask and go to s_FromDayDate or s_Date. Text
         /// values are normalized to LF.
         /// </summary>
-        public void SetFieldValue(String xmlValuePath, Object value)
+        public void SetFieldValue(String xmlValuePath, object value)
         {
             try
             {

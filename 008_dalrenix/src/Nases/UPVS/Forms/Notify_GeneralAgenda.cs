@@ -1,10 +1,8 @@
 using System.Xml.Serialization;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-using dalrenix.Documents;
 using dalrenix.Extensions;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
-using dalrenix.Templates;
 
 namespace dalrenix.Nases.UPVS.Forms {
   /// <summary>

@@ -3,15 +3,10 @@ using System.Xml.Serialization;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
 using dalrenix.Extensions;
 using dalrenix.General;
-using PELROTIX.Core.Extensions;
-using dalrenix.Extensions.Codelists;
 using PELROTIX.TypeExtensions;
-using PELROTIX.GUI.AppearanceManagement;
 using System.Data.SqlClient;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
-using dalrenix.Nases.Integrations.Business;
 using PELROTIX.Nases;
-using dalrenix.Nases.Integrations.Business.Serializables;
 
 namespace dalrenix.Nases.UPVS.Forms {
   /// <summary>

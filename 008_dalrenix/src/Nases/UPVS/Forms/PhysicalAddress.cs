@@ -1,8 +1,5 @@
 using dalrenix.Extensions;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-using PELROTIX.Core.Validator.EmailValidator;
-using PELROTIX.Core.Validator.RegexValidator;
-using PELROTIX.ProgramModules.SelectHelpers;
 using dalrenix.ResponseHandling;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using System.Xml.Serialization;

@@ -5,16 +5,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using dalrenix.Configuration;
-using dalrenix.DataConversion;
 using dalrenix.Extensions;
 using dalrenix.General;
-using dalrenix.Manipulation;
-using dalrenix.Nases.UPVS.Communication.Input;
-using dalrenix.Nases.UPVS.Communication.Output;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
-using dalrenix.Tokenizer;
 
 namespace dalrenix.Nases.UPVS.Forms
 {

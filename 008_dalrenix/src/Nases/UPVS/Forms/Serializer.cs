@@ -60,9 +60,9 @@ namespace dalrenix.Nases.UPVS.Forms
       return "";
     }
 
-    private GeneralAgenda.GeneralAgenda Deserialize_GeneralAgenda(string content)
+    private GeneralAgenda Deserialize_GeneralAgenda(string content)
     {
-      GeneralAgenda.GeneralAgenda generalAgenda = new GeneralAgenda.GeneralAgenda();
+      GeneralAgenda generalAgenda = new GeneralAgenda();
       return generalAgenda.Deserialize(content);
     }
     #endregion

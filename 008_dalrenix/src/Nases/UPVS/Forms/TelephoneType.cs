@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using dalrenix.General;
 using dalrenix.Extensions;
-using dalrenix.Nases.UPVS.Forms.Registratura;
 
 namespace dalrenix.Nases.UPVS.Forms
 {

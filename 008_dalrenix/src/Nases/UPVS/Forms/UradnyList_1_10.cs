@@ -299,7 +299,7 @@ namespace dalrenix.Nases.UPVS.Forms
 			
 		#endregion
 		
-		public Response SetFieldValue(string xmlValuePath, Object value) {
+		public Response SetFieldValue(string xmlValuePath, object value) {
 
 			try {
 				// The path is consumed one element at a time. The first element selects the part,

@@ -6,12 +6,10 @@ using System.Xml.Serialization;
 
 
 
-using dalrenix.Collections;
 using dalrenix.Extensions; // String extensions
 
 using dalrenix.General; // NotifyBase
 
-using dalrenix.Data.OTD;
 
 namespace dalrenix.Nases.UPVS.Forms
 {

@@ -1,8 +1,6 @@
 using dalrenix.Extensions;
 using System.Xml;
 using System.Xml.Serialization;
-using dalrenix.Nases.ESBAV_DatovaObalka;
-using dalrenix.Nases.UPVS.Messages.Classes;
 
 namespace dalrenix.Nases.UPVS.Messages
 {

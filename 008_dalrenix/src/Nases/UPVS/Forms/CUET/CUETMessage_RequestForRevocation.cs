@@ -1,9 +1,7 @@
 using System;
 using PELROTIX.Core.ClassStructure;
-using PELROTIX.Core.CommonEnums;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
-using dalrenix.Nases.UPVS.Forms.Services;
 using System.Xml.Serialization;
 using System.IO;
 using System.Xml;

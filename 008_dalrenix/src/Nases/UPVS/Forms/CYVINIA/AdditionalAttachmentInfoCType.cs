@@ -2,8 +2,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Documents;
 
 namespace dalrenix.Nases.UPVS.Forms.CYVINIA
 {

@@ -1,5 +1,4 @@
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-using PELROTIX.Core.Controller;
 using PELROTIX.Core.ClassStructure;
 using System;
 using System.Xml.Serialization;

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Documents;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 
 namespace dalrenix.Nases.UPVS.Forms.CYVINIA

@@ -2,8 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using PELROTIX.Core.Files;
-using PELROTIX.Core.Repository.Base;
 using dalrenix.General;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.Nases.UPVS.Forms.Interfaces;

@@ -2,7 +2,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System;
 using System.Windows;
-using System.Windows.Controls;
 
 namespace dalrenix.Nases.UPVS.Forms.CYVINIA
 {

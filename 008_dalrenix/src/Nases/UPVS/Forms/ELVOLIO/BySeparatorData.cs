@@ -5,7 +5,6 @@ using dalrenix.General;
 using PELROTIX.Core.ClassStructure;
 using System;
 using dalrenix.Extensions;
-using dalrenix.Nases.UPVS.Integration;
 using dalrenix.Nases.UPVS.Forms;
 
 

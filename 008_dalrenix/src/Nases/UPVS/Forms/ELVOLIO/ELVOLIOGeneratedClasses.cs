@@ -3,14 +3,10 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
     using System.Xml.Serialization;
     using System;
     using System.Data.OleDb;
-    using dalrenix.XmlLib;
     using dalrenix.Extensions;
     using System.Windows;
-    using System.Windows.Controls;
     using System.Xml;
     using dalrenix.General;
-    using dalrenix.Security;
-    using dalrenix.Validation;
 #pragma warning disable  // Disable all warnings
 
     /// <summary>

@@ -5,7 +5,6 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 	using System.Collections.Generic;
 	using dalrenix.General;
 	using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-	using PELROTIX.Nases.FSeD;
 	using dalrenix.Extensions;
 	
 	/// <summary>

@@ -6,7 +6,6 @@ using System.Xml;
 using System.Web;
 
 using dalrenix.Extensions;
-using ZenmeNex.Common;
 
 
 namespace dalrenix.Nases.UPVS.Forms.ELVOLIO

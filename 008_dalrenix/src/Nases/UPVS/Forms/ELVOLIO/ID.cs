@@ -7,7 +7,6 @@ using System.Xml;
 using System.Web;
 
 using dalrenix.Extensions;
-using ZenmeNex.Common;
 
 
 

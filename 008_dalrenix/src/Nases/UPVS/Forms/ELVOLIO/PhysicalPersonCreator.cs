@@ -2,13 +2,8 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO {
     using System;
     using System.Collections.Generic;
     using System.Xml.Serialization;
-    using PELROTIX.Core.Extensions;
     using PELROTIX.Core.ClassStructure.PropertyDefinitions;
     using dalrenix.General;
-    using VOGUIClasses;
-    using XSharp.RT;
-    using static XSharp.RT.Functions;
-    using static dalrenix.global;
 
 
 

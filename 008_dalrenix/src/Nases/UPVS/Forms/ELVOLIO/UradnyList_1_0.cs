@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 using System.IO;
-using PELROTIX.Core.ClassStructure.Abstract;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 using dalrenix.Nases.UPVS.Forms.FormBase;

@@ -1,7 +1,5 @@
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-using PELROTIX.Core.ClassStructure.PropertyValidate;
 using PELROTIX.Nases.UPVS.Forms;
-using PELROTIX.Nases.UPVS.Forms.budget;
 using PELROTIX.Nases.UPVS.Forms.Packages;
 using System;
 using System.Collections.Generic;
@@ -16,7 +14,6 @@ using System.Xml.Xsl;
 using dalrenix.Extensions;
 using dalrenix.General;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
-using dalrenix.Nases.UPVS.Forms.SPF.pojednavanie;
 using dalrenix.PDFFO;
 using dalrenix.ResponseHandling;
 using dalrenix.Fenrevia.DaP;

@@ -1,5 +1,4 @@
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-using PELROTIX.Nases.UPVS.Forms.budget;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using dalrenix.Nases.UPVS.Forms.FormBase;

@@ -2,11 +2,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using PELROTIX.Core;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-using PELROTIX.Core.Presenter;
-using PELROTIX.Model.Pages;
-using PELROTIX.Sql;
-using PELROTIX.Model;
-using dalrenix.Nases.UPVS.Console.Ixvilix;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 

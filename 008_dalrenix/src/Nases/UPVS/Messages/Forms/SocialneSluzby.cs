@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections;
-using System.Web.Helpers;
 
 namespace dalrenix.Nases.UPVS.Messages.Forms
 {

@@ -16,9 +16,9 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
         /// result. However, an exception thrown by any helper ends the call, and no partly filled
         /// Body is returned.
         /// </summary>
-        public static Body Parse_Eform_Body(System.Xml.XmlNode p_xmlNode)
+        public static Forms.Body Parse_Eform_Body(System.Xml.XmlNode p_xmlNode)
         {
-            Body l_body = new Body();
+            Forms.Body l_body = new Forms.Body();
             if (p_xmlNode != null)
             {
                 XmlNode l_node = null;

@@ -1,10 +1,7 @@
 using dalrenix.Nases.UPVS.Messages.Forms;
 using System.Web;
 using System.Xml;
-using dalrenix.Nases.UPVS.Messages.Enumerations;
-using PELROTIX.Nases.UPVS.Messages;
 using PELROTIX.Core;
-using VOSQLClasses;
 
 namespace dalrenix.Nases.UPVS.Messages.Parser {
     public partial class MessageParser {

@@ -1,6 +1,5 @@
 using System.Xml;
 
-using PELROTIX.Model;
 using System.Xml.Serialization;
 using dalrenix.Nases.UPVS.Messages.Forms;
 

@@ -2,9 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 
-using dalrenix.Nases.UPVS.Messages.Collections;
 using dalrenix.Nases.UPVS.Messages.Forms;
-using dalrenix.Nases.UPVS.Messages.Business;
 using dalrenix.Extensions;
 
 namespace dalrenix.Nases.UPVS.Messages.Parser

@@ -1,9 +1,5 @@
 using PELROTIX.Core.ClassStructure;
-using PELROTIX.Core.Services;
-using PELROTIX.Core.Resource;
-using PELROTIX.Core.Logger;
 using System.Xml.Serialization;
-using System.Drawing.Imaging;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 
