@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using PELROTIX.Core.Interfaces;
 
@@ -74,7 +75,7 @@ namespace PELROTIX.Core
         /// oznami UI metode ze nastala zmena v objekte
         /// </summary>
         /// <param name="propertyName"></param>
-        protected void NotifyPropertyChanged(string propertyName)
+        protected void NotifyPropertyChanged([CallerMemberName] string propertyName = null)
         {
             NotifyPropertyChanged(propertyName, true);
         }

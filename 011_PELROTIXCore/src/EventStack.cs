@@ -37,6 +37,10 @@ namespace PELROTIX.Core
         {
             Stack.Add(item);
         }
+        public void AddItem(object sender, EventType eventType)
+        {
+            AddItem(sender, eventType, null);
+        }
         public void AddItem(object sender, EventType eventType, object args)
         {
             AddItem( new EventStackItem() {Sender = sender, EventType = eventType, Args = args });
