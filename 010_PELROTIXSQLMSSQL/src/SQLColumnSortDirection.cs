@@ -6,6 +6,21 @@ namespace PELROTIX.SQL.MSSQL
     public enum SQLColumnSortDirection
     {
         ASC,
-        DESC
+        DESC,
+        // Names other versions of the model use. SQL text takes the keyword from ToSQLString.
+        Ascending = ASC,
+        Asc = ASC,
+        sdASC = ASC,
+        Acsending = ASC,
+        NONE = ASC,
+        Descending = DESC
+    }
+
+    public static class SQLColumnSortDirectionExtensions
+    {
+        public static string ToSQLString(this SQLColumnSortDirection direction)
+        {
+            return direction == SQLColumnSortDirection.DESC ? "DESC" : "ASC";
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace PELROTIX.Model.Definitions.DMS
 	{
 		public static ModelDatabase Init()
 		{
-			var def = new ModelDatabase();
+			var def = new ModelDatabase(null, null);
 			def.Group = "Dms";
 			def.Name = "DMS";
 			def.Users.Add(new DBObjectDefinition_User { ParentDatabase = def, Name = "tl" });

@@ -1,11 +1,9 @@
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.Core.Engine;
 
 using PELROTIX.Model.Interfaces;
 using PELROTIX.Model.Update;
 using PELROTIX.Model.Definitions.PELROTIX2.Tables;
 
-using PELROTIX.SQL.Interfaces;
 using PELROTIX.TypeExtensions;
 
 

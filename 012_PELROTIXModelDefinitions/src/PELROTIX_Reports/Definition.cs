@@ -1,5 +1,4 @@
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.Interfaces;
 
 using PELROTIX.Model.Interfaces;
 using PELROTIX.Model.Definitions.PELROTIX_Reports.Tables;

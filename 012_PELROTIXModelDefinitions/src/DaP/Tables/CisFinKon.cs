@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 
-using PELROTIX.Core.Global;
 using PELROTIX.SQL.MSSQL;
 
 using PELROTIX.TypeExtensions;

@@ -4,9 +4,7 @@ using System.Data.SqlClient;
 using System.Data;
 using PELROTIX.TypeExtensions;
 using PELROTIX.Core;
-using PELROTIX.Model.Classes.DatabaseDefinition;
 using PELROTIX.Model.Interfaces;
-using PELROTIX.Model.Modules;
 
 namespace PELROTIX.Model.Definitions.DaP.Tables
 {

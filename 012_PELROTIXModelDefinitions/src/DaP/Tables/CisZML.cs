@@ -3,9 +3,7 @@ using PELROTIX.SQL.MSSQL;
 using System.Data.SqlClient;
 using PELROTIX.TypeExtensions;
 using PELROTIX.Core;
-using PELROTIX.Model.Classes.DatabaseDefinition;
 using PELROTIX.Model.Interfaces;
-using PELROTIX.Model.Modules;
 
 namespace PELROTIX.Model.Definitions.DaP.Tables
 {

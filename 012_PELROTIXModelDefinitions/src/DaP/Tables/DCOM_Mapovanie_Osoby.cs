@@ -18,7 +18,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
             get
             {
                 // The name must stay equal to the Name set in Definition() below.
-                return PELROTIX.SQL.MSSQL.DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("DCOM_Mapovanie_Osoby");
+                return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("DCOM_Mapovanie_Osoby");
             }
         }
         /// <summary>

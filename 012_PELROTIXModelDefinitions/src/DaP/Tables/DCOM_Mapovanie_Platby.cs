@@ -19,7 +19,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
             {
                 // Looked up by group and table name on every read, not cached. The name must stay
                 // equal to the Name given in Definition().
-                return PELROTIX.SQL.MSSQL.DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("DCOM_Mapovanie_Platby");
+                return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("DCOM_Mapovanie_Platby");
             }
         }
         /// <summary>

@@ -1,13 +1,6 @@
 using System;
 using System.Data;
-using PELROTIX.Model.Base;
 using PELROTIX.Model.Interfaces;
-using PELROTIX.Model.Permits;
-using PELROTIX.Objects.Database;
-using PELROTIX.Objects.Database.EntityGenerator;
-using PELROTIX.Objects.Model;
-using PELROTIX.Objects.Model.Base;
-using PELROTIX.Objects.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
 

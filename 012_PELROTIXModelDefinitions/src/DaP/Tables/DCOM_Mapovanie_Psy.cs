@@ -1,5 +1,4 @@
 using PELROTIX.Core;
-using PELROTIX.Model.Definitions.Tables;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
 using System;
@@ -21,10 +20,10 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         /// same holds for every other getter below that uses a plain cast.
         /// </summary>
         public int Id { get { return (int)GetColumnValue("Id"); } set { SetColumnValue("Id", value); } }
-        public int Rodcis { get { return ConvertToInt32Value(GetColumnValue("Rodcis")); } set { SetColumnValue("Rodcis", value); } }
-        public int Porcis { get { return ConvertToInt32Value(GetColumnValue("Porcis")); } set { SetColumnValue("Porcis", value); } }
+        public int Rodcis { get { return PELROTIX.TypeExtensions.ObjectExtensions.ConvertToInt32Value(GetColumnValue("Rodcis")); } set { SetColumnValue("Rodcis", value); } }
+        public int Porcis { get { return PELROTIX.TypeExtensions.ObjectExtensions.ConvertToInt32Value(GetColumnValue("Porcis")); } set { SetColumnValue("Porcis", value); } }
         public string DruhSadzby { get { return (string)GetColumnValue("DruhSadzby"); } set { SetColumnValue("DruhSadzby", value.ToValue()); } }
-        public int Sub_Pes_Id { get { return ConvertToInt32Value(GetColumnValue("Sub_Pes_Id")); } set { SetColumnValue("Sub_Pes_Id", value); } }
+        public int Sub_Pes_Id { get { return PELROTIX.TypeExtensions.ObjectExtensions.ConvertToInt32Value(GetColumnValue("Sub_Pes_Id")); } set { SetColumnValue("Sub_Pes_Id", value); } }
         public string DCOM_Id { get { return (string)GetColumnValue("DCOM_Id"); } set { SetColumnValue("DCOM_Id", value.ToValue()); } }
         public string Nazov { get { return (string)GetColumnValue("Nazov"); } set { SetColumnValue("Nazov", value.ToValue()); } }
         public string PesPlemeno { get { return (string)GetColumnValue("PesPlemeno"); } set { SetColumnValue("PesPlemeno", value.ToValue()); } }
@@ -40,22 +39,22 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         public string CipoveCislo { get { return GetColumnValue("CipoveCislo").ToStringValue(); } set { SetColumnValue("CipoveCislo", value.ToDBValue()); } }
         public string CisloZnamky { get { return GetColumnValue("CisloZnamky").ToStringValue(); } set { SetColumnValue("CisloZnamky", value.ToDBValue()); } }
         public string Farba { get { return GetColumnValue("Farba").ToStringValue(); } set { SetColumnValue("Farba", value.ToDBValue()); } }
-        public bool Nebezpecny { get { return ConvertToBooleanValue(GetColumnValue("Nebezpecny")); } set { SetColumnValue("Nebezpecny", value); } }
-        public bool PohryzolCloveka { get { return ConvertToBooleanValue(GetColumnValue("PohryzolCloveka")); } set { SetColumnValue("PohryzolCloveka", value); } }
+        public bool Nebezpecny { get { return PELROTIX.TypeExtensions.ObjectExtensions.ConvertToBooleanValue(GetColumnValue("Nebezpecny")); } set { SetColumnValue("Nebezpecny", value); } }
+        public bool PohryzolCloveka { get { return PELROTIX.TypeExtensions.ObjectExtensions.ConvertToBooleanValue(GetColumnValue("PohryzolCloveka")); } set { SetColumnValue("PohryzolCloveka", value); } }
         public string PoznamkaNadobudnutie { get { return GetColumnValue("PoznamkaNadobudnutie").ToStringValue(); } set { SetColumnValue("PoznamkaNadobudnutie", value.ToDBValue()); } }
         public string PoznamkaNehnutelnost { get { return GetColumnValue("PoznamkaNehnutelnost").ToStringValue(); } set { SetColumnValue("PoznamkaNehnutelnost", value.ToDBValue()); } }
         public string PoznamkaVycvik { get { return GetColumnValue("PoznamkaVycvik").ToStringValue(); } set { SetColumnValue("PoznamkaVycvik", value.ToDBValue()); } }
         public string Poznamka { get { return GetColumnValue("Poznamka").ToStringValue(); } set { SetColumnValue("Poznamka", value.ToDBValue()); } }
         public string UcelDrzania { get { return (string)GetColumnValue("UcelDrzania"); } set { SetColumnValue("UcelDrzania", value.ToValue()); } }
-        public short PohlaviePsa { get { return ToInt16Value(GetColumnValue("PohlaviePsa")); } set { SetColumnValue("PohlaviePsa", value); } }
+        public short PohlaviePsa { get { return PELROTIX.TypeExtensions.ObjectExtensions.ToInt16Value(GetColumnValue("PohlaviePsa")); } set { SetColumnValue("PohlaviePsa", value); } }
         public string Vycvik { get { return (string)GetColumnValue("Vycvik"); } set { SetColumnValue("Vycvik", value.ToValue()); } }
         public string Prihlasenie_Id { get { return (string)GetColumnValue("Prihlasenie_Id"); } set { SetColumnValue("Prihlasenie_Id", value.ToValue()); } }
         /// <summary>
         /// SQL Server datetime cannot hold default(DateTime), which is year 1. None of the four
         /// date columns has a default or allows NULL, so every insert needs a real date.
         /// </summary>
-        public DateTime DatumNadobudnutia { get { return ToDateTimeValue(GetColumnValue("DatumNadobudnutia")); } set { SetColumnValue("DatumNadobudnutia", value); } }
-        public DateTime DatumNarodenia { get { return ToDateTimeValue(GetColumnValue("DatumNarodenia")); } set { SetColumnValue("DatumNarodenia", value); } }
+        public DateTime DatumNadobudnutia { get { return PELROTIX.TypeExtensions.ObjectExtensions.ToDateTimeValue(GetColumnValue("DatumNadobudnutia")); } set { SetColumnValue("DatumNadobudnutia", value); } }
+        public DateTime DatumNarodenia { get { return PELROTIX.TypeExtensions.ObjectExtensions.ToDateTimeValue(GetColumnValue("DatumNarodenia")); } set { SetColumnValue("DatumNarodenia", value); } }
         /// <summary>
         /// TypOhlasenia and NadobudnutiePsa are non-nullable with no default, and they are read
         /// with a plain short cast. Every insert must supply them.
@@ -66,21 +65,21 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         /// <summary>
         /// Rok is smallint, so its maximum is 32767. It is part of both unique keys.
         /// </summary>
-        public short Rok { get { return ConvertToInt16Value(GetColumnValue("Rok")); } set { SetColumnValue("Rok", value); } }
-        public DateTime DatumOd { get { return ToDateTimeValue(GetColumnValue("DatumOd")); } set { SetColumnValue("DatumOd", value); } }
-        public DateTime DatumDo { get { return ToDateTimeValue(GetColumnValue("DatumDo")); } set { SetColumnValue("DatumDo", value); } }
+        public short Rok { get { return PELROTIX.TypeExtensions.ObjectExtensions.ConvertToInt16Value(GetColumnValue("Rok")); } set { SetColumnValue("Rok", value); } }
+        public DateTime DatumOd { get { return PELROTIX.TypeExtensions.ObjectExtensions.ToDateTimeValue(GetColumnValue("DatumOd")); } set { SetColumnValue("DatumOd", value); } }
+        public DateTime DatumDo { get { return PELROTIX.TypeExtensions.ObjectExtensions.ToDateTimeValue(GetColumnValue("DatumDo")); } set { SetColumnValue("DatumDo", value); } }
         /// <summary>
         /// Sadzba has the same decimal(13,6) shape as Sadzba in DCOM_Mapovanie_Sadzby, so a rate
         /// copied from there keeps all six decimals.
         /// </summary>
-        public decimal Sadzba { get { return ConvertToDecimalValue(GetColumnValue("Sadzba")); } set { SetColumnValue("Sadzba", value); } }
-        public decimal Predpis { get { return ConvertToDecimalValue(GetColumnValue("Predpis")); } set { SetColumnValue("Predpis", value); } }
+        public decimal Sadzba { get { return PELROTIX.TypeExtensions.ObjectExtensions.ConvertToDecimalValue(GetColumnValue("Sadzba")); } set { SetColumnValue("Sadzba", value); } }
+        public decimal Predpis { get { return PELROTIX.TypeExtensions.ObjectExtensions.ConvertToDecimalValue(GetColumnValue("Predpis")); } set { SetColumnValue("Predpis", value); } }
         /// <summary>
         /// UlavaPerc and Ulava are decimal(6,2), so the largest value either can hold is 9999.99. A
         /// larger value fails in SQL Server with an arithmetic overflow and is not stored.
         /// </summary>
-        public decimal UlavaPerc { get { return ConvertToDecimalValue(GetColumnValue("UlavaPerc")); } set { SetColumnValue("UlavaPerc", value); } }
-        public decimal Ulava { get { return ConvertToDecimalValue(GetColumnValue("Ulava")); } set { SetColumnValue("Ulava", value); } }
+        public decimal UlavaPerc { get { return PELROTIX.TypeExtensions.ObjectExtensions.ConvertToDecimalValue(GetColumnValue("UlavaPerc")); } set { SetColumnValue("UlavaPerc", value); } }
+        public decimal Ulava { get { return PELROTIX.TypeExtensions.ObjectExtensions.ConvertToDecimalValue(GetColumnValue("Ulava")); } set { SetColumnValue("Ulava", value); } }
         /// <summary>
         /// The DCOM_ columns have the same widths as DCOMOdsek and DCOMCislo in
         /// DCOM_Mapovanie_Sadzby, so mapped values carry over without truncation.
@@ -88,8 +87,8 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         public string DCOM_Druh { get { return (string)GetColumnValue("DCOM_Druh"); } set { SetColumnValue("DCOM_Druh", value.ToValue()); } }
         public string DCOM_Kod { get { return (string)GetColumnValue("DCOM_Kod"); } set { SetColumnValue("DCOM_Kod", value.ToValue()); } }
         public string DCOM_Odsek { get { return (string)GetColumnValue("DCOM_Odsek"); } set { SetColumnValue("DCOM_Odsek", value.ToValue()); } }
-        public byte DCOM_Cislo { get { return ToByteValue(GetColumnValue("DCOM_Cislo")); } set { SetColumnValue("DCOM_Cislo", value); } }
-        public bool Nedoplatok { get { return ConvertToBooleanValue(GetColumnValue("Nedoplatok")); } set { SetColumnValue("Nedoplatok", value); } }
+        public byte DCOM_Cislo { get { return PELROTIX.TypeExtensions.ObjectExtensions.ToByteValue(GetColumnValue("DCOM_Cislo")); } set { SetColumnValue("DCOM_Cislo", value); } }
+        public bool Nedoplatok { get { return PELROTIX.TypeExtensions.ObjectExtensions.ConvertToBooleanValue(GetColumnValue("Nedoplatok")); } set { SetColumnValue("Nedoplatok", value); } }
 
         /// <summary>
         /// The definition is assigned before ResetColumns, which follows it, and SetUnchanged runs

@@ -1,5 +1,4 @@
 using PELROTIX.Core;
-using PELROTIX.Model.Definitions.Tables;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
 using System.Data;

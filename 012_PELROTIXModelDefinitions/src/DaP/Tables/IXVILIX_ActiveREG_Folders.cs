@@ -1,12 +1,9 @@
 using System.Data.SqlClient;
 using PELROTIX.SQL;
-using PELROTIX.SQL.PELROTIX_SQLFieldDefinitions;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Model;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.Core;
-using CLXP = PELROTIX.Core.PROGRAMXPARAMS;
-using CLSP = PELROTIX.Core.SERVERPARAMS;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.DaP.Tables

@@ -2,14 +2,9 @@ using System;
 using System.Data;
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MySQL;
-using PELROTIX.SQL.Crypto;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.TypeExtensions;
 using PELROTIX.Core;
-using PELROTIX.Model.Factories;
-using PELROTIX.Model.Helpers.Log;
-using PELROTIX.Model.MSSQL;
 
 
 namespace PELROTIX.Model.Definitions.DaP.Tables

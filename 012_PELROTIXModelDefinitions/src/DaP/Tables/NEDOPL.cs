@@ -2,9 +2,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables {
 
 	using System;
 	using System.Data;
-	using PELROTIX.SQL.Contracts;
 	using PELROTIX.SQL.MSSQL;
-	using PELROTIX.Core.Collections;
 	using PELROTIX.TypeExtensions;
 	using PELROTIX.Model.Interfaces;
 

@@ -4,9 +4,6 @@ using System.Data;
 using PELROTIX;
 using PELROTIX.TypeExtensions;
 using PELROTIX.SQL;
-using PELROTIX.SQL.DBSQLInterface;
-using PELROTIX.SQL.DBCommandBuilder;
-using DTResultsCommand = PELROTIX.SQL.DBResults.DataTableResultsCommand;
 using PELROTIX.SQL.MSSQL;
 using System.Data.SqlTypes;
 
@@ -17,7 +14,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         #region Static Database Object Definition
         public static PELROTIX.SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base_Static
         {
-            get { return PELROTIX.Model.Definitions.DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("Odpady_Zoznam"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("Odpady_Zoznam"); }
         }
         public PELROTIX.SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base
         {

@@ -4,7 +4,6 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     using PELROTIX.SQL.MSSQL;
     using PELROTIX.Core;
     using PELROTIX.Model.Interfaces;
-    using PELROTIX.Model.Definitions.DBMS;
     using PELROTIX.TypeExtensions;
     /// <summary>
     /// Class Definition for'PENALE'

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using PELROTIX.Core.Utils;
-using PELROTIX.Model.Attributes;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;

@@ -3,7 +3,6 @@ using System.Data;
 
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.HighLevel;
 
 using PELROTIX.Core;
 using PELROTIX.TypeExtensions;

@@ -3,8 +3,6 @@ using System.Data;
 using System.Web;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.Core.Extensions;
-using PELROTIX.Core.Utilities;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.DaP.Tables

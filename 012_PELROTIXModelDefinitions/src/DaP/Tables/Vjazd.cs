@@ -1,12 +1,8 @@
 using System;
 using System.Linq;
-using PELROTIX.Model.Definitions.PELROTIX1.Tables;
 using PELROTIX.Model.Interfaces;
-using PELROTIX.SQL.Handler;
-using PELROTIX.SQL.PELROTIX1;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
-using PELROTIX.Model.Definitions.Common;
 
 namespace PELROTIX.Model.Definitions.DaP.Tables
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.Functions.MSSQL;
 using PELROTIX.TypeExtensions;
 
 using PELROTIX.Model.Interfaces;

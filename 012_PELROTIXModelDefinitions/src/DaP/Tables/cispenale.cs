@@ -1,4 +1,3 @@
-using PELROTIX.Core.Global;
 using PELROTIX.SQL.MSSQL;
 
 using PELROTIX.TypeExtensions;

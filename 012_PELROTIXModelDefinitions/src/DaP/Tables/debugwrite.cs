@@ -1,9 +1,7 @@
-using PELROTIX.AttributesExtension;
 using PELROTIX.Core;
 using PELROTIX.Core.Interfaces;
 using PELROTIX.Model;
 using PELROTIX.Model.Interfaces;
-using PELROTIX.Model.ModelDataTables.Interfaces;
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;

@@ -1,15 +1,8 @@
-using PELROTIX.Core.Localization;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.Model;
-using PELROTIX.Model.CIS;
-using PELROTIX.Model.Logic;
-using PELROTIX.Model.Legacy;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Core;
 using PELROTIX.Model.Definitions.DaP;
-using PELROTIX.Core.Localization;
-using PELROTIX.Core.Localization.LocalLocalization;
-using PELROTIX.Core.Assistive;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.DaP.Tables

@@ -1,11 +1,9 @@
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Infrastructure;
 using System.Data.SqlClient;
 
 
 using PELROTIX.Model.Interfaces;
 using PELROTIX.Model.Definitions.DaP;
-using PELROTIX.Model.Enums;
 
 using PELROTIX.TypeExtensions;
 

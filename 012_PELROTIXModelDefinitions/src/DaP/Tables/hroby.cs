@@ -1,6 +1,4 @@
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.Combined;
-using PELROTIX.Model.Definitions.Attributes;
 using PELROTIX.Model.Interfaces;
 using System.Linq.Expressions;
 using PELROTIX.TypeExtensions;

@@ -14,7 +14,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
           /// </summary>
           public static PELROTIX.SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base_Static
           {
-              get { return PELROTIX.Model.Definitions.DaP.DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("kataster_ico"); }
+              get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("kataster_ico"); }
           }
           public PELROTIX.SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base
           {

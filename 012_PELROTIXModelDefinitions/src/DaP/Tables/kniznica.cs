@@ -14,7 +14,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
           /// </summary>
           public static PELROTIX.SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base_Static
           {
-              get { return PELROTIX.Model.Definitions.DaP.DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("kniznica"); }
+              get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("kniznica"); }
           }
           public PELROTIX.SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base
           {

@@ -1,7 +1,5 @@
 namespace PELROTIX.Model.Definitions.DaP.Tables {
-	using PELROTIX.SQL.Contracts;
 	using PELROTIX.SQL.MSSQL;
-	using PELROTIX.Core.Collections;
 	using PELROTIX.TypeExtensions;
 	using PELROTIX.Model.Interfaces;
 

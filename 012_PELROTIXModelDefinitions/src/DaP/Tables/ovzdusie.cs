@@ -1,14 +1,11 @@
 namespace PELROTIX.Model.Definitions.DaP.Tables
 {
     using System.Data.SqlClient;
-    using PELROTIX.Core.Extensions;
-    using PELROTIX.Core.Helpers;
     using PELROTIX.SQL;
     using PELROTIX.SQL.MSSQL;
     using PELROTIX.TypeExtensions;
     using PELROTIX.Model;
     using PELROTIX.Model.Interfaces;
-    using PELROTIX.Model.Event;
     
     /// <summary>
     /// Typed record over the "ovzdusie" table of the DaP group. Column names are passed as strings,

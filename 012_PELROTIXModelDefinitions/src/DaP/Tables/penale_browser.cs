@@ -4,12 +4,8 @@ using PELROTIX;
 using PELROTIX.TypeExtensions;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.Model;
-using PELROTIX.Model.Base;
-using PELROTIX.Model.Extensions;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.Core.Logging;
 using PELROTIX.Core;
-using PELROTIX.Model.Definitions.Master.Tables;
 using PELROTIX.Model.Definitions.DaP.Tables;
 
 namespace PELROTIX.Model.Definitions.DaP.Tables

@@ -1,13 +1,7 @@
-using PELROTIX.Debugger;
 using PELROTIX.Model.Definitions;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL;
-using PELROTIX.SQL.JALBERIOLegacy;
-using PELROTIX.SQL.DB2;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.SQLite;
-using PELROTIX.SQL.TableDataClasses;
-using PELROTIX.SQL.VarChar;
 using PELROTIX.TypeExtensions;
 using System;
 using System.Data;
@@ -26,7 +20,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         /// <summary>
         /// Looked up through the "DaP" group on every access; nothing is cached in this class.
         /// </summary>
-        public static SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base_Static { get { return Definitions.DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("pozemky"); } }
+        public static SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base_Static { get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("pozemky"); } }
         #endregion
         #region DefinitionTable
         /// <summary>

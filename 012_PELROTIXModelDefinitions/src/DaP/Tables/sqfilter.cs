@@ -1,5 +1,3 @@
-using PELROTIX.Core.Utils;
-using PELROTIX.Model.Attributes;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;

@@ -1,8 +1,6 @@
 using System.Web;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.Core.Extensions;
-using PELROTIX.Core.Utilities;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.DaP.Tables

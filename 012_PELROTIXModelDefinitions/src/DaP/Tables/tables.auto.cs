@@ -1,7 +1,6 @@
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Core;
-using PELROTIX.Core.DataFormats;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.TypeExtensions;
 

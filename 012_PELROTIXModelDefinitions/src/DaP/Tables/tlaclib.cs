@@ -4,9 +4,6 @@ using System.Linq;
 using System.Web;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.Core.Exceptions;
-using PELROTIX.Core.Extensions;
-using PELROTIX.Core.Utilities;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.DaP.Tables

@@ -1,5 +1,4 @@
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.Functions.MSSQL;
 using PELROTIX.TypeExtensions;
 
 using PELROTIX.Model.Interfaces;

@@ -1,6 +1,5 @@
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Model.Interfaces;
-using PELROTIX.Model.Extensions;
 using PELROTIX.TypeExtensions;
 using PELROTIX.Core;
 namespace PELROTIX.Model.Definitions.DaP.Tables

@@ -16,7 +16,7 @@ namespace PELROTIX.Model.Definitions.EvidObyv.Tables
         /// </summary>
         public EO_ULICA() : base() {
             //Definition
-            this.DefinitionTable = this.DefinitionTable_Base_Static;
+            this.DefinitionTable = DefinitionTable_Base_Static;
             //Reset Columns
             this.ResetColumns();
             this.SetUnchanged();

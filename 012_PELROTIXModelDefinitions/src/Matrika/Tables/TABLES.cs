@@ -1,7 +1,6 @@
 using System;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Model.Interfaces;
-using PELROTIX.SQL.Interfaces;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.Matrika.Tables

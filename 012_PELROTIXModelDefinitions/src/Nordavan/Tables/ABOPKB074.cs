@@ -1,10 +1,5 @@
-using PELROTIX.Core.Exceptions;
-using PELROTIX.Core.Periods;
-using PELROTIX.Model.Enums;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Data;
-using PELROTIX.Model.Providers;
 using System;
 using PELROTIX.TypeExtensions;
 using System.Data;
@@ -20,7 +15,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // Looked up by name in the Nordavan group on every access. This class has no
             // Definition() of its own, so its columns are those registered as ABOPKB074.
-            get { return PELROTIX.Model.Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("ABOPKB074"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("ABOPKB074"); }
         }
         /// <summary>
         /// Přístup k definici tabulky

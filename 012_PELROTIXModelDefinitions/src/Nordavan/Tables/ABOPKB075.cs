@@ -1,10 +1,5 @@
-using PELROTIX.Core.Exceptions;
-using PELROTIX.Core.Periods;
-using PELROTIX.Model.Enums;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Data;
-using PELROTIX.Model.Providers;
 using System;
 using PELROTIX.TypeExtensions;
 using System.Data;
@@ -21,7 +16,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
             // Resolved by name in the Nordavan group on every access. This class declares no
             // Definition(), so the column names used below must exist in the table registered as
             // ABOPKB075.
-            get { return PELROTIX.Model.Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("ABOPKB075"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("ABOPKB075"); }
         }
         /// <summary>
         /// Přístup k definici tabulky

@@ -16,7 +16,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             get
             {
-                return PELROTIX.SQL.MSSQL.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("ADRESAR_EXT2");
+                return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("ADRESAR_EXT2");
             }
         }
         public DBObjectDefinition_Table DefinitionTable_Base

@@ -19,7 +19,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
                 // The table key is a literal, so renaming the class or its file leaves it looking
                 // up the same table. The definition is fetched again on every access, and this
                 // class caches nothing.
-                return PELROTIX.SQL.MSSQL.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("ADRESAR_ICOr");
+                return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("ADRESAR_ICOr");
             }
         }
         public DBObjectDefinition_Table DefinitionTable_Base

@@ -1,15 +1,7 @@
 using PELROTIX.Core;
-using PELROTIX.Core.Collections;
-using PELROTIX.Core.Dates;
-using PELROTIX.Core.DomainModel;
-using PELROTIX.ExceptionManagement;
-using PELROTIX.Globalization;
 using PELROTIX.Model;
-using PELROTIX.Model.Classes;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.DBObjectDefinition;
-using PELROTIX.SQL.MSSQL.Settings;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables

@@ -1,16 +1,8 @@
 using System.Linq;
 using System.Linq.Expressions;
 
-using PELROTIX.Core.Extensions;
-using PELROTIX.Core.Types;
-using PELROTIX.Model.Management;
-using PELROTIX.Model.SQL.Helpers;
-using PELROTIX.Model.SQL.Querying;
-using PELROTIX.Model.SQL.Querying.Methods;
-using PELROTIX.Model.SQL.Querying.Transaction;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
-using PELROTIX.Model.SQL.Querying.Extensions;
 using PELROTIX.Model.Interfaces;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables

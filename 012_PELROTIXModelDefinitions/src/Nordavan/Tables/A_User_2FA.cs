@@ -1,10 +1,5 @@
-using PELROTIX.Core.Exceptions;
-using PELROTIX.Core.Periods;
-using PELROTIX.Model.Enums;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Data;
-using PELROTIX.Model.Providers;
 using System;
 using PELROTIX.TypeExtensions;
 using System.Data;
@@ -22,7 +17,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         /// </summary>
         public static DBObjectDefinition_Table DefinitionTable_Base_Static
         {
-            get { return PELROTIX.Model.Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("A_User_2FA"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("A_User_2FA"); }
         }
         /// <summary>
         /// Přístup k definici tabulky

@@ -1,7 +1,6 @@
 using System;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
-using PELROTIX.Model.RuntimeData.UIGeneration;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {

@@ -4,7 +4,6 @@ using PELROTIX.Model.Interfaces;
 using PELROTIX.Model.Definitions;
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.SamoObjects.DDL;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {

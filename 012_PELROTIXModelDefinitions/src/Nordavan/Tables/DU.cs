@@ -15,7 +15,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // The lookup runs on every read of this property; this class keeps no copy of the
             // definition.
-            get { return PELROTIX.Model.Definitions.Nordavan.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("DU"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("DU"); }
         }
         
         public DBObjectDefinition_Table DefinitionTable_Base

@@ -13,7 +13,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
     {
         public static DBObjectDefinition_Table DefinitionTable_Base_Static
         {
-            get { return PELROTIX.Model.Definitions.Nordavan.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("DUPLA"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("DUPLA"); }
         }
         
         public DBObjectDefinition_Table DefinitionTable_Base

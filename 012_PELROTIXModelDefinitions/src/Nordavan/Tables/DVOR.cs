@@ -15,7 +15,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         public static DBObjectDefinition_Table DefinitionTable_Base_Static
         {
             // Looked up by group and table name on every access.
-            get { return PELROTIX.Model.Definitions.Nordavan.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("DVOR"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("DVOR"); }
         }
         
         public DBObjectDefinition_Table DefinitionTable_Base

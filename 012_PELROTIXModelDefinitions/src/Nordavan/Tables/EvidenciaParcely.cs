@@ -13,7 +13,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
     {
         public static DBObjectDefinition_Table DefinitionTable_Base_Static
         {
-            get { return PELROTIX.Model.Definitions.Nordavan.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("EvidenciaParcely"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("EvidenciaParcely"); }
         }
         
         public DBObjectDefinition_Table DefinitionTable_Base

@@ -1,8 +1,6 @@
-using PELROTIX.Core.Common;
 using PELROTIX.Core.Interfaces;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.Reporter;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables

@@ -1,7 +1,6 @@
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Filters;
 using PELROTIX.TypeExtensions;
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {

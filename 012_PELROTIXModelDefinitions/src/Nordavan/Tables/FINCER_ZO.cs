@@ -1,10 +1,7 @@
 using PELROTIX.TypeExtensions;
-using PELROTIX.SQL.Columns;
 using PELROTIX.SQL.MSSQL;
 using System;
 using PELROTIX.Model.Interfaces;
-using PELROTIX.ObjectModels.XMLClasses;
-using static PELROTIX.TypeExtensions.DataClassHelpers;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {

@@ -1,8 +1,6 @@
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Script;
 using PELROTIX.Core;
 using PELROTIX.TypeExtensions;
-using PELROTIX.Model.UI;
 using PELROTIX.Model;
 using PELROTIX.Model.Interfaces;
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
@@ -21,7 +19,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		/// "FINCER_tlac" on every access. Nothing is cached here, so frequent callers repeat the
 		/// lookup each time. Both strings must stay in step with the database definitions.
 		/// </summary>
-		public static PELROTIX.SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base_Static { get { return PELROTIX.Model.Definitions.Nordavan.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("FINCER_tlac"); } }
+		public static PELROTIX.SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base_Static { get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("FINCER_tlac"); } }
 		/// <summary>
 		/// Instance access that resolves through the same static lookup, so it returns whatever
 		/// that lookup returns.

@@ -1,7 +1,5 @@
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.Queries;
-using PELROTIX.SQL.Queries.Joins;
 using PELROTIX.TypeExtensions;
 using System.Data.SqlTypes;
 using PELROTIX.Model.Interfaces;

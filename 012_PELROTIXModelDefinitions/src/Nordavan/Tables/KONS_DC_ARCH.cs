@@ -1,5 +1,4 @@
 using PELROTIX.Model;
-using PELROTIX.Model.Csv;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;

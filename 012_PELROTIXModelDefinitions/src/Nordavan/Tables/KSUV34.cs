@@ -3,7 +3,6 @@ using PELROTIX.SQL.MSSQL;
 using PELROTIX.Model;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.TypeExtensions;
-using PELROTIX.Core.Exceptions;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {

@@ -3,7 +3,6 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
   using System;
   using PELROTIX.Core;
   using PELROTIX.Model;
-  using PELROTIX.Model.Common;
   using PELROTIX.Model.Definitions;
   using PELROTIX.Model.Interfaces;
   using PELROTIX.SQL;
@@ -23,7 +22,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       // Resolved through the registry on every access, with nothing cached in this class. The
       // group "Nordavan" and table name "OBJNOV" must match the registered definition exactly,
       // because every column accessor below reads its column through that definition.
-      get { return Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("OBJNOV"); }
+      get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("OBJNOV"); }
     }
 
     /// <summary>

@@ -3,7 +3,6 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
   using System;
   using PELROTIX.Core;
   using PELROTIX.Model;
-  using PELROTIX.Model.Common;
   using PELROTIX.Model.Definitions;
   using PELROTIX.Model.Interfaces;
   using PELROTIX.SQL;
@@ -22,7 +21,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
     {
       // Line items of an order. The lookup goes through the same "Nordavan" group as the order
       // header, with the table name "OBJNOV_POL".
-      get { return Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("OBJNOV_POL"); }
+      get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("OBJNOV_POL"); }
     }
 
     /// <summary>

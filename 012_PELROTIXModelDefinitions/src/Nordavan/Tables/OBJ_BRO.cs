@@ -3,7 +3,6 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
   using System;
   using PELROTIX.Core;
   using PELROTIX.Model;
-  using PELROTIX.Model.Common;
   using PELROTIX.Model.Definitions;
   using PELROTIX.Model.Interfaces;
   using PELROTIX.SQL;
@@ -22,7 +21,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
     {
       // Text part of orders, registered as "OBJ_BRO" in the "Nordavan" group. None of the columns
       // below carries the primary-key flag.
-      get { return Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("OBJ_BRO"); }
+      get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("OBJ_BRO"); }
     }
 
     /// <summary>

@@ -1,5 +1,4 @@
 using PELROTIX.Core;
-using PELROTIX.Core.Definitions;
 using PELROTIX.Core.Interfaces;
 using PELROTIX.Model;
 using PELROTIX.Model.Interfaces;

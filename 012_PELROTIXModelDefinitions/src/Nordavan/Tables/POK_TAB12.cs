@@ -1,7 +1,6 @@
 using System;
 
 using PELROTIX.Core;
-using PELROTIX.Core.Definitions;
 using PELROTIX.Core.Interfaces;
 using PELROTIX.Model;
 using PELROTIX.Model.Interfaces;

@@ -1,11 +1,8 @@
 using PELROTIX.Model.Definitions;
-using PELROTIX.Model.Definitions.Data;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.TypeExtensions;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.Core.Models.Tables;
 using PELROTIX.Core;
-using PELROTIX.Model.DataModelExport;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {

@@ -15,7 +15,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // This looks up the group and the table on every access and does not store the result,
             // so the names must match the registered definitions.
-            get { return PELROTIX.Model.Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("POK_TAB8"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("POK_TAB8"); }
         }
         public SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base
         {

@@ -12,7 +12,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         #region *** Definition ***
         public static SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base_Static
         {
-            get { return PELROTIX.Model.Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("POK_TAB9"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("POK_TAB9"); }
         }
         public SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base
         {

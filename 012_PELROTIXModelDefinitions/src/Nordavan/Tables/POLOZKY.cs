@@ -14,7 +14,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         #region *** Definition ***
         public static SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base_Static
         {
-            get { return PELROTIX.Model.Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("POLOZKY"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("POLOZKY"); }
         }
         public SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base
         {

@@ -1,5 +1,4 @@
 using PELROTIX.Core.Data;
-using PELROTIX.Core.DataItem;
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;

@@ -2,9 +2,6 @@ using PELROTIX.Model;
 using PELROTIX.Model.Definitions;
 using PELROTIX.Model.Interfaces; 
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.Core.Selections;
-using PELROTIX.Core.Statements;
-using PELROTIX.Core.Statements.Conditions;
 using Pelrotix = PELROTIX;
 using PELROTIX.TypeExtensions;
 

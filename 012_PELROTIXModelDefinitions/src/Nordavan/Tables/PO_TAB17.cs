@@ -1,4 +1,3 @@
-using PELROTIX.Core.Debugging;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;

@@ -1,9 +1,6 @@
 using System.CodeDom.Compiler;
 
 using PELROTIX.Model.Interfaces;
-using PELROTIX.Model.Connection;
-using PELROTIX.Model.Status;
-using PELROTIX.Core.Errors;
 
 using PELROTIX.TypeExtensions;
 

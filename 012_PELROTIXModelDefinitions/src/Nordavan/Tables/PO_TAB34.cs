@@ -1,14 +1,10 @@
 using PELROTIX.TypeExtensions;
 using PELROTIX.Core;
-using PELROTIX.Core.ModelData;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Model;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.Model.Definitions;
 using PELROTIX.Model.Definitions.Nordavan.Tables;
-using PELROTIX.Model.Definitions.Nordavan.Procedures;
-using PELROTIX.Model.Definitions.Nordavan.Procedures.Param;
-using PELROTIX.Core.SessionData;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {

@@ -2,7 +2,6 @@ using System;
 using PELROTIX.Core;
 using PELROTIX.Core.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.CommandServices.Elementary;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.TypeExtensions;
 

@@ -22,7 +22,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
                 // Group name and table name are both literals and must match what
                 // DatabaseDefinitions has registered. If the group lookup yields nothing, the
                 // chained GetTable call has no object to run on.
-                return (PELROTIX.SQL.MSSQL.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("PREDPISY_ZALOHAN"));
+                return (PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("PREDPISY_ZALOHAN"));
             } 
         }
         /// <summary>

@@ -22,7 +22,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		{
 			get
 			{
-				return PELROTIX.SQL.MSSQL.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable( "PRIJATEEFAKTURY" );
+				return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable( "PRIJATEEFAKTURY" );
 			}
 		}
 		

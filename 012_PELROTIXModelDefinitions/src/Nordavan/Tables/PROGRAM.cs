@@ -15,7 +15,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		{
 			get
 			{
-				return PELROTIX.SQL.MSSQL.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable( "PROGRAM" );
+				return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable( "PROGRAM" );
 			}
 		}
 		

@@ -16,7 +16,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		{
 			get
 			{
-				return PELROTIX.SQL.MSSQL.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable( "PROTOKOL" );
+				return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable( "PROTOKOL" );
 			}
 		}
 		

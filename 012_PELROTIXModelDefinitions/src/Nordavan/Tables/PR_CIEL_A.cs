@@ -17,7 +17,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		{
 			get
 			{
-				return PELROTIX.SQL.MSSQL.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable( "PR_CIEL_A" );
+				return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable( "PR_CIEL_A" );
 			}
 		}
 		

@@ -1,6 +1,4 @@
 using PELROTIX.SQL;
-using PELROTIX.Definitions;
-using PELROTIX.Model.Definitions.Nordavan.Enumerations;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.TypeExtensions;
 using PELROTIX.SQL.MSSQL;

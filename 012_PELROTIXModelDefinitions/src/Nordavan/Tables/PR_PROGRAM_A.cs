@@ -1,5 +1,4 @@
 using System.Linq;
-using PELROTIX.SQL.Shared.Definitions;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Core.Interfaces;
 using PELROTIX.Core;

@@ -13,7 +13,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		{
 			// The table name literal is upper case here while pr_ukazovatel uses lower case. Keep
 			// each literal exactly as the database definitions name the table.
-			get { return Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("PR_UKAZOVATEL_A"); }
+			get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("PR_UKAZOVATEL_A"); }
 		}
 
 		public SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base

@@ -13,7 +13,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		{
 			// Lookup key for the table in the Nordavan group. It must match the name in the
 			// database definitions.
-			get { return Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("PR_VIZIA_A"); }
+			get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("PR_VIZIA_A"); }
 		}
 
 		public SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base

@@ -7,7 +7,6 @@ using PELROTIX.Model.Definitions.Nordavan;
 
 using PELROTIX.Model;
 using PELROTIX.Model.Interfaces;
-using PELROTIX.Model.Cache;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {

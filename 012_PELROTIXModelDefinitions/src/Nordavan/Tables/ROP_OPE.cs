@@ -1,7 +1,6 @@
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.TypeExtensions;
-using PELROTIX.Model.Logic;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {

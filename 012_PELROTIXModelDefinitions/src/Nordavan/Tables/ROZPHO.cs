@@ -1,9 +1,4 @@
-using PELROTIX.Core.DataClass;
-using PELROTIX.Core.Logging;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.Model.Common.Interfaces.Models;
-using PELROTIX.Core.Common.Classes;
-using PELROTIX.Core.Common.Exceptions;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.Model.Definitions.Nordavan;
 using PELROTIX.Model.Definitions.Nordavan.Tables;

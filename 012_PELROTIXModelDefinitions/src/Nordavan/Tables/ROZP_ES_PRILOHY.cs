@@ -1,7 +1,4 @@
 using PELROTIX.SQL;
-using PELROTIX.SQL.Enums;
-using PELROTIX.Amazon.SQL;
-using PELROTIX.Amazon.DMS;
 using PELROTIX.Model.Definitions;
 using PELROTIX.Model.Definitions.Nordavan.Tables;
 using PELROTIX.TypeExtensions;

@@ -1,10 +1,8 @@
 using PELROTIX.Core;
 using PELROTIX.SQL;
-using PELROTIX.SQL.Common;
 using PELROTIX.SQL.MSSQL;
 
 using PELROTIX.Model;
-using PELROTIX.Model.Core;
 
 using PELROTIX.Model.Interfaces;
 

@@ -3,7 +3,6 @@ using System;
 using PELROTIX.TypeExtensions;
 using PELROTIX.SQL.MSSQL;
 
-using PELROTIX.Model.Base;
 using PELROTIX.Model.Interfaces;
 
 

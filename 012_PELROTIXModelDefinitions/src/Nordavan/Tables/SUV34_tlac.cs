@@ -1,10 +1,8 @@
 using System;
 using PELROTIX.Core;
-using PELROTIX.Core.CallContext;
 using PELROTIX.Core.Json;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Query;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
@@ -22,7 +20,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         /// </summary>
         public static DBObjectDefinition_Table DefinitionTable_Base_Static
         {
-            get { return PELROTIX.Model.Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("SUV34_tlac"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("SUV34_tlac"); }
         }
         /// <summary>
         /// Returns the same lookup as the static property, so an instance never carries a

@@ -1,9 +1,7 @@
 using PELROTIX.Core;
-using PELROTIX.Core.CallContext;
 using PELROTIX.Core.Json;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Query;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
@@ -19,7 +17,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // Looked up by group and table name on each access. Both literals must match the
             // registered definition.
-            get { return PELROTIX.Model.Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("SUVST"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("SUVST"); }
         }
         public PELROTIX.SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base
         {

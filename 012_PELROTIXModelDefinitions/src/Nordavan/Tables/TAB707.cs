@@ -1,10 +1,8 @@
 using System;
 using PELROTIX.Core;
-using PELROTIX.Core.CallContext;
 using PELROTIX.Core.Json;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Query;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
@@ -19,7 +17,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // Resolved by name on every access. This literal is the only thing separating this
             // class from TAB200.
-            get { return PELROTIX.Model.Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("TAB707"); }
+            get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("TAB707"); }
         }
         public PELROTIX.SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base
         {

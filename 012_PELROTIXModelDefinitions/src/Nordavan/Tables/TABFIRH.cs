@@ -1,7 +1,5 @@
-using PELROTIX.Collections;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.TypeExtensions;
-using PELROTIX.DB.MSSQL;
 using PELROTIX.SQL.MSSQL;
 using System.Data.SqlClient;
 

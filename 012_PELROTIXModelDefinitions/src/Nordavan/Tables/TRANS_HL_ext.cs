@@ -1,12 +1,6 @@
 using System;
-using PELROTIX.Core.SystemProc;
-using PELROTIX.Model.Definitions.Filters;
-using PELROTIX.Model.Definitions.Scheme.Tables;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.SearchConditions;
-using PELROTIX.SQL.MSSQL.UI;
-using PELROTIX.Core.Definitions.ProgramDefinitions;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables {

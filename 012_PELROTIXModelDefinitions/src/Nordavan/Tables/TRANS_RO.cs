@@ -3,12 +3,10 @@ using System.Data;
 
 using PELROTIX.TypeExtensions;
 
-using PELROTIX.Core.Events;
 
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
 
-using PELROTIX.Model.Providers;
 using PELROTIX.Model.Interfaces;
 
 

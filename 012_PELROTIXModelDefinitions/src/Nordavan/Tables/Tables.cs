@@ -1,6 +1,4 @@
 using System;
-using PELROTIX.Core.Medzivrstvy;
-using PELROTIX.Core.DataControls;
 using PELROTIX.Model;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;

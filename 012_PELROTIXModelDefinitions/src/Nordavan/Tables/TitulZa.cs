@@ -2,13 +2,10 @@
 // Any changes made manually will be lost if the code is regenerated.
 
 using System;
-using PELROTIX.Model.Definitions.Nordavan.Tables.Base;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.Core;
 using PELROTIX.TypeExtensions;
-using PELROTIX.Model.Databases;
-using PELROTIX.Model.FacadeBase;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {

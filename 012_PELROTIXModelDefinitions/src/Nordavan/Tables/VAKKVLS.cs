@@ -1,8 +1,5 @@
 using System.Data.SqlClient;
-using PELROTIX.Core.Modules;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Behaviors;
-using PELROTIX.SQL.MSSQL.Extensions;
 using PELROTIX.TypeExtensions;
 using PELROTIX.Core;
 using PELROTIX.Model.Interfaces;

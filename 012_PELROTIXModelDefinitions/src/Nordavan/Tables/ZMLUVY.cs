@@ -1,8 +1,4 @@
-using PELROTIX.Common;
-using PELROTIX.Model.Classes;
-using PELROTIX.Model.Classes.Query;
 using PELROTIX.Model.Interfaces;
-using PELROTIX.SQL.Common;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Core;
 using PELROTIX.TypeExtensions;

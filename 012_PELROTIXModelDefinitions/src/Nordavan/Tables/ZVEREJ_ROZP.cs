@@ -1,6 +1,5 @@
 using PELROTIX.Core;
 using PELROTIX.Model.Interfaces;
-using PELROTIX.Model.Validations;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
 using System;

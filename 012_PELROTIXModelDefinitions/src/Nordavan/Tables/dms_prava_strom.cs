@@ -1,7 +1,3 @@
-using PELROTIX.Cache;
-using PELROTIX.CArchitect;
-using PELROTIX.CArchitect.Enums;
-using PELROTIX.IData;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;

@@ -11,7 +11,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
     /// </summary>
     public class dms_subory : ModelDataTable, Interfaces.ITableDataClass
     {
-        public static DBObjectDefinition_Table DefinitionTable_Base_Static => PELROTIX.Model.Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("dms_subory");
+        public static DBObjectDefinition_Table DefinitionTable_Base_Static => PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("dms_subory");
 
         public DBObjectDefinition_Table DefinitionTable_Base => DefinitionTable_Base_Static;
 

@@ -6,7 +6,6 @@ using PELROTIX.TypeExtensions;
 
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MySQL;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {
@@ -14,7 +13,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 	/// Typed record for doklady_UCT, built like the other Nordavan tables: one value property plus
 	/// a read-only header and description per column.
 	/// </summary>
-	public class doklady_UCT : PELROTIX.Model.Core.ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+	public class doklady_UCT : PELROTIX.Model.ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
 	{
 		public static PELROTIX.SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base_Static
 		{

@@ -6,7 +6,6 @@ using PELROTIX.TypeExtensions;
 
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MySQL;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {
@@ -15,7 +14,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 	/// appears three times: a read-write value property, plus a read-only header and a read-only
 	/// description taken from the column definition.
 	/// </summary>
-	public class doklady_poznamky : PELROTIX.Model.Core.ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+	public class doklady_poznamky : PELROTIX.Model.ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
 	{
 		/// <summary>
 		/// The definition is looked up by group and table name on every access. Both strings must

@@ -6,7 +6,6 @@ using PELROTIX.TypeExtensions;
 
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MySQL;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {
@@ -15,7 +14,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 	/// definition exactly, including mixed case such as EVCro or SUMAro. A mismatch shows only at
 	/// run time, when the column is looked up.
 	/// </summary>
-	public class doklady_rk : PELROTIX.Model.Core.ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+	public class doklady_rk : PELROTIX.Model.ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
 	{
 		/// <summary>
 		/// The definition is resolved from the Nordavan group on every access; this class caches

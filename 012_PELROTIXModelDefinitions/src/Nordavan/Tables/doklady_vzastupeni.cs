@@ -1,7 +1,6 @@
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
-using PELROTIX.Model.SQL;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {

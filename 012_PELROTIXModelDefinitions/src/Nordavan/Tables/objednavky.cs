@@ -1,7 +1,6 @@
 using System;
 
 using PELROTIX.Core.Web;
-using PELROTIX.Core.Web.Controls;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables

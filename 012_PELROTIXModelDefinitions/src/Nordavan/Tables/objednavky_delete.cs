@@ -1,9 +1,7 @@
-using PELROTIX.Workflow;
 using System.Xml.Serialization;
 using PELROTIX.TypeExtensions;
 using PELROTIX.Core;
 
-using static PELROTIX.SQL.QueryLanguage.QueryLanguagePrimitives;
 
 using PELROTIX.Model.Definitions.Nordavan.Tables;
 
@@ -17,7 +15,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 	/// and UIDescription_ properties come from the column definition, not from row data, so they
 	/// are the same for every row.
 	/// </summary>
-	public class objednavky_delete : PELROTIX.Model.Definitions.Nordavan.ModelDataTable, Interfaces.ITableDataClass
+	public class objednavky_delete : PELROTIX.Model.ModelDataTable, Interfaces.ITableDataClass
 	{
 		/// <summary>
 		/// The group "Nordavan" and the table "objednavky_delete" are resolved by name on every

@@ -2,7 +2,6 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {
   using PELROTIX.Core;
   using PELROTIX.Model;
-  using PELROTIX.Model.Common;
   using PELROTIX.Model.Definitions;
   using PELROTIX.Model.Interfaces;
   using PELROTIX.SQL;
@@ -20,7 +19,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
     public static PELROTIX.SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base_Static
     {
       // The registered table name is lower-case "objupravysumy", and the lookup uses it exactly.
-      get { return Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("objupravysumy"); }
+      get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("objupravysumy"); }
     }
 
     /// <summary>

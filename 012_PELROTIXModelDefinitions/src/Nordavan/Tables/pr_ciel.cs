@@ -17,7 +17,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		{
 			get
 			{
-				return PELROTIX.SQL.MSSQL.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable( "pr_ciel" );
+				return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable( "pr_ciel" );
 			}
 		}
 		

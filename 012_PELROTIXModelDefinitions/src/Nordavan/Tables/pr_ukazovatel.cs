@@ -16,7 +16,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		/// </summary>
 		public static SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base_Static
 		{
-			get { return Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("pr_ukazovatel"); }
+			get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("pr_ukazovatel"); }
 		}
 
 		/// <summary>

@@ -12,7 +12,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		{
 			// Lower-case table name literal. It must match the name in the database definitions
 			// for the lookup to find the table.
-			get { return Definitions.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("pr_zamer"); }
+			get { return PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("pr_zamer"); }
 		}
 
 		public SQL.MSSQL.DBObjectDefinition_Table DefinitionTable_Base

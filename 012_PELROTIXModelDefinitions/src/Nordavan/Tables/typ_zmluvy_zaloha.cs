@@ -2,8 +2,6 @@ using PELROTIX.Model;
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
 using System.Data.SqlClient;
-using PELROTIX.Model.Helpers;
-using PELROTIX.Model.Models;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.TypeExtensions;
 

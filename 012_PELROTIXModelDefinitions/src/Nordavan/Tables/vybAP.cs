@@ -1,8 +1,6 @@
 using PELROTIX.Model;
 using PELROTIX.TypeExtensions;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.SQLGenerator.Queries;
-using PELROTIX.SQL.MSSQL.SQLGenerator;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {

@@ -3,8 +3,6 @@ using System.Data;
 using PELROTIX.Model;
 using PELROTIX.TypeExtensions;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.SQLGenerator.Queries;
-using PELROTIX.SQL.MSSQL.SQLGenerator;
 
 namespace PELROTIX.Model.Definitions.Nordavan.Tables
 {

@@ -145,6 +145,11 @@ namespace PELROTIX.Model {
 		}
 		#endregion
 
+		/// <summary>
+		/// Lets code written against the older GetColumn, which returned the definition, keep working.
+		/// </summary>
+		public static implicit operator DBObjectDefinition_Column(ModelDataColumn column) => column?.DefinitionColumn;
+
 		#region IDisposable Methods
 		public void Dispose() {
 			// The assignment raises a change notification. Later reads of DefinitionColumn get a
@@ -156,14 +161,14 @@ namespace PELROTIX.Model {
 		#region Internal Methods
 		/// <summary>
 		/// Only non-nullable columns get a default. Nullable columns and types not listed here keep
-		/// a null Value. Every integer type gets a boxed int 0, and Decimal and Money get a double
-		/// 0.
+		/// a null Value. Each default is of the column's own type (0L, (short)0, (byte)0, 0m),
+		/// because the table getters unbox exactly.
 		/// </summary>
 		private void InitValue() {
 			if (DefinitionColumn.Nullable == false) {
 				switch (DefinitionColumn.Type) {
 					case SqlDbType.BigInt:
-						Value = 0;
+						Value = 0L;
 						break;
 					case SqlDbType.Binary:
 						Value = new byte[0];
@@ -181,13 +186,13 @@ namespace PELROTIX.Model {
 						Value = DateTime.MinValue;
 						break;
 					case SqlDbType.Decimal:
-						Value = 0d;
+						Value = 0m;
 						break;
 					case SqlDbType.Int:
 						Value = 0;
 						break;
 					case SqlDbType.Money:
-						Value = 0d;
+						Value = 0m;
 						break;
 					case SqlDbType.NChar:
 						Value = string.Empty;
@@ -196,10 +201,10 @@ namespace PELROTIX.Model {
 						Value = string.Empty;
 						break;
 					case SqlDbType.SmallInt:
-						Value = 0;
+						Value = (short)0;
 						break;
 					case SqlDbType.TinyInt:
-						Value = 0;
+						Value = (byte)0;
 						break;
 					case SqlDbType.UniqueIdentifier:
 						Value = Guid.Empty;

@@ -1,12 +1,9 @@
-using PELROTIX.Core.Editor;
 using PELROTIX.Core;
 using System.Collections.Generic;
 using PELROTIX.Core.XML;
 using PELROTIX.SQL.MSSQL;
 using System;
 using PELROTIX.TypeExtensions;
-using PELROTIX.Debug;
-using PELROTIX.Core.Expressions;
 using PELROTIX.Core.ClassStructure;
 
 namespace PELROTIX.Model

@@ -1,10 +1,8 @@
-using PELROTIX.Core.Editor;
 using PELROTIX.SQL.MSSQL;
 using System.Data;
 using System.Collections.Generic;
 using PELROTIX.TypeExtensions;
 using System;
-using PELROTIX.Debug;
 using PELROTIX.Core;
 using PELROTIX.Core.Math;
 using PELROTIX.Core.ClassStructure;

@@ -11,7 +11,7 @@ namespace PELROTIX.Model.Definitions.PELROTIX2.Tables
     /// </summary>
     public class Common_Addresses : ModelDataTable, Interfaces.ITableDataClass
     {
-        public static DBObjectDefinition_Table DefinitionTable_Base_Static => PELROTIX.Model.Definitions.DatabaseDefinitions.GetDatabaseByGroup("PELROTIX2").GetTable("Common_Addresses");
+        public static DBObjectDefinition_Table DefinitionTable_Base_Static => PELROTIX.Model.DatabaseDefinitions.GetDatabaseByGroup("PELROTIX2").GetTable("Common_Addresses");
 
         public DBObjectDefinition_Table DefinitionTable_Base => DefinitionTable_Base_Static;
 

@@ -4,8 +4,6 @@ namespace PELROTIX.Model.Definitions.PELROTIX2.Tables
 	using System.Data;
 
 	using PELROTIX.SQL;
-	using PELROTIX.SQL.PELROTIX;
-	using PELROTIX.SQL.PELROTIX.Model;
 	using PELROTIX.SQL.MSSQL;
 
 	using PELROTIX.Core.Data;

@@ -2,7 +2,6 @@ using System;
 
 using PELROTIX.Model.Interfaces;
 
-using PELROTIX.SQL.Interfaces;
 using PELROTIX.TypeExtensions;
 using System.Data;
 

@@ -3,7 +3,6 @@ using PELROTIX.TypeExtensions;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.Core;
-using PELROTIX.Model.Definitions.Posta.Views;
 
 namespace PELROTIX.Model.Definitions.Posta.Tables
 {

@@ -1,5 +1,4 @@
 using PELROTIX.Model.Interfaces;
-using PELROTIX.Security;
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;

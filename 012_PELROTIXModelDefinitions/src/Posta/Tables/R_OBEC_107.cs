@@ -2,9 +2,7 @@ using System;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions;
-using PELROTIX.Core.Interface;
 using PELROTIX.Core;
-using PELROTIX.Core.Data.Database;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.Posta.Tables

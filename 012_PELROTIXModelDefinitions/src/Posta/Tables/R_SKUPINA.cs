@@ -1,6 +1,5 @@
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MySQL;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.Posta.Tables

@@ -1,11 +1,7 @@
 using PELROTIX.TypeExtensions;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.Core.Server.Model.Definitions.Base;
-using PELROTIX.Sys;
 using PELROTIX.Model;
-using PELROTIX.Model.Events;
 using PELROTIX.Model.Interfaces;
-using PELROTIX.Model.Definitions.Base;
 
 namespace PELROTIX.Model.Definitions.Posta.Tables
 {

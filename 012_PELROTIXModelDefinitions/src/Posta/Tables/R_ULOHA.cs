@@ -1,7 +1,6 @@
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
 using PELROTIX.Model.Interfaces;
-using PELROTIX.Model.Definitions.Base.Tables;
 
 namespace PELROTIX.Model.Definitions.Posta.Tables
 {

@@ -1,7 +1,4 @@
 using PELROTIX.Core;
-using PELROTIX.Core.Exceptions;
-using PELROTIX.Model.Connection;
-using PELROTIX.Model.Core;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;

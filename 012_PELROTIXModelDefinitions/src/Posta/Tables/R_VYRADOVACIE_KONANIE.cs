@@ -1,9 +1,5 @@
 namespace PELROTIX.Model.Definitions.Posta.Tables
 {
-    using PELROTIX.Core.Exceptions;
-    using PELROTIX.Model.AppDefinitions;
-    using PELROTIX.Model.Connection;
-    using PELROTIX.Model.Core;
     using PELROTIX.Model.Interfaces;
     using PELROTIX.SQL.MSSQL;
     using PELROTIX.TypeExtensions;

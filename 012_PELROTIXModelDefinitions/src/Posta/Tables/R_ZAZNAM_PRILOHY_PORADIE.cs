@@ -1,11 +1,8 @@
 using System.Data.SqlClient;
 
-using PELROTIX.Model.Services;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.TypeExtensions;
-using PELROTIX.Model.Helpers;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.SqlCommandGenerator;
 
 
 namespace PELROTIX.Model.Definitions.Posta.Tables

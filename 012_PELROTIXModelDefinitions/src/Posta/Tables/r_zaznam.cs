@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using PELROTIX.Model;
 using PELROTIX.Core;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.Core.TypeExtensions;
 using PELROTIX.Model.Interfaces;
 
 namespace PELROTIX.Model.Definitions.Posta.Tables

@@ -2,7 +2,6 @@ using PELROTIX.Core.XML;
 using PELROTIX.Model.Interfaces;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Core;
-using PELROTIX.Core.Expressions;
 using PELROTIX.TypeExtensions;
 using System;
 
