@@ -1,6 +1,6 @@
 using PELROTIX.Core;
 using PELROTIX.Core.ClassStructure;
-using PELROTIX.Core.CodeBooks;
+using static PELROTIX.Core.CodeBooks;
 using PELROTIX.Model.Definitions.Matrika.Tables;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.View.Elements;

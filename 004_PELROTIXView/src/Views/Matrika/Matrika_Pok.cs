@@ -1,6 +1,6 @@
 using PELROTIX.Core;
 using PELROTIX.Core.ClassStructure;
-using PELROTIX.Core.CodeBooks;
+using static PELROTIX.Core.CodeBooks;
 using PELROTIX.Core.Interfaces;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.Matrika.Tables;

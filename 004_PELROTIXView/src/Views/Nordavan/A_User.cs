@@ -5,12 +5,8 @@ using PELROTIX.Model.Definitions.Nordavan.Tables;
 using PELROTIX.SQL.MSSQL;
 using System;
 using PELROTIX.Core.ClassStructure;
-using PELROTIX.Model.Definitions.Tables;
 using PELROTIX.View.Elements;
-using PELROTIX.Model.Queries;
-using PELROTIX.View.Theory;
 
-using PELROTIX.Core.CultureSpecification;
 using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.View.Views.Nordavan

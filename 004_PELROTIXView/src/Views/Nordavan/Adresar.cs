@@ -2,8 +2,6 @@ using PELROTIX.Core;
 using PELROTIX.Core.ClassStructure;
 using PELROTIX.Model;
 using PELROTIX.View.Interfaces;
-using PELROTIX.View.Views.Nordavan.Adresar_Imp;
-using PELROTIX.View.Views.Nordavan.Adresar_Import;
 
 namespace PELROTIX.View.Views.Nordavan
 {

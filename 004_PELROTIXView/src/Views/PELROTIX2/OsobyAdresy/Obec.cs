@@ -4,11 +4,7 @@ using System;
 using PELROTIX.Core.Interfaces;
 using PELROTIX.Core.ClassStructure;
 using PELROTIX.View.Elements;
-using PELROTIX.View.ExtendedFunctions.WPFControls;
 
-using PELROTIX.View.ExtendedFunctions.WPFControls.ColumnMatrix;
-using PELROTIX.View.ExtendedFunctions.WPFControls.FormBox;
-using PELROTIX.View.ExtendedFunctions.WPFControls.DataGrid;
 
 namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
 {

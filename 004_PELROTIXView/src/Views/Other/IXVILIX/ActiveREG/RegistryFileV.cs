@@ -1,7 +1,6 @@
 using PELROTIX.Core;
 using PELROTIX.Core.ClassStructure;
 using PELROTIX.Core.Interfaces;
-using PELROTIX.Model.Definitions.IXVILIX.Tables;
 using PELROTIX.View.Interfaces;
 using System;
 
