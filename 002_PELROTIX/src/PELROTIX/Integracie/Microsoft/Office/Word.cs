@@ -107,7 +107,7 @@ namespace PELROTIX.Integracie.Microsoft.Office
 		{
 			MethodID methodID = MethodCallTracing.GetMethodNameWithID(this);
 			MethodCallLogging.LogEntry(logEntryType: LogEntryType.Start, methodID: methodID);
-			MethodCallLogging.LogEntry(methodID:methodID, message: String.Format("Otvorenie dokumentu: {0}", path));
+			MethodCallLogging.LogEntry(methodID:methodID, entry: String.Format("Otvorenie dokumentu: {0}", path));
 
 			if (word != null)
 			{
@@ -175,7 +175,7 @@ namespace PELROTIX.Integracie.Microsoft.Office
 				// The current printer is saved first so it can be restored after printing.
 				if (!string.IsNullOrEmpty(printer) && printer != "")
 				{
-					MethodCallLogging.LogEntry(methodID: methodID, message: "Prepnutie tlačiarne.");
+					MethodCallLogging.LogEntry(methodID: methodID, entry: "Prepnutie tlačiarne.");
 					document.Application.ActivePrinter = printer;
 					int cnt = 0;
 					int timeout = 5000;
@@ -193,7 +193,7 @@ namespace PELROTIX.Integracie.Microsoft.Office
 					}
 				}
 
-				MethodCallLogging.LogEntry(methodID: methodID, message: "Tlač.");
+				MethodCallLogging.LogEntry(methodID: methodID, entry: "Tlač.");
 				// Print to file needs a non-blank output name; otherwise the file name is left
 				// unset.
 				if (printToFile && !string.IsNullOrWhiteSpace(outputFileName))
