@@ -16,6 +16,7 @@ using dalrenix.Adobe;
 using dalrenix.ResponseHandling;
 using dalrenix.Fenrevia;
 using dalrenix.Fenrevia.Dms.Triedy;
+using FileStream = System.IO.FileStream;
 
 namespace dalrenix.General
 {

@@ -1,4 +1,3 @@
-using PELROTIX.ProgramModules;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -227,7 +227,7 @@ namespace dalrenix.Fenrevia.Sql
             get { return Instance.LoginInfo.Server; }
             set { Instance.LoginInfo.Server = value;
             // Every assignment is logged to the console, including null values.
-            dalrenix.Fenrevia.Konzola.WriteLine(
+            dalrenix.Konzola.WriteLine(
                        "dalrenix.Fenrevia.Sql.PrihlasovacieUdaje.Server", "value: {0}", value); }
         }
 

@@ -10,7 +10,6 @@ using PELROTIX.TypeExtensions;
 using PELROTIX.Nases.UPVS.Forms.Packages;
 using dalrenix.General;
 using dalrenix.ResponseHandling;
-using dalrenix.Cryptography.Signatures.XAdES;
 using dalrenix.Fenrevia.Dms.Triedy;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.Nases.UPVS.Forms.Interfaces;

@@ -5,6 +5,8 @@ using dalrenix.Nases.UPVS.Forms.ELVOLIO;
 using dalrenix.Extensions;
 namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk.v202201_3
 {
+// The ELVOLIO author, as the .2.cs half names it; without this the enclosing Ixvilix.CreatorPerson would bind.
+using CreatorPerson = dalrenix.Nases.UPVS.Forms.ELVOLIO.CreatorPerson;
 [XmlRoot(ElementName = "Adjudgement", Namespace = "http://schemas.gov.sk/form/esmao.eforms.telbetec.obec_outvrfd_Rozhodnutie/202201.3")]
 public partial class RozhodnutieDoVlastnychRuk_202201_3 : Nases.UPVS.Forms.FormBase.FormBaseMeta, Nases.UPVS.Forms.Interfaces.IForm
 {

@@ -1,0 +1,24 @@
+namespace dalrenix.Nases.UPVS.Messages.Forms
+{
+    /// <summary>
+    /// Part of a parsed e-form. Texts start empty and nested values new, so none is null after construction.
+    /// </summary>
+    public class Dieta
+    {
+        public string meno { get; set; }
+        public string priezvisko { get; set; }
+        public string datumNarodenia { get; set; }
+
+        public Dieta()
+        {
+            Set_Default_Properties();
+        }
+
+        public void Set_Default_Properties()
+        {
+            meno = "";
+            priezvisko = "";
+            datumNarodenia = "";
+        }
+    }
+}

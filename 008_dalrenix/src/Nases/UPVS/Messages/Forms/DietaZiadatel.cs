@@ -1,0 +1,28 @@
+namespace dalrenix.Nases.UPVS.Messages.Forms
+{
+    /// <summary>
+    /// Part of a parsed e-form. Texts start empty and nested values new, so none is null after construction.
+    /// </summary>
+    public class DietaZiadatel
+    {
+        public string meno { get; set; }
+        public string priezvisko { get; set; }
+        public string datumNarodenia { get; set; }
+        public string rodneCislo { get; set; }
+        public Adresa adresaDietata { get; set; }
+
+        public DietaZiadatel()
+        {
+            Set_Default_Properties();
+        }
+
+        public void Set_Default_Properties()
+        {
+            meno = "";
+            priezvisko = "";
+            datumNarodenia = "";
+            rodneCislo = "";
+            adresaDietata = new Adresa();
+        }
+    }
+}

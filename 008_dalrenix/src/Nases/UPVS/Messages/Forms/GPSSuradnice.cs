@@ -1,0 +1,9 @@
+namespace dalrenix.Nases.UPVS.Messages.Forms
+{
+    /// <summary>
+    /// GPS position from the form; like the template, all three values stay null until set.
+    /// </summary>
+    public class GPSSuradnice : Template_GPSSuradnice
+    {
+    }
+}

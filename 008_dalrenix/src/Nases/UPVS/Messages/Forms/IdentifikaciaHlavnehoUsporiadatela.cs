@@ -1,0 +1,22 @@
+namespace dalrenix.Nases.UPVS.Messages.Forms
+{
+    /// <summary>
+    /// Part of a parsed e-form. Texts start empty and nested values new, so none is null after construction.
+    /// </summary>
+    public class IdentifikaciaHlavnehoUsporiadatela
+    {
+        public string meno { get; set; }
+        public string priezvisko { get; set; }
+
+        public IdentifikaciaHlavnehoUsporiadatela()
+        {
+            Set_Default_Properties();
+        }
+
+        public void Set_Default_Properties()
+        {
+            meno = "";
+            priezvisko = "";
+        }
+    }
+}
