@@ -9,7 +9,7 @@ using System.Windows;
 using System.Windows.Controls;
 using PELROTIX.Core;
 using PELROTIX.Core.ClassStructure;
-using PELROTIX.Core.EventSystem;
+using static PELROTIX.Core.EventSystem;
 using PELROTIX.Core.Interfaces;
 using PELROTIX.GUI.Interfaces;
 using PELROTIX.View.Elements;

@@ -1,4 +1,3 @@
-using PELROTIX.DataModel;
 using PELROTIX.View.Elements;
 
 namespace PELROTIX.GUI.Windows.Contents.Modules.Matrika

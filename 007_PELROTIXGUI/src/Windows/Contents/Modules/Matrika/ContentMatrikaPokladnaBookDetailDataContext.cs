@@ -1,5 +1,4 @@
 using PELROTIX.Core;
-using PELROTIX.DataModel;
 using PELROTIX.View.Elements;
 using System;
 using System.Collections.ObjectModel;

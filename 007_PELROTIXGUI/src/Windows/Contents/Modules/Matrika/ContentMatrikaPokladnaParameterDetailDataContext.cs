@@ -1,5 +1,4 @@
 using PELROTIX.Core;
-using PELROTIX.View.Elements.Behaviors;
 
 namespace PELROTIX.GUI.Windows.Contents.Modules.Matrika
 {

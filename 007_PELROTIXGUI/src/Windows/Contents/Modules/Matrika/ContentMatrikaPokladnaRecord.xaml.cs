@@ -4,7 +4,6 @@ namespace PELROTIX.GUI.Windows.Contents.Modules.Matrika
     using PELROTIX.Core.Interfaces;
     using PELROTIX.GUI.Interfaces;
     using PELROTIX.View.Elements;
-    using PELROTIX.View.Extensions;
     using PELROTIX.View.Interfaces;
     using System;
     using System.Windows.Controls;

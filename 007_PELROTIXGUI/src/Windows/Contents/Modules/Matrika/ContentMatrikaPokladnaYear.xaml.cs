@@ -1,5 +1,4 @@
 using PELROTIX.Core;
-using PELROTIX.GUI.Logic.Logic;
 using PELROTIX.View.Elements;
 using System;
 using System.Windows;

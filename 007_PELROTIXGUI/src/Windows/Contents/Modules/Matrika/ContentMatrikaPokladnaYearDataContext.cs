@@ -1,9 +1,4 @@
 using PELROTIX.Core;
-using PELROTIX.GUI.Logic.Logic;
-using PELROTIX.GUI.Logic.Logic.SIS_Web_Services;
-using PELROTIX.GUI.Logic.Models;
-using PELROTIX.GUI.Logic.Models.SIS_Logic_Objects;
-using PELROTIX.GUI.Logic.Models.SIS_Web_Service_Objects;
 using PELROTIX.View.Elements;
 
 namespace PELROTIX.GUI.Windows.Contents.Modules.Matrika

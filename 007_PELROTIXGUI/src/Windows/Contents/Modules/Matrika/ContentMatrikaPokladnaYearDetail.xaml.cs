@@ -4,7 +4,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using PELROTIX.Core.CustomTypes;
 
 namespace PELROTIX.GUI.Windows.Contents.Modules.Matrika
 {

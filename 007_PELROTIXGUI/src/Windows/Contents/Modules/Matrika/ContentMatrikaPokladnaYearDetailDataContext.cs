@@ -1,6 +1,4 @@
 using PELROTIX.Core;
-using PELROTIX.Core.Converters;
-using PELROTIX.GUI.Logic.Logic;
 using System.Windows;
 
 namespace PELROTIX.GUI.Windows.Contents.Modules.Matrika

@@ -1,6 +1,4 @@
 using PELROTIX.Core;
-using PELROTIX.DataModel;
-using PELROTIX.GUI.Windows.Contents.Modules.Admin;
 using PELROTIX.View.Elements;
 using System;
 using System.ComponentModel;

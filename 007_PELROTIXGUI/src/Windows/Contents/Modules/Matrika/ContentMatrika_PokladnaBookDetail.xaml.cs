@@ -1,6 +1,4 @@
-using PELROTIX.Application.Server.DataModel;
 using PELROTIX.Core;
-using PELROTIX.DataModel;
 using PELROTIX.GUI.Interfaces;
 using PELROTIX.View.Elements;
 using System;

@@ -35,12 +35,18 @@ namespace PELROTIX.GUI.Windows.Contents.Modules.Matrika
                 if (this.DataContext != value)
                 {
                     if (this.DataContext != null)
+                    {
                         ((ContentMatrikaPokladnaDataContext)this.DataContext).PropertyChanged -= OnPropertyChanged;
+                        ((ContentMatrikaPokladnaDataContext)this.DataContext).EventInvoked -= OnEventInvoked;
+                    }
                     
                     this.DataContext = value;
                     
                     if (this.DataContext != null) 
+                    {
                         ((ContentMatrikaPokladnaDataContext)this.DataContext).PropertyChanged += OnPropertyChanged;
+                        ((ContentMatrikaPokladnaDataContext)this.DataContext).EventInvoked += OnEventInvoked;
+                    }
                 }
             }
         }
