@@ -209,7 +209,7 @@ namespace PELROTIX.Nases.UPVS.Forms.Packages
             }
             catch (InvalidDataException)
             {
-                FileSystem.TryDeleteDirectory(packagePath);
+                FileSystem.TryDeleteFile(packagePath);
                 throw;
             }
             PackageData data = new PackageData();
@@ -252,7 +252,7 @@ namespace PELROTIX.Nases.UPVS.Forms.Packages
             }
             catch (Exception)
             {
-                FileSystem.TryDeleteDirectory(packagePath);
+                FileSystem.TryDeleteFile(packagePath);
                 throw;
             }
             return data;
