@@ -21,6 +21,10 @@ namespace SqlServerStandIn
         public static readonly byte[] Collation = { 0x1B, 0x04, 0xD0, 0x00, 94 };
         public static string Folder;
         public static long Transactions;
+        /// <summary>How often each catalog was dropped, so sessions re-attach a catalog created anew.</summary>
+        public static readonly System.Collections.Concurrent.ConcurrentDictionary<string, int> Versions = new System.Collections.Concurrent.ConcurrentDictionary<string, int>();
+        /// <summary>SQLSTANDIN_LOG=1 writes each batch and sp_executesql call to standard error.</summary>
+        public static readonly bool Log = Environment.GetEnvironmentVariable("SQLSTANDIN_LOG") == "1";
         static readonly object files = new object();
 
         static int Main(string[] args)

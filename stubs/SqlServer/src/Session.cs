@@ -33,6 +33,7 @@ namespace SqlServerStandIn
         public readonly SqliteConnection Conn;
         readonly sqlite3 db;
         readonly Dictionary<string, string> attached = new Dictionary<string, string>();
+        readonly Dictionary<string, int> versions = new Dictionary<string, int>();
         readonly List<string> savepoints = new List<string>();
         readonly string loginDb;
         public string CurrentDb;
@@ -148,12 +149,18 @@ namespace SqlServerStandIn
         public string Attach(string catalog)
         {
             var key = catalog.ToLowerInvariant();
-            if (attached.TryGetValue(key, out var alias)) return alias;
+            var version = Program.Versions.GetValueOrDefault(key);
+            if (attached.TryGetValue(key, out var alias))
+            {
+                if (versions[key] == version) return alias;
+                Detach(catalog);   // dropped (and perhaps created again) by another session
+            }
             var file = Program.FindFile(catalog) ?? throw new SqlError(911, $"Database '{catalog}' does not exist. Make sure that the name is entered correctly.");
             alias = key == "main" || key == "temp" ? key + "_" : key;
             Exec($"ATTACH DATABASE @a0 AS {Translator.Quote(alias)}", file);
             Exec($"PRAGMA {Translator.Quote(alias)}.journal_mode = WAL");
             attached[key] = alias;
+            versions[key] = version;
             return alias;
         }
 
@@ -491,7 +498,7 @@ namespace SqlServerStandIn
                 }
                 return null;
             }
-            if (t[from].K != TK.Word || !t[from + 1].Is("(") || Translator.Close(t, from + 1) != to - 1) return null;
+            if (t[from].K != TK.Word || !t[from + 1].Is("(") || Translator.Close(t, from + 1) != to - 1) return Dominant(t, from, to, tr, b);
             var args = Translator.Commas(t, from + 2, to - 1);
             switch (t[from].Up)
             {
@@ -511,17 +518,37 @@ namespace SqlServerStandIn
             if (!SameType.Contains(t[from].Up) || args.Count == 0) return null;
             var (af, at) = args[0];
             var inner = Hint(t, af, at, tr, b);
-            if (inner == null && Enumerable.Range(af, at - af).All(k => t[k].IsName || t[k].Is(".")))
-            {
-                var name = t[at - 1].V;
-                foreach (var table in tr.Tables)
-                {
-                    var r = Query("SELECT type FROM pragma_table_info(@a0, @a1) WHERE name = @a2 COLLATE NOCASE", new object[] { table.Name, table.Alias, name });
-                    if (r.Rows.Count > 0) { inner = SqlType.Parse((string)r.Rows[0][0]); break; }
-                }
-            }
+            if (inner == null && Enumerable.Range(af, at - af).All(k => t[k].IsName || t[k].Is("."))) inner = ColumnType(t[at - 1].V, tr);
             if (inner != null && inner.Family == Family.Decimal && (t[from].Up == "SUM" || t[from].Up == "AVG")) inner = SqlType.Parse($"decimal(38,{inner.Scale})");
             return inner;
+        }
+
+        SqlType ColumnType(string name, Translator tr)
+        {
+            foreach (var table in tr.Tables)
+            {
+                var r = Query("SELECT type FROM pragma_table_info(@a0, @a1) WHERE name = @a2 COLLATE NOCASE", new object[] { table.Name, table.Alias, name });
+                if (r.Rows.Count > 0) return SqlType.Parse((string)r.Rows[0][0]);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Arithmetic over decimal columns or variables stays decimal in SQL Server (SQLite gives a
+        /// real): the decimal type with the largest scale among them, unless a float is involved.
+        /// </summary>
+        SqlType Dominant(List<Tok> t, int from, int to, Translator tr, Scope b)
+        {
+            int scale = -1;
+            for (int k = from; k < to; k++)
+            {
+                SqlType type = null;
+                if (t[k].K == TK.Var && b.Vars.TryGetValue(t[k].V, out var v)) type = v.Type;
+                else if (t[k].IsName && !(k + 1 < to && (t[k + 1].Is("(") || t[k + 1].Is("."))) && !Translator.Keywords.Contains(t[k].Up ?? "")) type = ColumnType(t[k].V, tr);
+                if (type?.Family == Family.Float) return null;
+                if (type?.Family == Family.Decimal) scale = Math.Max(scale, type.Scale);
+            }
+            return scale < 0 ? null : SqlType.Parse($"decimal(38,{scale})");
         }
 
         /// <summary>A statement passed through whole (WITH ... SELECT/INSERT/...).</summary>
@@ -954,7 +981,9 @@ namespace SqlServerStandIn
                         }
                         if (name.Equals(CurrentDb, StringComparison.OrdinalIgnoreCase)) throw new SqlError(3702, $"Cannot drop database \"{name}\" because it is currently in use.");
                         Detach(name);
-                        Microsoft.Data.Sqlite.SqliteConnection.ClearAllPools();
+                        Program.Versions.AddOrUpdate(name.ToLowerInvariant(), 1, (_, v) => v + 1);
+                        lock (Functions.Identities)
+                            foreach (var key in Functions.Identities.Keys.Where(k => k.StartsWith(name.ToLowerInvariant() + "|")).ToList()) Functions.Identities.Remove(key);
                         foreach (var f in new[] { file, file + "-wal", file + "-shm" }) File.Delete(f);
                         return;
                     }

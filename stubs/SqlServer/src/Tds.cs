@@ -196,6 +196,7 @@ namespace SqlServerStandIn
         {
             int at = SkipHeaders(d);
             var sql = Encoding.Unicode.GetString(d, at, d.Length - at);
+            if (Program.Log) Console.Error.WriteLine($"[{spid}] {sql}");
             session.InProc = false;
             try
             {
@@ -232,6 +233,7 @@ namespace SqlServerStandIn
                 var bare = proc.Split('.').Last().Trim('[', ']');
                 if (!bare.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
                     throw new SqlError(2812, $"Could not find stored procedure '{proc}'.");
+                if (Program.Log) Console.Error.WriteLine($"[{spid}] {args[0].value}  -- {string.Join(", ", args.Skip(2).Select(a => a.name + "=" + a.value))}");
                 var scope = new Scope();
                 var declared = args.Count > 1 ? Session.Declarations(args[1].value as string) : new Dictionary<string, SqlType>();
                 foreach (var (name, type, value) in args.Skip(2))
@@ -254,7 +256,7 @@ namespace SqlServerStandIn
         {
             int pos = SkipHeaders(d);
             int request = BitConverter.ToUInt16(d, pos); pos += 2;
-            string Name() { int n = d[pos++]; var s = Encoding.Unicode.GetString(d, pos, n * 2); pos += n * 2; return s; }
+            string Name() { int n = d[pos++]; var s = Encoding.Unicode.GetString(d, pos, n); pos += n; return s; }   // length in bytes here
             try
             {
                 switch (request)
