@@ -9,6 +9,14 @@ namespace PELROTIX.TypeExtensions
     /// </summary>
     public static class ObjectExtensions
     {
+        /// <summary>
+        /// Pretypuje objekt na T.
+        /// </summary>
+        public static T Cast<T>(this Object sender)
+        {
+            return (T)sender;
+        }
+
         public static Object ToDBValue(this Object sender)
         {
             if (sender != null && sender != DBNull.Value)

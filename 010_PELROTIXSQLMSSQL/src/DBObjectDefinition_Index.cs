@@ -236,13 +236,13 @@ namespace PELROTIX.SQL.MSSQL
                     "tables",
                     "dbo",
                     "IndexName".Append(guid),
-                    Type.ToString(),
+                    Type.ToSQLString(),
                     idxCols,
                     idxInc,
                     Name,
                     ParentTable.Name,
                     connector.LoginInfo.Databases.Get(ParentTable.ParentDatabase.Group),
-                    Unique ? "UNIQUE " : string.Empty
+                    Unique || Type.IsUnique() ? "UNIQUE " : string.Empty
                 });
             return retVal;
         }

@@ -88,7 +88,7 @@ namespace PELROTIX.SQL.MSSQL
             // set.
             return string.Format("{0} {1}",
                 ColumnDefinition.Name,
-                SortDirection.ToString());
+                SortDirection.ToSQLString());
         }
 
         public HelperSQLIndexColumn ToHelperSQLIndexColumn()

@@ -6,7 +6,7 @@ namespace PELROTIX.SQL.MSSQL
         public SQLColumnSortDirection SortDirection { get; set; }
         public string GetCreateQueryString()
         {
-            return string.Format("[{0}] {1}", Name, SortDirection.ToString());
+            return string.Format("[{0}] {1}", Name, SortDirection.ToSQLString());
         }
     }
 }

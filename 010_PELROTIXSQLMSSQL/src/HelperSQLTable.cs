@@ -319,7 +319,7 @@ namespace PELROTIX.SQL.MSSQL
             var pk_col = PrimaryKeyColumn;
             if (pk_col != null)
             {
-                var pkstring = string.Format(", CONSTRAINT [PK_{0}] PRIMARY KEY {2} ([{1}] ASC) WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON, FILLFACTOR = 90) ON [PRIMARY]", /*0*/ Name, /*1*/pk_col.Name, /*2*/ pk_col.Clustered ? SQLIndexType.CLUSTERED.ToString() : SQLIndexType.NONCLUSTERED.ToString() );
+                var pkstring = string.Format(", CONSTRAINT [PK_{0}] PRIMARY KEY {2} ([{1}] ASC) WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON, FILLFACTOR = 90) ON [PRIMARY]", /*0*/ Name, /*1*/pk_col.Name, /*2*/ pk_col.Clustered ? SQLIndexType.CLUSTERED.ToSQLString() : SQLIndexType.NONCLUSTERED.ToSQLString() );
 
                 // Example: table Orders with key Id gives ", CONSTRAINT [PK_Orders] PRIMARY KEY
                 // CLUSTERED ([Id] ASC) ...".
@@ -392,7 +392,7 @@ namespace PELROTIX.SQL.MSSQL
                 // Each CREATE INDEX is guarded by the index name, so an index that already exists
                 // is kept. Its definition is not compared.
                 index_output += string.Format("IF NOT EXISTS (SELECT 1 FROM [{0}].[{1}].[{2}] WHERE [object_id] = (SELECT [object_id] FROM [{0}].[{1}].[{3}] WHERE [name] = '{4}') AND [name] = '{5}') BEGIN CREATE {7}{8} INDEX [{5}] ON [{0}].[{6}].[{4}]({9}){10} WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, SORT_IN_TEMPDB = OFF, DROP_EXISTING = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) END;",
-                    /*0*/ DatabaseName, /*1*/"sys", /*2*/"indexes", /*3*/"tables", /*4*/Name, /*5*/Indexes[i].Name, /*6*/"dbo", /*7*/Indexes[i].Unique ? "UNIQUE " : string.Empty, /*8*/ Indexes[i].Type.ToString(), /*9*/ index_cols, /*10*/!string.IsNullOrWhiteSpace(include_cols) ? "INCLUDE (" + include_cols + ")" : "" );
+                    /*0*/ DatabaseName, /*1*/"sys", /*2*/"indexes", /*3*/"tables", /*4*/Name, /*5*/Indexes[i].Name, /*6*/"dbo", /*7*/Indexes[i].Unique || Indexes[i].Type.IsUnique() ? "UNIQUE " : string.Empty, /*8*/ Indexes[i].Type.ToSQLString(), /*9*/ index_cols, /*10*/!string.IsNullOrWhiteSpace(include_cols) ? "INCLUDE (" + include_cols + ")" : "" );
             }
 
             //COLUMNS

@@ -7,6 +7,7 @@ namespace PELROTIX.Core.ClassStructure
 	{
 		public object OriginalObject { get; set; }
 		public object NewObject { get; set; }
+		public object ObjectOwner { get; set; }
 		public ObjectSaveResultType SaveType { get; set; }
 	}
 }

@@ -56,6 +56,11 @@ namespace PELROTIX.Model
             get { return string.IsNullOrWhiteSpace(AlternativeName) ? DefinitionTable.Name : AlternativeName; }
         }
 
+        /// <summary>
+        /// Name of the table in SQL, AlternativeName when set.
+        /// </summary>
+        public string Name { get { return SQLTableName; } }
+
         #endregion
 
         #region Columns
