@@ -41,6 +41,8 @@ namespace PELROTIX.Model.Definitions.PELROTIX2
             tmpResult.Tables.Add(System_Uzivatelia.Definition());
             tmpResult.Tables.Add(Zoznam_Adresy.Definition());
             tmpResult.Tables.Add(Zoznam_Osoby.Definition());
+            tmpResult.Tables.Add(Common_Addresses.Definition());
+            tmpResult.Tables.Add(Common_Subjects.Definition());
 
 
             // Parent links are set only after every table is added, so a table added after this

@@ -171,6 +171,7 @@ namespace PELROTIX.Model {
 						Value = 0L;
 						break;
 					case SqlDbType.Binary:
+					case SqlDbType.VarBinary:
 						Value = new byte[0];
 						break;
 					case SqlDbType.Bit:
@@ -183,6 +184,7 @@ namespace PELROTIX.Model {
 						Value = DateTime.MinValue;
 						break;
 					case SqlDbType.DateTime:
+					case SqlDbType.DateTime2:
 						Value = DateTime.MinValue;
 						break;
 					case SqlDbType.Decimal:
