@@ -55,9 +55,8 @@ namespace SqlServerStandIn
             db = Conn.Handle;
             raw.sqlite3_busy_timeout(db, 30000);
             Functions.Register(this);
-            if (Program.FindFile(database) == null) Program.CreateFile(database);
             Attach(database);
-            loginDb = CurrentDb = database;
+            loginDb = CurrentDb = Program.FindCatalogName(database);
         }
 
         public void Dispose() => Conn.Dispose();
@@ -273,10 +272,10 @@ namespace SqlServerStandIn
             }
         }
 
-        void Done(int command, long count, bool counted = true)
+        void Done(int command, long count)
         {
             RowCount = count;
-            Out.Done((byte)(InProc ? 0xFF : 0xFD), 1 | (counted && !NoCount ? 0x10 : 0), command, count);
+            Out.Done((byte)(InProc ? 0xFF : 0xFD), 1 | (NoCount ? 0 : 0x10), command, count);
         }
 
         void Exec(Stmt s, Scope b)
@@ -294,7 +293,6 @@ namespace SqlServerStandIn
             {
                 case "SELECT": Select(t, b); return;
                 case "INSERT": case "UPDATE": case "DELETE": Dml(t, b); return;
-                case "WITH": Plain(t, b); return;
                 case "DECLARE": Declare(t, b); return;
                 case "SET": Set(t, b); return;
                 case "USE": Use(t[1].V); return;
@@ -316,20 +314,7 @@ namespace SqlServerStandIn
                     }
                 case "GRANT": case "DENY": case "REVOKE": return;    // permissions: every login may do everything here
                 case "EXEC": case "EXECUTE": Execute(t, b); return;
-                case "PRINT": Out.Info(0, SqlType.ToText(Eval(t, 1, t.Count, b), null)); return;
                 case "RETURN": throw new ReturnSignal();
-                case "RAISERROR":
-                    {
-                        var args = Translator.Commas(t, 2, t.Count - 1);
-                        var text = SqlType.ToText(Eval(t, args[0].from, args[0].to, b), null);
-                        if (args.Count > 1 && Convert.ToInt64(Eval(t, args[1].from, args[1].to, b)) <= 10) { Out.Info(50000, text); return; }
-                        throw new SqlError(50000, text);
-                    }
-                case "THROW":
-                    {
-                        var args = Translator.Commas(t, 1, t.Count);
-                        throw new SqlError((int)Convert.ToInt64(Eval(t, args[0].from, args[0].to, b)), SqlType.ToText(Eval(t, args[1].from, args[1].to, b), null));
-                    }
             }
             throw new SqlError(102, $"Incorrect syntax near '{t[0].Text}' (not supported by the stand-in).");
         }
@@ -549,15 +534,6 @@ namespace SqlServerStandIn
                 if (type?.Family == Family.Decimal) scale = Math.Max(scale, type.Scale);
             }
             return scale < 0 ? null : SqlType.Parse($"decimal(38,{scale})");
-        }
-
-        /// <summary>A statement passed through whole (WITH ... SELECT/INSERT/...).</summary>
-        void Plain(List<Tok> t, Scope b)
-        {
-            var tr = new Translator(this, b);
-            var r = Query(tr.Expr(t), tr.Args);
-            if (r.Names.Length > 0) { SendRows(r.Names, r, null); Done(CmdSelect, r.Rows.Count); }
-            else Done(CmdUpdate, r.Changes);
         }
 
         // ---- INSERT, UPDATE, DELETE ----

@@ -21,8 +21,6 @@ namespace SqlServerStandIn
         public static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
         public static Encoding Ansi;      // code page 1250 of the server collation, set in Program
 
-        public static SqlType Of(string name) => Parse(name);
-
         /// <summary>Parses a declaration; returns null for a name it does not know.</summary>
         public static SqlType Parse(string text, int defaultLength = 1)
         {

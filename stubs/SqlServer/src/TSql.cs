@@ -117,7 +117,7 @@ namespace SqlServerStandIn
         static readonly HashSet<string> Starts = new HashSet<string> {
             "SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "WHILE", "BEGIN", "CREATE", "ALTER", "DROP",
             "USE", "GRANT", "DENY", "REVOKE", "EXEC", "EXECUTE", "COMMIT", "ROLLBACK", "SAVE", "PRINT", "RETURN",
-            "TRUNCATE", "MERGE", "RAISERROR", "THROW", "WITH" };
+            "TRUNCATE", "MERGE", "RAISERROR", "THROW", "WITH" };   // all begin a statement; the stand-in runs the ones the program uses
 
         public static List<Stmt> Parse(List<Tok> t)
         {
@@ -175,7 +175,7 @@ namespace SqlServerStandIn
         static int End(List<Tok> t, int i, string kind)
         {
             int depth = 0, cases = 0;
-            bool values = false, select = kind == "SELECT", set = false, main = false;
+            bool values = false, select = kind == "SELECT", set = false;
             Tok prev = i > 0 ? t[i - 1] : null;
             for (; i < t.Count; prev = t[i], i++)
             {
@@ -197,7 +197,6 @@ namespace SqlServerStandIn
                 bool part =
                     (u == "SELECT" && (p == "UNION" || p == "ALL" || p == "EXCEPT" || p == "INTERSECT" || p == "AS")) ||
                     (u == "SELECT" && kind == "INSERT" && !values && !select && (select = true)) ||
-                    ((u == "SELECT" || u == "INSERT" || u == "UPDATE" || u == "DELETE") && kind == "WITH" && !main && (main = true)) ||
                     ((u == "EXEC" || u == "EXECUTE") && kind == "INSERT" && !values && !select) ||
                     (u == "SET" && kind == "UPDATE" && !set && (set = true)) ||
                     ((u == "SET" || u == "ALTER" || u == "DROP") && kind == "ALTER") ||
@@ -235,6 +234,9 @@ namespace SqlServerStandIn
         static readonly HashSet<string> Schemas = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "dbo", "sys", "information_schema", "guest", "" };
 
         public static string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
+
+        /// <summary>A string literal (type names stay literals, so CONVERT can stand in a column default).</summary>
+        static string Literal(string s) => "'" + s.Replace("'", "''") + "'";
 
         public string Bind(object value)
         {
@@ -457,13 +459,13 @@ namespace SqlServerStandIn
                     {
                         int a = t.FindIndex(i + 2, close - i - 2, x => x.Up == "AS");
                         if (a < 0) throw new SqlError(102, "Incorrect syntax near 'CAST'.");
-                        o.Add(new U($"tsql_convert({Bind(TypeText(t, a + 1, close))}, {Expr(t, i + 2, a)}, NULL, {(up == "CAST" ? 0 : 1)})", 'a'));
+                        o.Add(new U($"tsql_convert({Literal(TypeText(t, a + 1, close))}, {Expr(t, i + 2, a)}, NULL, {(up == "CAST" ? 0 : 1)})", 'a'));
                         return close;
                     }
                 case "CONVERT": case "TRY_CONVERT":
                     {
                         var style = args.Count > 2 ? Expr(t, args[2].from, args[2].to) : "NULL";
-                        o.Add(new U($"tsql_convert({Bind(TypeText(t, args[0].from, args[0].to))}, {Expr(t, args[1].from, args[1].to)}, {style}, {(up == "CONVERT" ? 0 : 1)})", 'a'));
+                        o.Add(new U($"tsql_convert({Literal(TypeText(t, args[0].from, args[0].to))}, {Expr(t, args[1].from, args[1].to)}, {style}, {(up == "CONVERT" ? 0 : 1)})", 'a'));
                         return close;
                     }
                 case "DATEADD": case "DATEDIFF": case "DATEPART": case "DATENAME":

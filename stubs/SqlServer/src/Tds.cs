@@ -166,14 +166,14 @@ namespace SqlServerStandIn
             {
                 session = new Session(database, spid);
             }
-            catch (SqlError e)
+            catch (SqlError)
             {
-                w.Error(new SqlError(4060, $"Cannot open database \"{database}\" requested by the login. {e.Message}"));
+                w.Error(new SqlError(4060, $"Cannot open database \"{database}\" requested by the login. The login failed."));
                 w.Done(0xFD, 2, 0, 0);
                 return packetSize;
             }
-            w.EnvChange(1, database, "master");
-            w.Info(5701, $"Changed database context to '{database}'.");
+            w.EnvChange(1, session.CurrentDb, "master");
+            w.Info(5701, $"Changed database context to '{session.CurrentDb}'.");
             w.EnvChange(7, Program.Collation, new byte[0]);
             w.EnvChange(2, "us_english", "");
             w.LoginAck();
