@@ -39,6 +39,7 @@ namespace SqlServerStandIn
         public string CurrentDb;
         public int TranCount, Spid;
         long tranId;
+        bool writing;   // the SQLite transaction of the open T-SQL transaction has begun
         public long RowCount;
         public object LastIdentity;
         public bool NoCount, InProc;
@@ -50,7 +51,7 @@ namespace SqlServerStandIn
         public Session(string database, int spid)
         {
             Spid = spid;
-            Conn = new SqliteConnection("Data Source=:memory:");
+            Conn = new SqliteConnection("Data Source=:memory:;Pooling=False");
             Conn.Open();
             db = Conn.Handle;
             raw.sqlite3_busy_timeout(db, 30000);
@@ -64,7 +65,7 @@ namespace SqlServerStandIn
         /// <summary>Pooled connection reused: back to the login database, no transaction, no temp tables.</summary>
         public void Reset(bool keepTransaction)
         {
-            if (!keepTransaction && TranCount > 0) { Exec("ROLLBACK"); TranCount = 0; savepoints.Clear(); }
+            if (!keepTransaction && TranCount > 0) { if (writing) Exec("ROLLBACK"); writing = false; TranCount = 0; savepoints.Clear(); }
             foreach (var r in Query("SELECT name FROM temp.sqlite_master WHERE type = 'table'", new object[0]).Rows)
                 Exec("DROP TABLE temp." + Translator.Quote((string)r[0]));
             CurrentDb = loginDb;
@@ -220,11 +221,21 @@ namespace SqlServerStandIn
         }
 
         // ---- transactions ----
+        // SQL Server's default READ COMMITTED lets each statement read the latest committed rows,
+        // and a writer waits for the other writers' locks. So the SQLite transaction begins right
+        // before the first write of a T-SQL transaction; reads before it run on their own, and a
+        // concurrent writer waits (busy timeout) instead of failing on a stale snapshot.
+
+        void Write()
+        {
+            if (TranCount == 0 || writing) return;
+            Exec("BEGIN");
+            writing = true;
+        }
 
         public void Begin()
         {
             if (TranCount++ > 0) return;
-            Exec("BEGIN");
             tranId = System.Threading.Interlocked.Increment(ref Program.Transactions);
             Out.EnvChange(8, BitConverter.GetBytes(tranId), new byte[0]);
         }
@@ -233,7 +244,8 @@ namespace SqlServerStandIn
         {
             if (TranCount == 0) throw new SqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
             if (--TranCount > 0) return;
-            Exec("COMMIT");
+            if (writing) Exec("COMMIT");
+            writing = false;
             savepoints.Clear();
             Out.EnvChange(9, new byte[0], BitConverter.GetBytes(tranId));
         }
@@ -242,7 +254,8 @@ namespace SqlServerStandIn
         {
             if (TranCount == 0) throw new SqlError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
             if (name != null && savepoints.Contains(name, StringComparer.OrdinalIgnoreCase)) { Exec("ROLLBACK TO " + Translator.Quote(name)); return; }
-            Exec("ROLLBACK");
+            if (writing) Exec("ROLLBACK");
+            writing = false;
             TranCount = 0;
             savepoints.Clear();
             Out.EnvChange(10, new byte[0], BitConverter.GetBytes(tranId));
@@ -251,6 +264,7 @@ namespace SqlServerStandIn
         public void Save(string name)
         {
             if (TranCount == 0) throw new SqlError(628, "Cannot issue SAVE TRANSACTION when there is no active transaction.");
+            Write();
             Exec("SAVEPOINT " + Translator.Quote(name));
             savepoints.Add(name);
         }
@@ -308,6 +322,7 @@ namespace SqlServerStandIn
                         var tr = new Translator(this, b);
                         int i = 2;
                         var table = tr.Table(Translator.Chain(t, ref i));
+                        Write();
                         Exec("DELETE FROM " + table);
                         lock (Functions.Identities) Functions.Identities.Remove(IdentityKey(tr.Tables[0]));
                         return;
@@ -401,6 +416,7 @@ namespace SqlServerStandIn
             var sql = head + string.Join(", ", exprs) + " " + tr.Expr(t, tailStart, t.Count) + (limit != null ? " LIMIT " + limit : "");
             if (create != null)
             {
+                Write();
                 Exec($"CREATE {(create.StartsWith("temp.") ? "TEMP " : "")}TABLE {create.Replace("temp.", "")} AS {sql}", tr.Args.ToArray());
                 Done(CmdSelect, raw.sqlite3_changes(db));
                 return;
@@ -575,6 +591,7 @@ namespace SqlServerStandIn
             var target = tr.Tables.FirstOrDefault();
             var identity = kind == "INSERT" && target != null ? PrepareIdentity(target) : null;
             if (output != null) sql += " RETURNING " + tr.Expr(output);
+            Write();
             var r = Query(sql, tr.Args);
             if (identity != null && columns != null && columns.Contains(identity, StringComparer.OrdinalIgnoreCase))
                 lock (Functions.Identities) Functions.Identities.Remove(IdentityKey(target));
@@ -743,6 +760,7 @@ namespace SqlServerStandIn
         void Create(List<Tok> t, Scope b)
         {
             var tr = new Translator(this, b);
+            if (!t.Any(x => x.Up == "DATABASE")) Write();
             int i = 1;
             bool unique = false;
             while (t[i].Up is "UNIQUE" or "CLUSTERED" or "NONCLUSTERED") unique |= t[i++].Up == "UNIQUE";
@@ -894,6 +912,7 @@ namespace SqlServerStandIn
             int i = 2;
             var parts = Translator.Chain(t, ref i);
             var target = tr.Table(parts);
+            Write();
             var table = tr.Tables[0];
             i++;
             while (i < t.Count && (t[i].Up == "WITH" || t[i].Up == "CHECK" || t[i].Up == "NOCHECK")) i++;
@@ -919,6 +938,7 @@ namespace SqlServerStandIn
             int i = 2;
             bool ifExists = t.Count > 3 && t[2].Up == "IF" && t[3].Up == "EXISTS";
             if (ifExists) i = 4;
+            if (t[1].Up == "TABLE" || t[1].Up == "INDEX") Write();
             switch (t[1].Up)
             {
                 case "TABLE":
