@@ -117,10 +117,7 @@ namespace Fenrevia.IRSP.Ext.Data.SqlClient.Objects
         /// </summary>
         private static string Database(string key)
         {
-            if (ConnectionInfo == null || ConnectionInfo.Databases.TryGetValue(key, out string name) == false || string.IsNullOrWhiteSpace(name))
-                throw new InvalidOperationException($"Databáza {key} nie je nastavená.");
-
-            return name.Trim().Replace("]", "]]");
+            return ConnectionInfo.Databases[key].Trim().Replace("]", "]]");
         }
 
         private static T Value<T>(IDataRecord record, int ordinal)
