@@ -5,10 +5,10 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 
-namespace PELROTIX.Tests.Fenrevia
+namespace PELROTIX.Tests
 {
     /// <summary>
-    /// Test helper: the SQL Server stand-in (stubs/SqlServer) for the tests of 009 and 013. Uses the server named by
+    /// Test helper shared by every part's tests: the SQL Server stand-in (stubs/SqlServer). Uses the server named by
     /// SQLSTANDIN_SERVER ("127.0.0.1,port") when set; otherwise starts the stand-in on a free port with a temporary
     /// data folder (building it first when its output is missing) and stops it at the end.
     /// </summary>
