@@ -22,7 +22,8 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
 		AssignedInvoice,
 		ApprovedInvoice,
 		ReopenedInvoice,
-		TransferedToOtherCompany
+		TransferedToOtherCompany,
+		AvisedByMail
 	}
 
 	/// <summary>
@@ -37,6 +38,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
 		Exported,
 		Rejected,
 		Deleted,
+		Delivered,
 	}
 
 	public enum ReturnData

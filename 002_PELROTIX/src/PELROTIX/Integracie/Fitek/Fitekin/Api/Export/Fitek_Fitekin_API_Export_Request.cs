@@ -1,5 +1,6 @@
 namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
 {
+#if FITEKIN_JSON_COPIES // JSON copy of the built Fitekin.Invoice (XSD): out of the build
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.18.2.0 (NJsonSchema v10.8.0.0 (Newtonsoft.Json v11.0.0.0))")]
     public class Invoice
     {
@@ -78,6 +79,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
         }
     }
 
+#endif
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.18.2.0 (NJsonSchema v10.8.0.0 (Newtonsoft.Json v11.0.0.0))")]
     public class InvoiceConfirmationPayload
     {
@@ -762,6 +764,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
         }
     }
 
+#if FITEKIN_JSON_COPIES // JSON copy of the built Fitekin.InvoiceInformation (XSD): out of the build
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.18.2.0 (NJsonSchema v10.8.0.0 (Newtonsoft.Json v11.0.0.0))")]
     public class InvoiceInformation
     {
@@ -868,4 +871,5 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
             set { _additionalProperties = value; }
         }
     }
+#endif
 }

@@ -1,4 +1,5 @@
 namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export {
+#if FITEKIN_JSON_COPIES // JSON copies of the built Fitekin (XSD) classes: out of the build
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.18.2.0 (NJsonSchema v10.8.0.0 (Newtonsoft.Json v11.0.0.0))")]
     public class InvoiceInformationPeriod {
         private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
@@ -158,6 +159,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export {
 
     }
 
+#endif
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.18.2.0 (NJsonSchema v10.8.0.0 (Newtonsoft.Json v11.0.0.0))")]
     public class InvoicesExportRequest {
         private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
@@ -243,6 +245,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export {
 
     }
 
+#if FITEKIN_JSON_COPIES // JSON copies of the built Fitekin (XSD) classes: out of the build
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.18.2.0 (NJsonSchema v10.8.0.0 (Newtonsoft.Json v11.0.0.0))")]
     public class InvoiceSumGroup {
         private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
@@ -494,6 +497,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export {
 
     }
 
+#endif
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.18.2.0 (NJsonSchema v10.8.0.0 (Newtonsoft.Json v11.0.0.0))")]
     public class InvoiceTypeImportRequest_1OfInvoiceTypePayload {
         private System.Collections.Generic.IDictionary<string, object> _additionalProperties;

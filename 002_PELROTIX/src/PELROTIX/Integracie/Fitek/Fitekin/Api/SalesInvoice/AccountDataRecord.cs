@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using PELROTIX.TypeExtensions;
 using System.Linq.Expressions;
 
-namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
+namespace PELROTIX.Integracie.Fitek.Fitekin
 {    
     /// <summary>
     /// Generated DTO used to create invoice.
@@ -29,6 +29,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
 		/// Any additional, ununmapped properties.
 		/// </summary>
 		[Newtonsoft.Json.JsonExtensionData]
+		[System.Xml.Serialization.XmlIgnore] // the record is part of the XML e-invoice (SellerPartyRecord/BillPartyRecord.AccountInfo)
 		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
 		{
 			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }

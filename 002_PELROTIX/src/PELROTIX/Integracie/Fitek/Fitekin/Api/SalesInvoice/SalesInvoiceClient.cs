@@ -4,6 +4,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
+using PELROTIX.Integracie.Fitek.Fitekin.Api.Export;
 
 namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
 {
