@@ -1,17 +1,13 @@
 using System;
 using uno;
 using unoidl.com.sun.star.beans;
-using unoidl.com.sun.star.bridge;
 using unoidl.com.sun.star.document;
 using unoidl.com.sun.star.lang;
-using unoidl.com.sun.star.table;
 using unoidl.com.sun.star.text;
 using unoidl.com.sun.star.uno;
-using unoidl.com.sun.star.container;
 using unoidl.com.sun.star.frame;
 using unoidl.com.sun.star.view;
 using unoidl.com.sun.star.util;
-using unoidl.com.sun.star.sheet;
 using uno.util;
 using System.Data;
 using System.Data.OleDb;

@@ -3,7 +3,6 @@ using System;
 using dalrenix.ResponseHandling;
 using System.IO;
 using SevenZip;
-using dalrenix.Debug;
 
 namespace dalrenix.Zip
 {

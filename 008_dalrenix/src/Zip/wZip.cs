@@ -2,8 +2,6 @@ using System;
 using dalrenix.ResponseHandling;
 using System.IO.Compression;
 using System.IO;
-using dalrenix.Debug;
-using dalrenix.RBTeam;
 using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Zip
