@@ -15,16 +15,21 @@ namespace PELROTIX.Model
 
 
 		private static List<ModelDatabase> _Databases = null;
+		private static readonly object _DatabasesLock = new object();
 		public static List<ModelDatabase> Databases {
             get
             {
-                // The list is assigned before Init because Init adds to the field directly.
+                // The list is assigned before Init because Init adds to the field directly. The lock
+                // keeps other threads from reading the list while Init fills it.
+                lock (_DatabasesLock)
+                {
                 if (_Databases == null)
                 {
 					_Databases = new List<ModelDatabase>();
                     Init();
                 }
 				return _Databases;
+                }
             }
         }
 

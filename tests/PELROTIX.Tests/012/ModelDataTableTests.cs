@@ -1,0 +1,117 @@
+using PELROTIX.Model;
+using PELROTIX.Model.Definitions.Matrika.Tables;
+using PELROTIX.Model.Definitions.Posta.Tables;
+using PELROTIX.SQL.MSSQL;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using Xunit;
+
+namespace PELROTIX.Tests.Model
+{
+    /// <summary>
+    /// Table rows through ModelDataTable against the SQL Server stand-in, each test on new databases
+    /// for the groups Matrika and Posta.
+    /// </summary>
+    public class ModelDataTableTests : IClassFixture<SqlStandIn>
+    {
+        private readonly Connector _Connector;
+        private readonly SqlStandIn _Server;
+
+        public ModelDataTableTests(SqlStandIn server)
+        {
+            _Server = server;
+            var login = new LoginInfo { Server = server.Server, UserName = "tl", UserPwd = "x", AdminName = "sa", AdminPwd = "x" };
+            login.Databases.Add("Matrika", server.CreateDatabase("Matrika"), 2);
+            login.Databases.Add("Posta", server.CreateDatabase("Posta"), 1);
+            _Connector = new Connector(login);
+            ModelDataTable.Create<matrika_skupina>(_Connector);
+            ModelDataTable.Create<typzasielky1>(_Connector);
+        }
+
+        private static SQLParameters Parameters(string name, SqlDbType type, object value)
+        {
+            var parameters = new SQLParameters();
+            parameters.Add(name, type, value);
+            return parameters;
+        }
+
+        [Fact]
+        public void Row_GoesIn_ComesBackOut_IsUpdated_AndDeleted()
+        {
+            var row = new matrika_skupina { popis = "matriky" };
+            row.Insert(_Connector);
+            Assert.True(row.id > 0);
+            // Committed: another connection sees the row.
+            Assert.Equal(1, _Server.Scalar(_Connector.LoginInfo.Databases.Get("Matrika"), "SELECT COUNT(*) FROM [dbo].[matrika_skupina] WHERE [id] = @p0", row.id));
+
+            var read = ModelDataTable.SelectSingle<matrika_skupina>(_Connector, "[id] = @id", Parameters("id", SqlDbType.Int, row.id));
+            Assert.Equal("matriky", read.popis);
+            Assert.False(read.Changed);
+
+            read.popis = "sobáše";
+            read.Update(_Connector);
+            Assert.Equal("sobáše", ModelDataTable.SelectSingle<matrika_skupina>(_Connector, "[id] = @id", Parameters("id", SqlDbType.Int, row.id)).popis);
+
+            read.Delete(_Connector);
+            Assert.False(ModelDataTable.SelectExists<matrika_skupina>(_Connector, "[id] = @id", Parameters("id", SqlDbType.Int, row.id)));
+        }
+
+        [Fact]
+        public void StaticFamilies_TakeWhereParametersAndOrderBy()
+        {
+            foreach (var text in new[] { "b", "c", "a" })
+                new matrika_skupina { popis = text }.Insert(_Connector);
+            var notA = Parameters("popis", SqlDbType.VarChar, "a");
+
+            Assert.Equal(new[] { "c", "b" }, ModelDataTable.Select<matrika_skupina>(_Connector, "[popis] <> @popis", notA, "[popis] DESC").Select(o => o.popis));
+            Assert.Equal(new[] { "a", "b", "c" }, ModelDataTable.Select<matrika_skupina>(_Connector, null, "[popis]").Select(o => o.popis));
+            Assert.Equal("c", ModelDataTable.SelectSingle<matrika_skupina>(_Connector, null, "[popis] DESC").popis);
+            Assert.Equal(2, ModelDataTable.SelectCount<matrika_skupina>(_Connector, "[popis] <> @popis", notA));
+            Assert.Equal(3, ModelDataTable.SelectCount<matrika_skupina>(_Connector));
+            Assert.Equal("a", ModelDataTable.SelectColumnValue<matrika_skupina>(_Connector, "popis", null, null, "[popis]"));
+            Assert.Equal(new object[] { "c", "b" }, ModelDataTable.SelectColumnValues<matrika_skupina>(_Connector, "popis", "[popis] <> @popis", notA, "[popis] DESC"));
+            Assert.True(ModelDataTable.SelectExists(_Connector, _Connector.LoginInfo.Databases.Get("Matrika"), "matrika_skupina", "[popis] = @popis", notA));
+            Assert.Equal(1, ModelDataTable.SelectCountFromTable(_Connector, "matrika_skupina", _Connector.LoginInfo.Databases.Get("Matrika"), "[popis] = @popis", notA));
+
+            ModelDataTable.DeleteFromTable<matrika_skupina>(_Connector, "[popis] = @popis", notA);
+            Assert.Equal(2, ModelDataTable.SelectCount<matrika_skupina>(_Connector));
+            ModelDataTable.Truncate<matrika_skupina>(_Connector);
+            Assert.Equal(0, ModelDataTable.SelectCount<matrika_skupina>(_Connector));
+        }
+
+        [Fact]
+        public void NewRow_GoesInWithTheDefaultsOfItsColumnTypes()
+        {
+            var row = new typzasielky1 { ID = "T1" };
+            row.Insert(_Connector);
+
+            var read = ModelDataTable.SelectSingle<typzasielky1>(_Connector, "[ID] = @ID", Parameters("ID", SqlDbType.VarChar, "T1"));
+            Assert.Equal(0m, read.value1);
+            Assert.Equal(string.Empty, read.value);
+        }
+
+        [Fact]
+        public void MissingTable_Throws_AndTheConnectorStaysUsable()
+        {
+            Assert.False(ModelDataTable.TableExists<matrika_rok>(_Connector));
+            Assert.ThrowsAny<SqlException>(() => ModelDataTable.Select<matrika_rok>(_Connector));
+
+            ModelDataTable.Create<matrika_rok>(_Connector);
+            Assert.True(ModelDataTable.TableExists<matrika_rok>(_Connector));
+            Assert.Empty(ModelDataTable.Select<matrika_rok>(_Connector));
+        }
+
+        [Fact]
+        public void RowWritten_InsideTheCallersTransaction_GoesWithItsRollback()
+        {
+            var callerID = new SQLQueryCallerID("caller");
+            SQLQuery query = _Connector.GetQuery(callerID);
+            new matrika_skupina { popis = "rollback" }.Insert(_Connector);
+            Assert.Equal(1, ModelDataTable.SelectCount<matrika_skupina>(_Connector, "[popis] = @popis", Parameters("popis", SqlDbType.VarChar, "rollback")));
+            query.Rollback(callerID);
+
+            Assert.Equal(0, ModelDataTable.SelectCount<matrika_skupina>(_Connector, "[popis] = @popis", Parameters("popis", SqlDbType.VarChar, "rollback")));
+        }
+    }
+}
