@@ -48,6 +48,9 @@ namespace PELROTIX.GUI.Windows.Contents
         /// </summary>
         public bool DataPickerOnly { get; set; }
 
+        /// <summary>
+        /// A double click picks the item (DialogOk) and closes the window.
+        /// </summary>
         public bool CloseOnItemSelected { get; set; }
 
         public Collection<SortDescription> SortDescriptions { get; private set; }
@@ -369,7 +372,7 @@ namespace PELROTIX.GUI.Windows.Contents
         {
             try
             {
-                if (DataPickerOnly)
+                if (DataPickerOnly || CloseOnItemSelected)
                 {
                     PickSelected();
                 }
