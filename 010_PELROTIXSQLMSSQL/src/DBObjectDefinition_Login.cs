@@ -10,7 +10,7 @@ namespace PELROTIX.SQL.MSSQL
     /// Basic data container object for a SQL Login.
     /// Contains all properties to create, remove, and query if this login exists.
     /// </summary>
-    public class DBObjectDefinition_Login : Core.BaseObject
+    public class DBObjectDefinition_Login : Core.BaseObject, System.IDisposable
     {
         #region Property Reference
 

@@ -5,7 +5,7 @@ using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.SQL.MSSQL
 {
-    public class DBObjectDefinition_Table : Core.BaseObject
+    public class DBObjectDefinition_Table : Core.BaseObject, PELROTIX.Model.Base.ITableDefinition
     {
         #region Global Reference
 
@@ -69,6 +69,11 @@ namespace PELROTIX.SQL.MSSQL
                 return _Name;
             }
         }
+
+        /// <summary>
+        /// Base name of the table (without the year affix), the name callers append a year to.
+        /// </summary>
+        public string TableName { get { return Name_Base; } }
 
         /// <summary>
         /// (Optional) The name that is supposed to be returned by the data reflector.

@@ -116,6 +116,7 @@ namespace PELROTIX.SQL.MSSQL
                         !string.IsNullOrWhiteSpace(order) ? $" ORDER BY {order}" : null);
         }
         public string GetSelectString() => GetSelectString(null, null);
+        public string GetSelectString(string filter) => GetSelectString(filter, null);
 
         public string GetSelectByKeyString()
         {

@@ -39,7 +39,7 @@ namespace PELROTIX.Core
             return false;
         }
 
-        public void GetPassword(out byte[] password)
+        public void GetPassword(ref byte[] password)
         {
             password = Encoding.UTF8.GetBytes(_password);
         }

@@ -97,7 +97,10 @@ namespace PELROTIX.Core.IPC.Console
             General,
             Command,
             Response,
-            Exception
+            Exception,
+            COMMAND = Command,
+            RESPONSE = Response,
+            EXCEPTION = Exception
         }
     }
 }
