@@ -1,0 +1,58 @@
+using System.ServiceModel;
+using System.Xml.Linq;
+using dalrenix.BravoTro;
+using dalrenix.OTPDataServiceReference;
+using PELROTIX.Tests.Integracie;
+using Xunit;
+
+namespace PELROTIX.Tests.Dalrenix
+{
+    /// <summary>
+    /// The 008 service clients against a SOAP listener on 127.0.0.1 (the address is the client's constructor argument).
+    /// </summary>
+    public class ServiceClientTests
+    {
+        internal static string Envelope(string body)
+            => "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + body + "</s:Body></s:Envelope>";
+
+        internal static LocalHttpServer.Answer Soap(string body, int status = 200)
+            => new LocalHttpServer.Answer(Envelope(body), status, "text/xml; charset=utf-8");
+
+        internal static LocalHttpServer.Answer Fault(string text)
+            => Soap("<s:Fault><faultcode>s:Server</faultcode><faultstring>" + text + "</faultstring></s:Fault>", 500);
+
+        [Fact]
+        public void OTPData_AsksForTheAgencyAndReadsItsContracts()
+        {
+            using (var server = new LocalHttpServer(r => Soap("<GetAgencyDataResponse xmlns=\"http://bravotro.sk/\"><GetAgencyDataResult>" +
+                "<Agency xmlns=\"\"><Contracts><Number>Z-7</Number></Contracts><Contracts><Number>Z-8</Number></Contracts></Agency>" +
+                "</GetAgencyDataResult></GetAgencyDataResponse>")))
+            {
+                var client = new OTPDataSoapClient(new BasicHttpBinding(), new EndpointAddress(server.URL));
+                XElement result;
+                try { result = client.GetAgencyData("AK-1"); }
+                finally { client.Abort(); }
+
+                Assert.Equal("\"http://bravotro.sk/GetAgencyData\"", server.Requests[0].Headers["SOAPAction"]);
+                Assert.Contains("xmlns=\"http://bravotro.sk/\"><AgencyID>AK-1</AgencyID></GetAgencyData>", server.Requests[0].Body);
+                var agency = new OTPData().Deserialize(result.ToString());
+                Assert.Equal(new[] { "Z-7", "Z-8" }, System.Array.ConvertAll(agency.Contracts, c => c.Number));
+            }
+        }
+
+        [Fact]
+        public void OTPData_AServiceFaultReachesTheCaller()
+        {
+            using (var server = new LocalHttpServer(r => Fault("Agency unknown")))
+            {
+                var client = new OTPDataSoapClient(new BasicHttpBinding(), new EndpointAddress(server.URL));
+                try
+                {
+                    var ex = Assert.Throws<FaultException>(() => client.SetAgencyData("AK-1", "Z-7", null, "OK", null, null, null, null, null, null, null, null, null, null, null, null, null, null));
+                    Assert.Equal("Agency unknown", ex.Message);
+                }
+                finally { client.Abort(); }
+            }
+        }
+    }
+}
