@@ -1,3 +1,5 @@
+using service.ixvilix.com.Register._1._01.ContactService;
+
 [System.Diagnostics.DebuggerStepThrough()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public class ContactServiceClient : System.ServiceModel.ClientBase<IContactService>, IContactService

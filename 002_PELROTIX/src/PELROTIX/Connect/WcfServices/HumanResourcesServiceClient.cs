@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace PELROTIX.Connect.WcfServices {
+namespace service.ixvilix.com.Register._1._01.HumanResourcesService {
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
