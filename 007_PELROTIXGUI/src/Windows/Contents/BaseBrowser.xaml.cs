@@ -425,11 +425,12 @@ namespace PELROTIX.GUI.Windows.Contents
 
         #region Items and columns
 
+        /// <summary>
+        /// Keeps the item type given by an earlier SetItems(items, itemsType).
+        /// </summary>
         public void SetItems(object items)
         {
-            Type itemsType = _ItemsType;
-            _ItemsType = null;
-            SetItems(items, itemsType);
+            SetItems(items, _ItemsType);
         }
 
         /// <summary>
