@@ -1,7 +1,3 @@
-using dalrenix.Controls;
-using dalrenix.Support;
-using dalrenix.Fenrevia.Logging;
-
 namespace ElviVik
 {
     /// <summary>

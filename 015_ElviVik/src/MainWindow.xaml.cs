@@ -8,6 +8,7 @@ using System.Windows;
 using System.Windows.Controls;
 using PELROTIX.TypeExtensions;
 using dalrenix.Cryptography;
+using PELROTIX.Core.Cryptography;
 using dalrenix.Cryptography.Signatures;
 using dalrenix.General;
 using dalrenix.ResponseHandling;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using PELROTIX.Core;
-using PELROTIX.Core.Nastavenia;
 using System.Windows;
 using System.Windows.Controls;
 using PELROTIX.TypeExtensions;

@@ -252,9 +252,9 @@ namespace EPodpis.Windows
 
                         if (tr.ErrorCode != (int)Error.Ok) throw tr.Error;
 
-                        Log($"Vytvorenie objektu na podpis pre súbor {((DMSFile)tr.result).FileName}\r\n\r\n{((DMSFile)tr.result).Data_BASE64}\r\n\r\n...");
+                        Log($"Vytvorenie objektu na podpis pre súbor {((DMSFile)tr.Result).FileName}\r\n\r\n{((DMSFile)tr.Result).Data_BASE64}\r\n\r\n...");
 
-                        tr = dSigner.CreateObject((DMSFile)tr.result);
+                        tr = dSigner.CreateObject((DMSFile)tr.Result);
 
                         if (tr.ErrorCode != (int)Error.Ok) throw new Exception($"{tr.Result_String}\r\n\r\n{tr.ErrorMessage}");
 
@@ -379,9 +379,9 @@ namespace EPodpis.Windows
 
                 if (tr.ErrorCode != (int)Error.Ok) throw tr.Error;
 
-                Log($"Vloženie súboru do podpisovača {((DMSFile)tr.result).FileName}\r\n\r\n{((DMSFile)tr.result).Data_BASE64}\r\n\r\n...");
+                Log($"Vloženie súboru do podpisovača {((DMSFile)tr.Result).FileName}\r\n\r\n{((DMSFile)tr.Result).Data_BASE64}\r\n\r\n...");
 
-                tr = dSigner.PridajSubor((DMSFile)tr.result);
+                tr = dSigner.PridajSubor((DMSFile)tr.Result);
 
                 if (tr.ErrorCode != (int)Error.Ok) throw new Exception($"{tr.Result_String}\r\n\r\n{tr.ErrorMessage}");
             }
@@ -632,7 +632,7 @@ namespace EPodpis.Windows
         {
             // Ignores events fired before construction finished; both Checked and Unchecked call
             // this.
-            if (Ready) Fenrevia.Instance.ZobrazKonzolu();
+            if (Ready) dalrenix.Fenrevia.Fenrevia.Instance.ZobrazKonzolu();
         }
 
         private void Log(string message)
