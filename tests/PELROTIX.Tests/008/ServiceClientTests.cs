@@ -2,6 +2,7 @@ using System.ServiceModel;
 using System.Xml.Linq;
 using dalrenix.BravoTro;
 using dalrenix.OTPDataServiceReference;
+using Agendas = dalrenix.eGovSystemsAgendasServiceReference;
 using PELROTIX.Tests.Integracie;
 using Xunit;
 
@@ -52,6 +53,27 @@ namespace PELROTIX.Tests.Dalrenix
                     Assert.Equal("Agency unknown", ex.Message);
                 }
                 finally { client.Abort(); }
+            }
+        }
+    
+        [Fact]
+        public void EGovSystemsAgendas_SendsTheCredentialsHeaderAndReadsTheResultCode()
+        {
+            // The answer's body element is unqualified: Mono's WCF reads bare XmlSerializer bodies without their namespace.
+            using (var server = new LocalHttpServer(r => Soap("<publishXMLDataResponse><return><code>3</code><message>zly format</message></return></publishXMLDataResponse>")))
+            {
+                var client = new Agendas.AgendasServiceClient(new BasicHttpBinding(), new EndpointAddress(server.URL));
+                Agendas.publishXMLDataResponse result;
+                try { result = client.publishXMLData(new Agendas.credentials { login = "bG9naW4=", password = "cHdk" }, new Agendas.publishXMLData { xmldata = "PGEvPg==" }); }
+                finally { client.Abort(); }
+
+                // Mono's WCF writes XmlSerializer message headers with the DataContractSerializer and drops the bare body
+                // element's namespace, so only what holds on both runtimes is checked here: the values sent.
+                string sent = server.Requests[0].Body;
+                Assert.Matches("<authentication [^>]*xmlns=\"http://egovsystems.sk/agendas\">.*bG9naW4=.*cHdk.*</authentication>", sent);
+                Assert.Contains("<xmldata xmlns=\"http://egovsystems.sk/agendas\">PGEvPg==</xmldata>", sent);
+                Assert.Equal(3, result.@return.code);
+                Assert.Equal("zly format", result.@return.message);
             }
         }
     }
