@@ -3,6 +3,7 @@ using System.Xml.Linq;
 using dalrenix.BravoTro;
 using dalrenix.OTPDataServiceReference;
 using Agendas = dalrenix.eGovSystemsAgendasServiceReference;
+using DaP = dalrenix.MELTENEX2_DCOM_DaP;
 using PELROTIX.Tests.Integracie;
 using Xunit;
 
@@ -74,6 +75,33 @@ namespace PELROTIX.Tests.Dalrenix
                 Assert.Contains("<xmldata xmlns=\"http://egovsystems.sk/agendas\">PGEvPg==</xmldata>", sent);
                 Assert.Equal(3, result.@return.code);
                 Assert.Equal("zly format", result.@return.message);
+            }
+        }
+    
+        [Fact]
+        public void DcomDanePoplatky_ReadsTheTaxTypesListAndSendsTheStatusRecords()
+        {
+            const string dap = "http://schemas.dcom.sk/integration/dap";
+            using (var server = new LocalHttpServer(r => r.Headers["SOAPAction"].Contains("getTaxOrFeeTypes")
+                ? Soap("<ResBase xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:d=\"" + dap + "\" xsi:type=\"d:ResGetTaxOrFeeTypesList\">" +
+                       "<d:recordCount>2</d:recordCount><d:resultRecords><d:record><d:typeCode>DZN</d:typeCode><d:description>dan z nehnutelnosti</d:description></d:record>" +
+                       "<d:record><d:typeCode>PES</d:typeCode></d:record></d:resultRecords></ResBase>")
+                : Soap("<ResBase xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:d=\"" + dap + "\" xsi:type=\"d:ResOk\"/>")))
+            {
+                var client = new DaP.DanePoplatkyClient(new BasicHttpBinding(), new EndpointAddress(server.URL));
+                DaP.ResBase types, status;
+                try
+                {
+                    types = client.getTaxOrFeeTypes(new DaP.ReqBase());
+                    status = client.setTaxAssessmentsRecordStatus(new DaP.ReqSetTaxAssessmentsRecordStatusList { recordCount = 1, requestRecords = new[] { new DaP.TaxAssessmentRecordStatusRecord() } });
+                }
+                finally { client.Abort(); }
+
+                var list = Assert.IsType<DaP.ResGetTaxOrFeeTypesList>(types);
+                Assert.Equal(new[] { "DZN", "PES" }, System.Array.ConvertAll(list.resultRecords, t => t.typeCode));
+                Assert.IsType<DaP.ResOk>(status);
+                Assert.Equal("\"" + dap + "/setTaxAssessmentsRecordStatus\"", server.Requests[1].Headers["SOAPAction"]);
+                Assert.Matches("xsi:type=\"(\\w+):ReqSetTaxAssessmentsRecordStatusList\"><\\1:recordCount>1</\\1:recordCount><\\1:requestRecords><\\1:record>", server.Requests[1].Body);
             }
         }
     }
