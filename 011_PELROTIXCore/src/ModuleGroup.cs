@@ -13,7 +13,7 @@ namespace PELROTIX.Core
 		Majetok,
 		Mzdy,
 		Accounting = Ucto,
-		Soc,
-		Nordavan
+		Soc = Mzdy + 1,
+		Nordavan = Mzdy + 2
 	}
 }
