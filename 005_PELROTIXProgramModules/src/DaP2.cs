@@ -4,7 +4,6 @@ using System.Windows;
 using PELROTIX.GUI;
 using PELROTIX.ProgramModules.Attributes;
 using PELROTIX.SQL;
-using PELROTIX.SQL.Common;
 using PELROTIX.ProgramModules.PELROTIX1;
 using PELROTIX.ProgramModules.Interfaces;
 

@@ -212,7 +212,7 @@ namespace PELROTIX.ProgramModules
                 if (string.IsNullOrWhiteSpace(loginData.UserName))
                     throw new Exception("Zadajte užívateľské meno a heslo.");
 
-                Common issm = new Common();
+                PELROTIX1.Common issm = new PELROTIX1.Common();
                 // A failed login throws here and leaves the earlier user data in place.
                 Configuration.Instance.User.Data = new A_User_Base(issm.Login(loginData, false));
 

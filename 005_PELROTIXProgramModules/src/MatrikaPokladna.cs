@@ -1,5 +1,5 @@
 using PELROTIX.Core;
-using PELROTIX.Core.CodeBooks;
+using static PELROTIX.Core.CodeBooks;
 using PELROTIX.GUI;
 using PELROTIX.GUI.Windows;
 using PELROTIX.GUI.Windows.Contents;

@@ -9,6 +9,11 @@ namespace PELROTIX.ProgramModules.Common
         private Connector _SQLDBConnector;
         public Core.ModuleGroup ModuleGroup { get; protected set; }
 
+        /// <summary>
+        /// Schema (owner) of the module's tables in SQL statements.
+        /// </summary>
+        public string SQLDBOwner { get; set; } = "dbo";
+
         public Connector SQLDBConnector
         {
             get

@@ -1,7 +1,6 @@
 using PELROTIX.Core.Processes;
 using System;
 using System.Xml;
-using PELROTIX.Core.ModuleHandlers;
 using PELROTIX.Core;
 using System.Diagnostics;
 using PELROTIX.ProgramModules.Interfaces;
@@ -11,6 +10,7 @@ using System.Windows;
 using System.IO;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.TaxEvidence;
 using PELROTIX.GUI;
+using VersionInfo = PELROTIX.ProgramModules.PELROTIX1.Classes.TaxEvidence.VersionInfo;
 
 namespace PELROTIX.ProgramModules.Common
 {

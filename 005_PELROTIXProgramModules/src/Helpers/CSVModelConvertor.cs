@@ -1,7 +1,6 @@
 using System;
 
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Extensions;
 
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;

@@ -1,7 +1,6 @@
 using PELROTIX.Core;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.Nordavan.Tables;
-using PELROTIX.Model.Definitions.Nordavan.Views;
 using PELROTIX.ProgramModules.Common;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.Accounting;
 using PELROTIX.SQL.MSSQL;

@@ -1,4 +1,4 @@
-using DMS;
+using static PELROTIX.ProgramModules.PELROTIX1.DMS;
 using PELROTIX.Core;
 using PELROTIX.Core.Cryptography;
 using PELROTIX.Core.IO;
@@ -1451,7 +1451,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             }
 
             // FileMode.Create overwrites an existing file at the path.
-            using (FileStream stream = new FileStream(path, FileMode.Create, FileAccess.ReadWrite))
+            using (System.IO.FileStream stream = new System.IO.FileStream(path, FileMode.Create, FileAccess.ReadWrite))
             {
                 using (BinaryWriter writer = new BinaryWriter(stream))
                 {

@@ -1417,7 +1417,7 @@ SELECT CURRENT_TIMESTAMP as [DATUM], @UZIVATEL as [UZIVATEL],'{{POPIS}}' as [POP
                 SQLParameters filterParameters = new SQLParameters();
                 filterParameters.Add(r_orgstr1.DefinitionTable_Base_Static.GetColumn(r_orgstr1.Col_ID), structure1);
 
-                r_orgstr1 r_orgstr1 = ModelDataTable.SelectSingle<r_orgstr1>(
+                r_orgstr1 orgstr1 = ModelDataTable.SelectSingle<r_orgstr1>(
                     SQLDBConnector,
                     filter, filterParameters
                 );
@@ -1434,7 +1434,7 @@ SELECT CURRENT_TIMESTAMP as [DATUM], @UZIVATEL as [UZIVATEL],'{{POPIS}}' as [POP
                 filterParameters.Add(r_orgstr2.DefinitionTable_Base_Static.GetColumn(r_orgstr2.Col_ID), structure2);
                 filterParameters.Add(r_orgstr2.DefinitionTable_Base_Static.GetColumn(r_orgstr2.Col_orgstr1), structure1);
 
-                r_orgstr2 r_orgstr2 = ModelDataTable.SelectSingle<r_orgstr2>(
+                r_orgstr2 orgstr2 = ModelDataTable.SelectSingle<r_orgstr2>(
                     SQLDBConnector,
                     filter, filterParameters
                 );
@@ -1443,8 +1443,8 @@ SELECT CURRENT_TIMESTAMP as [DATUM], @UZIVATEL as [UZIVATEL],'{{POPIS}}' as [POP
 
                 return new OrganizationStructure
                 {
-                    R_OrgStr1 = r_orgstr1,
-                    R_OrgStr2 = r_orgstr2
+                    R_OrgStr1 = orgstr1,
+                    R_OrgStr2 = orgstr2
                 };
             }
             catch

@@ -6,28 +6,19 @@ using PELROTIX.Core;
 using PELROTIX.Model;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
-using PELROTIX.Core.Data.Organization;
-using PELROTIX.Core.Extensions;
-using PELROTIX.Core.Data.Person;
-using PELROTIX.Integrations.Common;
 
 using SQLParameters = PELROTIX.SQL.MSSQL.SQLParameters;
 using SQLFunctions = PELROTIX.SQL.MSSQL.Functions;
 using PersonFunctions = PELROTIX.Core.Data.Person.Functions;
-using MainViewControls = PELROTIX.GUI.Controls.Windows.Main;
-using WindowControls = PELROTIX.GUI.Controls.Windows;
 
-using ClassGeneral = PELROTIX.ProgramModules.PELROTIX1.Classes.General;
 using ClassCommon = PELROTIX.ProgramModules.PELROTIX1.Classes.Common;
 using ClassTaxEvidence = PELROTIX.ProgramModules.PELROTIX1.Classes.TaxEvidence;
-using ClassMunicipality = PELROTIX.ProgramModules.PELROTIX1.Classes.Municipality;
-using ClassMunicipalCouncil = PELROTIX.ProgramModules.PELROTIX1.Classes.MunicipalCouncil;
 
 using PELROTIX.Model.Definitions.DaP.Tables;
 
 namespace PELROTIX.ProgramModules.PELROTIX1
 {
-	public partial class TaxEvidence : Common.SQLDBOpModule, IEventSystemListener
+	public partial class TaxEvidence : ProgramModules.Common.SQLDBOpModule, IEventSystemListener
 	{
 		#region Common
 
@@ -690,7 +681,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 		#region Common - Text
 		public ClassCommon.AddressParsed ParsePostAddress(fakt_adresa address)
 		{
-			var data = new global::Common();
+			var data = new Common();
 
 			// Unlike the other fields, the street is trimmed without a null check.
 			ClassCommon.StreetForm street = data.GetParsedStreetForm(address.ulica.Trim());
@@ -725,7 +716,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 			// The ZIP code is passed untrimmed, while street and municipality name are trimmed.
 			string zipCode = person.PSC;
 
-			global::Common data = new global::Common();
+			Common data = new Common();
 			ClassCommon.StreetForm parser = data.GetParsedStreetForm(street);
 			
 			
@@ -814,7 +805,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 		{
 			Normal,
 			Added,
-			Auctioned
+			Auctioned,
+			Decharged
 		}
 
 		public enum InterestGroup

@@ -10,12 +10,11 @@ using PELROTIX.Model.Definitions.DaP;
 using PELROTIX.Model.Definitions.DaP.Tables;
 using PELROTIX.ProgramModules.Common;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.TaxEvidence;
-using PELROTIX.Resources;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
 using PELROTIX.View;
 using System.ServiceModel;
-using PELROTIX.Integracie.CRCEO.CEOService;
+using Functions = PELROTIX.SQL.MSSQL.Functions;
 
 namespace PELROTIX.ProgramModules.PELROTIX1
 {

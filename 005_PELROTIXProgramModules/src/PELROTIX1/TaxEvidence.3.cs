@@ -8,12 +8,9 @@ using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;
 using PELROTIX.ProgramModules.Common;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.TaxEvidence;
-using PELROTIX.ProgramModules.PELROTIX1.Integration.Interfaces;
 using PELROTIX.ProgramModules.PELROTIX1.ServiceClients.Interfaces;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
-using PELROTIX.SQL.MSSQL.Interfaces;
-using PELROTIX.SQL.MSSQL.Core;
 using PELROTIX.Core.ExceptionHandling;
 
 namespace PELROTIX.ProgramModules.PELROTIX1
@@ -54,32 +51,32 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                     if (taxPayerPerson.Evidpopl.PRAV.ToBoolJALBERIOLegacy3())
                     {
                         upvsResultArray = upvsService.GetEDeskList(
-                            ePersonType: "PO",
-                            eDesk: string.Empty,
-                            uid: string.Empty,
-                            rc: string.Empty,
-                            ico: string.Empty,
-                            meno: string.Empty,
-                            priezvisko: string.Empty,
-                            organizationName: taxPayerPerson.Evidpopl.RC.TrimNullable(),
-                            address: taxPayerPerson.Evidpopl.priezvisko.TrimNullable(),
-                            ePM: string.Empty,
-                            redizo: string.Empty);
+                            personType: "PO",
+                            upvsId: string.Empty,
+                            eDeskNumber: string.Empty,
+                            birthDateIdentifier: string.Empty,
+                            dateOfBirth: string.Empty,
+                            givenName: string.Empty,
+                            familyName: string.Empty,
+                            companyIdentifier: taxPayerPerson.Evidpopl.RC.TrimNullable(),
+                            corporateName: taxPayerPerson.Evidpopl.priezvisko.TrimNullable(),
+                            streetName: string.Empty,
+                            municipality: string.Empty);
                     }
                     else
                     {
                         upvsResultArray = upvsService.GetEDeskList(
-                            ePersonType: "FO",
-                            eDesk: string.Empty,
-                            uid: string.Empty,
-                            rc: taxPayerPerson.Evidpopl.RC.TrimNullable().Replace("/", string.Empty),
-                            ico: string.Empty,
-                            meno: taxPayerPerson.Evidpopl.MENO.TrimNullable(),
-                            priezvisko: taxPayerPerson.Evidpopl.priezvisko.TrimNullable(),
-                            organizationName: string.Empty,
-                            address: string.Empty,
-                            ePM: string.Empty,
-                            redizo: string.Empty);
+                            personType: "FO",
+                            upvsId: string.Empty,
+                            eDeskNumber: string.Empty,
+                            birthDateIdentifier: taxPayerPerson.Evidpopl.RC.TrimNullable().Replace("/", string.Empty),
+                            dateOfBirth: string.Empty,
+                            givenName: taxPayerPerson.Evidpopl.MENO.TrimNullable(),
+                            familyName: taxPayerPerson.Evidpopl.priezvisko.TrimNullable(),
+                            companyIdentifier: string.Empty,
+                            corporateName: string.Empty,
+                            streetName: string.Empty,
+                            municipality: string.Empty);
                     }
 
                     if (upvsResultArray != null)
@@ -794,16 +791,16 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 document.Insert(this.SQLDBConnector);
 
                 this.Log_Insert(
-                    bYear: document.A_ROK,
+                    year: document.A_ROK,
                     timeStamp: document.tmst,
-                    userName: userName,
-                    bKS: document.KS,
-                    dbf: "DOKLADY",
-                    nova: "N",
-                    @operator: actionSource,
-                    bRodcis: document.RODCIS,
-                    inPredpis: document.sumadokl,
-                    outPredpis: document.sumadokl);
+                    loginCode: userName,
+                    taxIdentifier: document.KS,
+                    targetObject: "DOKLADY",
+                    action: "N",
+                    actionSource: actionSource,
+                    taxPayerIdentifier: document.RODCIS,
+                    valueCurrent: document.sumadokl,
+                    valueOriginal: document.sumadokl);
 
                 query.Commit(queryID);
             }

@@ -9,14 +9,12 @@ using PELROTIX.Model.Definitions.DaP.Tables;
 using PELROTIX.Model.Definitions.Nordavan.Tables;
 using PELROTIX.ProgramModules.Common;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Exceptions;
-using PELROTIX.TaskProgressHost;
 using PELROTIX.TypeExtensions;
-using PELROTIX.View.Extensions;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.Common;
 using PELROTIX.Core.HTML;
 using PELROTIX.Core.HTML.Elements;
 using PELROTIX.Core.IO;
+using Functions = PELROTIX.SQL.MSSQL.Functions;
 
 namespace PELROTIX.ProgramModules.PELROTIX1
 {
@@ -288,9 +286,9 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 if (document.TmstRefDoklad.TrimNullable().Length == 0)
                 {
                     documentToRevertState = document;
-                    string selCondition = string.Format("[{0}] = @{0}", DOKLADY.DefinitionTable_Base_Static.Column_TmstRefDoklad.Definition_Representation_String);
+                    string selCondition = string.Format("[{0}] = @{0}", DOKLADY.DefinitionTable_Base_Static.GetColumn("TmstRefDoklad").Name);
                     SQLParameters parameters = new SQLParameters();
-                    parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.Column_TmstRefDoklad.Definition_Representation_String), documentToRevertState.tmst);
+                    parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.GetColumn("TmstRefDoklad").Name), documentToRevertState.tmst);
                     cancellationDocument = ModelDataTable.SelectSingle<PELROTIX.Model.Definitions.DaP.Tables.DOKLADY>(SQLDBConnector, selCondition, parameters, null);
                 }
                 else
@@ -334,33 +332,33 @@ namespace PELROTIX.ProgramModules.PELROTIX1
         {
             string taxDecreeTypeToCheck = taxDecreeType;
 
-            string decreeTypeCond = string.Format("[{0}] = @{0}", DOKLADY.DefinitionTable_Base_Static.Column_DruhPredpisu.Definition_Representation_String);
+            string decreeTypeCond = string.Format("[{0}] = @{0}", DOKLADY.DefinitionTable_Base_Static.GetColumn("DruhPredpisu").Name);
             // Decree types "6" and "O" are treated as one group. An existing document of either
             // type counts as a match for both.
             if (taxDecreeTypeToCheck == "6" || taxDecreeTypeToCheck == "O")
             {
-                decreeTypeCond = string.Format("[{0}] in ('{1}', '{2}')", DOKLADY.DefinitionTable_Base_Static.Column_DruhPredpisu.Definition_Representation_String, "6", "O");
+                decreeTypeCond = string.Format("[{0}] in ('{1}', '{2}')", DOKLADY.DefinitionTable_Base_Static.GetColumn("DruhPredpisu").Name, "6", "O");
             }
 
             // Only documents with an empty datstorno count as existing, so cancelled originals and
             // their cancellations are ignored.
             string selCondition = string.Format("[{0}] = @{0} AND [{1}] = @{1} AND [{2}] = @{2} AND {3} AND [{4}] = ''",
-                DOKLADY.DefinitionTable_Base_Static.Column_A_ROK.Definition_Representation_String,
+                DOKLADY.DefinitionTable_Base_Static.GetColumn("A_ROK").Name,
                 TaxRecordEvidenceIdentifierDBColumnNameDefault,
-                DOKLADY.DefinitionTable_Base_Static.Column_RODCIS.Definition_Representation_String,
+                DOKLADY.DefinitionTable_Base_Static.GetColumn("RODCIS").Name,
                 decreeTypeCond,
-                DOKLADY.DefinitionTable_Base_Static.Column_datstorno.Definition_Representation_String);
+                DOKLADY.DefinitionTable_Base_Static.GetColumn("datstorno").Name);
             SQLParameters parameters = new SQLParameters();
-            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.Column_A_ROK.Definition_Representation_String), year);
+            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.GetColumn("A_ROK").Name), year);
             parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(TaxRecordEvidenceIdentifierDBColumnNameDefault), taxIdentifier.Trim());
-            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.Column_RODCIS.Definition_Representation_String), taxPayerID);
-            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.Column_DruhPredpisu.Definition_Representation_String), taxDecreeTypeToCheck);
+            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.GetColumn("RODCIS").Name), taxPayerID);
+            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.GetColumn("DruhPredpisu").Name), taxDecreeTypeToCheck);
             // The order number narrows the match only when it is given. Without it, any order
             // number for the taxpayer matches.
             if (orderNumber.HasValue)
             {
-                selCondition += string.Format(" AND [{0}] = @{0}", DOKLADY.DefinitionTable_Base_Static.Column_rodcis2.Definition_Representation_String);
-                parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.Column_rodcis2.Definition_Representation_String), orderNumber.Value);
+                selCondition += string.Format(" AND [{0}] = @{0}", DOKLADY.DefinitionTable_Base_Static.GetColumn("rodcis2").Name);
+                parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.GetColumn("rodcis2").Name), orderNumber.Value);
             }
 
             return ModelDataTable.SelectExists<DOKLADY>(SQLDBConnector, selCondition, parameters);
@@ -377,29 +375,29 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             }
             string documentType = documentTemplate.druhdokl.Trim();
 
-            string decreeTypeCond = string.Format("[{0}] = @{0}", DOKLADY.DefinitionTable_Base_Static.Column_DruhPredpisu.Definition_Representation_String);
+            string decreeTypeCond = string.Format("[{0}] = @{0}", DOKLADY.DefinitionTable_Base_Static.GetColumn("DruhPredpisu").Name);
             if (taxDecreeTypeToCheck == "6" || taxDecreeTypeToCheck == "O")
             {
-                decreeTypeCond = string.Format("[{0}] in ('{1}', '{2}')", DOKLADY.DefinitionTable_Base_Static.Column_DruhPredpisu.Definition_Representation_String, "6", "O");
+                decreeTypeCond = string.Format("[{0}] in ('{1}', '{2}')", DOKLADY.DefinitionTable_Base_Static.GetColumn("DruhPredpisu").Name, "6", "O");
             }
 
             string selCondition = string.Format("[{0}] = @{0} AND [{1}] = @{1} AND [{2}] = @{2} AND [{3}] = @{3} AND {4} AND [{5}] = ''",
-                DOKLADY.DefinitionTable_Base_Static.Column_A_ROK.Definition_Representation_String,
+                DOKLADY.DefinitionTable_Base_Static.GetColumn("A_ROK").Name,
                 TaxRecordEvidenceIdentifierDBColumnNameDefault,
-                DOKLADY.DefinitionTable_Base_Static.Column_RODCIS.Definition_Representation_String,
-                DOKLADY.DefinitionTable_Base_Static.Column_DRUHDOKL.Definition_Representation_String,
+                DOKLADY.DefinitionTable_Base_Static.GetColumn("RODCIS").Name,
+                DOKLADY.DefinitionTable_Base_Static.GetColumn("DRUHDOKL").Name,
                 decreeTypeCond,
-                DOKLADY.DefinitionTable_Base_Static.Column_datstorno.Definition_Representation_String);
+                DOKLADY.DefinitionTable_Base_Static.GetColumn("datstorno").Name);
             SQLParameters parameters = new SQLParameters();
-            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.Column_A_ROK.Definition_Representation_String), year);
+            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.GetColumn("A_ROK").Name), year);
             parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(TaxRecordEvidenceIdentifierDBColumnNameDefault), taxIdentifier.Trim());
-            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.Column_RODCIS.Definition_Representation_String), taxPayerID);
-            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.Column_DRUHDOKL.Definition_Representation_String), documentType);
-            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.Column_DruhPredpisu.Definition_Representation_String), taxDecreeTypeToCheck);
+            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.GetColumn("RODCIS").Name), taxPayerID);
+            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.GetColumn("DRUHDOKL").Name), documentType);
+            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.GetColumn("DruhPredpisu").Name), taxDecreeTypeToCheck);
             if (orderNumber.HasValue)
             {
-                selCondition += string.Format(" AND [{0}] = @{0}", DOKLADY.DefinitionTable_Base_Static.Column_rodcis2.Definition_Representation_String);
-                parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.Column_rodcis2.Definition_Representation_String), orderNumber.Value);
+                selCondition += string.Format(" AND [{0}] = @{0}", DOKLADY.DefinitionTable_Base_Static.GetColumn("rodcis2").Name);
+                parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.GetColumn("rodcis2").Name), orderNumber.Value);
             }
 
             return ModelDataTable.SelectExists<DOKLADY>(SQLDBConnector, selCondition, parameters);
@@ -407,9 +405,9 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
         public DOKLADY Document_GetCancelationDocumentForDocument(string refTmst)
         {
-            string selCondition = string.Format("[{0}] = @{0}", DOKLADY.DefinitionTable_Base_Static.Column_TmstRefDoklad.Definition_Representation_String);
+            string selCondition = string.Format("[{0}] = @{0}", DOKLADY.DefinitionTable_Base_Static.GetColumn("TmstRefDoklad").Name);
             SQLParameters parameters = new SQLParameters();
-            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.Column_TmstRefDoklad.Definition_Representation_String), refTmst);
+            parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.GetColumn("TmstRefDoklad").Name), refTmst);
             DOKLADY cancelationDocument = ModelDataTable.SelectSingle<DOKLADY>(SQLDBConnector, selCondition, parameters, null);
 
             return cancelationDocument;               

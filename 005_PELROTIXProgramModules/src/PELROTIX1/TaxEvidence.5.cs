@@ -11,7 +11,6 @@ using PELROTIX.ProgramModules.Common;
 using PELROTIX.ProgramModules.Data.Finance;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
-using PELROTIX.TypeExtensions.Classes;
 using MSSQL = PELROTIX.SQL.MSSQL;
 using ClassHelpers = PELROTIX.ProgramModules.PELROTIX1.Classes;
 
@@ -76,7 +75,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 {
                     TaskProgressWindow.Show(this, "DaP - spracovanie uhradených oznámení o dani", "", true);
 
-                    string l_WhereClause = string.Format("[{0}] = @{0}", nameof(DOKLADY.DefinitionTable_Base_Static.DruhPredpisu));
+                    string l_WhereClause = string.Format("[{0}] = @{0}", nameof(DOKLADY.DruhPredpisu));
                     // The timestamp column is ordered as a date converted with style 113, so
                     // notices are processed oldest first rather than in text order.
                     string l_OrderByClause = string.Format("Convert(DateTime, [{0}], 113)", TaxRecordTimestampDBColumnNameDefault);
@@ -100,7 +99,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
                         // Only notices of kind "O" are selected. Paid ones become "6" and late
                         // ones become empty, so neither is picked up by later runs.
-                        l_Query.Parameters.Add(DOKLADY.DefinitionTable_Base_Static.GetColumn(nameof(DOKLADY.DefinitionTable_Base_Static.DruhPredpisu)), "O");
+                        l_Query.Parameters.Add(DOKLADY.DefinitionTable_Base_Static.GetColumn(nameof(DOKLADY.DruhPredpisu)), "O");
 
                         l_ResultSet = l_Query.Execute();
 
@@ -119,8 +118,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
                     l_WhereClause = string.Format("[{0}] = @{0}", TaxRecordTimestampDBColumnNameDefault);
 
-                    string l_WhereClause2 = string.Format("[{0}] = @{0}", nameof(DokladySplatky.DefinitionTable_Base_Static.Tmst));
-                    string l_OrderByClause2 = string.Format("[{0}]", nameof(DokladySplatky.DefinitionTable_Base_Static.Id));
+                    string l_WhereClause2 = string.Format("[{0}] = @{0}", nameof(DokladySplatky.Tmst));
+                    string l_OrderByClause2 = string.Format("[{0}]", nameof(DokladySplatky.Id));
 
                     MSSQL.SQLParameters l_SQLParameters = new MSSQL.SQLParameters();
 
@@ -156,7 +155,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
                         l_SQLParameters.Clear();
 
-                        l_SQLParameters.Add(DokladySplatky.DefinitionTable_Base_Static.GetColumn(nameof(DokladySplatky.DefinitionTable_Base_Static.Tmst)), l_ResultSet.Rows[t_I].FirstValue);
+                        l_SQLParameters.Add(DokladySplatky.DefinitionTable_Base_Static.GetColumn(nameof(DokladySplatky.Tmst)), l_ResultSet.Rows[t_I].FirstValue);
 
                         DokladySplatky[] t_DocumentInstallments = ModelDataTable.Select<DokladySplatky>(SQLDBConnector, l_WhereClause2, l_SQLParameters, l_OrderByClause2).ToArray();
 
@@ -287,7 +286,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
                     // The time is written with the same format that is parsed above. Any change
                     // must keep both sides in step.
-                    InsertParameterInit(Predpisy_Oznamenia_PoslednaKontrolaDatum, t_Now.ToString("dd.MM.yyyy HH:mm:ss"), string.Empty);
+                    InsertParameterInit(Predpisy_Oznamenia_PoslednaKontrolaDatum, t_Now.ToString("dd.MM.yyyy HH:mm:ss"), string.Empty, null);
                 }
             }
             catch
@@ -319,15 +318,15 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             try
             {
 
-                string l_Where = string.Format("[{0}] = @{0}", nameof(DokladySplatky.DefinitionTable_Base_Static.Tmst));
+                string l_Where = string.Format("[{0}] = @{0}", nameof(DokladySplatky.Tmst));
 
                 SQLParameters l_Parameters = new SQLParameters();
 
-                l_Parameters.Add(DokladySplatky.DefinitionTable_Base_Static.GetColumn(nameof(DokladySplatky.DefinitionTable_Base_Static.Tmst)), document.tmst);
+                l_Parameters.Add(DokladySplatky.DefinitionTable_Base_Static.GetColumn(nameof(DokladySplatky.Tmst)), document.tmst);
 
                 // Rows are ordered by evidence identifier and then Id, so each group's instalments
                 // are updated in their own order.
-                string l_OrderBy = string.Format("[{0}], [{1}]", TaxRecordEvidenceIdentifierDBColumnNameDefault, nameof(DokladySplatky.DefinitionTable_Base_Static.Id));
+                string l_OrderBy = string.Format("[{0}], [{1}]", TaxRecordEvidenceIdentifierDBColumnNameDefault, nameof(DokladySplatky.Id));
 
                 DokladySplatky[] t_Finances = ModelDataTable.Select<DokladySplatky>(this.SQLDBConnector, l_Where, l_Parameters, l_OrderBy).ToArray();
 
@@ -371,13 +370,13 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
             taxDecreeType = taxDecreeType.TrimNullable();
 
-            string l_TaxDecreeFilter = string.Format("[{0}] = @{0}", nameof(DOKLADY.DefinitionTable_Base_Static.DruhPredpisu));
+            string l_TaxDecreeFilter = string.Format("[{0}] = @{0}", nameof(DOKLADY.DruhPredpisu));
 
             // For "6" and "O" the filter is a literal IN list. The @DruhPredpisu parameter is
             // still added below but goes unused then.
             if (taxDecreeType == "6" || taxDecreeType == "O")
             {
-                l_TaxDecreeFilter = string.Format("[{0}] in ('6', 'O')", nameof(DOKLADY.DefinitionTable_Base_Static.DruhPredpisu));
+                l_TaxDecreeFilter = string.Format("[{0}] in ('6', 'O')", nameof(DOKLADY.DruhPredpisu));
             }
 
             decimal t_D = 0.00m;
@@ -394,16 +393,16 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                     "dbo",
                     nameof(DOKLADY),
                     "sumadokl",
-                    nameof(DOKLADY.DefinitionTable_Base_Static.A_ROK),
+                    nameof(DOKLADY.A_ROK),
                     TaxRecordEvidenceIdentifierDBColumnNameDefault,
                     "RODCIS",
                     " AND " + l_TaxDecreeFilter
                 );
 
-                l_Query.Parameters.Add(DOKLADY.DefinitionTable_Base_Static.GetColumn(nameof(DOKLADY.DefinitionTable_Base_Static.A_ROK)), year);
+                l_Query.Parameters.Add(DOKLADY.DefinitionTable_Base_Static.GetColumn(nameof(DOKLADY.A_ROK)), year);
                 l_Query.Parameters.Add(DOKLADY.DefinitionTable_Base_Static.GetColumn(TaxRecordEvidenceIdentifierDBColumnNameDefault), taxIdentifier);
                 l_Query.Parameters.Add(DOKLADY.DefinitionTable_Base_Static.GetColumn("RODCIS"), taxPayerID);
-                l_Query.Parameters.Add(DOKLADY.DefinitionTable_Base_Static.GetColumn(nameof(DOKLADY.DefinitionTable_Base_Static.DruhPredpisu)), taxDecreeType);
+                l_Query.Parameters.Add(DOKLADY.DefinitionTable_Base_Static.GetColumn(nameof(DOKLADY.DruhPredpisu)), taxDecreeType);
 
                 t_ResultSet = l_Query.Execute();
 
@@ -527,12 +526,12 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
             t_Return.InstallmentsBase = ModelDataTable.SelectSingle<splatkovykalendar>(SQLDBConnector, l_WhereClause, l_SQLParameters, l_OrderByClause);
 
-            l_WhereClause = string.Format("[{0}] = @{0}", nameof(DokladySplatky.DefinitionTable_Base_Static.Tmst));
-            l_OrderByClause = string.Format("[{0}]", nameof(DokladySplatky.DefinitionTable_Base_Static.Id));
+            l_WhereClause = string.Format("[{0}] = @{0}", nameof(DokladySplatky.Tmst));
+            l_OrderByClause = string.Format("[{0}]", nameof(DokladySplatky.Id));
 
             l_SQLParameters.Clear();
 
-            l_SQLParameters.Add(SplatkovyKalendarPolozky.DefinitionTable_Base_Static.GetColumn(nameof(DokladySplatky.DefinitionTable_Base_Static.Tmst)), id);
+            l_SQLParameters.Add(SplatkovyKalendarPolozky.DefinitionTable_Base_Static.GetColumn(nameof(DokladySplatky.Tmst)), id);
 
             t_Return.InstallmentsList = ModelDataTable.Select<SplatkovyKalendarPolozky>(SQLDBConnector, l_WhereClause, l_SQLParameters, l_OrderByClause).ToArray();
 
@@ -545,14 +544,14 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             string l_Where = string.Format
             (
                 "[{0}] = @{0} AND [{1}] = @{1} AND [{2}] = @{2}",
-                nameof(DOKLADY.DefinitionTable_Base_Static.A_ROK),
+                nameof(DOKLADY.A_ROK),
                 TaxRecordEvidenceIdentifierDBColumnNameDefault,
                 "RODCIS"
             );
 
             SQLParameters l_Parameters = new SQLParameters();
 
-            l_Parameters.Add(SPLATKY.DefinitionTable_Base_Static.GetColumn(nameof(DOKLADY.DefinitionTable_Base_Static.A_ROK))).Value = document.A_ROK;
+            l_Parameters.Add(SPLATKY.DefinitionTable_Base_Static.GetColumn(nameof(DOKLADY.A_ROK))).Value = document.A_ROK;
             l_Parameters.Add(SPLATKY.DefinitionTable_Base_Static.GetColumn(TaxRecordEvidenceIdentifierDBColumnNameDefault)).Value = document.KS;
             l_Parameters.Add(SPLATKY.DefinitionTable_Base_Static.GetColumn("RODCIS")).Value = document.RODCIS;
 
@@ -574,24 +573,24 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
         public DokladySplatky[] Installments_GetForDocumentAlternative(DOKLADY document)
         {
-            string l_Where = string.Format("[{0}] = @{0}", nameof(DokladySplatky.DefinitionTable_Base_Static.Tmst));
+            string l_Where = string.Format("[{0}] = @{0}", nameof(DokladySplatky.Tmst));
 
             SQLParameters l_Parameters = new SQLParameters();
 
-            l_Parameters.Add(DokladySplatky.DefinitionTable_Base_Static.GetColumn(nameof(DokladySplatky.DefinitionTable_Base_Static.Tmst))).Value = document.tmst;
+            l_Parameters.Add(DokladySplatky.DefinitionTable_Base_Static.GetColumn(nameof(DokladySplatky.Tmst))).Value = document.tmst;
 
-            string l_OrderBy = string.Format("[{0}]", nameof(DokladySplatky.DefinitionTable_Base_Static.Id));
+            string l_OrderBy = string.Format("[{0}]", nameof(DokladySplatky.Id));
 
             return ModelDataTable.Select<DokladySplatky>(l_Where, l_Parameters, l_OrderBy).ToArray();
         }
 
         public bool Installments_DocumentHasAlternative(DOKLADY document)
         {
-            string l_Where = string.Format("[{0}] = @{0}", nameof(DokladySplatky.DefinitionTable_Base_Static.Tmst));
+            string l_Where = string.Format("[{0}] = @{0}", nameof(DokladySplatky.Tmst));
 
             SQLParameters l_Parameters = new SQLParameters();
 
-            l_Parameters.Add(DokladySplatky.DefinitionTable_Base_Static.GetColumn(nameof(DokladySplatky.DefinitionTable_Base_Static.Tmst))).Value = document.tmst;
+            l_Parameters.Add(DokladySplatky.DefinitionTable_Base_Static.GetColumn(nameof(DokladySplatky.Tmst))).Value = document.tmst;
 
             return ModelDataTable.SelectExists<DokladySplatky>(l_Where, l_Parameters);
         }

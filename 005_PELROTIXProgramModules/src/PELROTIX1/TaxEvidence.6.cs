@@ -7,13 +7,8 @@ using PELROTIX.ProgramModules.Common;
 using PELROTIX.ProgramModules.Data.Finance;
 using PELROTIX.ProgramModules.PELROTIX1.Classes;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.Common;
-using PELROTIX.ProgramModules.Local;
-using PELROTIX.ProgramModules.Local.Classes;
-using PELROTIX.ProgramModules.ModelDataTableViews;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
-using SQLDBType = PELROTIX.SQL.MSSQL.Definitions.DBType;
-using SQLID = PELROTIX.SQL.MSSQL.Definitions.ID;
 
 namespace PELROTIX.ProgramModules.PELROTIX1
 {
@@ -180,21 +175,21 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             // table must already exist.
             rowPZurnal.TableName = $"P_Zurnal{year}";
 
-            rowPZurnal.SetValue(P_Zurnal.DefinitionTable.tmstpov_String, timeStamp);
-            rowPZurnal.SetValue(P_Zurnal.DefinitionTable.datum_String, serverTime.ToString("dd.MM.yyyy"));
-            rowPZurnal.SetValue(P_Zurnal.DefinitionTable.cas_String, serverTime.ToString("HH:mm:ss"));
-            rowPZurnal.SetValue(P_Zurnal.DefinitionTable.kod_String, loginCode);
-            rowPZurnal.SetValue(P_Zurnal.DefinitionTable.rodcis_String, taxPayerIdentifier);
-            rowPZurnal.SetValue(P_Zurnal.DefinitionTable.cinnost_String, action);
-            rowPZurnal.SetValue(P_Zurnal.DefinitionTable.skupina_String, actionSource);
-            rowPZurnal.SetValue(P_Zurnal.DefinitionTable.objekt_String, targetObject);
-            rowPZurnal.SetValue(P_Zurnal.DefinitionTable.saldo_String, valueCurrent);
+            rowPZurnal.SetValue(nameof(P_Zurnal.tmstpov), timeStamp);
+            rowPZurnal.SetValue(nameof(P_Zurnal.datum), serverTime.ToString("dd.MM.yyyy"));
+            rowPZurnal.SetValue(nameof(P_Zurnal.cas), serverTime.ToString("HH:mm:ss"));
+            rowPZurnal.SetValue(nameof(P_Zurnal.kod), loginCode);
+            rowPZurnal.SetValue(nameof(P_Zurnal.rodcis), taxPayerIdentifier);
+            rowPZurnal.SetValue(nameof(P_Zurnal.cinnost), action);
+            rowPZurnal.SetValue(nameof(P_Zurnal.skupina), actionSource);
+            rowPZurnal.SetValue(nameof(P_Zurnal.objekt), targetObject);
+            rowPZurnal.SetValue(nameof(P_Zurnal.saldo), valueCurrent);
             // a_rok receives taxIdentifier, not year. The year only selects the table.
-            rowPZurnal.SetValue(P_Zurnal.DefinitionTable.a_rok_String, taxIdentifier);
-            rowPZurnal.SetValue(P_Zurnal.DefinitionTable.saldo_old_String, valueOriginal);
+            rowPZurnal.SetValue(nameof(P_Zurnal.a_rok), taxIdentifier);
+            rowPZurnal.SetValue(nameof(P_Zurnal.saldo_old), valueOriginal);
             // The difference is current minus original. Example: 120.50 after 100.00 logs 20.50,
             // and a decrease gives a negative value.
-            rowPZurnal.SetValue(P_Zurnal.DefinitionTable.saldo_rozdiel_String, valueCurrent - valueOriginal);
+            rowPZurnal.SetValue(nameof(P_Zurnal.saldo_rozdiel), valueCurrent - valueOriginal);
 
             var query = SQLDBConnector.GetQuery(callerID);
 
@@ -231,11 +226,11 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
             try
             {
-                string condition = string.Format("[{0}] = @{0} AND [{1}] = @{1}", paramsamo.DefinitionTable.A_ROK_String, paramsamo.DefinitionTable.kod_String);
+                string condition = string.Format("[{0}] = @{0} AND [{1}] = @{1}", nameof(paramsamo.A_ROK), nameof(paramsamo.kod));
 
                 var parameters = new SQLParameters();
-                parameters.Add(paramsamo.DefinitionTable_Base_Static.GetColumn(paramsamo.DefinitionTable.A_ROK_String), year.Value.ToString());
-                parameters.Add(paramsamo.DefinitionTable_Base_Static.GetColumn(paramsamo.DefinitionTable.kod_String), parameterCode);
+                parameters.Add(paramsamo.DefinitionTable_Base_Static.GetColumn(nameof(paramsamo.A_ROK)), year.Value.ToString());
+                parameters.Add(paramsamo.DefinitionTable_Base_Static.GetColumn(nameof(paramsamo.kod)), parameterCode);
 
                 // Null comes back when no row exists for this year and code.
                 paramsamo parameter = ModelDataTable.SelectSingle<paramsamo>(SQLDBConnector, condition, parameters);
@@ -312,11 +307,11 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 {
                     // V existujúcom ročnom zázname budeme len aktualizovať hodnotu, bez vloženia nového záznamu.
                     //
-                    string condition = string.Format("[{0}] = @{0} AND [{1}] = @{1}", paramsamo.DefinitionTable.A_ROK_String, paramsamo.DefinitionTable.kod_String);
+                    string condition = string.Format("[{0}] = @{0} AND [{1}] = @{1}", nameof(paramsamo.A_ROK), nameof(paramsamo.kod));
 
                     var parameters = new SQLParameters();
-                    parameters.Add(paramsamo.DefinitionTable_Base_Static.GetColumn(paramsamo.DefinitionTable.A_ROK_String), i.ToString());
-                    parameters.Add(paramsamo.DefinitionTable_Base_Static.GetColumn(paramsamo.DefinitionTable.kod_String), parameterCode);
+                    parameters.Add(paramsamo.DefinitionTable_Base_Static.GetColumn(nameof(paramsamo.A_ROK)), i.ToString());
+                    parameters.Add(paramsamo.DefinitionTable_Base_Static.GetColumn(nameof(paramsamo.kod)), parameterCode);
 
                     var parameter = ModelDataTable.SelectSingle<PELROTIX.Model.Definitions.DaP.Tables.paramsamo>(SQLDBConnector, condition, parameters);
 
@@ -454,18 +449,18 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
             // Payments are kept in one table per year, chosen by the document's A_ROK.
             string tableName = $"uhrady{document.A_ROK}";
-            string condition = string.Format("[{0}] = @{0}", uhrady.DefinitionTable.RODCIS_String);
+            string condition = string.Format("[{0}] = @{0}", nameof(uhrady.RODCIS));
 
             // Ak je dokument osobný, limitujeme na "záznam", ak je súhrnný, berieme všetko z KS pre "osobu".
 
             if (document.KS.TrimNullable() == "02" && document.rodcis2 >= 0 && document.rodcis2 <= 4)
             {
                 // Zohľadnenie záznamov k dokladom osôb s daňou z nehnuteľnosti, ktoré majú v poli RODCIS1 hodnotu 0-4.
-                condition += string.Format(" AND [{0}] IN (0, 1, 2, 3, 4)", uhrady.DefinitionTable.RODCIS1_String);
+                condition += string.Format(" AND [{0}] IN (0, 1, 2, 3, 4)", nameof(uhrady.RODCIS1));
             }
             else if (isDocumentSumOfTaxRecords == false)
             {
-                condition += string.Format(" AND [{0}] = @{0}", uhrady.DefinitionTable.RODCIS1_String);
+                condition += string.Format(" AND [{0}] = @{0}", nameof(uhrady.RODCIS1));
             }
 
             var taxType = document.DruhPredpisu.TrimNullable();
@@ -477,11 +472,11 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 // document of either type also lists payments booked under the other two.
                 if ((taxType == "6" || taxType == "O"))
                 {
-                    condition += string.Format(" AND [{0}] IN ('{1}', '{2}', '{3}')", uhrady.DefinitionTable.DRUH_String, DruhPredpisu_TaxRecord, "6", "O");
+                    condition += string.Format(" AND [{0}] IN ('{1}', '{2}', '{3}')", nameof(uhrady.DRUH), DruhPredpisu_TaxRecord, "6", "O");
                 }
                 else
                 {
-                    condition += string.Format(" AND [{0}] = @{0}", uhrady.DefinitionTable.DRUH_String);
+                    condition += string.Format(" AND [{0}] = @{0}", nameof(uhrady.DRUH));
                 }
             }
 
@@ -490,7 +485,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             if (document.KS.TrimNullable() == "02")
             {
                 condition += string.Format(" AND [{0}] IN ('{1}', '{2}', '{3}', '{4}')",
-                    uhrady.DefinitionTable.kspopl_String,
+                    nameof(uhrady.kspopl),
                     "02",
                     DistinctiveIDDogsS,
                     DistinctiveIDSaleMachinesS,
@@ -499,20 +494,20 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             }
             else
             {
-                condition += string.Format(" AND [{0}] = @{0}", uhrady.DefinitionTable.kspopl_String);
+                condition += string.Format(" AND [{0}] = @{0}", nameof(uhrady.kspopl));
             }
 
             // DATUHR is stored as text. Style 103 converts it as dd/mm/yyyy so that rows sort by
             // real date, not by string order.
-            string groupOrder = string.Format("[{0}], Convert(DateTime, [{1}], 103), Convert(DateTime, [{2}], 113)", uhrady.DefinitionTable.kspopl_String, uhrady.DefinitionTable.DATUHR_String, "ID");
+            string groupOrder = string.Format("[{0}], Convert(DateTime, [{1}], 103), Convert(DateTime, [{2}], 113)", nameof(uhrady.kspopl), nameof(uhrady.DATUHR), "ID");
 
             var query = SQLDBConnector.GetQuery(callerID);
             // All four parameters are always added, even when the condition does not use some of
             // them.
-            query.Parameters.Add(uhrady.DefinitionTable_Base_Static.GetColumn(uhrady.DefinitionTable.RODCIS_String), document.RODCIS);
-            query.Parameters.Add(uhrady.DefinitionTable_Base_Static.GetColumn(uhrady.DefinitionTable.RODCIS1_String), document.rodcis2);
-            query.Parameters.Add(uhrady.DefinitionTable_Base_Static.GetColumn(uhrady.DefinitionTable.DRUH_String), taxType);
-            query.Parameters.Add(uhrady.DefinitionTable_Base_Static.GetColumn(uhrady.DefinitionTable.kspopl_String), document.KS.TrimNullable());
+            query.Parameters.Add(uhrady.DefinitionTable_Base_Static.GetColumn(nameof(uhrady.RODCIS)), document.RODCIS);
+            query.Parameters.Add(uhrady.DefinitionTable_Base_Static.GetColumn(nameof(uhrady.RODCIS1)), document.rodcis2);
+            query.Parameters.Add(uhrady.DefinitionTable_Base_Static.GetColumn(nameof(uhrady.DRUH)), taxType);
+            query.Parameters.Add(uhrady.DefinitionTable_Base_Static.GetColumn(nameof(uhrady.kspopl)), document.KS.TrimNullable());
 
             uhrady[] payments = null;
 

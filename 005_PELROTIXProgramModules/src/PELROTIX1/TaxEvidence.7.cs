@@ -11,20 +11,22 @@ using PELROTIX.Core;
 using PELROTIX.TypeExtensions;
 using PELROTIX.Model.Definitions.Nordavan.Tables;
 
-using SplatkyTable = PELROTIX.Model.Definitions.DaP.Tables.SPLATKY.DefinitionTable_Base_Static;
-using DovPredpisTable = PELROTIX.Model.Definitions.DaP.Tables.DOVPREDPIS.DefinitionTable_Base_Static;
-using NedoplTable = PELROTIX.Model.Definitions.DaP.Tables.NEDOPL.DefinitionTable_Base_Static;
-using PokutyTable = PELROTIX.Model.Definitions.DaP.Tables.POKUTY.DefinitionTable_Base_Static;
-using PenaleTable = PELROTIX.Model.Definitions.DaP.Tables.penale1.DefinitionTable_Base_Static;
-using BytTable = PELROTIX.Model.Definitions.DaP.Tables.byt.DefinitionTable_Base_Static;
-using StavbyTable = PELROTIX.Model.Definitions.DaP.Tables.stavby.DefinitionTable_Base_Static;
-using PozemkyTable = PELROTIX.Model.Definitions.DaP.Tables.pozemky.DefinitionTable_Base_Static;
 
 
 namespace PELROTIX.ProgramModules.PELROTIX1
 {
 	public partial class TaxEvidence : SQLDBOpModule, IEventSystemListener
 	{
+		// Were "using" aliases of the tables' DefinitionTable_Base_Static, which is a property, not a type.
+		private static DBObjectDefinition_Table SplatkyTable => PELROTIX.Model.Definitions.DaP.Tables.SPLATKY.DefinitionTable_Base_Static;
+		private static DBObjectDefinition_Table DovPredpisTable => PELROTIX.Model.Definitions.DaP.Tables.DOVPREDPIS.DefinitionTable_Base_Static;
+		private static DBObjectDefinition_Table NedoplTable => PELROTIX.Model.Definitions.DaP.Tables.NEDOPL.DefinitionTable_Base_Static;
+		private static DBObjectDefinition_Table PokutyTable => PELROTIX.Model.Definitions.DaP.Tables.POKUTY.DefinitionTable_Base_Static;
+		private static DBObjectDefinition_Table PenaleTable => PELROTIX.Model.Definitions.DaP.Tables.penale1.DefinitionTable_Base_Static;
+		private static DBObjectDefinition_Table BytTable => PELROTIX.Model.Definitions.DaP.Tables.byt.DefinitionTable_Base_Static;
+		private static DBObjectDefinition_Table StavbyTable => PELROTIX.Model.Definitions.DaP.Tables.stavby.DefinitionTable_Base_Static;
+		private static DBObjectDefinition_Table PozemkyTable => PELROTIX.Model.Definitions.DaP.Tables.pozemky.DefinitionTable_Base_Static;
+
 		#region Methods
 
 		#region Public methods

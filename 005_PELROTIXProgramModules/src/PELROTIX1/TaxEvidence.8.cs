@@ -10,12 +10,10 @@ using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
 
 using PELROTIX.ProgramModules.Common;
-using PELROTIX.ProgramModules.Entities;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.Common;
-using PELROTIX.ProgramModules.PELROTIX1.Forms.Common;
-using PELROTIX.ProgramModules.PELROTIX1.Forms.TaxEvidence;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.TaxEvidence;
 using PELROTIX.Model.Definitions.DaP.Tables;
+using Functions = PELROTIX.SQL.MSSQL.Functions;
 
 namespace PELROTIX.ProgramModules.PELROTIX1
 {

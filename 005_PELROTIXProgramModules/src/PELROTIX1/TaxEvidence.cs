@@ -5,24 +5,17 @@ using System.Runtime.Remoting.Messaging;
 using System.Windows.Ink;
 
 using PELROTIX.Core;
-using PELROTIX.Converter;
-using PELROTIX.Converter.Type1;
 using PELROTIX.GUI.Windows;
 using PELROTIX.GUI.Windows.Contents.Common;
-using PELROTIX.GUI.Windows.Contents.Modules.Common;
 using PELROTIX.GUI.Windows.Contents.Modules.DaP;
-using PELROTIX.Integration.GovIS;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;
 using PELROTIX.ProgramModules.Common;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.TaxEvidence;
-using PELROTIX.ProgramModules.PELROTIX1.Classes.TaxEvidence.IKN;
 using PELROTIX.SQL;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.TaskProgressHost;
 using PELROTIX.TypeExtensions;
 using PELROTIX.View;
-using static PELROTIX.ProgramModules.PELROTIX1.Classes.Common.SendingPrint;
 using static PELROTIX.SQL.MSSQL.Functions;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.Common;
 
@@ -170,6 +163,12 @@ namespace PELROTIX.ProgramModules.PELROTIX1
         /// Default.
         /// </summary>
         public const string TaxDecreeTypeNone = "";
+
+        /// <summary>
+        /// Payment kind (uhrady.DRUH) of payments booked to the tax record itself: empty, as the older DaP pairs
+        /// them (DRUH IN ('', '6')).
+        /// </summary>
+        public const string DruhPredpisu_TaxRecord = TaxDecreeTypeNone;
 
         /// <summary>
         /// Default.
@@ -739,7 +738,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 // The date comes from the server clock, not the local one. For an arrear from a
                 // year that has already ended, the booking date is the last day of that year, so
                 // the entries fall into the arrear's year.
-                DateTime actDate = GetServerTime(this.SQLDBConnector);
+                DateTime actDate = Functions.GetServerTime(this.SQLDBConnector);
                 string repaymentDate = actDate.ToString("dd.MM.yyyy");
                 if (actDate.Year > year)
                 {
@@ -753,7 +752,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 DOVPREDPIS reducedArrear =
                     new DOVPREDPIS()
                     {
-                        tmst = GetServerTimeStamp1(this.SQLDBConnector),
+                        tmst = Functions.GetServerTimeStamp1(this.SQLDBConnector),
                         RODCIS = arrear.RODCIS,
                         PRIEZV = String.Empty,
                         KS = arrear.KS,
@@ -796,7 +795,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 new uhrady()
                 {
                     AlternativeName = GetPaymentsTableName(arrear.A_ROK),
-                    ID = GetServerTimeStamp1(this.SQLDBConnector),
+                    ID = Functions.GetServerTimeStamp1(this.SQLDBConnector),
                     DATUHR = repaymentDate,
                     DATPREV = repaymentDate,
                     EVC = String.Empty,
@@ -834,7 +833,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 new uhrady()
                 {
                     AlternativeName = payment.AlternativeName,
-                    ID = GetServerTimeStamp1(this.SQLDBConnector),
+                    ID = Functions.GetServerTimeStamp1(this.SQLDBConnector),
                     DATUHR = payment.DATUHR,
                     DATPREV = payment.DATPREV,
                     EVC = payment.EVC,
@@ -872,7 +871,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 int counter1 = 100;
                 while (payment_sign_to_nagative.ID == payment.ID)
                 {
-                    payment_sign_to_nagative.ID = GetServerTimeStamp1(this.SQLDBConnector);
+                    payment_sign_to_nagative.ID = Functions.GetServerTimeStamp1(this.SQLDBConnector);
                     counter1--;
 
                     if (counter1 <= 0)
@@ -890,7 +889,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 DOKLADY document =
                 new DOKLADY()
                 {
-                    tmst = GetServerTimeStamp1(this.SQLDBConnector),
+                    tmst = Functions.GetServerTimeStamp1(this.SQLDBConnector),
                     RODCIS = reducedArrear.RODCIS,
                     PRIEZV = String.Empty,
                     KS = reducedArrear.KS,

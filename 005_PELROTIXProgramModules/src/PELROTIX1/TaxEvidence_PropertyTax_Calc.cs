@@ -10,6 +10,7 @@ using PELROTIX.ProgramModules.PELROTIX1.Classes.Common;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
 using PELROTIX.View;
+using Functions = PELROTIX.SQL.MSSQL.Functions;
 
 namespace PELROTIX.ProgramModules.PELROTIX1 {
     public partial class TaxEvidence {

@@ -190,7 +190,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2
         
         private void CheckDatabase()
         {
-            DBObjectDefinition_Database database = DatabaseDefinitions.GetDatabaseByGroup( "PELROTIX2" );
+            ModelDatabase database = DatabaseDefinitions.GetDatabaseByGroup( "PELROTIX2" );
             database.Create();
         }
         

@@ -153,7 +153,7 @@ namespace PELROTIX.ProgramModules.Common.TaskProgressHost
 
             lock (new object())
             {
-                if (CanceledAction != null && CanceledAction.Owner.Guid == m.Guid)
+                if (CanceledAction != null && (CanceledAction.Owner as OwnerObject)?.Guid == m.Guid)
                 {
                     CanceledAction = null;
                 }
@@ -243,7 +243,7 @@ namespace PELROTIX.ProgramModules.Common.TaskProgressHost
         {
             lock (new object())
             {
-                if (CanceledAction != null && CanceledAction.Owner.Guid == guid)
+                if (CanceledAction != null && (CanceledAction.Owner as OwnerObject)?.Guid == guid)
                 {
                     return true;
                 }

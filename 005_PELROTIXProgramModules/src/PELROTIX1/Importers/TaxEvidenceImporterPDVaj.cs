@@ -5,16 +5,11 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Importers
     using PELROTIX.Core.Text.CSV;
     using PELROTIX.Core.Data;
     using PELROTIX.Core.Text;
-    using PELROTIX.Core.Data.Filter;
-    using PELROTIX.Definition;
     using PELROTIX.Model;
     using PELROTIX.Model.Definitions.DaP.Tables;
-    using PELROTIX.Model.Definitions.DaP.Tables.ORGANIZ;
-    using PELROTIX.Model.Definitions.DaP.Tables.SYSTEM;
-    using PELROTIX.Model.Loader;
     using PELROTIX.ProgramModules.Helpers;
     using PELROTIX.SQL.MSSQL;
-    using static Core.Data.Format;
+    using PELROTIX.TypeExtensions;
     using PELROTIX.ProgramModules.PELROTIX1.Classes.TaxEvidence;
     using PELROTIX.ProgramModules.PELROTIX1.Classes.Common;
 

@@ -4,13 +4,11 @@ using PELROTIX.ProgramModules.PELROTIX1.Classes.TaxEvidence;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.Common;
 
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Extensions;
 
 using PELROTIX.Core.Text.CSV;
 
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;
-using PELROTIX.Model.Definitions.DaP.ViewModels;
 
 using PELROTIX.ProgramModules.Helpers;
 

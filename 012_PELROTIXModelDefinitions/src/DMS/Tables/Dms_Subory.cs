@@ -11,7 +11,7 @@ namespace PELROTIX.Model.Definitions.DMS.Tables
 	/// <summary>
 	/// Dms_Subory
 	/// </summary>
-	public class Dms_Subory : ModelDataTable, ITableDataClass
+	public partial class Dms_Subory : ModelDataTable, ITableDataClass
 	{
 		public static DBObjectDefinition_Table DefinitionTable_Base_Static { get { return DatabaseDefinitions.GetDatabaseByGroup("Dms").GetTable("Dms_Subory"); } }
 		public DBObjectDefinition_Table DefinitionTable_Base { get { return DefinitionTable_Base_Static; } }

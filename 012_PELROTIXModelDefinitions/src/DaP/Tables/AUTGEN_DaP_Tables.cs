@@ -7,7 +7,7 @@ using PELROTIX.Model.Definitions;
 
 namespace PELROTIX.Model.Definitions.DaP.Tables
 {
-public class EVIDPOPL : ModelDataTable, ITableDataClass { 
+public partial class EVIDPOPL : ModelDataTable, ITableDataClass { 
     /// <summary>
     /// nameof ties the lookup key to the class name, so a class rename also changes the key. The
     /// table registered under group "DaP" has to keep a matching name, "EVIDPOPL" in Definition()

@@ -12,7 +12,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// Typed row over the "CisVeduci" table of the "DaP" database group. Every column name passed
     /// as a string here must match a column added in Definition().
     /// </summary>
-    public class CisVeduci : ModelDataTable, ITableDataClass
+    public partial class CisVeduci : ModelDataTable, ITableDataClass
     {
         /// <summary>
         /// Looked up from the registry on every access, by group "DaP" and table name "CisVeduci".

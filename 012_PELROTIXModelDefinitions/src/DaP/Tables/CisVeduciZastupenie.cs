@@ -11,7 +11,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// <summary>
     /// Typed row over "CisVeduciZastupenie". Its columns repeat CisVeduci's and add Id_CisVeduci.
     /// </summary>
-    public class CisVeduciZastupenie : ModelDataTable, ITableDataClass
+    public partial class CisVeduciZastupenie : ModelDataTable, ITableDataClass
     {
         /// <summary>
         /// The registry key "CisVeduciZastupenie" must equal the Name set in Definition().

@@ -11,7 +11,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 	/// Row class for the DaP table DOKLADY. Every property passes its column name as a string to
 	/// GetColumnValue and SetColumnValue, so each name must match a column Name in Definition().
 	/// </summary>
-	public class DOKLADY : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+	public partial class DOKLADY : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
 	{
 		/// <summary>
 		/// Looked up by group and table name on every access, with nothing cached here. The

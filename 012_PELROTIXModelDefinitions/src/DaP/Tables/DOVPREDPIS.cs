@@ -15,7 +15,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// and overpaid amounts, plus splits for housing, buildings, land and dogs. Unlike the other
     /// tables here, it can also build its own schema through Definition().
     /// </summary>
-    public class DOVPREDPIS: ModelDataTable, ITableDataClass
+    public partial class DOVPREDPIS: ModelDataTable, ITableDataClass
     {
         // Definícia tabuľky.
         public static DBObjectDefinition_Table DefinitionTable_Base_Static

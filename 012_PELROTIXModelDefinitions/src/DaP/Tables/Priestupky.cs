@@ -11,7 +11,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 	/// column by name through GetColumnValue and SetColumnValue, so a property's string must match
 	/// a Name in Definition() exactly.
 	/// </summary>
-	public class Priestupky : ModelDataTable, ITableDataClass
+	public partial class Priestupky : ModelDataTable, ITableDataClass
 	{
         public static DBObjectDefinition_Table DefinitionTable_Base_Static
         {

@@ -9,7 +9,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// One row of SAMO. Every text column is fixed-length char, so SQL Server pads stored values
     /// with trailing spaces up to the column size.
     /// </summary>
-    public class SAMO : ModelDataTable, ITableDataClass
+    public partial class SAMO : ModelDataTable, ITableDataClass
     {
         public DBObjectDefinition_Table DefinitionTable_Base =>
             DefinitionTable_Base_Static;

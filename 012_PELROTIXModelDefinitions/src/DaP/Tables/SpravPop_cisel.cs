@@ -10,7 +10,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 	/// Record type for the SpravPop_cisel code list: a code (ks), descriptions, an optional rate
 	/// (poplatok) and cspisu. Its layout has no index besides the tmst primary key.
 	/// </summary>
-	public class SpravPop_cisel : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+	public partial class SpravPop_cisel : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
 	{
 		#region [--- table definition ---]
 		

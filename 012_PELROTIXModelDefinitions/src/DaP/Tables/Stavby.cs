@@ -14,7 +14,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 	/// This holds one row of the stavby table in the "DaP" database group. Every property reads and
 	/// writes its value by column name, so each name must match a column added in Definition.
 	/// </summary>
-	public class stavby : ModelDataTable, ITableDataClass
+	public partial class stavby : ModelDataTable, ITableDataClass
 	{
 		// DATABASE TABLE DEFINITION
 		public static DBObjectDefinition_Table DefinitionTable_Base_Static { get { return DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("stavby"); } }

@@ -75,7 +75,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 	/// <summary>
 	/// This table is looked up only by name. Its schema is not built in this file.
 	/// </summary>
-	public class E_SKRATKA : ModelDataTable, ITableDataClass
+	public partial class E_SKRATKA : ModelDataTable, ITableDataClass
 	{
 		static public DBObjectDefinition_Table DefinitionTable_Base_Static => DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("E_SKRATKA");
 		public DBObjectDefinition_Table DefinitionTable_Base => DefinitionTable_Base_Static;

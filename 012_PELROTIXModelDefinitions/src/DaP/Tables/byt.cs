@@ -9,7 +9,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// <summary>
     /// Tabuľka, ktorá obsahuje záznamy o bytoch.
     /// </summary>
-    public class byt : ModelDataTable, ITableDataClass
+    public partial class byt : ModelDataTable, ITableDataClass
     {
         /// <summary>
         /// The expression body caches nothing, so every read looks the table up again through the

@@ -12,7 +12,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// Record of the "cispristup" table. Definition below builds its schema, with tmst as primary
     /// key and a unique index on A_ROK plus KSYMBOL.
     /// </summary>
-    public class cispristup : ModelDataTable, Interfaces.ITableDataClass
+    public partial class cispristup : ModelDataTable, Interfaces.ITableDataClass
     {
 
         public static DBObjectDefinition_Table DefinitionTable_Base_Static

@@ -5,7 +5,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
      ///  <summary>
      /// Red/Column for Table kody
      ///  </summary>
-     public class kody : PELROTIX.Model.ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+     public partial class kody : PELROTIX.Model.ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
      {
           #region SetDatabase
           /// <summary>

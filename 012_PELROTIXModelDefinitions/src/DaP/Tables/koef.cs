@@ -15,7 +15,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 	/// their values stay exact to the declared scale instead of picking up binary floating-point
 	/// rounding.
 	/// </summary>
-	public class koef : ModelDataTable, ITableDataClass
+	public partial class koef : ModelDataTable, ITableDataClass
 	{
 	    #region Table Definition
 

@@ -14,7 +14,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// means changing the string in the getter, the setter, the AddColumn call and any index that
     /// looks it up.
     /// </summary>
-    public class pozemky : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+    public partial class pozemky : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
     {
         #region DefinitionTable_Static
         /// <summary>

@@ -10,7 +10,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 	/// Row of the pristup table, holding access rights per program module. It maps a single table,
 	/// not one per year.
 	/// </summary>
-	public class pristup : ModelDataTable, ITableDataClass
+	public partial class pristup : ModelDataTable, ITableDataClass
 	{
         public static DBObjectDefinition_Table DefinitionTable_Base_Static
         {

@@ -13,7 +13,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// on DBNull too. Every column before popis_ws therefore needs a value before its property is
     /// read.
     /// </summary>
-    public class sub_pes : ModelDataTable, ITableDataClass
+    public partial class sub_pes : ModelDataTable, ITableDataClass
     {
         /// <summary>
         /// The lookup runs again on every access, because nothing is cached in this class. Both

@@ -8,7 +8,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// <summary>
     /// Model of table "sviatky" in SQL Server
     /// </summary>
-    public class sviatky : ModelDataTable, ITableDataClass
+    public partial class sviatky : ModelDataTable, ITableDataClass
     {
          
         /// <summary>

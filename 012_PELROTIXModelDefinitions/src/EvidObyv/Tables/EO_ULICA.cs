@@ -6,7 +6,7 @@ using PELROTIX.TypeExtensions;
 
 namespace PELROTIX.Model.Definitions.EvidObyv.Tables
 {
-    public class EO_ULICA : ModelDataTable, ITableDataClass
+    public partial class EO_ULICA : ModelDataTable, ITableDataClass
     {
 
         #region Constructors And Functions

@@ -10,7 +10,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
     /// Typed row over the DMS_METADATA table of the Nordavan database group. Apart from ID, every
     /// column is mapped through a conversion helper in both directions.
     /// </summary>
-    public class DMS_METADATA : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+    public partial class DMS_METADATA : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
     {
         /// <summary>
         /// Resolved by group and table name on every access, with no caching. A rename in the

@@ -9,7 +9,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
     /// Typed row over the DMS_METADATA_EXT table of the Nordavan group. Unlike the other two
     /// tables, several columns here bypass the conversion helpers and use plain casts.
     /// </summary>
-    public class DMS_METADATA_EXT : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+    public partial class DMS_METADATA_EXT : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
     {
         /// <summary>
         /// Looked up by group and table name on every access, with no caching.

@@ -9,7 +9,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
     /// Row class for property records. Unlike most classes here, it also describes its own table
     /// layout in Definition below.
     /// </summary>
-    public class EvidenciaNehnutelnosti : ModelDataTable, ITableDataClass
+    public partial class EvidenciaNehnutelnosti : ModelDataTable, ITableDataClass
     {
         public static DBObjectDefinition_Table DefinitionTable_Base_Static
         {

@@ -9,7 +9,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
     /// Row class for land parcels. A parcel is identified by Register, Kataster, Kmen, Poddelenie
     /// and Diel together, enforced by the unique index in Definition.
     /// </summary>
-    public class EvidenciaParcely : ModelDataTable, ITableDataClass
+    public partial class EvidenciaParcely : ModelDataTable, ITableDataClass
     {
         public static DBObjectDefinition_Table DefinitionTable_Base_Static
         {

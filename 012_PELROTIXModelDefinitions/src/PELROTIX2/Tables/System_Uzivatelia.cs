@@ -7,7 +7,7 @@ using PELROTIX.Model.Interfaces;
 namespace PELROTIX.Model.Definitions.PELROTIX2.Tables
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("PELROTIX.Builder.ModelBuilder", "")]
-	public class System_Uzivatelia : ModelDataTable, ITableDataClass
+	public partial class System_Uzivatelia : ModelDataTable, ITableDataClass
 	{
 		public DBObjectDefinition_Table DefinitionTable_Base
 		{

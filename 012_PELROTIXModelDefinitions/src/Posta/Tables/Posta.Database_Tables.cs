@@ -110,7 +110,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
 		}
         #endregion
     }
-	public  class DCOM_R_PrepojenieID : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+	public  partial class DCOM_R_PrepojenieID : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
 	{
 		#region TableDefinitions
 			public 	static	PELROTIX.SQL.MSSQL.DBObjectDefinition_Table	DefinitionTable_Base_Static		{ get { return DatabaseDefinitions.GetDatabaseByGroup("Posta").GetTable("DCOM_R_PrepojenieID"); } }
@@ -147,7 +147,8 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
 			public enum IDType
 			{
 				R_Zaznam,
-				R_Spis
+				R_Spis,
+				SpisovyUzol
 			};
         #endregion
         #region Constructor

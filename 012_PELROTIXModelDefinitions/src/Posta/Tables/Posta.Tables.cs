@@ -15,7 +15,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
 	/// UIHeader and UIDescription. A column name appears four times: in the getter, the setter, the
 	/// header and the description. Renaming a column means changing all four strings.
 	/// </summary>
-	public class R_SPIS : ModelDataTable,  ITableDataClass
+	public partial class R_SPIS : ModelDataTable,  ITableDataClass
 	{
 		/// <summary>
 		/// Expression-bodied, so every access repeats the GetDatabaseByGroup and GetTable lookup;

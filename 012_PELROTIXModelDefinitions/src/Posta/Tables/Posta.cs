@@ -532,7 +532,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
 	/// <summary>
 	/// Row of R_REG_PLAN. Here ID is a directly cast string, and ID_RV is a separate int column.
 	/// </summary>
-	public class R_REG_PLAN : ModelDataTable, ITableDataClass
+	public partial class R_REG_PLAN : ModelDataTable, ITableDataClass
 	{
 		public static DBObjectDefinition_Table DefinitionTable_Base_Static => DatabaseDefinitions.GetDatabaseByGroup("Posta").GetTable("R_REG_PLAN");
 		public DBObjectDefinition_Table DefinitionTable_Base => DefinitionTable_Base_Static;

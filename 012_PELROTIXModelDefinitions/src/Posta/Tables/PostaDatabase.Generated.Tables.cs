@@ -11,7 +11,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
     /// property plus UIHeader_ and UIDescription_ properties read from the column definition.
     /// Column names are passed as literal strings and must match the table definition exactly.
     /// </summary>
-    public class R_ZAZNAM_EXT: ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+    public partial class R_ZAZNAM_EXT: ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
     {
         
         public static DBObjectDefinition_Table DefinitionTable_Base_Static

@@ -7,7 +7,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
     ///<summary>
     ///Postovna uloha.
     ///</summary>
-    public class R_ULOHA: ModelDataTable, ITableDataClass 
+    public partial class R_ULOHA: ModelDataTable, ITableDataClass 
     {
 		/// <summary>
 		/// Base definition for this table

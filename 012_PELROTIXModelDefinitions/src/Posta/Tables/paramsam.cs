@@ -14,7 +14,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
 	/// Represents the table object [paramsam] in database [Posta].
 	/// </summary>
 	[Serializable]
-	public class paramsam : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+	public partial class paramsam : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
 	{
 		// --- BEGIN compilation marker General_CompiledTable_Definition (v1.0) ---
 	

@@ -14,7 +14,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
 	/// Represents the table object [r_adresy] in database [Posta].
 	/// </summary>
 	[Serializable]
-	public class r_adresy : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+	public partial class r_adresy : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
 	{
 		// --- BEGIN compilation marker General_CompiledTable_Definition (v1.0) ---
 	

@@ -8,7 +8,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
     /// Typed row for r_orgstr1. The table name and each column name are string literals that must
     /// match the Posta definition exactly; renaming a property does not rename its column.
     /// </summary>
-    public class r_orgstr1: ModelDataTable, ITableDataClass
+    public partial class r_orgstr1: ModelDataTable, ITableDataClass
     {
         public static new DBObjectDefinition_Table DefinitionTable_Base_Static => DatabaseDefinitions.GetDatabaseByGroup("Posta").GetTable("r_orgstr1");
         public new DBObjectDefinition_Table DefinitionTable_Base => DefinitionTable_Base_Static;

@@ -7,7 +7,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
     /// <summary>
     /// Typed row for r_orgstr2, with its table name looked up in the Posta group.
     /// </summary>
-    public class r_orgstr2: ModelDataTable, ITableDataClass
+    public partial class r_orgstr2: ModelDataTable, ITableDataClass
     {
         public static new DBObjectDefinition_Table DefinitionTable_Base_Static => DatabaseDefinitions.GetDatabaseByGroup("Posta").GetTable("r_orgstr2");
         public new DBObjectDefinition_Table DefinitionTable_Base => DefinitionTable_Base_Static;

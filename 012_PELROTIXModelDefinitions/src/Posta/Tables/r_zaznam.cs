@@ -12,7 +12,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
     /// property reads and writes through the base class by column name, so each name literal here
     /// must match a column in that table definition exactly.
     /// </summary>
-    public class r_zaznam : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+    public partial class r_zaznam : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
     {
 
 		/// <summary>

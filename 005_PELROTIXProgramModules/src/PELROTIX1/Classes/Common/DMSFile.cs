@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 
-using DMS;
+using static PELROTIX.ProgramModules.PELROTIX1.DMS;
 
 using PELROTIX.Core;
 using PELROTIX.Core.ClassStructure;

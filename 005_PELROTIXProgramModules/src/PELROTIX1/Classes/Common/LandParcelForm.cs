@@ -5,10 +5,8 @@ using PELROTIX.Core.ClassStructure;
 using PELROTIX.TypeExtensions;
 
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Extensions;
 
 using PELROTIX.Model.Definitions.DaP.Tables;
-using PELROTIX.Model.Definitions.DaP.ViewModels;
 
 namespace PELROTIX.ProgramModules.PELROTIX1.Classes.Common
 {

@@ -1,5 +1,4 @@
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Extensions;
 
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.Posta.Tables;

@@ -1,5 +1,4 @@
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.SQL.MSSQL.Extensions;
 
 using PELROTIX.TypeExtensions;
 

@@ -1,4 +1,3 @@
-using PELROTIX.SQL.MSSQL.Extensions;
 
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;

@@ -1,6 +1,4 @@
 using PELROTIX.Core;
-using PELROTIX.Core.Logging;
-using PELROTIX.Core.MessageQueueing.Core;
 using PELROTIX.GUI.Windows;
 using PELROTIX.ProgramModules.Common.TaskProgressHost;
 using PELROTIX.Core.XML;
@@ -696,7 +694,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
                 timeoutSeconds = 5;
             }
 
-            byte[] responseData = networkStream.ReadUntilTimeout(timeoutInterval: new TimeSpan(0, 0, timeoutSeconds.Value));
+            byte[] responseData = networkStream.ReadUntilTimeout(readTimeout: new TimeSpan(0, 0, timeoutSeconds.Value));
             if (ackResponse)
             {
                 byte[] ack = new byte[] { ACK };
@@ -720,14 +718,14 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
 
             networkStream.Write(data, 0, data.Length);
 
-            byte[] response = networkStream.ReadUntilTimeout(timeoutInterval: new TimeSpan(0, 0, timeoutSeconds.Value));
+            byte[] response = networkStream.ReadUntilTimeout(readTimeout: new TimeSpan(0, 0, timeoutSeconds.Value));
             if (response.Length > 0 && (response[0] == ACK || response[0] == STX))
             {
                 // The first reply is only the acknowledgement. With continueRead, the actual
                 // answer is read next and acknowledged, and it replaces the first reply.
                 if (continueRead)
                 {
-                    response = networkStream.ReadUntilTimeout(timeoutInterval: new TimeSpan(0, 0, timeoutSeconds.Value));
+                    response = networkStream.ReadUntilTimeout(readTimeout: new TimeSpan(0, 0, timeoutSeconds.Value));
                     byte[] ack = new byte[] { ACK };
                     networkStream.Write(ack, 0, ack.Length);
                 }

@@ -152,13 +152,13 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ParkDots
                     // company name. One containing "/" is treated as a natural person and searched
                     // by first name and surname.
                     bool findLegalPerson = !vehicleHolder.Identification.Contains("/");
-                    TaxEvidence.TaxPayerPerson taxPayerPerson = null;
+                    Classes.TaxEvidence.TaxPayerPerson taxPayerPerson = null;
 
                     taxPayerPerson = taxEvidence.SearchInsertTaxPayerPerson(
                         0, findLegalPerson, vehicleHolder.Identification,
                         null, findLegalPerson ? vehicleHolder.Name : null, null,
                         !findLegalPerson ? vehicleHolder.Name : null, !findLegalPerson ? vehicleHolder.Surname : null,
-                        null, null, vehicleHolder.Address.Country, vehicleHolder.Address.ZipCode, vehicleHolder.Address.City, vehicleHolder.Address.DescriptiveIdentifier, vehicleHolder.Address.Street, vehicleHolder.Address.OrientationIdentifier);
+                        null, null, vehicleHolder.Address.Country, vehicleHolder.Address.ZipCode, vehicleHolder.Address.City, vehicleHolder.Address.DescriptiveIdentifier, vehicleHolder.Address.Street, vehicleHolder.Address.OrientationIdentifier, null, null, null);
                     if (taxPayerPerson == null)
                         throw new PELROTIXException("Error inserting violator info.", string.Empty, true, HttpStatusCode.InternalServerError);
 

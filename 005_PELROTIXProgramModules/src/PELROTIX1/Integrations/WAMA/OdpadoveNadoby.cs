@@ -5,6 +5,7 @@ using PELROTIX.GUI;
 using PELROTIX.Integracie.Microsoft.Office;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;
+using PELROTIX.Model.Definitions.DaP.Tables.Base;
 using PELROTIX.ProgramModules.Common;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;

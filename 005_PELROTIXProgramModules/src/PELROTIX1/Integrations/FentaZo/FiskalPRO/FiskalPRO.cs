@@ -2,10 +2,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.FentaZo.FiskalPRO
 {
     using System;
     using PELROTIX.Core;
-    using PELROTIX.Core.Diagnostics;
-    using PELROTIX.Core.Environment;
     using PELROTIX.Core.IO;
-    using PELROTIX.Core.Localization;
     using PELROTIX.Core.Text;
     using PELROTIX.Core.Data;
     using PELROTIX.Integracie.FentaZo.FiskalPRO;
@@ -13,7 +10,6 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.FentaZo.FiskalPRO
     using PELROTIX.Integracie.Base.WebServices.REST;
     using PELROTIX.Model;
     using PELROTIX.SQL.MSSQL;
-    using static Core.Data.Format;
 
     /// <summary>
     /// Thin wrapper over the FiskalPRO REST client; Init must be called before any request so the

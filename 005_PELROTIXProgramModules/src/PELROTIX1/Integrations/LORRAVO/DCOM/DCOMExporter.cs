@@ -17,6 +17,7 @@ using System.Linq;
 namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
 {
     using DefinitionTable_DaP = PELROTIX.Model.Definitions.DaP.Tables;
+    using DefinitionTable_Nordavan = PELROTIX.Model.Definitions.Nordavan.Tables;
     using Object = System.Object;
 
     /// <summary>
@@ -45,8 +46,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
                     string.Format(
                         "SELECT [{3}], [{6}] FROM [{0}].[{1}].[{2}] WHERE [{4}] = 'POPLATKY' AND [{5}] = @{5}",
                         this.SQLDBConnector.LoginInfo.Databases.Get("DaP"),
-                        "dbo", "cispristup", DefinitionTable_DaP.cispristup.KSYMBOL, DefinitionTable_DaP.cispristup.PROGRAM, DefinitionTable_DaP.cispristup.A_ROK, DefinitionTable_DaP.cispristup.PRISTUP);
-                query.Parameters.Add(DefinitionTable_DaP.cispristup.DefinitionTable_Base_Static.GetColumn(DefinitionTable_DaP.cispristup.A_ROK), years[i]);
+                        "dbo", "cispristup", nameof(DefinitionTable_DaP.cispristup.KSYMBOL), nameof(DefinitionTable_DaP.cispristup.PROGRAM), nameof(DefinitionTable_DaP.cispristup.A_ROK), nameof(DefinitionTable_DaP.cispristup.PRISTUP));
+                query.Parameters.Add(DefinitionTable_DaP.cispristup.DefinitionTable_Base_Static.GetColumn(nameof(DefinitionTable_DaP.cispristup.A_ROK)), years[i]);
                 var cispristup = query.Execute();
 
                 List<String[]> Identifiers = new List<String[]>();
@@ -73,14 +74,14 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
                         continue;
                     }
 
-                    Identifiers.Add(new String[] { ((String)cispristup.Rows[j].GetColumnValue(DefinitionTable_DaP.cispristup.KSYMBOL)).Trim(), ((String)cispristup.Rows[j].GetColumnValue(DefinitionTable_DaP.cispristup.PRISTUP)).Trim() });
+                    Identifiers.Add(new String[] { ((String)cispristup.Rows[j].GetColumnValue(nameof(DefinitionTable_DaP.cispristup.KSYMBOL))).Trim(), ((String)cispristup.Rows[j].GetColumnValue(nameof(DefinitionTable_DaP.cispristup.PRISTUP))).Trim() });
                 }
 
                 // Payment and transaction tables have one copy per year, named with the year
                 // appended, e.g. uhrady plus 2023 gives uhrady2023.
                 String table_uhrady = String.Format("{0}{1}", DefinitionTable_DaP.uhrady.DefinitionTable_Base_Static.TableName, years[i]);
-                String table_transhl = String.Format("{0}{1}", DefinitionTable_DaP.TRANS_HL.DefinitionTable_Base_Static.TableName, years[i]);
-                String table_transdc = String.Format("{0}{1}", DefinitionTable_DaP.TRANS_DC.DefinitionTable_Base_Static.TableName, years[i]);
+                String table_transhl = String.Format("{0}{1}", DefinitionTable_Nordavan.TRANS_HL.DefinitionTable_Base_Static.TableName, years[i]);
+                String table_transdc = String.Format("{0}{1}", DefinitionTable_Nordavan.TRANS_DC.DefinitionTable_Base_Static.TableName, years[i]);
 
                 for (Int32 j = 0; j < Identifiers.Count; j++)
                 {
@@ -93,8 +94,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
                         string.Format(
                             @"SELECT * FROM [{0}].[{1}].[{2}] U LEFT JOIN [{0}].[{1}].[{3}] E ON E.[{4}] = U.[{5}] LEFT JOIN [{9}].[{1}].[{11}] DC ON DC.[{12}] = U.[{13}] LEFT JOIN [{9}].[{1}].[{10}] HL ON HL.[{15}] = DC.[{14}] WHERE [{7}] <> 'DaP' AND EXISTS (SELECT 1 FROM [{0}].[{1}].[{3}] WHERE [{4}] = U.[{5}]) AND [{6}] = @{6} ORDER BY Convert(DateTime,U.[{7}],103)",
                             this.SQLDBConnector.LoginInfo.Databases.Get("DaP"), "dbo",
-                            table_uhrady, DefinitionTable_DaP.EVIDPOPL.DefinitionTable_Base_Static.TableName, DefinitionTable_DaP.EVIDPOPL.RODCIS, DefinitionTable_DaP.uhrady.RODCIS, DefinitionTable_DaP.uhrady.kspopl, DefinitionTable_DaP.uhrady.DATUHR, DefinitionTable_DaP.uhrady.DD, this.SQLDBConnector.LoginInfo.Databases.Get("Nordavan"), table_transhl, table_transdc, DefinitionTable_DaP.TRANS_DC.IDdc, DefinitionTable_DaP.uhrady.IDBADC, "IDHLdc", DefinitionTable_DaP.TRANS_HL.ID);
-                    query.Parameters.Add(DefinitionTable_DaP.uhrady.DefinitionTable_Base_Static.GetColumn(DefinitionTable_DaP.uhrady.kspopl), Identifiers[j][0]);
+                            table_uhrady, DefinitionTable_DaP.EVIDPOPL.DefinitionTable_Base_Static.TableName, nameof(DefinitionTable_DaP.EVIDPOPL.RODCIS), nameof(DefinitionTable_DaP.uhrady.RODCIS), nameof(DefinitionTable_DaP.uhrady.kspopl), nameof(DefinitionTable_DaP.uhrady.DATUHR), nameof(DefinitionTable_DaP.uhrady.DD), this.SQLDBConnector.LoginInfo.Databases.Get("Nordavan"), table_transhl, table_transdc, nameof(DefinitionTable_Nordavan.TRANS_DC.IDdc), nameof(DefinitionTable_DaP.uhrady.IDBADC), "IDHLdc", nameof(DefinitionTable_Nordavan.TRANS_HL.ID));
+                    query.Parameters.Add(DefinitionTable_DaP.uhrady.DefinitionTable_Base_Static.GetColumn(nameof(DefinitionTable_DaP.uhrady.kspopl)), Identifiers[j][0]);
                     var result = query.Execute();
 
                     // No file is created for a code that has no payments.
@@ -142,33 +143,33 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
                     {
                         // Variable symbol is 6, then the fee code, then RODCIS1 padded to 2 and
                         // RODCIS padded to 5; e.g. code 31, RODCIS1 1, RODCIS 42 gives 6310100042.
-                        String VS = String.Format("6{0}{1}{2}", ((String)result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.kspopl)).Trim(), result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.RODCIS1).ToInt32Value().ToStringZeroPadded(2), result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.RODCIS).ToInt32Value().ToStringZeroPadded(5));
+                        String VS = String.Format("6{0}{1}{2}", ((String)result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.kspopl))).Trim(), result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.RODCIS1)).ToInt32Value().ToStringZeroPadded(2), result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.RODCIS)).ToInt32Value().ToStringZeroPadded(5));
 
                         row = new String[]
                         {
-                            result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.RODCIS).ToInt32Value().ToStringZeroPadded(5),
-                            ((String)result.Rows[k].GetColumnValue(DefinitionTable_DaP.EVIDPOPL.RC)).Trim().Replace("/",string.Empty),
-                            ((String)result.Rows[k].GetColumnValue(DefinitionTable_DaP.EVIDPOPL.priezvisko)).Trim(),
-                            ((String)result.Rows[k].GetColumnValue(DefinitionTable_DaP.EVIDPOPL.MENO)).Trim(),
-                            ((String)result.Rows[k].GetColumnValue(DefinitionTable_DaP.EVIDPOPL.priezvisko)).Trim(),
-                            ((String)result.Rows[k].GetColumnValue(DefinitionTable_DaP.EVIDPOPL.NAZOV)).Trim(),
-                            ((String)result.Rows[k].GetColumnValue(DefinitionTable_DaP.EVIDPOPL.ULICA)).Trim(),
-                            ((String)result.Rows[k].GetColumnValue(DefinitionTable_DaP.EVIDPOPL.OKRUH)).Trim(),
+                            result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.RODCIS)).ToInt32Value().ToStringZeroPadded(5),
+                            ((String)result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.EVIDPOPL.RC))).Trim().Replace("/",string.Empty),
+                            ((String)result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.EVIDPOPL.priezvisko))).Trim(),
+                            ((String)result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.EVIDPOPL.MENO))).Trim(),
+                            ((String)result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.EVIDPOPL.priezvisko))).Trim(),
+                            ((String)result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.EVIDPOPL.NAZOV))).Trim(),
+                            ((String)result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.EVIDPOPL.ULICA))).Trim(),
+                            ((String)result.Rows[k].GetColumnValue(nameof(DefinitionTable_Nordavan.TRANS_HL.OKRUH))).Trim(),
 
-                            ((String)result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.DD)).Trim(),
-                            (result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.EVCdc) as String).TrimNullable(),
+                            ((String)result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.DD))).Trim(),
+                            (result.Rows[k].GetColumnValue(nameof(DefinitionTable_Nordavan.TRANS_DC.EVCdc)) as String).TrimNullable(),
                             VS,
 
-                            (String)result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.DATUHR),
-                            (String)result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.DATPREV),
+                            (String)result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.DATUHR)),
+                            (String)result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.DATPREV)),
 
-                            result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.SUMA).ToDecimalValue().ToString("N2"),
-                            result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.BYTY).ToDecimalValue().ToString("N2"),
-                            result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.STAVBY).ToDecimalValue().ToString("N2"),
-                            result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.POZEMKY).ToDecimalValue().ToString("N2"),
-                            result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.pes).ToDecimalValue().ToString("N2"),
-                            result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.aup).ToDecimalValue().ToString("N2"),
-                            result.Rows[k].GetColumnValue(DefinitionTable_DaP.uhrady.aun).ToDecimalValue().ToString("N2")
+                            result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.SUMA)).ToDecimalValue().ToString("N2"),
+                            result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.BYTY)).ToDecimalValue().ToString("N2"),
+                            result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.STAVBY)).ToDecimalValue().ToString("N2"),
+                            result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.POZEMKY)).ToDecimalValue().ToString("N2"),
+                            result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.pes)).ToDecimalValue().ToString("N2"),
+                            result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.aup)).ToDecimalValue().ToString("N2"),
+                            result.Rows[k].GetColumnValue(nameof(DefinitionTable_DaP.uhrady.aun)).ToDecimalValue().ToString("N2")
                         };
 
                         csv.AddLine(row);
@@ -198,7 +199,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
             SQLQueryCallerID modCaller = new SQLQueryCallerID(modID);
             SQLQuery query = null;
 
-            Common.TaskProgressHost.TaskProgressHostHandler.Instance.Show(modID, "DCOM - Export - Nedoplatky", "Príprava", true);
+            ProgramModules.Common.TaskProgressHost.TaskProgressHostHandler.Instance.Show(modID, "DCOM - Export - Nedoplatky", "Príprava", true);
             String folderPath = FileSystem.GetNewPrintDirectory();
 
             try
@@ -212,7 +213,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
                 query.Query =
                     String.Format(
                         @"SELECT [{5}] FROM [{6}].[{7}].[{8}] WHERE EXISTS (SELECT 1 FROM [{6}].[{7}].[{9}] WHERE [{0}] = {2} AND [{1}] >= {3} AND [{1}] <= {4} AND [{9}] <> 0 AND [{5}] = [{8}].[{10}]) ORDER BY [{10}]",
-                        DefinitionTable_DaP.NEDOPL.A_ROK, DefinitionTable_DaP.NEDOPL.ROK, originYear, debtYearFrom, debtYearTo, DefinitionTable_DaP.NEDOPL.RODCIS, this.SQLDBConnector.LoginInfo.Databases.Get("DaP"), "dbo", DefinitionTable_DaP.EVIDPOPL.DefinitionTable_Base_Static.TableName, DefinitionTable_DaP.NEDOPL.DefinitionTable_Base_Static.TableName, DefinitionTable_DaP.NEDOPL.RODCIS);
+                        nameof(DefinitionTable_DaP.NEDOPL.A_ROK), nameof(DefinitionTable_DaP.NEDOPL.ROK), originYear, debtYearFrom, debtYearTo, nameof(DefinitionTable_DaP.NEDOPL.RODCIS), this.SQLDBConnector.LoginInfo.Databases.Get("DaP"), "dbo", DefinitionTable_DaP.EVIDPOPL.DefinitionTable_Base_Static.TableName, DefinitionTable_DaP.NEDOPL.DefinitionTable_Base_Static.TableName, nameof(DefinitionTable_DaP.NEDOPL.RODCIS));
                 ResultSet_Table resultNedopl = query.Execute();
 
                 Dictionary<String, String> identifiers = new Dictionary<String, String>();
@@ -232,38 +233,38 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
                     {
                         neodplCondition +=
                             String.Format(
-                                "([{0}] = '{1}' AND [{2}] = '{3}')", DefinitionTable_DaP.NEDOPL.KS, "02", DefinitionTable_DaP.NEDOPL.typ, "Daň z nehnuteľností");
+                                "([{0}] = '{1}' AND [{2}] = '{3}')", nameof(DefinitionTable_DaP.NEDOPL.KS), "02", nameof(DefinitionTable_DaP.NEDOPL.typ), "Daň z nehnuteľností");
                     }
                     else if (taxIdentifiers[i] == 31.ToStringZeroPadded(2))
                     {
                         neodplCondition +=
                             String.Format(
-                                "([{0}] = '{1}' AND [{2}] = '{3}')", DefinitionTable_DaP.NEDOPL.KS, "02", DefinitionTable_DaP.NEDOPL.typ, "Pes");
+                                "([{0}] = '{1}' AND [{2}] = '{3}')", nameof(DefinitionTable_DaP.NEDOPL.KS), "02", nameof(DefinitionTable_DaP.NEDOPL.typ), "Pes");
                     }
                     else if (taxIdentifiers[i] == 23.ToStringZeroPadded(2))
                     {
                         neodplCondition +=
                             String.Format(
-                                "([{0}] = '{1}' AND [{2}] = '{3}')", DefinitionTable_DaP.NEDOPL.KS, "02", DefinitionTable_DaP.NEDOPL.typ, "Automaty predajné");
+                                "([{0}] = '{1}' AND [{2}] = '{3}')", nameof(DefinitionTable_DaP.NEDOPL.KS), "02", nameof(DefinitionTable_DaP.NEDOPL.typ), "Automaty predajné");
                     }
                     else if (taxIdentifiers[i] == 24.ToStringZeroPadded(2))
                     {
                         neodplCondition +=
                             String.Format(
-                                "([{0}] = '{1}' AND [{2}] = '{3}')", DefinitionTable_DaP.NEDOPL.KS, "02", DefinitionTable_DaP.NEDOPL.typ, "Automaty nevýherné");
+                                "([{0}] = '{1}' AND [{2}] = '{3}')", nameof(DefinitionTable_DaP.NEDOPL.KS), "02", nameof(DefinitionTable_DaP.NEDOPL.typ), "Automaty nevýherné");
                     }
                     else
                     {
                         // Any other code matches KS alone and is escaped because it is put
                         // straight into the SQL text.
-                        neodplCondition += String.Format("([{0}] = '{1}')", DefinitionTable_DaP.NEDOPL.KS, taxIdentifiers[i].GetEscapeString());
+                        neodplCondition += String.Format("([{0}] = '{1}')", nameof(DefinitionTable_DaP.NEDOPL.KS), taxIdentifiers[i].GetEscapeString());
                     }
                 }
 
                 // Upper bound for the yearly payment tables queried below.
                 Int32 currentYear = new TaxEvidence() { SQLDBConnector = this.SQLDBConnector }.GetMostRecentActiveYear();
                 String condition = String.Empty;
-                String orderCondition = String.Format("[{0}]", DefinitionTable_DaP.EVIDPOPL.rodcis1);
+                String orderCondition = String.Format("[{0}]", nameof(DefinitionTable_DaP.NEDOPL.rodcis1));
 
                 CSVSerializer csvNedopl = new CSVSerializer();
                 csvNedopl.FilePath = Path.Combine(folderPath, "PREDPISY.csv");
@@ -304,40 +305,40 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
                 // written so far are kept and the directory is still returned.
                 for (Int32 i = debtYearFrom; i <= debtYearTo; i++)
                 {
-                    if (Common.TaskProgressHost.TaskProgressHostHandler.Instance.GetCanceled(modID))
+                    if (ProgramModules.Common.TaskProgressHost.TaskProgressHostHandler.Instance.GetCanceled(modID))
                     {
                         break;
                     }
 
-                    Common.TaskProgressHost.TaskProgressHostHandler.Instance.Show(modID, "DCOM - Export - Nedoplatky", String.Format("{0}", i), true);
+                    ProgramModules.Common.TaskProgressHost.TaskProgressHostHandler.Instance.Show(modID, "DCOM - Export - Nedoplatky", String.Format("{0}", i), true);
 
                     for (Int32 j = 0; j < resultNedopl.RowCount; j++)
                     {
-                        if (Common.TaskProgressHost.TaskProgressHostHandler.Instance.GetCanceled(modID))
+                        if (ProgramModules.Common.TaskProgressHost.TaskProgressHostHandler.Instance.GetCanceled(modID))
                         {
                             break;
                         }
 
                         Int32 rodcis = (Int32)resultNedopl.Rows[j].FirstValue;
 
-                        Common.TaskProgressHost.TaskProgressHostHandler.Instance.Show(modID, "DCOM - Export - Nedoplatky", String.Format("{0}/{1}", i, rodcis), true);
+                        ProgramModules.Common.TaskProgressHost.TaskProgressHostHandler.Instance.Show(modID, "DCOM - Export - Nedoplatky", String.Format("{0}/{1}", i, rodcis), true);
 
                         // dane z evidencie
-                        condition = String.Format("[{0}] = {1}", DefinitionTable_DaP.EVIDPOPL.RODCIS, rodcis);
+                        condition = String.Format("[{0}] = {1}", nameof(DefinitionTable_DaP.EVIDPOPL.RODCIS), rodcis);
                         EVIDPOPL evidenciaDT = this.SQLDBConnector.SelectSingle<EVIDPOPL>(condition);
 
                         // dane z predpisov
-                        condition = String.Format("[{0}] = {1} AND [{2}] = {3} AND [{4}] = {5} AND ({6}) AND [{7}] <> 0", DefinitionTable_DaP.NEDOPL.A_ROK, originYear, DefinitionTable_DaP.NEDOPL.ROK, i, DefinitionTable_DaP.NEDOPL.RODCIS, rodcis, neodplCondition, DefinitionTable_DaP.NEDOPL.NEDOPL);
+                        condition = String.Format("[{0}] = {1} AND [{2}] = {3} AND [{4}] = {5} AND ({6}) AND [{7}] <> 0", nameof(DefinitionTable_DaP.NEDOPL.A_ROK), originYear, nameof(DefinitionTable_DaP.NEDOPL.ROK), i, nameof(DefinitionTable_DaP.NEDOPL.RODCIS), rodcis, neodplCondition, "NEDOPL");
                         ObservableCollection<NEDOPL> nedoplObservable = this.SQLDBConnector.Select<NEDOPL>(condition, orderCondition);
 
                         for (Int32 k = 0; k < nedoplObservable.Count; k++)
                         {
-                            if (Common.TaskProgressHost.TaskProgressHostHandler.Instance.GetCanceled(modID))
+                            if (ProgramModules.Common.TaskProgressHost.TaskProgressHostHandler.Instance.GetCanceled(modID))
                             {
                                 break;
                             }
 
-                            Common.TaskProgressHost.TaskProgressHostHandler.Instance.Show(modID, "DCOM - Export - Nedoplatky", String.Format("{0}/{1}/{2}", i, rodcis, nedoplObservable[k].rodcis1), true);
+                            ProgramModules.Common.TaskProgressHost.TaskProgressHostHandler.Instance.Show(modID, "DCOM - Export - Nedoplatky", String.Format("{0}/{1}/{2}", i, rodcis, nedoplObservable[k].rodcis1), true);
 
                             // Turns KS 02 back into the specific code taken from typ so that the
                             // identifiers lookup and the VS use it; an unknown typ stays 02.
@@ -401,7 +402,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
 
                                 query.Query +=
                                     String.Format("SELECT * FROM [{0}].[{1}].[{2}{3}] WHERE [{4}] = '{5}' AND [{6}] = '{7}' AND [{8}] = {9} AND [{10}] = {11}",
-                                    this.SQLDBConnector.LoginInfo.Databases.Get("DaP"), "dbo", DefinitionTable_DaP.uhrady.DefinitionTable_Base_Static.TableName, l, DefinitionTable_DaP.uhrady.kspopl, nedoplObservable[k].KS.TrimNullable().GetEscapeString(), DefinitionTable_DaP.uhrady.DRUH, "9", DefinitionTable_DaP.uhrady.RODCIS, rodcis, DefinitionTable_DaP.uhrady.RODCIS1, nedoplObservable[k].rodcis1);
+                                    this.SQLDBConnector.LoginInfo.Databases.Get("DaP"), "dbo", DefinitionTable_DaP.uhrady.DefinitionTable_Base_Static.TableName, l, nameof(DefinitionTable_DaP.uhrady.kspopl), nedoplObservable[k].KS.TrimNullable().GetEscapeString(), nameof(DefinitionTable_DaP.uhrady.DRUH), "9", nameof(DefinitionTable_DaP.uhrady.RODCIS), rodcis, nameof(DefinitionTable_DaP.uhrady.RODCIS1), nedoplObservable[k].rodcis1);
                             }
 
                             var uhradyResultSetTable = query.Execute();
@@ -411,12 +412,12 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
 
                             for (Int32 m = 0; m < uhradyResultSetTable.RowCount; m++)
                             {
-                                if (Common.TaskProgressHost.TaskProgressHostHandler.Instance.GetCanceled(modID))
+                                if (ProgramModules.Common.TaskProgressHost.TaskProgressHostHandler.Instance.GetCanceled(modID))
                                 {
                                     break;
                                 }
 
-                                Common.TaskProgressHost.TaskProgressHostHandler.Instance.Show(modID, "DCOM - Export - Nedoplatky", String.Format("{0}/{1}/{2}/{3}", i, rodcis, nedoplObservable[k].rodcis1, m + 1), true);
+                                ProgramModules.Common.TaskProgressHost.TaskProgressHostHandler.Instance.Show(modID, "DCOM - Export - Nedoplatky", String.Format("{0}/{1}/{2}/{3}", i, rodcis, nedoplObservable[k].rodcis1, m + 1), true);
 
                                 row = new string[]{
                                     evidenciaDT.RODCIS.ToString(),
@@ -446,12 +447,12 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
                     query.Rollback(modCaller);
                 }
 
-                Common.TaskProgressHost.TaskProgressHostHandler.Instance.Close();
+                ProgramModules.Common.TaskProgressHost.TaskProgressHostHandler.Instance.Close();
 
                 throw;
             }
 
-            Common.TaskProgressHost.TaskProgressHostHandler.Instance.Close();
+            ProgramModules.Common.TaskProgressHost.TaskProgressHostHandler.Instance.Close();
             return folderPath;
         }
 

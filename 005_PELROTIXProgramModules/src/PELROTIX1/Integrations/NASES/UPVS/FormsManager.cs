@@ -1,22 +1,9 @@
 using PELROTIX.Core;
-using PELROTIX.Core.MozillaUtil;
 using PELROTIX.Core.XML;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.Common;
-using PELROTIX.ProgramModules.PELROTIX1.Classes.Common.Model;
-using PELROTIX.ProgramModules.PELROTIX1.Classes.Common.View;
-using PELROTIX.ProgramModules.PELROTIX1.Controls;
 using PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data;
-using PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.SecureAuth;
-using PELROTIX.ProgramModules.PELROTIX1.Integrations.Common.SecureAuth;
-using PELROTIX.ProgramModules.PELROTIX1.Integrations.NUSOFT.ConnectorMFSecureAuth;
-using PELROTIX.ProgramModules.PELROTIX1.View.AgendaEPodatelna;
-using PELROTIX.ProgramModules.PELROTIX1.View.AgendaEPodatelna.Controlers;
-using PELROTIX.TaskProgressHost;
-using PELROTIX.TaskProgressHost.ProgressReporter;
 using PELROTIX.TypeExtensions;
 using Microsoft.Win32;
-using MozillaPreferences;
-using MozillaPreferences.ProfileModel;
 using System;
 using System.Collections.Generic;
 using System.IO.Compression;
@@ -29,7 +16,6 @@ using System.Text;
 using System.Windows;
 using System.Xml;
 using System.Xml.Xsl;
-using Forms = PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.FormFill;
 
 namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS
 {

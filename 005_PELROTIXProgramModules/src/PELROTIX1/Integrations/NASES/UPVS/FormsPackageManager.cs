@@ -1,8 +1,7 @@
-using PELROTIX.Core.FileSystem;
 using PELROTIX.Core.Web;
 using PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data;
-using PELROTIX.TypeExtensions.DateTimeExtensions;
-using PELROTIX.TypeExtensions.StringExtensions;
+using static PELROTIX.TypeExtensions.DateTimeExtensions;
+using static PELROTIX.TypeExtensions.StringExtensions;
 using System;
 using System.Data;
 using System.IO;

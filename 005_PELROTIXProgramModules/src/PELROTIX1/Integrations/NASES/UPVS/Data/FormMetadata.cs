@@ -1,5 +1,5 @@
-using PELROTIX.TypeExtensions.DateTimeExtensions;
-using PELROTIX.TypeExtensions.StringExtensions;
+using static PELROTIX.TypeExtensions.DateTimeExtensions;
+using static PELROTIX.TypeExtensions.StringExtensions;
 using System;
 using System.IO;
 using System.Security.Cryptography;

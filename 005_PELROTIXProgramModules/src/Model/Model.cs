@@ -1,0 +1,100 @@
+using PELROTIX.Core;
+using PELROTIX.SQL.MSSQL;
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Linq;
+
+namespace PELROTIX.Model
+{
+    /// <summary>
+    /// Server-level helpers of the model: the program's SQL logins and the users and roles of the databases.
+    /// It stands in 005 (the one caller is 005's Common.CreateNewLogins), not in 012: in 012 a class
+    /// PELROTIX.Model.Model would hide the namespace that 012's tables name as "Model.Interfaces" and
+    /// "Model.DatabaseDefinitions".
+    /// </summary>
+    public static class Model
+    {
+        /// <summary>
+        /// Fills a login definition with the program's login stored under the given number. The store of the
+        /// program's own logins is not part of this repository: the values are read from the application
+        /// settings "Login.&lt;number&gt;.Name", "Login.&lt;number&gt;.Password" and "Login.&lt;number&gt;.DefaultDb".
+        /// </summary>
+        public static void RetrieveLogin(DBObjectDefinition_Login login, int loginNumber)
+        {
+            string prefix = "Login." + loginNumber + ".";
+            string name = ConfigurationManager.AppSettings[prefix + "Name"];
+            if (string.IsNullOrWhiteSpace(name))
+                throw new Exception(string.Format("Prihlasovacie údaje {0} nie sú nastavené ({1}Name).", loginNumber, prefix));
+
+            login.Name = name;
+            login.Pwd = ConfigurationManager.AppSettings[prefix + "Password"];
+            login.Default_Db = ConfigurationManager.AppSettings[prefix + "DefaultDb"];
+        }
+
+        /// <summary>
+        /// Names of the user databases of the server (the system databases master, tempdb, model, msdb left out).
+        /// </summary>
+        public static string[] GetAllDatabaseNames(Connector connector)
+        {
+            ResultSet_Table result = Execute(connector, new SQLQueryStub() { Query = "SELECT [name] FROM [master].[sys].[databases] WHERE [database_id] > 4 ORDER BY [name]" }, ExecuteType.Reader);
+            return result.Rows.Select(o => Convert.ToString(o.FirstValue)).ToArray();
+        }
+
+        public static bool GetDatabaseHasUser(Connector connector, string databaseName, string userName)
+        {
+            object value = Execute(connector, new DBObjectDefinition_User().GetUserExistsInDatabaseQuery(databaseName, userName), ExecuteType.Scalar).FirstValue;
+            return value != null && value != DBNull.Value && Convert.ToInt32(value) == 1;
+        }
+
+        /// <summary>
+        /// Names of the database roles the user has in the database (none for a user without roles).
+        /// </summary>
+        public static string[] GetUserDatabaseRoles(Connector connector, string databaseName, string userName)
+        {
+            ResultSet_Table result = Execute(connector, DBObjectDefinition_User.GetUserDatabaseRoleQuery(databaseName, userName), ExecuteType.Reader);
+            return result.Rows.Select(o => o.FirstValue).Where(o => o != null && o != DBNull.Value).Select(o => Convert.ToString(o)).ToArray();
+        }
+
+        /// <summary>
+        /// Creates the database user for the login (when missing) and gives it the roles.
+        /// </summary>
+        public static void AddUserToDatabaseWithRoles(Connector connector, string databaseName, string loginName, string[] roles)
+        {
+            DBObjectDefinition_User user = new DBObjectDefinition_User() { Name = loginName, Roles = new List<DatabaseRole>() };
+            Execute(connector, user.GetCreateQuery(connector, databaseName), ExecuteType.NonQuery);
+
+            SQLQueryStub addRoles = DBObjectDefinition_User.GetAddRolesQuery(loginName, roles ?? new string[0]);
+            if (!string.IsNullOrWhiteSpace(addRoles.Query))
+            {
+                addRoles.Query = string.Format("USE [{0}]; {1}", databaseName?.Replace("]", "]]"), addRoles.Query);
+                Execute(connector, addRoles, ExecuteType.NonQuery);
+            }
+        }
+
+        /// <summary>
+        /// Runs one statement as administrator on the connector's query; commits when this call opened the
+        /// transaction, rolls back and rethrows on error.
+        /// </summary>
+        private static ResultSet_Table Execute(Connector connector, SQLQueryStub stub, ExecuteType executeType)
+        {
+            connector = connector ?? Connector.DefaultConnector;
+            SQLQueryCallerID callerID = new SQLQueryCallerID(MethodCallTracing.GetMethodName(typeof(Model)));
+            SQLQuery query = connector.GetQuery(callerID);
+            try
+            {
+                query.AsAdmin = true;
+                query.ExecuteType = executeType;
+                query.ReplaceQueryWithAddParameters(stub);
+                ResultSet_Table result = query.Execute();
+                query.Commit(callerID);
+                return result;
+            }
+            catch
+            {
+                query.Rollback(callerID);
+                throw;
+            }
+        }
+    }
+}
