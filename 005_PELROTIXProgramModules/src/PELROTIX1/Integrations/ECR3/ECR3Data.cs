@@ -130,12 +130,14 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
 
             if (data.Length > 0)
             {
-                // The data section starts with FS, so the first split element is empty; its
-                // Left(1) is taken as the code and Substring(1) is applied to an empty string.
+                // The data section starts with FS, so the first split element is empty.
                 String[] fields = data.Split(FS);
 
                 for (int i = 0; i < fields.Length; i++)
                 {
+                    // The empty element before the first FS is no field ("".Substring(1) throws).
+                    if (fields[i].Length == 0)
+                        continue;
                     // For codes D, P and m the value goes through ASCII bytes and is decoded again
                     // as UTF-8; other codes keep the text unchanged.
                     if ((fields[i].Left(1) == "D") || (fields[i].Left(1) == "P") || (fields[i].Left(1) == "m"))
@@ -179,7 +181,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
 
                 for (int i = 0; i < fields.Length; i++)
                 {
-
+                    if (fields[i].Length == 0)
+                        continue;
                     result.Fields.Add(new ECR3DataField()
                     {
                         Code = fields[i].Left(1),
