@@ -97,10 +97,10 @@ namespace dalrenix.IRSPServiceReference {
         void SendNotification(string to, string subject, string body);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://irsp.fenrevia.sk/IMessages/SignDocument", ReplyAction="http://irsp.fenrevia.sk/IMessages/SignDocumentResponse")]
-        object SignDocument(object document);
+        Object SignDocument(Object document);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://irsp.fenrevia.sk/IMessages/UnsignDocument", ReplyAction="http://irsp.fenrevia.sk/IMessages/UnsignDocumentResponse")]
-        object[] UnsignDocument(object document);
+        Object[] UnsignDocument(Object document);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://irsp.fenrevia.sk/IMessages/ValidateSignature", ReplyAction="http://irsp.fenrevia.sk/IMessages/ValidateSignatureResponse")]
         Object1[] ValidateSignature(byte[] document);
