@@ -26,6 +26,9 @@ namespace dalrenix.Fenrevia.Zverejnovanie
 	using dalrenix.PublishingServiceReference;
 	using dalrenix.ResponseHandling;
 	using dalrenix.FenreviaPublishingServiceReference1;
+	using Budget = dalrenix.PublishingServiceReference.Budget;
+	using Dog = dalrenix.PublishingServiceReference.Dog;
+	using Order = dalrenix.FenreviaPublishingServiceReference1.Order;
 	using dalrenix.Fenrevia.Ucto.Tabulky;
 	
 	public class Zverejnovanie
