@@ -365,7 +365,7 @@ namespace dalrenix.FenreviaPublishingServiceReference1 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Order=1)]
         public byte[] content {
             get {
                 return this.contentField;

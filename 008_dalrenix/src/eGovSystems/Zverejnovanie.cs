@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using PELROTIX.Core;
 using dalrenix.eGovSystemsAgendasServiceReference;
 using dalrenix.eGovSystemsContractsServiceReference;
+using serviceResult = dalrenix.eGovSystemsContractsServiceReference.serviceResult;
 namespace dalrenix.eGovSystems
 {
     /// <summary>
