@@ -103,7 +103,7 @@ namespace PELROTIX.TypeExtensions
         /// Same rules as SplitPropertyValuePath, but with ':' as the separator. "a:b:c" gives
         /// Current "a", Next "b" and path "b:c".
         /// </summary>
-        public static XmlSplitPath SplitXmlValuePath(string xmlValuePath)
+        public static XmlSplitPath SplitXmlValuePath(this string xmlValuePath)
         {
             try
             {

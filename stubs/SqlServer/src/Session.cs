@@ -521,6 +521,9 @@ namespace SqlServerStandIn
             var inner = Hint(t, af, at, tr, b);
             if (inner == null && Enumerable.Range(af, at - af).All(k => t[k].IsName || t[k].Is("."))) inner = ColumnType(t[at - 1].V, tr);
             if (inner != null && inner.Family == Family.Decimal && (t[from].Up == "SUM" || t[from].Up == "AVG")) inner = SqlType.Parse($"decimal(38,{inner.Scale})");
+            // LTRIM/RTRIM of char(n)/nchar(n) give varchar(n)/nvarchar(n), unpadded.
+            if (inner != null && inner.Fixed && (inner.Name == "char" || inner.Name == "nchar") && (t[from].Up == "LTRIM" || t[from].Up == "RTRIM"))
+                inner = SqlType.Parse($"{(inner.Name == "nchar" ? "nvarchar" : "varchar")}({inner.Length})");
             return inner;
         }
 
