@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using PELROTIX.Core;
+using PELROTIX.Model;
+using PELROTIX.Model.Definitions.DaP.Tables;
+using PELROTIX.Model.Definitions.Nordavan.Tables;
+using PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM;
+using PELROTIX.SQL.MSSQL;
+using Xunit;
+
+namespace PELROTIX.Tests.ProgramModules
+{
+    /// <summary>
+    /// The DCOM export of payments: one CSV per year and fee code, from the DaP payments joined with the taxpayers and
+    /// the Nordavan bookings, on the SQL Server stand-in.
+    /// </summary>
+    public class DCOMExporterTests : IClassFixture<SqlStandIn>, IDisposable
+    {
+        private const int Year = 2024;
+        private readonly Connector connector;
+        private readonly string printTemp = Path.Combine(Path.GetTempPath(), "dcom-" + Guid.NewGuid().ToString("N"));
+
+        public DCOMExporterTests(SqlStandIn server)
+        {
+            Configuration.Instance.PrintTemp = printTemp;
+            var login = new LoginInfo { Server = server.Server, UserName = "tl", UserPwd = "x", AdminName = "sa", AdminPwd = "x" };
+            login.Databases.Add("DaP", server.CreateDatabase("DaP"));
+            login.Databases.Add("Nordavan", server.CreateDatabase("Nordavan"));
+            connector = new Connector(login);
+
+            ModelDataTable.Create<cispristup>(connector);
+            TestTables.CreateWithoutIndexes<EVIDPOPL>(connector, "DaP");
+            TestTables.CreateWithoutIndexes<uhrady>(connector, "DaP", "uhrady" + Year);
+            TestTables.CreateWithoutIndexes<TRANS_HL>(connector, "Nordavan", "TRANS_HL" + Year);
+            TestTables.CreateWithoutIndexes<TRANS_DC>(connector, "Nordavan", "TRANS_DC" + Year);
+
+            Row(new cispristup { tmst = "C1", PROGRAM = "POPLATKY", A_ROK = Year.ToString(), KSYMBOL = "05", PRISTUP = "KO" }, "DaP", "cispristup");
+            Row(new cispristup { tmst = "C2", PROGRAM = "DANE", A_ROK = Year.ToString(), KSYMBOL = "06", PRISTUP = "XX" }, "DaP", "cispristup");
+            Row(new EVIDPOPL { tmst = "E1", RODCIS = 42, RC = "800101/0006", priezvisko = "Nováková", MENO = "Eva", NAZOV = "Horná Ves", ULICA = "Hlavná 1" }, "DaP", "EVIDPOPL");
+            Row(new uhrady { ID = "U2", RODCIS = 42, RODCIS1 = 1, kspopl = "05", DATUHR = "20.03." + Year, DD = "PP", SUMA = 3m }, "DaP", "uhrady" + Year);
+            Row(new uhrady { ID = "U1", RODCIS = 42, RODCIS1 = 1, kspopl = "05", DATUHR = "15.01." + Year, DATPREV = "16.01." + Year, DD = "BV", OKRUH = "B", SUMA = 12.5m, IDBADC = "D1" }, "DaP", "uhrady" + Year);
+            // Another code, and a payer who is not in the evidence: neither is exported.
+            Row(new uhrady { ID = "U3", RODCIS = 42, RODCIS1 = 1, kspopl = "06", DATUHR = "15.01." + Year, SUMA = 1m }, "DaP", "uhrady" + Year);
+            Row(new uhrady { ID = "U4", RODCIS = 77, RODCIS1 = 1, kspopl = "05", DATUHR = "15.01." + Year, SUMA = 1m }, "DaP", "uhrady" + Year);
+            Row(new TRANS_DC { IDdc = "D1", IDHLdc = "H1", EVCdc = "BV-7" }, "Nordavan", "TRANS_DC" + Year);
+            Row(new TRANS_HL { ID = "H1" }, "Nordavan", "TRANS_HL" + Year);
+        }
+
+        private void Row(ModelDataTable row, string group, string table)
+        {
+            TestTables.InsertInto(row, connector, group, table);
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(printTemp, true); } catch (IOException) { }
+        }
+
+        private static string[] Cells(string line)
+        {
+            return line.Split(';').Select(o => o.Trim('"')).ToArray();
+        }
+
+        [Fact]
+        public void Payments_OneFilePerFeeCode_InPaymentDateOrder()
+        {
+            string folder = new DCOMExporter() { SQLDBConnector = connector }.ExportPayments(new[] { Year });
+
+            Assert.StartsWith(printTemp, folder);
+            Assert.Equal(new[] { Year + "_KO.csv" }, Directory.GetFiles(folder).Select(Path.GetFileName).ToArray());
+            string[] lines = File.ReadAllText(Path.Combine(folder, Year + "_KO.csv"), Encoding.UTF8).TrimStart('\uFEFF').Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            Assert.Equal(3, lines.Length);
+            Assert.Equal(20, Cells(lines[0]).Length);
+            Assert.Equal("RČ/IČO", Cells(lines[0])[1]);
+
+            string[] first = Cells(lines[1]);
+            Assert.Equal(new[] { "00042", "8001010006", "Nováková", "Eva", "Nováková", "Horná Ves", "Hlavná 1", "B", "BV", "BV-7", "6050100042", "15.01." + Year, "16.01." + Year, 12.5m.ToString("N2") },
+                first.Take(14).ToArray());
+            Assert.Equal("20.03." + Year, Cells(lines[2])[11]);
+            Assert.Equal(string.Empty, Cells(lines[2])[9]);   // no booking joined
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using PELROTIX.Model;
+using PELROTIX.Model.Definitions.DaP.Tables;
+using PELROTIX.ProgramModules.PELROTIX1.Importers;
+using PELROTIX.SQL.MSSQL;
+using Xunit;
+
+namespace PELROTIX.Tests.ProgramModules
+{
+    /// <summary>
+    /// The land-parcel CSV importers on small files, against a DaP database on the SQL Server stand-in.
+    /// </summary>
+    public class ImporterTests : IClassFixture<SqlStandIn>, IDisposable
+    {
+        private readonly Connector connector;
+        private readonly string file = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".csv");
+
+        public ImporterTests(SqlStandIn server)
+        {
+            var login = new LoginInfo { Server = server.Server, UserName = "tl", UserPwd = "x", AdminName = "sa", AdminPwd = "x" };
+            login.Databases.Add("DaP", server.CreateDatabase("DaP"));
+            connector = new Connector(login);
+            ModelDataTable.Create<EVIDPOPL>(connector);
+            ModelDataTable.Create<email>(connector);
+            ModelDataTable.Create<fakt_adresa>(connector);
+            TestTables.CreateWithoutIndexes<pozemky>(connector, "DaP");
+
+            var payer = new EVIDPOPL { RODCIS = 42, tmst = "T42", priezvisko = "Nováková Eva", PRAV = "N" };
+            payer.Insert(connector);
+        }
+
+        public void Dispose()
+        {
+            File.Delete(file);
+        }
+
+        private pozemky[] Lands()
+        {
+            return ModelDataTable.Select<pozemky>(connector, null, "[POV_RODCIS]").ToArray();
+        }
+
+        [Fact]
+        public void LesySR_InsertsEveryLine_ForTheTaxpayer()
+        {
+            File.WriteAllLines(file, new[]
+            {
+                "Kataster;Číslo KÚ;Kmeň;Podlomenie;Diel;Druh;Výmera",
+                "Horná Ves;812345;1520;4;1;7;1200",
+                "Horná Ves;812345;88;0;0;99;35",
+            }, Encoding.UTF8);
+
+            new TaxEvidenceImporterLesySR().Import(file, 2024, 42, connector);
+
+            pozemky[] lands = Lands();
+            Assert.Equal(2, lands.Length);
+            Assert.Equal(new[] { 1, 2 }, lands.Select(o => o.POV_RODCIS).ToArray());
+            Assert.All(lands, o => { Assert.Equal(42, o.RODCIS); Assert.Equal("02", o.KS.Trim()); Assert.Equal("2024", o.A_INS.Trim()); Assert.Equal("Nováková Eva", o.PRIEZVISKO.Trim()); });
+            Assert.Equal("b  Trvalý trávnatý porast", lands[0].DRUH.Trim());
+            Assert.Equal("99", lands[1].DRUH.Trim());
+            Assert.Equal(1200m, lands[0].r13);
+            Assert.Equal(15200041m, lands[0].parcela);   // 01520 004 1
+            Assert.Equal(string.Empty, lands[0].FormaVystupu.Trim());
+        }
+
+        [Fact]
+        public void BadLine_LeavesNothing()
+        {
+            File.WriteAllLines(file, new[]
+            {
+                "Kataster;Číslo KÚ;Kmeň;Podlomenie;Diel;Druh;Výmera",
+                "Horná Ves;812345;1520;4;1;7;1200",
+                "Horná Ves;812345",
+            }, Encoding.UTF8);
+
+            Assert.ThrowsAny<Exception>(() => new TaxEvidenceImporterLesySR().Import(file, 2024, 42, connector));
+            Assert.Empty(Lands());
+        }
+    }
+}
