@@ -6,6 +6,7 @@ using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;
 using PELROTIX.ProgramModules.PELROTIX1.Importers;
 using PELROTIX.SQL.MSSQL;
+using PELROTIX.TypeExtensions;
 using Xunit;
 
 namespace PELROTIX.Tests.ProgramModules
@@ -63,6 +64,28 @@ namespace PELROTIX.Tests.ProgramModules
             Assert.Equal(1200m, lands[0].r13);
             Assert.Equal(15200041m, lands[0].parcela);   // 01520 004 1
             Assert.Equal(string.Empty, lands[0].FormaVystupu.Trim());
+        }
+
+        [Fact]
+        public void NDS_MapsLandKind_Role_AndShare()
+        {
+            string[] header = Enumerable.Range(0, 23).Select(i => "S" + i).ToArray();
+            string[] line = Enumerable.Repeat(string.Empty, 23).ToArray();
+            line[7] = "812345"; line[8] = "Horná Ves"; line[9] = "77"; line[10] = "1520/4/1"; line[11] = "Orná pôda";
+            line[15] = "800"; line[17] = "Vlastník"; line[21] = "1"; line[22] = "2";
+            File.WriteAllLines(file, new[] { string.Join(";", header), string.Join(";", line) }, Encoding.UTF8);
+
+            new TaxEvidenceImporterNDS().Import(file, 2024, 42, connector);
+
+            pozemky land = Lands().Single();
+            Assert.Equal("a  Orná pôda, chmeľnice, vinice", land.DRUH.Trim());
+            Assert.Equal("Orná pôda", land.POPIS.Trim());
+            Assert.Equal(15200041m, land.parcela);
+            Assert.Equal(800m, land.r13);
+            Assert.Equal(true.ToStringJALBERIOLegacy3(), land.vlastnik);
+            Assert.Equal(false.ToStringJALBERIOLegacy3(), land.najomca);
+            Assert.Equal(true.ToStringJALBERIOLegacy3(), land.chkpodiel);
+            Assert.Equal(false.ToStringJALBERIOLegacy3(), land.chkbezpodiel);
         }
 
         [Fact]
