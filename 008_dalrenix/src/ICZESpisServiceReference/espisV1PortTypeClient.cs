@@ -63,7 +63,7 @@ namespace dalrenix.ICZESpisServiceReference {
             return base.Channel.SouborZadost(request);
         }
         
-        public dalrenix.ICZESpisServiceReference.SouborZadostResponse SouborZadost(dalrenix.ICZESpisServiceReference.SouborZadostRequest SouborZadostRequest) {
+        public dalrenix.ICZESpisServiceReference.SouborZadostResponse1 SouborZadost(dalrenix.ICZESpisServiceReference.SouborZadostRequest1 SouborZadostRequest) {
             dalrenix.ICZESpisServiceReference.SouborZadostRequest2 inValue = new dalrenix.ICZESpisServiceReference.SouborZadostRequest2();
             inValue.SouborZadostRequest = SouborZadostRequest;
             dalrenix.ICZESpisServiceReference.SouborZadostResponse2 retVal = ((dalrenix.ICZESpisServiceReference.espisV1PortType)(this)).SouborZadost(inValue);
@@ -75,7 +75,7 @@ namespace dalrenix.ICZESpisServiceReference {
             return base.Channel.Udalosti(request);
         }
         
-        public dalrenix.ICZESpisServiceReference.UdalostiResponse Udalosti(dalrenix.ICZESpisServiceReference.UdalostiRequest UdalostiRequest) {
+        public dalrenix.ICZESpisServiceReference.UdalostiResponse1 Udalosti(dalrenix.ICZESpisServiceReference.UdalostiRequest1 UdalostiRequest) {
             dalrenix.ICZESpisServiceReference.UdalostiRequest2 inValue = new dalrenix.ICZESpisServiceReference.UdalostiRequest2();
             inValue.UdalostiRequest = UdalostiRequest;
             dalrenix.ICZESpisServiceReference.UdalostiResponse2 retVal = ((dalrenix.ICZESpisServiceReference.espisV1PortType)(this)).Udalosti(inValue);

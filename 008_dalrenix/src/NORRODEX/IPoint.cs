@@ -1,6 +1,4 @@
 using PELROTIX.Core;
-using ZenmeNex.Common;
-using dalrenix.PointServiceReference;
 using System.IO.Compression;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
