@@ -8,14 +8,17 @@ using Xunit;
 
 namespace PELROTIX.Tests.ProgramModules
 {
-    /// <summary>Authentication reads the default connector, which other parts' tests set too: they run alone.</summary>
-    [CollectionDefinition("DefaultConnector005", DisableParallelization = true)]
-    public class DefaultConnectorCollection : ICollectionFixture<SqlStandIn> { }
+    /// <summary>
+    /// 005's database tests share one SQL Server stand-in and run alone, after the parallel tests: Authentication reads
+    /// the default connector, which other parts' tests set too.
+    /// </summary>
+    [CollectionDefinition("ProgramModules005", DisableParallelization = true)]
+    public class ProgramModulesCollection : ICollectionFixture<SqlStandIn> { }
 
     /// <summary>
     /// PELROTIX2 password login (salt + pepper, SHA-512) against the SQL Server stand-in.
     /// </summary>
-    [Collection("DefaultConnector005")]
+    [Collection("ProgramModules005")]
     public class AuthenticationTests
     {
         public AuthenticationTests(SqlStandIn server)

@@ -16,7 +16,8 @@ namespace PELROTIX.Tests.ProgramModules
     /// The DCOM export of payments: one CSV per year and fee code, from the DaP payments joined with the taxpayers and
     /// the Nordavan bookings, on the SQL Server stand-in.
     /// </summary>
-    public class DCOMExporterTests : IClassFixture<SqlStandIn>, IDisposable
+    [Collection("ProgramModules005")]
+    public class DCOMExporterTests : IDisposable
     {
         private const int Year = 2024;
         private readonly Connector connector;

@@ -14,7 +14,8 @@ namespace PELROTIX.Tests.ProgramModules
     /// <summary>
     /// The land-parcel CSV importers on small files, against a DaP database on the SQL Server stand-in.
     /// </summary>
-    public class ImporterTests : IClassFixture<SqlStandIn>, IDisposable
+    [Collection("ProgramModules005")]
+    public class ImporterTests : IDisposable
     {
         private readonly Connector connector;
         private readonly string file = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".csv");

@@ -14,7 +14,8 @@ namespace PELROTIX.Tests.ProgramModules
     /// The T-MAPY export of streets, municipality parts and address IDs from the residents' evidence (EO_ULICA) on the
     /// SQL Server stand-in.
     /// </summary>
-    public class TMapyTests : IClassFixture<SqlStandIn>, IDisposable
+    [Collection("ProgramModules005")]
+    public class TMapyTests : IDisposable
     {
         private readonly Connector connector;
         private readonly string folder = Path.Combine(Path.GetTempPath(), "tmapy-" + Guid.NewGuid().ToString("N"));

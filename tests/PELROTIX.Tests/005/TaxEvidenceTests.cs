@@ -12,7 +12,8 @@ namespace PELROTIX.Tests.ProgramModules
     /// <summary>
     /// TaxEvidence's interest rates and land-tax calculation (the latter on a DaP database on the SQL Server stand-in).
     /// </summary>
-    public class TaxEvidenceTests : IClassFixture<SqlStandIn>
+    [Collection("ProgramModules005")]
+    public class TaxEvidenceTests
     {
         private readonly Connector connector;
         private readonly TaxEvidence taxEvidence;
