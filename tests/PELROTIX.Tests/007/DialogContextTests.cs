@@ -44,7 +44,7 @@ namespace PELROTIX.Tests.GUI
 
                 context.Stop();
                 Assert.True(context.IsSuspended);
-                Task worker = Task.Run(() => context.CheckCancellation());
+                Task worker = Task.Factory.StartNew(() => context.CheckCancellation(), TaskCreationOptions.LongRunning);
                 Assert.False(worker.Wait(200));
 
                 context.Cancel();
