@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using dalrenix.ESONAServiceReference;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.BRARATRA.ESONA.Triedy
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.ESONAServiceReferenceTest;
 
 namespace dalrenix.BRARATRA.ESONA.Triedy

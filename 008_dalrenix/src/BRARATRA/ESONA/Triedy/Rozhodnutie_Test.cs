@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using dalrenix.ESONAServiceReferenceTest;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.BRARATRA.ESONA.Triedy
 {

@@ -1,5 +1,5 @@
 using dalrenix.ESONAServiceReference;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 
 namespace dalrenix.BRARATRA.ESONA.Triedy

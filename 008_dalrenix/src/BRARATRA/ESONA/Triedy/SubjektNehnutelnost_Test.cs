@@ -1,5 +1,5 @@
 using dalrenix.ESONAServiceReferenceTest;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.BRARATRA.ESONA.Triedy
 {

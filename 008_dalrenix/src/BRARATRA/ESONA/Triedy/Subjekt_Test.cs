@@ -1,6 +1,7 @@
 using RBTeam.Common;
 using RP3RuntimeLibrary;
 using PELROTIX.Core;
+using PELROTIX.TypeExtensions;
 using System.Collections.Generic;
 using System.Windows;
 using System.Security.Cryptography.X509Certificates;
