@@ -14,14 +14,11 @@ namespace dalrenix.Fenrevia.Zverejnovanie
 	using System.Text;
 	
 	using PELROTIX.Core;
-	using PELROTIX.Core.Logging;
 	using PELROTIX.Model.Definitions.Nordavan.Tables;
-	using PELROTIX.SQL.Provider;
 	
 	using log4net;
 	
 	using RBTeam.Common;
-	using RBTeam.Common.Extensions;
 	
 	using dalrenix.PublishingServiceReference;
 	using dalrenix.ResponseHandling;
