@@ -52,6 +52,12 @@ namespace PELROTIX.ProgramModules.PELROTIX2
         }
 
         public event EventInvoked EventInvoked;
+
+        private new void InvokeEvent( EventStack eventStack )
+        {
+            if (!IsEventSystemDisabled)
+                EventInvoked?.Invoke( eventStack );
+        }
         
         #region Program events
         

@@ -15,7 +15,9 @@ namespace PELROTIX.TaskProgressHost
             ShowWindow,
             FreeWindow,
             Close,
-            Canceled
+            Canceled,
+            Show = ShowWindow,
+            Hide = FreeWindow
         }
 
         public CommandType Type { get; set; }
