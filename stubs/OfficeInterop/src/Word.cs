@@ -23,11 +23,13 @@ namespace Microsoft.Office.Interop.Word
     public enum WdShapePosition { wdShapeTop = -999999, wdShapeLeft = -999998, wdShapeBottom = -999997, wdShapeRight = -999996, wdShapeCenter = -999995 }
     public enum WdStoryType { wdMainTextStory = 1 }
     public enum WdOrientation { wdOrientPortrait = 0, wdOrientLandscape = 1 }
+    public enum WdFindWrap { wdFindStop = 0, wdFindContinue = 1, wdFindAsk = 2 }
 
     /// <summary>As in the real assembly, Application's members come from _Application (so Application.Application can exist).</summary>
     public class _Application
     {
         public Application Application => (Application)this;
+        public void Quit(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument) => Application.Quit(SaveChanges, ref OriginalFormat, ref RouteDocument);
     }
 
     public class Application : _Application
@@ -66,9 +68,23 @@ namespace Microsoft.Office.Interop.Word
             Items.Add(document);
             return document;
         }
+
+        /// <summary>The form with plain arguments (C# lets COM callers leave out ref).</summary>
+        public Document Open(object FileName, object ConfirmConversions, object ReadOnly, object AddToRecentFiles, object PasswordDocument,
+            object PasswordTemplate, object Revert, object WritePasswordDocument, object WritePasswordTemplate, object Format,
+            object Encoding, object Visible, object OpenAndRepair, object DocumentDirection, object NoEncodingDialog, object XMLTransform)
+            => Open(FileName, ref ConfirmConversions, ReadOnly, ref AddToRecentFiles, ref PasswordDocument, ref PasswordTemplate, ref Revert,
+                ref WritePasswordDocument, ref WritePasswordTemplate, ref Format, ref Encoding, Visible, ref OpenAndRepair, ref DocumentDirection,
+                ref NoEncodingDialog, ref XMLTransform);
     }
 
-    public class Document
+    /// <summary>As in the real assembly, Document's members come from _Document.</summary>
+    public class _Document
+    {
+        public void Close(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument) => ((Document)this).Close(SaveChanges, ref OriginalFormat, ref RouteDocument);
+    }
+
+    public class Document : _Document
     {
         public Application Application { get; }
         public string FullName { get; internal set; }
@@ -85,6 +101,10 @@ namespace Microsoft.Office.Interop.Word
             ref object WritePassword, ref object ReadOnlyRecommended, ref object EmbedTrueTypeFonts, ref object SaveNativePictureFormat,
             ref object SaveFormsData, ref object SaveAsAOCELetter, ref object Encoding, ref object InsertLineBreaks, ref object AllowSubstitutions,
             ref object LineEnding, ref object AddBiDiMarks) { FullName = Convert.ToString(FileName); }
+        public void SaveAs(object FileName, object FileFormat, object LockComments, object Password, object AddToRecentFiles,
+            object WritePassword, object ReadOnlyRecommended, object EmbedTrueTypeFonts, object SaveNativePictureFormat,
+            object SaveFormsData, object SaveAsAOCELetter, object Encoding, object InsertLineBreaks, object AllowSubstitutions,
+            object LineEnding, object AddBiDiMarks) { FullName = Convert.ToString(FileName); }
         public void ExportAsFixedFormat(string OutputFileName, WdExportFormat ExportFormat, bool OpenAfterExport, WdExportOptimizeFor OptimizeFor,
             WdExportRange Range, int From, int To, WdExportItem Item, bool IncludeDocProps, bool KeepIRM, WdExportCreateBookmarks CreateBookmarks,
             bool DocStructureTags, bool BitmapMissingFonts, bool UseISO19005_1, ref object FixedFormatExtClassPtr) { }
@@ -94,6 +114,9 @@ namespace Microsoft.Office.Interop.Word
         public void PrintOut(object Background, object Append, WdPrintOutRange Range, ref object OutputFileName, ref object From, ref object To,
             WdPrintOutItem Item, object Copies, ref object Pages, WdPrintOutPages PageType, object PrintToFile, object Collate, ref object ActivePrinterMacGX,
             object ManualDuplexPrint, ref object PrintZoomColumn, ref object PrintZoomRow, ref object PrintZoomPaperWidth, ref object PrintZoomPaperHeight) { }
+        public void PrintOut(object Background, object Append, WdPrintOutRange Range, object OutputFileName, object From, object To,
+            WdPrintOutItem Item, object Copies, object Pages, WdPrintOutPages PageType, object PrintToFile, object Collate, object ActivePrinterMacGX,
+            object ManualDuplexPrint, object PrintZoomColumn, object PrintZoomRow, object PrintZoomPaperWidth, object PrintZoomPaperHeight) { }
         public Range Range(object Start, object End) => new Range { Start = Convert.ToInt32(Start), End = Convert.ToInt32(End) };
         public Range Range(ref object Start, ref object End) => Range(Start, End);
     }
@@ -134,6 +157,9 @@ namespace Microsoft.Office.Interop.Word
         public bool Execute(object FindText) => false;
         public bool Execute(ref object FindText, ref object MatchCase, ref object MatchWholeWord, ref object MatchWildcards, ref object MatchSoundsLike,
             ref object MatchAllWordForms, ref object Forward, ref object Wrap, ref object Format, ref object ReplaceWith, object Replace,
+            ref object MatchKashida, ref object MatchDiacritics, ref object MatchAlefHamza, ref object MatchControl) => false;
+        public bool Execute(ref object FindText, ref object MatchCase, ref object MatchWholeWord, ref object MatchWildcards, ref object MatchSoundsLike,
+            ref object MatchAllWordForms, ref object Forward, ref object Wrap, ref object Format, ref object ReplaceWith, ref object Replace,
             ref object MatchKashida, ref object MatchDiacritics, ref object MatchAlefHamza, ref object MatchControl) => false;
     }
 
@@ -215,4 +241,11 @@ namespace Microsoft.Office.Interop.Word
         public float Transparency { get; set; }
         public void Solid() { }
     }
+}
+
+namespace Microsoft.Office.Core
+{
+    // The two Office enums the program's Word code names outside 002 (002 keeps its own embedded copies). Values are Office's.
+    public enum MsoPresetTextEffect { msoTextEffect1 = 0 }
+    public enum MsoTriState { msoTrue = -1, msoFalse = 0 }
 }
