@@ -12,7 +12,6 @@ using PdfSharp.Pdf.Annotations;
 using PdfSharp.Pdf.Content;
 using PdfSharp.Pdf.IO;
 using PdfSharp.Pdf.Security;
-using PdfSharp.Pdf.Printing;
 using dalrenix.General;
 using dalrenix.ResponseHandling;
 using dalrenix.Fenrevia.Dms.Triedy;
@@ -44,6 +43,9 @@ namespace dalrenix.PDFSharp
 
     public PDFSharp()
     {
+      // PDFsharp 6 finds a font by name only where it is installed (outside Windows no Arial): a missing one falls back to the package's Segoe WP.
+      if (PdfSharp.Fonts.GlobalFontSettings.FallbackFontResolver == null)
+        PdfSharp.Fonts.GlobalFontSettings.FallbackFontResolver = new PdfSharp.Snippets.Font.FailsafeFontResolver();
     }
 
     /// <summary>
@@ -101,7 +103,7 @@ namespace dalrenix.PDFSharp
           page.Size = PageSize.A4;
 
           XGraphics gfx = XGraphics.FromPdfPage(page);
-          XFont font1 = new XFont(DefaultFont, fontSize, XFontStyle.Regular);
+          XFont font1 = new XFont(DefaultFont, fontSize, XFontStyleEx.Regular);
 
           // Only CRLF splits lines; a lone LF stays inside a line and is measured as part of it.
           string[] linesIn = content.Split(new string[] { "\r\n" }, StringSplitOptions.None);
@@ -364,7 +366,7 @@ namespace dalrenix.PDFSharp
         securitySettings.UserPassword = password;
 
         // Restrict some rights.
-        securitySettings.PermitAccessibilityExtractContent = true;
+        // PDFsharp 6 has no PermitAccessibilityExtractContent: PDF 2.0 always grants extraction for accessibility (the true set here).
         securitySettings.PermitAnnotations = false;
         securitySettings.PermitAssembleDocument = false;
         securitySettings.PermitExtractContent = false;
@@ -477,7 +479,7 @@ namespace dalrenix.PDFSharp
 
           // fontStyle and placement are cast straight to the PDFsharp enums, so callers must pass
           // their numeric values.
-          XFont fontWatermark = new XFont(watermarkParams.Items[i].fontName, watermarkParams.Items[i].fontSize, (XFontStyle)watermarkParams.Items[i].fontStyle);
+          XFont fontWatermark = new XFont(watermarkParams.Items[i].fontName, watermarkParams.Items[i].fontSize, (XFontStyleEx)watermarkParams.Items[i].fontStyle);
 
           using (XGraphics gfx = XGraphics.FromPdfPage(page, (XGraphicsPdfPageOptions)watermarkParams.Items[i].placement))
           {
@@ -593,7 +595,7 @@ namespace dalrenix.PDFSharp
     {
       try
       {
-        PdfFilePrinter pfp = new PdfFilePrinter();
+        // PDFsharp 6 has no PdfSharp.Pdf.Printing (PdfFilePrinter): the unused printer object is not made.
         return new ResponseHandling.Response("");
       }
       catch (Exception ex)
