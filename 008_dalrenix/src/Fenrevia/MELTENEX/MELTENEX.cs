@@ -6,7 +6,7 @@ namespace dalrenix.Fenrevia.MELTENEX
     using System.Security.Cryptography.X509Certificates;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
-    using dalrenix.Extensions;
+    using PELROTIX.TypeExtensions;
     using dalrenix.General;
     using dalrenix.ResponseHandling;
     using dalrenix.MELTENEXServiceReference;
@@ -194,7 +194,7 @@ namespace dalrenix.Fenrevia.MELTENEX
             try
             {
                 // The second argument to the service call is always false here.
-                cDMS_MELTENEXSubor[] result = this.meltenexRegistraturaClient.VratZoznamSuborovDMS(id_ext_app, false);
+                int[] result = this.meltenexRegistraturaClient.VratZoznamSuborovDMS(id_ext_app, false);
 
                 return new Response(result);
             }
@@ -208,7 +208,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                cDMS_MELTENEXSubor result = this.meltenexRegistraturaClient.VratSuborDMS(id);
+                DMSSubor result = this.meltenexRegistraturaClient.VratSuborDMS(id);
 
                 return new Response(result);
             }
@@ -249,7 +249,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                TSKSUlica[] result = this.meltenexEvidobyvClient.VratZoznamUlic();
+                cEO_Ulica[] result = this.meltenexEvidobyvClient.VratZoznamUlic();
 
                 return new Response(result);
             }
@@ -263,7 +263,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                TSKSObyvatel[] result = this.meltenexEvidobyvClient.VratZoznamObyvatelov();
+                cEvidobyv[] result = this.meltenexEvidobyvClient.VratZoznamObyvatelov();
 
                 return new Response(result);
             }
@@ -277,7 +277,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                TSKSByt[] result = this.meltenexDaPClient.VratZoznamBytov();
+                cByt[] result = this.meltenexDaPClient.VratZoznamBytov();
 
                 return new Response(result);
             }
@@ -291,7 +291,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                TSKSStavba[] result = this.meltenexDaPClient.VratZoznamStavieb();
+                cStavba[] result = this.meltenexDaPClient.VratZoznamStavieb();
 
                 return new Response(result);
             }
@@ -305,7 +305,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                TSKSPozemok[] result = this.meltenexDaPClient.VratZoznamPozemkov();
+                cPozemok[] result = this.meltenexDaPClient.VratZoznamPozemkov();
 
                 return new Response(result);
             }
@@ -319,7 +319,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                TSKSPes[] result = this.meltenexDaPClient.VratZoznamPsov();
+                cPes[] result = this.meltenexDaPClient.VratZoznamPsov();
 
                 return new Response(result);
             }
@@ -333,7 +333,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                TSKSTko[] result = this.meltenexDaPClient.VratZoznamTKO();
+                cOdpad[] result = this.meltenexDaPClient.VratZoznamTKO();
 
                 return new Response(result);
             }
