@@ -1423,6 +1423,12 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PDFB64Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ConformanceLevel RequiredConformanceLevelField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1430,6 +1436,32 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PDFB64 {
+            get {
+                return this.PDFB64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PDFB64Field, value) != true)) {
+                    this.PDFB64Field = value;
+                    this.RaisePropertyChanged("PDFB64");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ConformanceLevel RequiredConformanceLevel {
+            get {
+                return this.RequiredConformanceLevelField;
+            }
+            set {
+                if ((this.RequiredConformanceLevelField.Equals(value) != true)) {
+                    this.RequiredConformanceLevelField = value;
+                    this.RaisePropertyChanged("RequiredConformanceLevel");
+                }
             }
         }
         
@@ -1452,6 +1484,9 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string KonvertovanePDFField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1459,6 +1494,19 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string KonvertovanePDF {
+            get {
+                return this.KonvertovanePDFField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.KonvertovanePDFField, value) != true)) {
+                    this.KonvertovanePDFField = value;
+                    this.RaisePropertyChanged("KonvertovanePDF");
+                }
             }
         }
         
@@ -1481,6 +1529,18 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MimeTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EncodingField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VratitXDCField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1488,6 +1548,58 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Data {
+            get {
+                return this.DataField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataField, value) != true)) {
+                    this.DataField = value;
+                    this.RaisePropertyChanged("Data");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MimeType {
+            get {
+                return this.MimeTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MimeTypeField, value) != true)) {
+                    this.MimeTypeField = value;
+                    this.RaisePropertyChanged("MimeType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Encoding {
+            get {
+                return this.EncodingField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EncodingField, value) != true)) {
+                    this.EncodingField = value;
+                    this.RaisePropertyChanged("Encoding");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VratitXDC {
+            get {
+                return this.VratitXDCField;
+            }
+            set {
+                if ((this.VratitXDCField.Equals(value) != true)) {
+                    this.VratitXDCField = value;
+                    this.RaisePropertyChanged("VratitXDC");
+                }
             }
         }
         
@@ -1510,6 +1622,9 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private VrateniePodpisanychDat2Odpoved VrateniePodpisanychDat2OdpovedField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1517,6 +1632,19 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public VrateniePodpisanychDat2Odpoved VrateniePodpisanychDat2Odpoved {
+            get {
+                return this.VrateniePodpisanychDat2OdpovedField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.VrateniePodpisanychDat2OdpovedField, value) != true)) {
+                    this.VrateniePodpisanychDat2OdpovedField = value;
+                    this.RaisePropertyChanged("VrateniePodpisanychDat2Odpoved");
+                }
             }
         }
         
@@ -1539,6 +1667,12 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AsicA_B64Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AsicB_B64Field;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1546,6 +1680,32 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AsicA_B64 {
+            get {
+                return this.AsicA_B64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AsicA_B64Field, value) != true)) {
+                    this.AsicA_B64Field = value;
+                    this.RaisePropertyChanged("AsicA_B64");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AsicB_B64 {
+            get {
+                return this.AsicB_B64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AsicB_B64Field, value) != true)) {
+                    this.AsicB_B64Field = value;
+                    this.RaisePropertyChanged("AsicB_B64");
+                }
             }
         }
         
@@ -1568,6 +1728,9 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SpojeneAsicKontajneryB64Field;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1575,6 +1738,19 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SpojeneAsicKontajneryB64 {
+            get {
+                return this.SpojeneAsicKontajneryB64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SpojeneAsicKontajneryB64Field, value) != true)) {
+                    this.SpojeneAsicKontajneryB64Field = value;
+                    this.RaisePropertyChanged("SpojeneAsicKontajneryB64");
+                }
             }
         }
         
@@ -1597,6 +1773,9 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private MnozinaObjektov[] MnozinyObjektovField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1604,6 +1783,19 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public MnozinaObjektov[] MnozinyObjektov {
+            get {
+                return this.MnozinyObjektovField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MnozinyObjektovField, value) != true)) {
+                    this.MnozinyObjektovField = value;
+                    this.RaisePropertyChanged("MnozinyObjektov");
+                }
             }
         }
         
@@ -1626,6 +1818,9 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private PodpisanaMnozinaObjektov[] PodpisaneMnozinyObjektovField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1633,6 +1828,19 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PodpisanaMnozinaObjektov[] PodpisaneMnozinyObjektov {
+            get {
+                return this.PodpisaneMnozinyObjektovField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PodpisaneMnozinyObjektovField, value) != true)) {
+                    this.PodpisaneMnozinyObjektovField = value;
+                    this.RaisePropertyChanged("PodpisaneMnozinyObjektov");
+                }
             }
         }
         
@@ -1655,6 +1863,15 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VratitValidacneDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MimeTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataB64Field;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1662,6 +1879,45 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VratitValidacneData {
+            get {
+                return this.VratitValidacneDataField;
+            }
+            set {
+                if ((this.VratitValidacneDataField.Equals(value) != true)) {
+                    this.VratitValidacneDataField = value;
+                    this.RaisePropertyChanged("VratitValidacneData");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MimeType {
+            get {
+                return this.MimeTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MimeTypeField, value) != true)) {
+                    this.MimeTypeField = value;
+                    this.RaisePropertyChanged("MimeType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DataB64 {
+            get {
+                return this.DataB64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataB64Field, value) != true)) {
+                    this.DataB64Field = value;
+                    this.RaisePropertyChanged("DataB64");
+                }
             }
         }
         
@@ -1684,6 +1940,9 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private InformativneOverenieZEPOdpoved3 InformativneOverenieZEPOdpoved3Field;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1691,6 +1950,19 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public InformativneOverenieZEPOdpoved3 InformativneOverenieZEPOdpoved3 {
+            get {
+                return this.InformativneOverenieZEPOdpoved3Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.InformativneOverenieZEPOdpoved3Field, value) != true)) {
+                    this.InformativneOverenieZEPOdpoved3Field = value;
+                    this.RaisePropertyChanged("InformativneOverenieZEPOdpoved3");
+                }
             }
         }
         
@@ -1880,6 +2152,9 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ValueField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1887,6 +2162,1538 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ValueField, value) != true)) {
+                    this.ValueField = value;
+                    this.RaisePropertyChanged("Value");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
+
+// Written from 008's callers (Fenrevia/IRSP/IRSP2.cs, Fenrevia/TELLETIX/TELLETIX.cs), in the generated style: the signing
+// service's object sets, certificate choice and verification answer, the signed-data and PDF answers. IO3_Podpis and its nested types are
+// transcribed from 008's older copy (008 src/TELLETIXServiceReference/Reference.3.cs, out of the build).
+namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MnozinaObjektov", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class MnozinaObjektov : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private PodpisType PodpisField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ObjektNaPodpis[] ObjektyNaPodpisField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentifikatorField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private PodpisovyCertifikatType PodpisovyCertifikatField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PodpisType Podpis {
+            get {
+                return this.PodpisField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PodpisField, value) != true)) {
+                    this.PodpisField = value;
+                    this.RaisePropertyChanged("Podpis");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ObjektNaPodpis[] ObjektyNaPodpis {
+            get {
+                return this.ObjektyNaPodpisField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ObjektyNaPodpisField, value) != true)) {
+                    this.ObjektyNaPodpisField = value;
+                    this.RaisePropertyChanged("ObjektyNaPodpis");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Identifikator {
+            get {
+                return this.IdentifikatorField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentifikatorField, value) != true)) {
+                    this.IdentifikatorField = value;
+                    this.RaisePropertyChanged("Identifikator");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PodpisovyCertifikatType PodpisovyCertifikat {
+            get {
+                return this.PodpisovyCertifikatField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PodpisovyCertifikatField, value) != true)) {
+                    this.PodpisovyCertifikatField = value;
+                    this.RaisePropertyChanged("PodpisovyCertifikat");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PodpisType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class PodpisType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataB64Field;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DataB64 {
+            get {
+                return this.DataB64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataB64Field, value) != true)) {
+                    this.DataB64Field = value;
+                    this.RaisePropertyChanged("DataB64");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ObjektNaPodpis", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class ObjektNaPodpis : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataObjektuB64Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NazovSuboruField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentifikatorField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentifikatorVizualizacieField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DataObjektuB64 {
+            get {
+                return this.DataObjektuB64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataObjektuB64Field, value) != true)) {
+                    this.DataObjektuB64Field = value;
+                    this.RaisePropertyChanged("DataObjektuB64");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string NazovSuboru {
+            get {
+                return this.NazovSuboruField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NazovSuboruField, value) != true)) {
+                    this.NazovSuboruField = value;
+                    this.RaisePropertyChanged("NazovSuboru");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Identifikator {
+            get {
+                return this.IdentifikatorField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentifikatorField, value) != true)) {
+                    this.IdentifikatorField = value;
+                    this.RaisePropertyChanged("Identifikator");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IdentifikatorVizualizacie {
+            get {
+                return this.IdentifikatorVizualizacieField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentifikatorVizualizacieField, value) != true)) {
+                    this.IdentifikatorVizualizacieField = value;
+                    this.RaisePropertyChanged("IdentifikatorVizualizacie");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PodpisovyCertifikatType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class PodpisovyCertifikatType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ItemChoiceType2 ItemElementNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UriField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ItemChoiceType2 ItemElementName {
+            get {
+                return this.ItemElementNameField;
+            }
+            set {
+                if ((this.ItemElementNameField.Equals(value) != true)) {
+                    this.ItemElementNameField = value;
+                    this.RaisePropertyChanged("ItemElementName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Uri {
+            get {
+                return this.UriField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UriField, value) != true)) {
+                    this.UriField = value;
+                    this.RaisePropertyChanged("Uri");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PodpisanaMnozinaObjektov", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class PodpisanaMnozinaObjektov : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataPodpisuB64Field;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DataPodpisuB64 {
+            get {
+                return this.DataPodpisuB64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataPodpisuB64Field, value) != true)) {
+                    this.DataPodpisuB64Field = value;
+                    this.RaisePropertyChanged("DataPodpisuB64");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InformativneOverenieZEPOdpoved3", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class InformativneOverenieZEPOdpoved3 : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Collections.Generic.List<IO3_Subor> IO3_SuboryField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<IO3_Subor> IO3_Subory {
+            get {
+                return this.IO3_SuboryField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IO3_SuboryField, value) != true)) {
+                    this.IO3_SuboryField = value;
+                    this.RaisePropertyChanged("IO3_Subory");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Subor", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class IO3_Subor : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Collections.Generic.List<IO3_Podpis> IO3_PodpisyField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<IO3_Podpis> IO3_Podpisy {
+            get {
+                return this.IO3_PodpisyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IO3_PodpisyField, value) != true)) {
+                    this.IO3_PodpisyField = value;
+                    this.RaisePropertyChanged("IO3_Podpisy");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VrateniePodpisanychDat2Odpoved", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class VrateniePodpisanychDat2Odpoved : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Collections.Generic.List<IO3_PodpisanyDatovyObjekt> VPD2_PodpisaneDatoveObjektyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Collections.Generic.List<IO3_NepodpisanyDatovyObjektAsic> VPD2_NepodpisaneDatoveObjektyAsicField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Collections.Generic.List<IO3_NepodpisanyDatovyObjektZEPfZIP> VPD2_NepodpisaneDatoveObjektyZEPfZIPField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<IO3_PodpisanyDatovyObjekt> VPD2_PodpisaneDatoveObjekty {
+            get {
+                return this.VPD2_PodpisaneDatoveObjektyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.VPD2_PodpisaneDatoveObjektyField, value) != true)) {
+                    this.VPD2_PodpisaneDatoveObjektyField = value;
+                    this.RaisePropertyChanged("VPD2_PodpisaneDatoveObjekty");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<IO3_NepodpisanyDatovyObjektAsic> VPD2_NepodpisaneDatoveObjektyAsic {
+            get {
+                return this.VPD2_NepodpisaneDatoveObjektyAsicField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.VPD2_NepodpisaneDatoveObjektyAsicField, value) != true)) {
+                    this.VPD2_NepodpisaneDatoveObjektyAsicField = value;
+                    this.RaisePropertyChanged("VPD2_NepodpisaneDatoveObjektyAsic");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<IO3_NepodpisanyDatovyObjektZEPfZIP> VPD2_NepodpisaneDatoveObjektyZEPfZIP {
+            get {
+                return this.VPD2_NepodpisaneDatoveObjektyZEPfZIPField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.VPD2_NepodpisaneDatoveObjektyZEPfZIPField, value) != true)) {
+                    this.VPD2_NepodpisaneDatoveObjektyZEPfZIPField = value;
+                    this.RaisePropertyChanged("VPD2_NepodpisaneDatoveObjektyZEPfZIP");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IO3_PodpisanyDatovyObjekt", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class IO3_PodpisanyDatovyObjekt : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NazovSuboruField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MimeTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EncodingField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string NazovSuboru {
+            get {
+                return this.NazovSuboruField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NazovSuboruField, value) != true)) {
+                    this.NazovSuboruField = value;
+                    this.RaisePropertyChanged("NazovSuboru");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MimeType {
+            get {
+                return this.MimeTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MimeTypeField, value) != true)) {
+                    this.MimeTypeField = value;
+                    this.RaisePropertyChanged("MimeType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Encoding {
+            get {
+                return this.EncodingField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EncodingField, value) != true)) {
+                    this.EncodingField = value;
+                    this.RaisePropertyChanged("Encoding");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Data {
+            get {
+                return this.DataField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataField, value) != true)) {
+                    this.DataField = value;
+                    this.RaisePropertyChanged("Data");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IO3_NepodpisanyDatovyObjektAsic", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class IO3_NepodpisanyDatovyObjektAsic : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdField, value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Data {
+            get {
+                return this.DataField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataField, value) != true)) {
+                    this.DataField = value;
+                    this.RaisePropertyChanged("Data");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Podpis", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public partial class IO3_Podpis : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private IO3_VysledokOvereniaPodpisuType IO3_VysledokOvereniaPodpisuField;
+        
+        private IO3_InformaciaOPodpiseType IO3_InformaciaOPodpiseField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private IO3_InformaciaOPodpisanychObjektochType IO3_InformaciaOPodpisanychObjektochField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public IO3_VysledokOvereniaPodpisuType IO3_VysledokOvereniaPodpisu {
+            get {
+                return this.IO3_VysledokOvereniaPodpisuField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IO3_VysledokOvereniaPodpisuField, value) != true)) {
+                    this.IO3_VysledokOvereniaPodpisuField = value;
+                    this.RaisePropertyChanged("IO3_VysledokOvereniaPodpisu");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
+        public IO3_InformaciaOPodpiseType IO3_InformaciaOPodpise {
+            get {
+                return this.IO3_InformaciaOPodpiseField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IO3_InformaciaOPodpiseField, value) != true)) {
+                    this.IO3_InformaciaOPodpiseField = value;
+                    this.RaisePropertyChanged("IO3_InformaciaOPodpise");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public IO3_InformaciaOPodpisanychObjektochType IO3_InformaciaOPodpisanychObjektoch {
+            get {
+                return this.IO3_InformaciaOPodpisanychObjektochField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IO3_InformaciaOPodpisanychObjektochField, value) != true)) {
+                    this.IO3_InformaciaOPodpisanychObjektochField = value;
+                    this.RaisePropertyChanged("IO3_InformaciaOPodpisanychObjektoch");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Podpis.IO3_VysledokOvereniaPodpisuType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+        public partial class IO3_VysledokOvereniaPodpisuType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+            
+            [System.NonSerializedAttribute()]
+            private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+            
+            private long KodStavuOvereniaPodpisuField;
+            
+            private string PopisStavuOvereniaPodpisuField;
+            
+            private long KodVysledkuOvereniaField;
+            
+            private string PopisVysledkuOvereniaField;
+            
+            public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+                get {
+                    return this.extensionDataField;
+                }
+                set {
+                    this.extensionDataField = value;
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+            public long KodStavuOvereniaPodpisu {
+                get {
+                    return this.KodStavuOvereniaPodpisuField;
+                }
+                set {
+                    if ((this.KodStavuOvereniaPodpisuField.Equals(value) != true)) {
+                        this.KodStavuOvereniaPodpisuField = value;
+                        this.RaisePropertyChanged("KodStavuOvereniaPodpisu");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+            public string PopisStavuOvereniaPodpisu {
+                get {
+                    return this.PopisStavuOvereniaPodpisuField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.PopisStavuOvereniaPodpisuField, value) != true)) {
+                        this.PopisStavuOvereniaPodpisuField = value;
+                        this.RaisePropertyChanged("PopisStavuOvereniaPodpisu");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+            public long KodVysledkuOverenia {
+                get {
+                    return this.KodVysledkuOvereniaField;
+                }
+                set {
+                    if ((this.KodVysledkuOvereniaField.Equals(value) != true)) {
+                        this.KodVysledkuOvereniaField = value;
+                        this.RaisePropertyChanged("KodVysledkuOverenia");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=3)]
+            public string PopisVysledkuOverenia {
+                get {
+                    return this.PopisVysledkuOvereniaField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.PopisVysledkuOvereniaField, value) != true)) {
+                        this.PopisVysledkuOvereniaField = value;
+                        this.RaisePropertyChanged("PopisVysledkuOverenia");
+                    }
+                }
+            }
+            
+            public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+            
+            protected void RaisePropertyChanged(string propertyName) {
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+                if ((propertyChanged != null)) {
+                    propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Podpis.IO3_InformaciaOPodpiseType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+        public partial class IO3_InformaciaOPodpiseType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+            
+            [System.NonSerializedAttribute()]
+            private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+            
+            private string IdentifikatorPodpisuField;
+            
+            private System.DateTime DatumACasPodpisuUtcField;
+            
+            [System.Runtime.Serialization.OptionalFieldAttribute()]
+            private System.Nullable<System.DateTime> DatumACasCasovejPeciatkyPodpisuUtcField;
+            
+            private System.DateTime DatumACasOvereniaUtcField;
+            
+            private string FormatPodpisuField;
+            
+            private string TypPodpisuField;
+            
+            private IO3_LegislativnyTypPodpisuType IO3_LegislativnyTypPodpisuField;
+            
+            private bool ObsahujeCasovuPeciatkuField;
+            
+            private IO3_PodpisovyCertifikatType IO3_PodpisovyCertifikatField;
+            
+            [System.Runtime.Serialization.OptionalFieldAttribute()]
+            private string PodpisovaPolitikaField;
+            
+            [System.Runtime.Serialization.OptionalFieldAttribute()]
+            private IO3_CertifikatyCasovejPeciatkyType IO3_CertifikatyCasovejPeciatkyField;
+            
+            public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+                get {
+                    return this.extensionDataField;
+                }
+                set {
+                    this.extensionDataField = value;
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+            public string IdentifikatorPodpisu {
+                get {
+                    return this.IdentifikatorPodpisuField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.IdentifikatorPodpisuField, value) != true)) {
+                        this.IdentifikatorPodpisuField = value;
+                        this.RaisePropertyChanged("IdentifikatorPodpisu");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+            public System.DateTime DatumACasPodpisuUtc {
+                get {
+                    return this.DatumACasPodpisuUtcField;
+                }
+                set {
+                    if ((this.DatumACasPodpisuUtcField.Equals(value) != true)) {
+                        this.DatumACasPodpisuUtcField = value;
+                        this.RaisePropertyChanged("DatumACasPodpisuUtc");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+            public System.Nullable<System.DateTime> DatumACasCasovejPeciatkyPodpisuUtc {
+                get {
+                    return this.DatumACasCasovejPeciatkyPodpisuUtcField;
+                }
+                set {
+                    if ((this.DatumACasCasovejPeciatkyPodpisuUtcField.Equals(value) != true)) {
+                        this.DatumACasCasovejPeciatkyPodpisuUtcField = value;
+                        this.RaisePropertyChanged("DatumACasCasovejPeciatkyPodpisuUtc");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+            public System.DateTime DatumACasOvereniaUtc {
+                get {
+                    return this.DatumACasOvereniaUtcField;
+                }
+                set {
+                    if ((this.DatumACasOvereniaUtcField.Equals(value) != true)) {
+                        this.DatumACasOvereniaUtcField = value;
+                        this.RaisePropertyChanged("DatumACasOvereniaUtc");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=4)]
+            public string FormatPodpisu {
+                get {
+                    return this.FormatPodpisuField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.FormatPodpisuField, value) != true)) {
+                        this.FormatPodpisuField = value;
+                        this.RaisePropertyChanged("FormatPodpisu");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=5)]
+            public string TypPodpisu {
+                get {
+                    return this.TypPodpisuField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.TypPodpisuField, value) != true)) {
+                        this.TypPodpisuField = value;
+                        this.RaisePropertyChanged("TypPodpisu");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=6)]
+            public IO3_LegislativnyTypPodpisuType IO3_LegislativnyTypPodpisu {
+                get {
+                    return this.IO3_LegislativnyTypPodpisuField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.IO3_LegislativnyTypPodpisuField, value) != true)) {
+                        this.IO3_LegislativnyTypPodpisuField = value;
+                        this.RaisePropertyChanged("IO3_LegislativnyTypPodpisu");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=7)]
+            public bool ObsahujeCasovuPeciatku {
+                get {
+                    return this.ObsahujeCasovuPeciatkuField;
+                }
+                set {
+                    if ((this.ObsahujeCasovuPeciatkuField.Equals(value) != true)) {
+                        this.ObsahujeCasovuPeciatkuField = value;
+                        this.RaisePropertyChanged("ObsahujeCasovuPeciatku");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=8)]
+            public IO3_PodpisovyCertifikatType IO3_PodpisovyCertifikat {
+                get {
+                    return this.IO3_PodpisovyCertifikatField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.IO3_PodpisovyCertifikatField, value) != true)) {
+                        this.IO3_PodpisovyCertifikatField = value;
+                        this.RaisePropertyChanged("IO3_PodpisovyCertifikat");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+            public string PodpisovaPolitika {
+                get {
+                    return this.PodpisovaPolitikaField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.PodpisovaPolitikaField, value) != true)) {
+                        this.PodpisovaPolitikaField = value;
+                        this.RaisePropertyChanged("PodpisovaPolitika");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+            public IO3_CertifikatyCasovejPeciatkyType IO3_CertifikatyCasovejPeciatky {
+                get {
+                    return this.IO3_CertifikatyCasovejPeciatkyField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.IO3_CertifikatyCasovejPeciatkyField, value) != true)) {
+                        this.IO3_CertifikatyCasovejPeciatkyField = value;
+                        this.RaisePropertyChanged("IO3_CertifikatyCasovejPeciatky");
+                    }
+                }
+            }
+            
+            public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+            
+            protected void RaisePropertyChanged(string propertyName) {
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+                if ((propertyChanged != null)) {
+                    propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                }
+            }
+            
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+            [System.SerializableAttribute()]
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Podpis.IO3_InformaciaOPodpiseType.IO3_LegislativnyTypPodpisuType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+            public partial class IO3_LegislativnyTypPodpisuType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+                
+                [System.NonSerializedAttribute()]
+                private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+                
+                private string KodField;
+                
+                private string PopisField;
+                
+                public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+                    get {
+                        return this.extensionDataField;
+                    }
+                    set {
+                        this.extensionDataField = value;
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+                public string Kod {
+                    get {
+                        return this.KodField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.KodField, value) != true)) {
+                            this.KodField = value;
+                            this.RaisePropertyChanged("Kod");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+                public string Popis {
+                    get {
+                        return this.PopisField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.PopisField, value) != true)) {
+                            this.PopisField = value;
+                            this.RaisePropertyChanged("Popis");
+                        }
+                    }
+                }
+                
+                public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+                
+                protected void RaisePropertyChanged(string propertyName) {
+                    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+                    if ((propertyChanged != null)) {
+                        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                    }
+                }
+            }
+            
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+            [System.SerializableAttribute()]
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Podpis.IO3_InformaciaOPodpiseType.IO3_PodpisovyCertifikatType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+            public partial class IO3_PodpisovyCertifikatType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+                
+                [System.NonSerializedAttribute()]
+                private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+                
+                private string VydavatelTextField;
+                
+                private string SerioveCisloDecField;
+                
+                private string SubjektTextField;
+                
+                private string DataB64Field;
+                
+                private System.DateTime PlatnostOdUTCField;
+                
+                private System.DateTime PlatnostDoUTCField;
+                
+                [System.Runtime.Serialization.OptionalFieldAttribute()]
+                private string InformacieOMandateField;
+                
+                [System.Runtime.Serialization.OptionalFieldAttribute()]
+                private IO3_TypCertifikatuType IO3_TypCertifikatuField;
+                
+                [System.Runtime.Serialization.OptionalFieldAttribute()]
+                private string StavZTslField;
+                
+                [System.Runtime.Serialization.OptionalFieldAttribute()]
+                private string UrlTslField;
+                
+                [System.Runtime.Serialization.OptionalFieldAttribute()]
+                private string KrajinaVydavajucaTslField;
+                
+                public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+                    get {
+                        return this.extensionDataField;
+                    }
+                    set {
+                        this.extensionDataField = value;
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+                public string VydavatelText {
+                    get {
+                        return this.VydavatelTextField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.VydavatelTextField, value) != true)) {
+                            this.VydavatelTextField = value;
+                            this.RaisePropertyChanged("VydavatelText");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
+                public string SerioveCisloDec {
+                    get {
+                        return this.SerioveCisloDecField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.SerioveCisloDecField, value) != true)) {
+                            this.SerioveCisloDecField = value;
+                            this.RaisePropertyChanged("SerioveCisloDec");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=2)]
+                public string SubjektText {
+                    get {
+                        return this.SubjektTextField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.SubjektTextField, value) != true)) {
+                            this.SubjektTextField = value;
+                            this.RaisePropertyChanged("SubjektText");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=3)]
+                public string DataB64 {
+                    get {
+                        return this.DataB64Field;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.DataB64Field, value) != true)) {
+                            this.DataB64Field = value;
+                            this.RaisePropertyChanged("DataB64");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+                public System.DateTime PlatnostOdUTC {
+                    get {
+                        return this.PlatnostOdUTCField;
+                    }
+                    set {
+                        if ((this.PlatnostOdUTCField.Equals(value) != true)) {
+                            this.PlatnostOdUTCField = value;
+                            this.RaisePropertyChanged("PlatnostOdUTC");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+                public System.DateTime PlatnostDoUTC {
+                    get {
+                        return this.PlatnostDoUTCField;
+                    }
+                    set {
+                        if ((this.PlatnostDoUTCField.Equals(value) != true)) {
+                            this.PlatnostDoUTCField = value;
+                            this.RaisePropertyChanged("PlatnostDoUTC");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+                public string InformacieOMandate {
+                    get {
+                        return this.InformacieOMandateField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.InformacieOMandateField, value) != true)) {
+                            this.InformacieOMandateField = value;
+                            this.RaisePropertyChanged("InformacieOMandate");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+                public IO3_TypCertifikatuType IO3_TypCertifikatu {
+                    get {
+                        return this.IO3_TypCertifikatuField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.IO3_TypCertifikatuField, value) != true)) {
+                            this.IO3_TypCertifikatuField = value;
+                            this.RaisePropertyChanged("IO3_TypCertifikatu");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+                public string StavZTsl {
+                    get {
+                        return this.StavZTslField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.StavZTslField, value) != true)) {
+                            this.StavZTslField = value;
+                            this.RaisePropertyChanged("StavZTsl");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+                public string UrlTsl {
+                    get {
+                        return this.UrlTslField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.UrlTslField, value) != true)) {
+                            this.UrlTslField = value;
+                            this.RaisePropertyChanged("UrlTsl");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+                public string KrajinaVydavajucaTsl {
+                    get {
+                        return this.KrajinaVydavajucaTslField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.KrajinaVydavajucaTslField, value) != true)) {
+                            this.KrajinaVydavajucaTslField = value;
+                            this.RaisePropertyChanged("KrajinaVydavajucaTsl");
+                        }
+                    }
+                }
+                
+                public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+                
+                protected void RaisePropertyChanged(string propertyName) {
+                    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+                    if ((propertyChanged != null)) {
+                        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                    }
+                }
+                
+                [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+                [System.SerializableAttribute()]
+                [System.Diagnostics.DebuggerStepThroughAttribute()]
+                [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Podpis.IO3_InformaciaOPodpiseType.IO3_PodpisovyCertifikatType.IO3_TypCertifi" +
+                    "katuType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+                public partial class IO3_TypCertifikatuType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+                    
+                    [System.NonSerializedAttribute()]
+                    private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+                    
+                    private string KodField;
+                    
+                    private string PopisField;
+                    
+                    public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+                        get {
+                            return this.extensionDataField;
+                        }
+                        set {
+                            this.extensionDataField = value;
+                        }
+                    }
+                    
+                    [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+                    public string Kod {
+                        get {
+                            return this.KodField;
+                        }
+                        set {
+                            if ((object.ReferenceEquals(this.KodField, value) != true)) {
+                                this.KodField = value;
+                                this.RaisePropertyChanged("Kod");
+                            }
+                        }
+                    }
+                    
+                    [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+                    public string Popis {
+                        get {
+                            return this.PopisField;
+                        }
+                        set {
+                            if ((object.ReferenceEquals(this.PopisField, value) != true)) {
+                                this.PopisField = value;
+                                this.RaisePropertyChanged("Popis");
+                            }
+                        }
+                    }
+                    
+                    public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+                    
+                    protected void RaisePropertyChanged(string propertyName) {
+                        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+                        if ((propertyChanged != null)) {
+                            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                        }
+                    }
+                }
+            }
+            
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+            [System.SerializableAttribute()]
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.Serialization.CollectionDataContractAttribute(Name="IO3_Podpis.IO3_InformaciaOPodpiseType.IO3_CertifikatyCasovejPeciatkyTyp" +
+                "e", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0", ItemName="IO3_CertifikatCasovejPeciatky")]
+            public partial class IO3_CertifikatyCasovejPeciatkyType : System.Collections.Generic.List<IO3_CertifikatCasovejPeciatky> {
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.Runtime.Serialization.CollectionDataContractAttribute(Name="IO3_Podpis.IO3_InformaciaOPodpisanychObjektochType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0", ItemName="Referencia")]
+        public partial class IO3_InformaciaOPodpisanychObjektochType : System.Collections.Generic.List<string> {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IO3_CertifikatCasovejPeciatky", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public partial class IO3_CertifikatCasovejPeciatky : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private string VydavatelTextField;
+        
+        private string SerioveCisloDecField;
+        
+        private string SubjektTextField;
+        
+        private string DataB64Field;
+        
+        private System.DateTime PlatnostOdUTCField;
+        
+        private System.DateTime PlatnostDoUTCField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StavZTslField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UrlTslField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string KrajinaVydavajucaTslField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public string VydavatelText {
+            get {
+                return this.VydavatelTextField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.VydavatelTextField, value) != true)) {
+                    this.VydavatelTextField = value;
+                    this.RaisePropertyChanged("VydavatelText");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
+        public string SerioveCisloDec {
+            get {
+                return this.SerioveCisloDecField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SerioveCisloDecField, value) != true)) {
+                    this.SerioveCisloDecField = value;
+                    this.RaisePropertyChanged("SerioveCisloDec");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=2)]
+        public string SubjektText {
+            get {
+                return this.SubjektTextField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SubjektTextField, value) != true)) {
+                    this.SubjektTextField = value;
+                    this.RaisePropertyChanged("SubjektText");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=3)]
+        public string DataB64 {
+            get {
+                return this.DataB64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataB64Field, value) != true)) {
+                    this.DataB64Field = value;
+                    this.RaisePropertyChanged("DataB64");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public System.DateTime PlatnostOdUTC {
+            get {
+                return this.PlatnostOdUTCField;
+            }
+            set {
+                if ((this.PlatnostOdUTCField.Equals(value) != true)) {
+                    this.PlatnostOdUTCField = value;
+                    this.RaisePropertyChanged("PlatnostOdUTC");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+        public System.DateTime PlatnostDoUTC {
+            get {
+                return this.PlatnostDoUTCField;
+            }
+            set {
+                if ((this.PlatnostDoUTCField.Equals(value) != true)) {
+                    this.PlatnostDoUTCField = value;
+                    this.RaisePropertyChanged("PlatnostDoUTC");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public string StavZTsl {
+            get {
+                return this.StavZTslField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StavZTslField, value) != true)) {
+                    this.StavZTslField = value;
+                    this.RaisePropertyChanged("StavZTsl");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public string UrlTsl {
+            get {
+                return this.UrlTslField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UrlTslField, value) != true)) {
+                    this.UrlTslField = value;
+                    this.RaisePropertyChanged("UrlTsl");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public string KrajinaVydavajucaTsl {
+            get {
+                return this.KrajinaVydavajucaTslField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.KrajinaVydavajucaTslField, value) != true)) {
+                    this.KrajinaVydavajucaTslField = value;
+                    this.RaisePropertyChanged("KrajinaVydavajucaTsl");
+                }
             }
         }
         

@@ -70,6 +70,9 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
         [global::System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdField;
+        
         private string DataField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -91,6 +94,19 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
                 if ((object.ReferenceEquals(this.DataField, value) != true)) {
                     this.DataField = value;
                     this.RaisePropertyChanged("Data");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdField, value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
                 }
             }
         }

@@ -672,6 +672,9 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string formattedNameFieldField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private EIdentityType identityTypeFieldField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -709,6 +712,19 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
                 if ((object.ReferenceEquals(this.uriFieldField, value) != true)) {
                     this.uriFieldField = value;
                     this.RaisePropertyChanged("uriField");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string formattedNameField {
+            get {
+                return this.formattedNameFieldField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.formattedNameFieldField, value) != true)) {
+                    this.formattedNameFieldField = value;
+                    this.RaisePropertyChanged("formattedNameField");
                 }
             }
         }
@@ -1955,6 +1971,12 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PDFB64Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ConformanceLevel RequiredConformanceLevelField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1962,6 +1984,32 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PDFB64 {
+            get {
+                return this.PDFB64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PDFB64Field, value) != true)) {
+                    this.PDFB64Field = value;
+                    this.RaisePropertyChanged("PDFB64");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ConformanceLevel RequiredConformanceLevel {
+            get {
+                return this.RequiredConformanceLevelField;
+            }
+            set {
+                if ((this.RequiredConformanceLevelField.Equals(value) != true)) {
+                    this.RequiredConformanceLevelField = value;
+                    this.RaisePropertyChanged("RequiredConformanceLevel");
+                }
             }
         }
         
@@ -1984,6 +2032,9 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string KonvertovanePDFField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1991,6 +2042,19 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string KonvertovanePDF {
+            get {
+                return this.KonvertovanePDFField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.KonvertovanePDFField, value) != true)) {
+                    this.KonvertovanePDFField = value;
+                    this.RaisePropertyChanged("KonvertovanePDF");
+                }
             }
         }
         
@@ -2071,6 +2135,12 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private DigestAlgorithm digestAlgField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private byte[] dataForDigestParmField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2078,6 +2148,32 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DigestAlgorithm digestAlg {
+            get {
+                return this.digestAlgField;
+            }
+            set {
+                if ((this.digestAlgField.Equals(value) != true)) {
+                    this.digestAlgField = value;
+                    this.RaisePropertyChanged("digestAlg");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte[] dataForDigestParm {
+            get {
+                return this.dataForDigestParmField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.dataForDigestParmField, value) != true)) {
+                    this.dataForDigestParmField = value;
+                    this.RaisePropertyChanged("dataForDigestParm");
+                }
             }
         }
         
@@ -2100,6 +2196,9 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private PoskytnutieCasovejPeciatkyOdpoved ResultField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2107,6 +2206,19 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PoskytnutieCasovejPeciatkyOdpoved Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ResultField, value) != true)) {
+                    this.ResultField = value;
+                    this.RaisePropertyChanged("Result");
+                }
             }
         }
         
@@ -2129,6 +2241,9 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private MnozinaObjektov[] MnozinyObjektovField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2136,6 +2251,19 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public MnozinaObjektov[] MnozinyObjektov {
+            get {
+                return this.MnozinyObjektovField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MnozinyObjektovField, value) != true)) {
+                    this.MnozinyObjektovField = value;
+                    this.RaisePropertyChanged("MnozinyObjektov");
+                }
             }
         }
         
@@ -2158,6 +2286,9 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private PodpisanaMnozinaObjektov[] PodpisaneMnozinyObjektovField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2165,6 +2296,19 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PodpisanaMnozinaObjektov[] PodpisaneMnozinyObjektov {
+            get {
+                return this.PodpisaneMnozinyObjektovField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PodpisaneMnozinyObjektovField, value) != true)) {
+                    this.PodpisaneMnozinyObjektovField = value;
+                    this.RaisePropertyChanged("PodpisaneMnozinyObjektov");
+                }
             }
         }
         
@@ -2187,6 +2331,15 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VratitValidacneDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MimeTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataB64Field;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2194,6 +2347,45 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VratitValidacneData {
+            get {
+                return this.VratitValidacneDataField;
+            }
+            set {
+                if ((this.VratitValidacneDataField.Equals(value) != true)) {
+                    this.VratitValidacneDataField = value;
+                    this.RaisePropertyChanged("VratitValidacneData");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MimeType {
+            get {
+                return this.MimeTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MimeTypeField, value) != true)) {
+                    this.MimeTypeField = value;
+                    this.RaisePropertyChanged("MimeType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DataB64 {
+            get {
+                return this.DataB64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataB64Field, value) != true)) {
+                    this.DataB64Field = value;
+                    this.RaisePropertyChanged("DataB64");
+                }
             }
         }
         
@@ -2216,6 +2408,9 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private InformativneOverenieZEPOdpoved3 InformativneOverenieZEPOdpoved3Field;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2223,6 +2418,19 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public InformativneOverenieZEPOdpoved3 InformativneOverenieZEPOdpoved3 {
+            get {
+                return this.InformativneOverenieZEPOdpoved3Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.InformativneOverenieZEPOdpoved3Field, value) != true)) {
+                    this.InformativneOverenieZEPOdpoved3Field = value;
+                    this.RaisePropertyChanged("InformativneOverenieZEPOdpoved3");
+                }
             }
         }
         
@@ -2245,6 +2453,15 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EnvelopeVersionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private Header HeaderField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private Body BodyField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2252,6 +2469,45 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EnvelopeVersion {
+            get {
+                return this.EnvelopeVersionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EnvelopeVersionField, value) != true)) {
+                    this.EnvelopeVersionField = value;
+                    this.RaisePropertyChanged("EnvelopeVersion");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Header Header {
+            get {
+                return this.HeaderField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.HeaderField, value) != true)) {
+                    this.HeaderField = value;
+                    this.RaisePropertyChanged("Header");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Body Body {
+            get {
+                return this.BodyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BodyField, value) != true)) {
+                    this.BodyField = value;
+                    this.RaisePropertyChanged("Body");
+                }
             }
         }
         
@@ -2517,6 +2773,1577 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
         
         public System.Threading.Tasks.Task<PELROTIX.ProgramModules.TELLETIXServiceReference.GetEdeskInfo2Response> FindIdentityAsync(PELROTIX.ProgramModules.TELLETIXServiceReference.GetEdeskInfo2Request request) {
             return base.Channel.FindIdentityAsync(request);
+        }
+    }
+}
+
+// Written from 008's callers (Fenrevia/IRSP/IRSP2.cs, Fenrevia/TELLETIX/TELLETIX.cs), in the generated style: the signing
+// service's object sets, certificate choice and verification answer, the time-stamp answer and the SKTalk envelope (header, message info, body). IO3_Podpis and its nested types are
+// transcribed from 008's older copy (008 src/TELLETIXServiceReference/Reference.3.cs, out of the build).
+namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MnozinaObjektov", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class MnozinaObjektov : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private PodpisType PodpisField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ObjektNaPodpis[] ObjektyNaPodpisField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentifikatorField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private PodpisovyCertifikatType PodpisovyCertifikatField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PodpisType Podpis {
+            get {
+                return this.PodpisField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PodpisField, value) != true)) {
+                    this.PodpisField = value;
+                    this.RaisePropertyChanged("Podpis");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ObjektNaPodpis[] ObjektyNaPodpis {
+            get {
+                return this.ObjektyNaPodpisField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ObjektyNaPodpisField, value) != true)) {
+                    this.ObjektyNaPodpisField = value;
+                    this.RaisePropertyChanged("ObjektyNaPodpis");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Identifikator {
+            get {
+                return this.IdentifikatorField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentifikatorField, value) != true)) {
+                    this.IdentifikatorField = value;
+                    this.RaisePropertyChanged("Identifikator");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PodpisovyCertifikatType PodpisovyCertifikat {
+            get {
+                return this.PodpisovyCertifikatField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PodpisovyCertifikatField, value) != true)) {
+                    this.PodpisovyCertifikatField = value;
+                    this.RaisePropertyChanged("PodpisovyCertifikat");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PodpisType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class PodpisType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataB64Field;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DataB64 {
+            get {
+                return this.DataB64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataB64Field, value) != true)) {
+                    this.DataB64Field = value;
+                    this.RaisePropertyChanged("DataB64");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ObjektNaPodpis", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class ObjektNaPodpis : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataObjektuB64Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NazovSuboruField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentifikatorField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentifikatorVizualizacieField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DataObjektuB64 {
+            get {
+                return this.DataObjektuB64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataObjektuB64Field, value) != true)) {
+                    this.DataObjektuB64Field = value;
+                    this.RaisePropertyChanged("DataObjektuB64");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string NazovSuboru {
+            get {
+                return this.NazovSuboruField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NazovSuboruField, value) != true)) {
+                    this.NazovSuboruField = value;
+                    this.RaisePropertyChanged("NazovSuboru");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Identifikator {
+            get {
+                return this.IdentifikatorField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentifikatorField, value) != true)) {
+                    this.IdentifikatorField = value;
+                    this.RaisePropertyChanged("Identifikator");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IdentifikatorVizualizacie {
+            get {
+                return this.IdentifikatorVizualizacieField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentifikatorVizualizacieField, value) != true)) {
+                    this.IdentifikatorVizualizacieField = value;
+                    this.RaisePropertyChanged("IdentifikatorVizualizacie");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PodpisovyCertifikatType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class PodpisovyCertifikatType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ItemChoiceType2 ItemElementNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UriField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ItemChoiceType2 ItemElementName {
+            get {
+                return this.ItemElementNameField;
+            }
+            set {
+                if ((this.ItemElementNameField.Equals(value) != true)) {
+                    this.ItemElementNameField = value;
+                    this.RaisePropertyChanged("ItemElementName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Uri {
+            get {
+                return this.UriField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UriField, value) != true)) {
+                    this.UriField = value;
+                    this.RaisePropertyChanged("Uri");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PodpisanaMnozinaObjektov", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class PodpisanaMnozinaObjektov : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataPodpisuB64Field;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DataPodpisuB64 {
+            get {
+                return this.DataPodpisuB64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataPodpisuB64Field, value) != true)) {
+                    this.DataPodpisuB64Field = value;
+                    this.RaisePropertyChanged("DataPodpisuB64");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InformativneOverenieZEPOdpoved3", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class InformativneOverenieZEPOdpoved3 : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Collections.Generic.List<IO3_Subor> IO3_SuboryField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<IO3_Subor> IO3_Subory {
+            get {
+                return this.IO3_SuboryField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IO3_SuboryField, value) != true)) {
+                    this.IO3_SuboryField = value;
+                    this.RaisePropertyChanged("IO3_Subory");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Subor", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class IO3_Subor : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Collections.Generic.List<IO3_Podpis> IO3_PodpisyField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<IO3_Podpis> IO3_Podpisy {
+            get {
+                return this.IO3_PodpisyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IO3_PodpisyField, value) != true)) {
+                    this.IO3_PodpisyField = value;
+                    this.RaisePropertyChanged("IO3_Podpisy");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ItemChoiceType2", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public enum ItemChoiceType2 : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Subjekt = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UPVS = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Uri = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        VydavatelSerioveCislo = 3,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PoskytnutieCasovejPeciatkyOdpoved", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public class PoskytnutieCasovejPeciatkyOdpoved : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private byte[] TimeStampResponseField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte[] TimeStampResponse {
+            get {
+                return this.TimeStampResponseField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TimeStampResponseField, value) != true)) {
+                    this.TimeStampResponseField = value;
+                    this.RaisePropertyChanged("TimeStampResponse");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Header", Namespace="http://gov.sk/SKTalkMessage")]
+    public class Header : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private MessageInfo MessageInfoField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public MessageInfo MessageInfo {
+            get {
+                return this.MessageInfoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MessageInfoField, value) != true)) {
+                    this.MessageInfoField = value;
+                    this.RaisePropertyChanged("MessageInfo");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MessageInfo", Namespace="http://gov.sk/SKTalkMessage")]
+    public class MessageInfo : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ClassField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PospIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PospVersionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MessageIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CorrelationIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ReferenceIdField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Class {
+            get {
+                return this.ClassField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ClassField, value) != true)) {
+                    this.ClassField = value;
+                    this.RaisePropertyChanged("Class");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PospId {
+            get {
+                return this.PospIdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PospIdField, value) != true)) {
+                    this.PospIdField = value;
+                    this.RaisePropertyChanged("PospId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PospVersion {
+            get {
+                return this.PospVersionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PospVersionField, value) != true)) {
+                    this.PospVersionField = value;
+                    this.RaisePropertyChanged("PospVersion");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MessageId {
+            get {
+                return this.MessageIdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MessageIdField, value) != true)) {
+                    this.MessageIdField = value;
+                    this.RaisePropertyChanged("MessageId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CorrelationId {
+            get {
+                return this.CorrelationIdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CorrelationIdField, value) != true)) {
+                    this.CorrelationIdField = value;
+                    this.RaisePropertyChanged("CorrelationId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ReferenceId {
+            get {
+                return this.ReferenceIdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ReferenceIdField, value) != true)) {
+                    this.ReferenceIdField = value;
+                    this.RaisePropertyChanged("ReferenceId");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Body", Namespace="http://gov.sk/SKTalkMessage")]
+    public class Body : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ArrayOfXmlElement ContentField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ArrayOfXmlElement Content {
+            get {
+                return this.ContentField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContentField, value) != true)) {
+                    this.ContentField = value;
+                    this.RaisePropertyChanged("Content");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfXmlElement", Namespace="http://gov.sk/SKTalkMessage", ItemName="XmlElement")]
+    public class ArrayOfXmlElement : System.Collections.Generic.List<System.Xml.Linq.XElement> {
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Podpis", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public partial class IO3_Podpis : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private IO3_VysledokOvereniaPodpisuType IO3_VysledokOvereniaPodpisuField;
+        
+        private IO3_InformaciaOPodpiseType IO3_InformaciaOPodpiseField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private IO3_InformaciaOPodpisanychObjektochType IO3_InformaciaOPodpisanychObjektochField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public IO3_VysledokOvereniaPodpisuType IO3_VysledokOvereniaPodpisu {
+            get {
+                return this.IO3_VysledokOvereniaPodpisuField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IO3_VysledokOvereniaPodpisuField, value) != true)) {
+                    this.IO3_VysledokOvereniaPodpisuField = value;
+                    this.RaisePropertyChanged("IO3_VysledokOvereniaPodpisu");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
+        public IO3_InformaciaOPodpiseType IO3_InformaciaOPodpise {
+            get {
+                return this.IO3_InformaciaOPodpiseField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IO3_InformaciaOPodpiseField, value) != true)) {
+                    this.IO3_InformaciaOPodpiseField = value;
+                    this.RaisePropertyChanged("IO3_InformaciaOPodpise");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public IO3_InformaciaOPodpisanychObjektochType IO3_InformaciaOPodpisanychObjektoch {
+            get {
+                return this.IO3_InformaciaOPodpisanychObjektochField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IO3_InformaciaOPodpisanychObjektochField, value) != true)) {
+                    this.IO3_InformaciaOPodpisanychObjektochField = value;
+                    this.RaisePropertyChanged("IO3_InformaciaOPodpisanychObjektoch");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Podpis.IO3_VysledokOvereniaPodpisuType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+        public partial class IO3_VysledokOvereniaPodpisuType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+            
+            [System.NonSerializedAttribute()]
+            private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+            
+            private long KodStavuOvereniaPodpisuField;
+            
+            private string PopisStavuOvereniaPodpisuField;
+            
+            private long KodVysledkuOvereniaField;
+            
+            private string PopisVysledkuOvereniaField;
+            
+            public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+                get {
+                    return this.extensionDataField;
+                }
+                set {
+                    this.extensionDataField = value;
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+            public long KodStavuOvereniaPodpisu {
+                get {
+                    return this.KodStavuOvereniaPodpisuField;
+                }
+                set {
+                    if ((this.KodStavuOvereniaPodpisuField.Equals(value) != true)) {
+                        this.KodStavuOvereniaPodpisuField = value;
+                        this.RaisePropertyChanged("KodStavuOvereniaPodpisu");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+            public string PopisStavuOvereniaPodpisu {
+                get {
+                    return this.PopisStavuOvereniaPodpisuField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.PopisStavuOvereniaPodpisuField, value) != true)) {
+                        this.PopisStavuOvereniaPodpisuField = value;
+                        this.RaisePropertyChanged("PopisStavuOvereniaPodpisu");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+            public long KodVysledkuOverenia {
+                get {
+                    return this.KodVysledkuOvereniaField;
+                }
+                set {
+                    if ((this.KodVysledkuOvereniaField.Equals(value) != true)) {
+                        this.KodVysledkuOvereniaField = value;
+                        this.RaisePropertyChanged("KodVysledkuOverenia");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=3)]
+            public string PopisVysledkuOverenia {
+                get {
+                    return this.PopisVysledkuOvereniaField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.PopisVysledkuOvereniaField, value) != true)) {
+                        this.PopisVysledkuOvereniaField = value;
+                        this.RaisePropertyChanged("PopisVysledkuOverenia");
+                    }
+                }
+            }
+            
+            public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+            
+            protected void RaisePropertyChanged(string propertyName) {
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+                if ((propertyChanged != null)) {
+                    propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Podpis.IO3_InformaciaOPodpiseType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+        public partial class IO3_InformaciaOPodpiseType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+            
+            [System.NonSerializedAttribute()]
+            private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+            
+            private string IdentifikatorPodpisuField;
+            
+            private System.DateTime DatumACasPodpisuUtcField;
+            
+            [System.Runtime.Serialization.OptionalFieldAttribute()]
+            private System.Nullable<System.DateTime> DatumACasCasovejPeciatkyPodpisuUtcField;
+            
+            private System.DateTime DatumACasOvereniaUtcField;
+            
+            private string FormatPodpisuField;
+            
+            private string TypPodpisuField;
+            
+            private IO3_LegislativnyTypPodpisuType IO3_LegislativnyTypPodpisuField;
+            
+            private bool ObsahujeCasovuPeciatkuField;
+            
+            private IO3_PodpisovyCertifikatType IO3_PodpisovyCertifikatField;
+            
+            [System.Runtime.Serialization.OptionalFieldAttribute()]
+            private string PodpisovaPolitikaField;
+            
+            [System.Runtime.Serialization.OptionalFieldAttribute()]
+            private IO3_CertifikatyCasovejPeciatkyType IO3_CertifikatyCasovejPeciatkyField;
+            
+            public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+                get {
+                    return this.extensionDataField;
+                }
+                set {
+                    this.extensionDataField = value;
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+            public string IdentifikatorPodpisu {
+                get {
+                    return this.IdentifikatorPodpisuField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.IdentifikatorPodpisuField, value) != true)) {
+                        this.IdentifikatorPodpisuField = value;
+                        this.RaisePropertyChanged("IdentifikatorPodpisu");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+            public System.DateTime DatumACasPodpisuUtc {
+                get {
+                    return this.DatumACasPodpisuUtcField;
+                }
+                set {
+                    if ((this.DatumACasPodpisuUtcField.Equals(value) != true)) {
+                        this.DatumACasPodpisuUtcField = value;
+                        this.RaisePropertyChanged("DatumACasPodpisuUtc");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+            public System.Nullable<System.DateTime> DatumACasCasovejPeciatkyPodpisuUtc {
+                get {
+                    return this.DatumACasCasovejPeciatkyPodpisuUtcField;
+                }
+                set {
+                    if ((this.DatumACasCasovejPeciatkyPodpisuUtcField.Equals(value) != true)) {
+                        this.DatumACasCasovejPeciatkyPodpisuUtcField = value;
+                        this.RaisePropertyChanged("DatumACasCasovejPeciatkyPodpisuUtc");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+            public System.DateTime DatumACasOvereniaUtc {
+                get {
+                    return this.DatumACasOvereniaUtcField;
+                }
+                set {
+                    if ((this.DatumACasOvereniaUtcField.Equals(value) != true)) {
+                        this.DatumACasOvereniaUtcField = value;
+                        this.RaisePropertyChanged("DatumACasOvereniaUtc");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=4)]
+            public string FormatPodpisu {
+                get {
+                    return this.FormatPodpisuField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.FormatPodpisuField, value) != true)) {
+                        this.FormatPodpisuField = value;
+                        this.RaisePropertyChanged("FormatPodpisu");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=5)]
+            public string TypPodpisu {
+                get {
+                    return this.TypPodpisuField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.TypPodpisuField, value) != true)) {
+                        this.TypPodpisuField = value;
+                        this.RaisePropertyChanged("TypPodpisu");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=6)]
+            public IO3_LegislativnyTypPodpisuType IO3_LegislativnyTypPodpisu {
+                get {
+                    return this.IO3_LegislativnyTypPodpisuField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.IO3_LegislativnyTypPodpisuField, value) != true)) {
+                        this.IO3_LegislativnyTypPodpisuField = value;
+                        this.RaisePropertyChanged("IO3_LegislativnyTypPodpisu");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=7)]
+            public bool ObsahujeCasovuPeciatku {
+                get {
+                    return this.ObsahujeCasovuPeciatkuField;
+                }
+                set {
+                    if ((this.ObsahujeCasovuPeciatkuField.Equals(value) != true)) {
+                        this.ObsahujeCasovuPeciatkuField = value;
+                        this.RaisePropertyChanged("ObsahujeCasovuPeciatku");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=8)]
+            public IO3_PodpisovyCertifikatType IO3_PodpisovyCertifikat {
+                get {
+                    return this.IO3_PodpisovyCertifikatField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.IO3_PodpisovyCertifikatField, value) != true)) {
+                        this.IO3_PodpisovyCertifikatField = value;
+                        this.RaisePropertyChanged("IO3_PodpisovyCertifikat");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+            public string PodpisovaPolitika {
+                get {
+                    return this.PodpisovaPolitikaField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.PodpisovaPolitikaField, value) != true)) {
+                        this.PodpisovaPolitikaField = value;
+                        this.RaisePropertyChanged("PodpisovaPolitika");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+            public IO3_CertifikatyCasovejPeciatkyType IO3_CertifikatyCasovejPeciatky {
+                get {
+                    return this.IO3_CertifikatyCasovejPeciatkyField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.IO3_CertifikatyCasovejPeciatkyField, value) != true)) {
+                        this.IO3_CertifikatyCasovejPeciatkyField = value;
+                        this.RaisePropertyChanged("IO3_CertifikatyCasovejPeciatky");
+                    }
+                }
+            }
+            
+            public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+            
+            protected void RaisePropertyChanged(string propertyName) {
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+                if ((propertyChanged != null)) {
+                    propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                }
+            }
+            
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+            [System.SerializableAttribute()]
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Podpis.IO3_InformaciaOPodpiseType.IO3_LegislativnyTypPodpisuType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+            public partial class IO3_LegislativnyTypPodpisuType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+                
+                [System.NonSerializedAttribute()]
+                private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+                
+                private string KodField;
+                
+                private string PopisField;
+                
+                public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+                    get {
+                        return this.extensionDataField;
+                    }
+                    set {
+                        this.extensionDataField = value;
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+                public string Kod {
+                    get {
+                        return this.KodField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.KodField, value) != true)) {
+                            this.KodField = value;
+                            this.RaisePropertyChanged("Kod");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+                public string Popis {
+                    get {
+                        return this.PopisField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.PopisField, value) != true)) {
+                            this.PopisField = value;
+                            this.RaisePropertyChanged("Popis");
+                        }
+                    }
+                }
+                
+                public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+                
+                protected void RaisePropertyChanged(string propertyName) {
+                    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+                    if ((propertyChanged != null)) {
+                        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                    }
+                }
+            }
+            
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+            [System.SerializableAttribute()]
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Podpis.IO3_InformaciaOPodpiseType.IO3_PodpisovyCertifikatType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+            public partial class IO3_PodpisovyCertifikatType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+                
+                [System.NonSerializedAttribute()]
+                private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+                
+                private string VydavatelTextField;
+                
+                private string SerioveCisloDecField;
+                
+                private string SubjektTextField;
+                
+                private string DataB64Field;
+                
+                private System.DateTime PlatnostOdUTCField;
+                
+                private System.DateTime PlatnostDoUTCField;
+                
+                [System.Runtime.Serialization.OptionalFieldAttribute()]
+                private string InformacieOMandateField;
+                
+                [System.Runtime.Serialization.OptionalFieldAttribute()]
+                private IO3_TypCertifikatuType IO3_TypCertifikatuField;
+                
+                [System.Runtime.Serialization.OptionalFieldAttribute()]
+                private string StavZTslField;
+                
+                [System.Runtime.Serialization.OptionalFieldAttribute()]
+                private string UrlTslField;
+                
+                [System.Runtime.Serialization.OptionalFieldAttribute()]
+                private string KrajinaVydavajucaTslField;
+                
+                public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+                    get {
+                        return this.extensionDataField;
+                    }
+                    set {
+                        this.extensionDataField = value;
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+                public string VydavatelText {
+                    get {
+                        return this.VydavatelTextField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.VydavatelTextField, value) != true)) {
+                            this.VydavatelTextField = value;
+                            this.RaisePropertyChanged("VydavatelText");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
+                public string SerioveCisloDec {
+                    get {
+                        return this.SerioveCisloDecField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.SerioveCisloDecField, value) != true)) {
+                            this.SerioveCisloDecField = value;
+                            this.RaisePropertyChanged("SerioveCisloDec");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=2)]
+                public string SubjektText {
+                    get {
+                        return this.SubjektTextField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.SubjektTextField, value) != true)) {
+                            this.SubjektTextField = value;
+                            this.RaisePropertyChanged("SubjektText");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=3)]
+                public string DataB64 {
+                    get {
+                        return this.DataB64Field;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.DataB64Field, value) != true)) {
+                            this.DataB64Field = value;
+                            this.RaisePropertyChanged("DataB64");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+                public System.DateTime PlatnostOdUTC {
+                    get {
+                        return this.PlatnostOdUTCField;
+                    }
+                    set {
+                        if ((this.PlatnostOdUTCField.Equals(value) != true)) {
+                            this.PlatnostOdUTCField = value;
+                            this.RaisePropertyChanged("PlatnostOdUTC");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+                public System.DateTime PlatnostDoUTC {
+                    get {
+                        return this.PlatnostDoUTCField;
+                    }
+                    set {
+                        if ((this.PlatnostDoUTCField.Equals(value) != true)) {
+                            this.PlatnostDoUTCField = value;
+                            this.RaisePropertyChanged("PlatnostDoUTC");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+                public string InformacieOMandate {
+                    get {
+                        return this.InformacieOMandateField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.InformacieOMandateField, value) != true)) {
+                            this.InformacieOMandateField = value;
+                            this.RaisePropertyChanged("InformacieOMandate");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+                public IO3_TypCertifikatuType IO3_TypCertifikatu {
+                    get {
+                        return this.IO3_TypCertifikatuField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.IO3_TypCertifikatuField, value) != true)) {
+                            this.IO3_TypCertifikatuField = value;
+                            this.RaisePropertyChanged("IO3_TypCertifikatu");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+                public string StavZTsl {
+                    get {
+                        return this.StavZTslField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.StavZTslField, value) != true)) {
+                            this.StavZTslField = value;
+                            this.RaisePropertyChanged("StavZTsl");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+                public string UrlTsl {
+                    get {
+                        return this.UrlTslField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.UrlTslField, value) != true)) {
+                            this.UrlTslField = value;
+                            this.RaisePropertyChanged("UrlTsl");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+                public string KrajinaVydavajucaTsl {
+                    get {
+                        return this.KrajinaVydavajucaTslField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.KrajinaVydavajucaTslField, value) != true)) {
+                            this.KrajinaVydavajucaTslField = value;
+                            this.RaisePropertyChanged("KrajinaVydavajucaTsl");
+                        }
+                    }
+                }
+                
+                public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+                
+                protected void RaisePropertyChanged(string propertyName) {
+                    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+                    if ((propertyChanged != null)) {
+                        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                    }
+                }
+                
+                [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+                [System.SerializableAttribute()]
+                [System.Diagnostics.DebuggerStepThroughAttribute()]
+                [System.Runtime.Serialization.DataContractAttribute(Name="IO3_Podpis.IO3_InformaciaOPodpiseType.IO3_PodpisovyCertifikatType.IO3_TypCertifi" +
+                    "katuType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+                public partial class IO3_TypCertifikatuType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+                    
+                    [System.NonSerializedAttribute()]
+                    private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+                    
+                    private string KodField;
+                    
+                    private string PopisField;
+                    
+                    public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+                        get {
+                            return this.extensionDataField;
+                        }
+                        set {
+                            this.extensionDataField = value;
+                        }
+                    }
+                    
+                    [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+                    public string Kod {
+                        get {
+                            return this.KodField;
+                        }
+                        set {
+                            if ((object.ReferenceEquals(this.KodField, value) != true)) {
+                                this.KodField = value;
+                                this.RaisePropertyChanged("Kod");
+                            }
+                        }
+                    }
+                    
+                    [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+                    public string Popis {
+                        get {
+                            return this.PopisField;
+                        }
+                        set {
+                            if ((object.ReferenceEquals(this.PopisField, value) != true)) {
+                                this.PopisField = value;
+                                this.RaisePropertyChanged("Popis");
+                            }
+                        }
+                    }
+                    
+                    public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+                    
+                    protected void RaisePropertyChanged(string propertyName) {
+                        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+                        if ((propertyChanged != null)) {
+                            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                        }
+                    }
+                }
+            }
+            
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+            [System.SerializableAttribute()]
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.Serialization.CollectionDataContractAttribute(Name="IO3_Podpis.IO3_InformaciaOPodpiseType.IO3_CertifikatyCasovejPeciatkyTyp" +
+                "e", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0", ItemName="IO3_CertifikatCasovejPeciatky")]
+            public partial class IO3_CertifikatyCasovejPeciatkyType : System.Collections.Generic.List<IO3_CertifikatCasovejPeciatky> {
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.Runtime.Serialization.CollectionDataContractAttribute(Name="IO3_Podpis.IO3_InformaciaOPodpisanychObjektochType", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0", ItemName="Referencia")]
+        public partial class IO3_InformaciaOPodpisanychObjektochType : System.Collections.Generic.List<string> {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IO3_CertifikatCasovejPeciatky", Namespace="http://schemas.gov.sk/ServiceBusServiceProvider/Ditec/CepProvider/1.0")]
+    public partial class IO3_CertifikatCasovejPeciatky : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private string VydavatelTextField;
+        
+        private string SerioveCisloDecField;
+        
+        private string SubjektTextField;
+        
+        private string DataB64Field;
+        
+        private System.DateTime PlatnostOdUTCField;
+        
+        private System.DateTime PlatnostDoUTCField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StavZTslField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UrlTslField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string KrajinaVydavajucaTslField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public string VydavatelText {
+            get {
+                return this.VydavatelTextField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.VydavatelTextField, value) != true)) {
+                    this.VydavatelTextField = value;
+                    this.RaisePropertyChanged("VydavatelText");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
+        public string SerioveCisloDec {
+            get {
+                return this.SerioveCisloDecField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SerioveCisloDecField, value) != true)) {
+                    this.SerioveCisloDecField = value;
+                    this.RaisePropertyChanged("SerioveCisloDec");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=2)]
+        public string SubjektText {
+            get {
+                return this.SubjektTextField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SubjektTextField, value) != true)) {
+                    this.SubjektTextField = value;
+                    this.RaisePropertyChanged("SubjektText");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=3)]
+        public string DataB64 {
+            get {
+                return this.DataB64Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataB64Field, value) != true)) {
+                    this.DataB64Field = value;
+                    this.RaisePropertyChanged("DataB64");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public System.DateTime PlatnostOdUTC {
+            get {
+                return this.PlatnostOdUTCField;
+            }
+            set {
+                if ((this.PlatnostOdUTCField.Equals(value) != true)) {
+                    this.PlatnostOdUTCField = value;
+                    this.RaisePropertyChanged("PlatnostOdUTC");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+        public System.DateTime PlatnostDoUTC {
+            get {
+                return this.PlatnostDoUTCField;
+            }
+            set {
+                if ((this.PlatnostDoUTCField.Equals(value) != true)) {
+                    this.PlatnostDoUTCField = value;
+                    this.RaisePropertyChanged("PlatnostDoUTC");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public string StavZTsl {
+            get {
+                return this.StavZTslField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StavZTslField, value) != true)) {
+                    this.StavZTslField = value;
+                    this.RaisePropertyChanged("StavZTsl");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public string UrlTsl {
+            get {
+                return this.UrlTslField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UrlTslField, value) != true)) {
+                    this.UrlTslField = value;
+                    this.RaisePropertyChanged("UrlTsl");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public string KrajinaVydavajucaTsl {
+            get {
+                return this.KrajinaVydavajucaTslField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.KrajinaVydavajucaTslField, value) != true)) {
+                    this.KrajinaVydavajucaTslField = value;
+                    this.RaisePropertyChanged("KrajinaVydavajucaTsl");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -1,5 +1,4 @@
 using PELROTIX.Core;
-using RBTeam.UpvsConnector.USR;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,9 +9,9 @@ using System.ServiceModel;
 using System.Text;
 using System.Xml;
 using dalrenix.Cryptography;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
-using dalrenix.IRSP2ServiceReference;
+using PELROTIX.ProgramModules.IRSP2ServiceReference;
 using dalrenix.Nases.UPVS.Forms;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 using dalrenix.ResponseHandling;
@@ -23,6 +22,12 @@ using dalrenix.Fenrevia.Interfaces;
 using dalrenix.Zip;
 using DMSFile = dalrenix.Fenrevia.Dms.Triedy.DMSFile;
 using DMSFileArray = dalrenix.Fenrevia.Dms.Triedy.DMSFileArray;
+using PELROTIX.Core.Cryptography;
+using PhysicalPerson = PELROTIX.ProgramModules.IRSP2ServiceReference.PhysicalPerson;
+using CorporateBody = PELROTIX.ProgramModules.IRSP2ServiceReference.CorporateBody;
+using PhysicalAddress = PELROTIX.ProgramModules.IRSP2ServiceReference.PhysicalAddress;
+using Configuration = dalrenix.Fenrevia.Konfiguracia.Configuration;
+using ConformanceLevel = PELROTIX.ProgramModules.IRSP2ServiceReference.ConformanceLevel;
 
 namespace dalrenix.Fenrevia.IRSP
 {
@@ -767,7 +772,7 @@ namespace dalrenix.Fenrevia.IRSP
                         request.IdentityRequest.PhysicalAddress.AddressType = AddressType.STREETADDRESS;
                         if (!string.IsNullOrWhiteSpace(ulica)) { request.IdentityRequest.PhysicalAddress.Street = ulica; }
                         // The municipality is sent by name only, with the code-list Id set to "0".
-                        if (!string.IsNullOrWhiteSpace(mesto)) { request.IdentityRequest.PhysicalAddress.Municipality = new CodeListValue() { Id = "0", TitleSk = mesto }; }
+                        if (!string.IsNullOrWhiteSpace(mesto)) { request.IdentityRequest.PhysicalAddress.Municipality = mesto; }
                     }
                 }
 

@@ -1,5 +1,4 @@
 using PELROTIX.Core.Text;
-using PELROTIX.SQL.VO.Tabulky;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,13 +8,17 @@ using dalrenix.Nases.UPVS.Forms.Interfaces;
 using dalrenix.ResponseHandling;
 using dalrenix.General;
 using dalrenix.Fenrevia.Dms.Triedy;
-using dalrenix.TELLETIXServiceReference;
+using PELROTIX.ProgramModules.TELLETIXServiceReference;
 using dalrenix.Fenrevia.Interfaces;
 using System.IO;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Tabulky;
 using dalrenix.Fenrevia.TELLETIX.Triedy;
-using EIdentityType = dalrenix.TELLETIXServiceReference.EIdentityType;
+using EIdentityType = PELROTIX.ProgramModules.TELLETIXServiceReference.EIdentityType;
+using TELLETIXServiceReference = PELROTIX.ProgramModules.TELLETIXServiceReference;
+using SkTalkMessage = dalrenix.Nases.UPVS.Forms.SkTalkMessage;
+using MessageContainer = dalrenix.Nases.UPVS.Forms.MessageContainer;
+using ConformanceLevel = PELROTIX.ProgramModules.TELLETIXServiceReference.ConformanceLevel;
 
 namespace dalrenix.Fenrevia.TELLETIX
 {
@@ -278,12 +281,12 @@ namespace dalrenix.Fenrevia.TELLETIX
             catch (System.TimeoutException)
             {
                 //návratová hodnota rovná sa prázdna (null)
-                return new Response(errorCode: 300, errorDescription: string.Format("VratIdentitu(string eDeskID, string givenName, string familyName, string personalID, string corporateBodyID) \r\n\r\n{0}", "Časový interval volania služby vypršal."), result: null);
+                return new Response(300, string.Format("VratIdentitu(string eDeskID, string givenName, string familyName, string personalID, string corporateBodyID) \r\n\r\n{0}", "Časový interval volania služby vypršal."), null);
             }
             catch (System.Net.WebException ex)
             {
                 //návratová hodnota rovná sa prázdna (null)
-                return new Response(errorCode: 400, errorDescription: string.Format("VratIdentitu(string eDeskID, string givenName, string familyName, string personalID, string corporateBodyID) \r\n\r\n{0}", ex.Message), result: null);
+                return new Response(400, string.Format("VratIdentitu(string eDeskID, string givenName, string familyName, string personalID, string corporateBodyID) \r\n\r\n{0}", ex.Message), null);
             }
             catch (System.ServiceModel.FaultException fEx)
             {
@@ -293,12 +296,12 @@ namespace dalrenix.Fenrevia.TELLETIX
                 if (fEx.Message.Contains("Vstupné dáta potrebné na vyhľadanie používateľov nie sú vyplnené"))
                 {
                     //návratová hodnota rovná sa prázdna (null)
-                    return new Response(errorCode: 40003, errorDescription: "Vstupné dáta potrebné na vyhľadanie používateľov nie sú vyplnené!", result: null);
+                    return new Response(40003, "Vstupné dáta potrebné na vyhľadanie používateľov nie sú vyplnené!", null);
                 }
                 else if (fEx.Message.Contains("Užívateľ nebol nájdený"))
                 {
                     //návratová hodnota rovná sa prázdna (null)
-                    return new Response(errorCode: 40004, errorDescription: "Užívateľ nebol nájdený", result: null);
+                    return new Response(40004, "Užívateľ nebol nájdený", null);
                 }
                 else
                 {
@@ -310,17 +313,17 @@ namespace dalrenix.Fenrevia.TELLETIX
                 if (ex.Message.Contains("Vstupné dáta potrebné na vyhľadanie používateľov nie sú vyplnené"))
                 {
                     //návratová hodnota rovná sa prázdna (null)
-                    return new Response(errorCode: 40003, errorDescription: "Vstupné dáta potrebné na vyhľadanie používateľov nie sú vyplnené!", result: null);
+                    return new Response(40003, "Vstupné dáta potrebné na vyhľadanie používateľov nie sú vyplnené!", null);
                 }
                 else if (ex.Message.Contains("Užívateľ nebol nájdený"))
                 {
                     //návratová hodnota rovná sa prázdna (null)
-                    return new Response(errorCode: 40004, errorDescription: "Užívateľ nebol nájdený.", result: null);
+                    return new Response(40004, "Užívateľ nebol nájdený.", null);
                 }
                 else
                 {
                     //návratová hodnota rovná sa prázdna (null)
-                    return new Response(errorCode: 400, errorDescription: string.Format("VratIdentitu(string eDeskID, string givenName, string familyName, string personalID, string corporateBodyID) \r\n\r\n{0}", ex.Message), result: null);
+                    return new Response(400, string.Format("VratIdentitu(string eDeskID, string givenName, string familyName, string personalID, string corporateBodyID) \r\n\r\n{0}", ex.Message), null);
                 }
             }
         }
@@ -604,13 +607,13 @@ namespace dalrenix.Fenrevia.TELLETIX
             catch (System.TimeoutException)
             {
                 Konzola.WriteLine(methodName, "Časový interval volania služby vypršal.");
-                return new Response(errorCode: 1, errorDescription: string.Format("{0}\r\n\r\n{1}", methodName, "Časový interval volania služby vypršal."), result: null);
+                return new Response(1, string.Format("{0}\r\n\r\n{1}", methodName, "Časový interval volania služby vypršal."), null);
             }
             catch (System.Net.WebException ex)
             {
                 Konzola.WriteLine(methodName, ex.Message);
                 //návratová hodnota rovná sa prázdna (null)
-                return new Response(errorCode: 400, errorDescription: string.Format("{0}\r\n\r\n{1}", methodName, ex.Message), result: null);
+                return new Response(400, string.Format("{0}\r\n\r\n{1}", methodName, ex.Message), null);
             }
             catch (System.ServiceModel.FaultException fEx)
             {
@@ -960,7 +963,7 @@ namespace dalrenix.Fenrevia.TELLETIX
             }
             catch (System.TimeoutException)
             {
-                return new Response(errorCode: 1, errorDescription: string.Format("VratPodpisaneDokumenty(DMSFile signedFile) \r\n\r\n{0}", "Časový interval volania služby vypršal."), result: null);
+                return new Response(1, string.Format("VratPodpisaneDokumenty(DMSFile signedFile) \r\n\r\n{0}", "Časový interval volania služby vypršal."), null);
             }
             catch (Exception ex)
             {
@@ -1110,7 +1113,7 @@ namespace dalrenix.Fenrevia.TELLETIX
             }
             catch (System.TimeoutException)
             {
-                return new Response(errorCode: 1, errorDescription: string.Format("PodpisSubor(DMSFileArray fileArray) \r\n\r\n{0}", "Časový interval volania služby vypršal."), result: null);
+                return new Response(1, string.Format("PodpisSubor(DMSFileArray fileArray) \r\n\r\n{0}", "Časový interval volania služby vypršal."), null);
             }
             catch (Exception ex)
             {
@@ -1132,7 +1135,7 @@ namespace dalrenix.Fenrevia.TELLETIX
 
                 var response = telletixClient.VerifySignature(request);
 
-                List<dalrenix.Cryptography.SignatureInfo> signatureInfos = new List<dalrenix.Cryptography.SignatureInfo>();
+                List<PELROTIX.Core.Cryptography.SignatureInfo> signatureInfos = new List<PELROTIX.Core.Cryptography.SignatureInfo>();
 
                 // Only the first verified file's signatures are read, and any further files in the
                 // response are ignored. With no files, an empty SignatureInfos is returned.
@@ -1194,7 +1197,7 @@ namespace dalrenix.Fenrevia.TELLETIX
                             }
                         }
 
-                        dalrenix.Cryptography.SignatureInfo signatureInfo = new dalrenix.Cryptography.SignatureInfo();
+                        PELROTIX.Core.Cryptography.SignatureInfo signatureInfo = new PELROTIX.Core.Cryptography.SignatureInfo();
                         signatureInfo.Podpisal = podpis.IO3_InformaciaOPodpise.IO3_PodpisovyCertifikat.SubjektText;
                         signatureInfo.mandat = mandat;
                         signatureInfo.podpis_certifikat_odtlacok = podpisovyCert.Thumbprint;
@@ -1235,7 +1238,7 @@ namespace dalrenix.Fenrevia.TELLETIX
                     }
                 }
 
-                return new Response(new dalrenix.Cryptography.SignatureInfos()
+                return new Response(new PELROTIX.Core.Cryptography.SignatureInfos()
                 {
                     signatureInfos = signatureInfos.ToArray()
                 });
@@ -1273,7 +1276,7 @@ namespace dalrenix.Fenrevia.TELLETIX
             }
             catch (System.TimeoutException)
             {
-                return new Response(errorCode: 1, errorDescription: string.Format("KonverziaNaPDF(DMSFile file) \r\n\r\n{0}", "Časový interval volania služby vypršal."), result: null);
+                return new Response(1, string.Format("KonverziaNaPDF(DMSFile file) \r\n\r\n{0}", "Časový interval volania služby vypršal."), null);
             }
             catch (Exception ex)
             {
@@ -1330,7 +1333,7 @@ namespace dalrenix.Fenrevia.TELLETIX
             }
             catch (System.TimeoutException)
             {
-                return new Response(errorCode: 1, errorDescription: string.Format("PridajCasovuPeciatku(DMSFile file) \r\n\r\n{0}", "Časový interval volania služby vypršal."), result: null);
+                return new Response(1, string.Format("PridajCasovuPeciatku(DMSFile file) \r\n\r\n{0}", "Časový interval volania služby vypršal."), null);
             }
             catch (Exception ex)
             {
@@ -1361,7 +1364,7 @@ namespace dalrenix.Fenrevia.TELLETIX
             }
             catch (System.TimeoutException)
             {
-                return new Response(errorCode: 1, errorDescription: string.Format("PridajCasovuPeciatku(DMSFile file) \r\n\r\n{0}", "Časový interval volania služby vypršal."), result: null);
+                return new Response(1, string.Format("PridajCasovuPeciatku(DMSFile file) \r\n\r\n{0}", "Časový interval volania služby vypršal."), null);
             }
             catch (Exception ex)
             {

@@ -1,3 +1,4 @@
+using IRSP2ServiceReference = PELROTIX.ProgramModules.IRSP2ServiceReference;
 namespace dalrenix.Fenrevia.IRSP.Triedy
 {
     /// <summary>

@@ -1,4 +1,4 @@
-using dalrenix.IRSP2ServiceReference;
+using PELROTIX.ProgramModules.IRSP2ServiceReference;
 
 
 namespace dalrenix.Fenrevia.IRSP.Triedy

@@ -1,4 +1,4 @@
-using dalrenix.TELLETIXServiceReference;
+using PELROTIX.ProgramModules.TELLETIXServiceReference;
 
 namespace dalrenix.Fenrevia.TELLETIX.Triedy
 {
