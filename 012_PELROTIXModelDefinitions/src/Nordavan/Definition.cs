@@ -695,7 +695,7 @@ namespace PELROTIX.Model.Definitions.Nordavan
         private static void Table_ADRESAR(ModelDatabase database_Nordavan)
         {
             DBObjectDefinition_Table table_Nordavan_ADRESAR = new DBObjectDefinition_Table() { Name = "ADRESAR", ParentDatabase = database_Nordavan, YearNameAffixFormat = null };
-            table_Nordavan_ADRESAR.AddColumn(new DBObjectDefinition_Column() { Name = "ID_ADR", Type = SqlDbType.Int, Nullable = false, ParentTable = table_Nordavan_ADRESAR });
+            table_Nordavan_ADRESAR.AddColumn(new DBObjectDefinition_Column() { Name = "ID_ADR", Type = SqlDbType.Int, PrimaryKey = true, Nullable = false, ParentTable = table_Nordavan_ADRESAR });
             table_Nordavan_ADRESAR.AddColumn(new DBObjectDefinition_Column() { Name = "DRUH", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Nordavan_ADRESAR });
             table_Nordavan_ADRESAR.AddColumn(new DBObjectDefinition_Column() { Name = "TYP", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Nordavan_ADRESAR });
             table_Nordavan_ADRESAR.AddColumn(new DBObjectDefinition_Column() { Name = "T_Z", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Nordavan_ADRESAR });
@@ -754,7 +754,7 @@ namespace PELROTIX.Model.Definitions.Nordavan
         private static void Table_ADRESAR_EXT(ModelDatabase database_Nordavan)
         {
             DBObjectDefinition_Table table_Nordavan_ADRESAR_EXT = new DBObjectDefinition_Table() { Name = "ADRESAR_EXT", ParentDatabase = database_Nordavan, YearNameAffixFormat = null };
-            table_Nordavan_ADRESAR_EXT.AddColumn(new DBObjectDefinition_Column() { Name = "ID_ADR", Type = SqlDbType.Int, Nullable = false, ParentTable = table_Nordavan_ADRESAR_EXT });
+            table_Nordavan_ADRESAR_EXT.AddColumn(new DBObjectDefinition_Column() { Name = "ID_ADR", Type = SqlDbType.Int, PrimaryKey = true, Nullable = false, ParentTable = table_Nordavan_ADRESAR_EXT });
             table_Nordavan_ADRESAR_EXT.AddColumn(new DBObjectDefinition_Column() { Name = "EX_APP_EID", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_Nordavan_ADRESAR_EXT });
             table_Nordavan_ADRESAR_EXT.AddColumn(new DBObjectDefinition_Column() { Name = "ID_UPVS", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_Nordavan_ADRESAR_EXT });
             table_Nordavan_ADRESAR_EXT.AddColumn(new DBObjectDefinition_Column() { Name = "ID_IISBA", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_Nordavan_ADRESAR_EXT });

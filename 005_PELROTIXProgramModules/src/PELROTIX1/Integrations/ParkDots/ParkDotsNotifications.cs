@@ -19,6 +19,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Reflection;
+using Functions = PELROTIX.SQL.MSSQL.Functions;
 
 namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ParkDots
 {
