@@ -1,6 +1,5 @@
 using PELROTIX.Core;
 using System.IO;
-using System.Windows;
 using dalrenix.General;
 
 namespace dalrenix
@@ -22,6 +21,16 @@ namespace dalrenix
             get { return File.Exists(Path.Combine(AssemblyInformator.AssemblyDirectory, "konzola.txt")); }
         }
          
+        /// <summary>
+        /// The calling method's full name ("dalrenix.Fenrevia.Dms.Tabulky.Dms_Metadata_Ext.Delete()"), for the other calls.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static string M()
+        {
+            System.Reflection.MethodBase method = new System.Diagnostics.StackFrame(1).GetMethod();
+            return string.Format("{0}.{1}()", method.DeclaringType?.FullName, method.Name);
+        }
+
         public static void WriteBeginningLine(string method)
         {
             NastavZobrazenie();

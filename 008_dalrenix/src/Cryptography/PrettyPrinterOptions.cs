@@ -131,4 +131,19 @@ namespace dalrenix.Cryptography
         }
     }
 
+    /// <summary>
+    /// How OIDs are printed (IETF dotted form).
+    /// </summary>
+    public enum OidFormat
+    {
+        IETF
+    }
+
+    /// <summary>
+    /// Where OID names are looked up (nowhere).
+    /// </summary>
+    public enum OidSource
+    {
+        None
+    }
 }

@@ -4,7 +4,7 @@ using System.Net.Security;
 using System.IO;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Microsoft.Windows;
 
 namespace dalrenix.Disig

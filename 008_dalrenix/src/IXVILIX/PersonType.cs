@@ -3,6 +3,6 @@ namespace dalrenix.IXVILIX
     /// <summary>
     /// F and P are the only values; no other person type exists here.
     /// </summary>
-    public enum PersonType { F, P }
+    public enum PersonType { F, P, Person = F, LegalPerson = P }
 
 }

@@ -42,6 +42,17 @@ using service.ixvilix.com.Register._1._01.RegistryRecordService.GetRegistryRecor
 using dalrenix.IXVILIX.Classes;
 using dalrenix.ResponseHandling;
 using PELROTIX.View.Views.Other.IXVILIX.ActiveREG;
+using GetUserCompanyList = service.ixvilix.com.Register._1._01.CodebookService.GetUserCompanyList;
+using GetAgendaList = service.ixvilix.com.Register._1._01.CodebookService.GetAgendaList;
+using GetBusinessUnitList = service.ixvilix.com.Register._1._01.HumanResourcesService.GetBusinessUnitList;
+using GetEmployeeList = service.ixvilix.com.Register._1._01.HumanResourcesService.GetEmployeeList;
+using GetYearList = service.ixvilix.com.Register._1._01.CodebookService.GetYearList;
+using GetCodebookList = service.ixvilix.com.Register._1._01.CodebookService.GetCodebookList;
+using GetRegistryPlanGroupList = service.ixvilix.com.Register._1._01.CodebookService.GetRegistryPlanGroupList;
+using GetRegistryRecordCategoryList = service.ixvilix.com.Register._1._01.CodebookService.GetRegistryRecordCategoryList;
+using GetRegistryRecordCategoryTypeList = service.ixvilix.com.Register._1._01.CodebookService.GetRegistryRecordCategoryTypeList;
+using GetRegistryFileList = service.ixvilix.com.Register._1._01.RegistryFileService.GetRegistryFileList;
+using InsertRegistryRecordFileInbound = service.ixvilix.com.Register._1._01.RegistryRecordService.InsertRegistryRecordFileInbound;
 
 namespace dalrenix.IXVILIX
 {
@@ -825,8 +836,8 @@ namespace dalrenix.IXVILIX
             string meno,
             string priezvisko,
             DateTime? datumNarodenia,
-            int itemsPerPage,
-            int page)
+            int itemsPerPage = 0,
+            int page = 0)
         {
             string methName = MethodCallTracing.GetMethodName(this);
             Konzola.WriteBeginningLine(methName);

@@ -1,23 +1,21 @@
 using System;
 using PELROTIX.Model;
-using PELROTIX.Model.Definitions.Groupware.Repository;
 using PELROTIX.Model.Definitions.Nordavan.Tables;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
-using PELROTIX.Tools;
 using dalrenix.Fenrevia;
 
-namespace PELROTIX
+namespace dalrenix.Fenrevia
 {
-    public class PELROTIX : Fenrevia
+    public partial class Fenrevia
     {
 
 
-		public PARAMSAM VratParamsam(string kod)
+		public PARAMSAM VratParamsam2(string kod)
 		{
 			// The generated name identifies this transaction and must be passed unchanged to
 			// Commit or Rollback.
-			string tname = GuidExtensions.NewGuidStringNumber();
+			SQLQueryCallerID tname = new SQLQueryCallerID(GuidExtensions.NewGuidStringNumber());
 			SQLQuery q = Connector.DefaultConnector.GetQuery(tname);
 			try
 			{
@@ -29,7 +27,7 @@ namespace PELROTIX
 
 				// The filter names the parameter by its SQL variable form, so it must match the
 				// name added to the query above.
-				PARAMSAM p = ModelDataTable.SelectSingle<PARAMSAM>(String.Format("{0} = {1}", col_KOD.Name.QuoteName(), col_KOD.Name.ToSQLVariable()), null);
+				PARAMSAM p = ModelDataTable.SelectSingle<PARAMSAM>(String.Format("{0} = {1}", Connector.DefaultConnector.QuoteName(col_KOD.Name), col_KOD.Name.ToSQLVariable()), null);
 
 
 				q.Commit(tname);

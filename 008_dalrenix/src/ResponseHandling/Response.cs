@@ -70,6 +70,11 @@ namespace dalrenix.ResponseHandling
     /// </summary>
     public class Response
     {
+        /// <summary>
+        /// The ErrorCode of a success response.
+        /// </summary>
+        public const int NO_ERROR_ERROR_CODE = 0;
+
         private int _errorCode;
         private int _customErrorCode;
         private string _errorMessage;

@@ -63,7 +63,7 @@ namespace dalrenix.TaskProgressHost
         /// <param name="title">Titulok okna</param>
         /// <param name="action">Popis akcie okna</param>
         /// <param name="cancelable">Je okno možné zrušiť?</param>
-        public void Show(MethodID owner, string title, string action, bool cancelable)
+        public void Show(MethodID owner, string title, string action, bool cancelable = false)
         {
             if (Disabled)
             {
@@ -105,7 +105,7 @@ namespace dalrenix.TaskProgressHost
             Hide(mid);
             lock (new object())
             {
-                if (CanceledAction != null && CanceledAction.Owner.Guid == mid.Guid)
+                if (CanceledAction != null && ((OwnerObject)CanceledAction.Owner).Guid == mid.Guid)
                 {
                     CanceledAction = null;
                 }
@@ -172,7 +172,7 @@ namespace dalrenix.TaskProgressHost
         {
             lock (new object())
             {
-                if (CanceledAction != null && CanceledAction.Owner.Guid == guid)
+                if (CanceledAction != null && ((OwnerObject)CanceledAction.Owner).Guid == guid)
                 {
                     return true;
                 }

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using dalrenix.Cryptography;
+using PELROTIX.Core.Cryptography;
 using dalrenix.Cryptography.Signatures.XAdES;
 using dalrenix.General;
 using dalrenix.Nases;

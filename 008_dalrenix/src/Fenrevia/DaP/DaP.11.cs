@@ -2,9 +2,7 @@ namespace dalrenix.Fenrevia.DaP
 {
 	using PELROTIX.Core;
 	using PELROTIX.Core.ExceptionHandling;
-	using PELROTIX.Core.Settings;
 	using PELROTIX.Model;
-	using PELROTIX.Model.Definitions.DaP.Business;
 	using PELROTIX.Model.Definitions.DaP.Tables;
 	using PELROTIX.SQL.MSSQL;
 	using PELROTIX.TypeExtensions;

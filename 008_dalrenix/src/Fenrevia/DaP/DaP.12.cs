@@ -16,6 +16,7 @@ using dalrenix.IXVILIX.Classes;
 
 namespace dalrenix.Fenrevia.DaP
 {
+    using Registratura = dalrenix.IXVILIX.Registratura;
     public partial class DaP : PELROTIXModule
     {
         private IXVILIX.Classes.Contact IXVILIX_Registratura_VratAdresata(EVIDPOPL evidpopl)

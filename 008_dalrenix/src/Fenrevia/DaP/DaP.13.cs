@@ -6,10 +6,8 @@ namespace dalrenix.Fenrevia.DaP
     using PELROTIX.Model;
     using PELROTIX.Model.Definitions.DaP.Tables;
     using PELROTIX.Model.Definitions.Nordavan.Tables;
-    using PELROTIX.Nases.SQL;
     using PELROTIX.SQL;
     using PELROTIX.SQL.MSSQL;
-    using PELROTIX.TaskProgressHost;
     using PELROTIX.TypeExtensions;
     using RBTeam.Common;
     using System;
@@ -19,18 +17,12 @@ namespace dalrenix.Fenrevia.DaP
     using System.Threading;
     using dalrenix.Nases.UPVS;
     using dalrenix.Nases.UPVS.Forms.Ixvilix;
-    using dalrenix.Fenrevia.DaP.Data;
+    using CodelistItem = PELROTIX.Integracie.Slovensko.Gov.MetaIS.Ciselniky.CodelistItem;
+    using Connector = PELROTIX.SQL.MSSQL.Connector;
     using dalrenix.Fenrevia.DaP.Triedy;
-    using dalrenix.Fenrevia.DaP.Triedy.Eluc;
     using dalrenix.Fenrevia.Dms.Triedy;
-    using dalrenix.Fenrevia.Global.GUI;
-    using dalrenix.Fenrevia.Potvrdenia;
-    using dalrenix.Fenrevia.Pripad.Triedy;
-    using dalrenix.Fenrevia.Pripad.Triedy.Subjects;
     using dalrenix.Fenrevia.Sql;
-    using dalrenix.Fenrevia.Struktury;
     using dalrenix.Fenrevia.Triedy;
-    using dalrenix.Fenrevia.Triedy.Csc;
 
     public partial class DaP : PELROTIXModule
     {
@@ -151,7 +143,7 @@ namespace dalrenix.Fenrevia.DaP
             }
             else
             {
-                kody username = VratKod( usernameNazov );
+                kody username = VratUzivatelskyKod( usernameNazov );
                 
                 if( username == null )
                 {

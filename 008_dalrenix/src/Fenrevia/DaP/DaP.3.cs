@@ -8,14 +8,13 @@ using log4net;
 using PELROTIX.Core;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;
-using PELROTIX.Model.Datasets.Rp3;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
-using PELROTIX.TypeExtensions.Xml;
 using PELROTIX.View.Elements;
 using PELROTIX.GUI.Windows;
 
 using RP3RuntimeLibrary;
+using Functions = PELROTIX.SQL.MSSQL.Functions;
 
 using dalrenix.Fenrevia.DaP.Tabulky;
 using dalrenix.Fenrevia.DaP.Triedy;

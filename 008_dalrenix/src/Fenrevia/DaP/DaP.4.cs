@@ -1,6 +1,5 @@
 namespace dalrenix.Fenrevia.DaP
 {
-    using PELROTIX.Model.Tabulky.Typy.Uctovanie;
     using PELROTIX.Nases;
     using PELROTIX.SQL.MSSQL;
     using PELROTIX.TypeExtensions;
@@ -16,6 +15,7 @@ namespace dalrenix.Fenrevia.DaP
     using dalrenix.Fenrevia.DaP.Triedy;
     using dalrenix.Fenrevia.Sql;
     using dalrenix.Fenrevia.Triedy;
+    using Connector = PELROTIX.SQL.MSSQL.Connector;
 
     public partial class DaP : PELROTIXModule
     {

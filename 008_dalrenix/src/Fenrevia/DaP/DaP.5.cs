@@ -366,7 +366,7 @@ namespace dalrenix.Fenrevia.DaP
                 Configuration.Instance.SetActiveYear(yearCur);
 
                 var query = connector.GetQuery(SQLQueryCallerID);
-                query.ExecuteType = ExecuteType.StoredProcedure;
+                query.ExecuteType = ExecuteType.Reader;
 
                 if (yearCur == startYear)
                 {

@@ -5,39 +5,16 @@ using System.Data;
 using PELROTIX.SQL.MSSQL;
 
 using dalrenix.Fenrevia.Triedy;
-using PELROTIX.ProgramModules.Core;
 using PELROTIX.Core;
-using PELROTIX.Core.WcfHostClient;
-using PELROTIX.Core.WcfHostClient.ServiceModelExt;
 using System.ServiceModel;
 using System.Security.Cryptography;
-using PELROTIX.Core.WcfHostClient.WebBrowser;
-using PELROTIX.Core.UpvsWebBrowser;
-using PELROTIX.Core.UpvsWebBrowser.WcfHost.UpvsConnector;
-using PELROTIX.Core.WcfHostClient.MrlConnector;
 using PELROTIX.TypeExtensions;
 
-using dalrenix.Fenrevia.Dialogy;
-using PELROTIX.Configuration;
 using dalrenix.Fenrevia.DaP.Triedy;
 
-using PELROTIX.ProgramModules.Fenrevia.PELROTIXModules;
 
 using RBTeam.UpvsConnector;
-using RBTeam.UpvsConnector.ThinClient;
-using RBTeam.UpvsConnector.Upvs.WebApi;
-using RBTeam.UpvsConnector.Upvs.WebApi.Entities;
-using RBTeam.UpvsConnector.Upvs.WebApi.Entities.Platby;
-using RBTeam.UpvsConnector.Upvs.WebApi.Entities.Upload;
-using RBTeam.UpvsConnector.Upvs.WebApi.Entities.ZdrojePreukazovPoistenca;
-using RBTeam.UpvsConnector.Upvs.WebApi.Entities.ZdrojePreukazovPoistenca.GdprSoklad;
-using RBTeam.UpvsConnector.Upvs.UpvsSeed;
 
-using RBTeam.UpvsConnector.Upvs.UpvsSeed.Queries;
-using IRSP.Services;
-using RBTeam.UpvsConnector.SSDN.EFormV3.Core.Entity.CIF;
-using RBTeam.UpvsConnector.SSDN.EFormV3.Core.Helpers;
-using RBTeam.UpvsConnector.SSDN.EFormV3.Core.Entity.VystupV3;
 
 
 namespace dalrenix.Fenrevia.DaP

@@ -7,33 +7,23 @@ using System.Linq;
 
 using PELROTIX.Core;
 using PELROTIX.Core.IO.Compression;
-using PELROTIX.Core.IO.FileSystem;
 using PELROTIX.Core.Mail;
 using PELROTIX.Core.Text;
 using PELROTIX.Core.HTML;
 using PELROTIX.Core.HTML.Elements;
 using PELROTIX.Model.Definitions.Nordavan.Tables;
 using PELROTIX.Model.Definitions.DaP.Tables;
-using PELROTIX.Nases.EDanovyUrad;
-using PELROTIX.Nases.EDanovyUrad.Structures;
 using PELROTIX.ProgramModules;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
 
-using dalrenix.JALBERIO.JALBERIO_EDU_SPRAVC_POPLATKOV.XSD_1_0;
-using dalrenix.JALBERIO.JALBERIO_EDU_SPRAVC_POPLATKOV.XSD_1_1;
-using dalrenix.JALBERIO.JALBERIO_EDU_SPRAVC_POPLATKOV.XSD_1_1.Generated.Trans_201906;
-using dalrenix.JALBERIO.JALBERIO_EDU_SPRAVC_POPLATKOV.XSD_1_1.Generated.Trans_202206;
 using dalrenix.General;
-using dalrenix.Nases.ESchranka;
 using dalrenix.Nases.UPVS;
 using dalrenix.Nases.UPVS.Forms;
 using dalrenix.ResponseHandling;
 using dalrenix.Fenrevia.Dms;
 using dalrenix.Fenrevia.Dms.Triedy;
 using dalrenix.Fenrevia.DaP.Triedy;
-using dalrenix.Fenrevia.Nordavan;
-using dalrenix.Fenrevia.Nordavan.Triedy;
 using dalrenix.Fenrevia.Triedy;
 
 using SAMO = PELROTIX.Model.Definitions.DaP.Tables.SAMO;

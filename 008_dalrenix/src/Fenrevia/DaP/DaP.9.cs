@@ -10,6 +10,7 @@ using System.Text;
 using dalrenix.Ditec.DSigner;
 using dalrenix.General;
 using dalrenix.Nases.UPVS.Forms.ELVOLIO;
+using CodelistItem = PELROTIX.Integracie.Slovensko.Gov.MetaIS.Ciselniky.CodelistItem;
 using dalrenix.ResponseHandling;
 using dalrenix.Fenrevia.DaP.Triedy;
 using dalrenix.Fenrevia.Dms.Triedy;
@@ -37,7 +38,7 @@ namespace dalrenix.Fenrevia.DaP
             NastavDatabazuNordavan();
             instance.LoginInfo.Databases.Check("Nordavan");
             registraturnyZaznam.RegistraturaTyp = VratTypRegistratury();
-            kody kod = VratKod(registraturnyZaznam.Kod);
+            kody kod = VratUzivatelskyKod(registraturnyZaznam.Kod);
             if (kod != null)
             {
                 Konzola.WriteLine("dalrenix.Fenrevia.DaP.DaP.ZapisRegistraturnyZaznam()", kod.KOD);
@@ -360,7 +361,7 @@ namespace dalrenix.Fenrevia.DaP
             if (string.IsNullOrWhiteSpace(registraturnyZaznam.Kod))
                 throw new Exception("Kód užívateľa zapisovaného registratúrneho záznamu musí byť zadaný.");
             Connector.DefaultConnector.LoginInfo.Databases.Check("Nordavan");
-            kody kod = VratKod(registraturnyZaznam.Kod);
+            kody kod = VratUzivatelskyKod(registraturnyZaznam.Kod);
             if (kod != null)
             {
                 Konzola.WriteLine(__methodName, kod.KOD);

@@ -5,21 +5,14 @@ using PELROTIX.Model.Definitions.DaP;
 using PELROTIX.Model.Definitions.Posta;
 using PELROTIX.Model.Definitions.Nordavan;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.GUI.Print;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
 using PELROTIX.Core.Data;
 using PELROTIX.GUI.Windows;
 using dalrenix.General;
-using dalrenix.Fenrevia.Triedy.UpvsConnector;
 using PELROTIX.GUI.Windows.Contents.Other.IXVILIX.ActiveREG;
 using RBTeam.Common;
-using VOLib.Uctovnictvo.IxvilixActiveREG;
-using PELROTIX.Model.Collections;
 using PELROTIX.TypeExtensions;
-using PELROTIX.SQL.MSSQL.Util;
-using PELROTIX.Core.Exceptions;
-using PELROTIX.Core.Localization;
 using PELROTIX.ProgramModules;
 
 namespace dalrenix.Fenrevia.DaP

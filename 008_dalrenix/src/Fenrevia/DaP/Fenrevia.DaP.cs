@@ -3,6 +3,7 @@ using PELROTIX.Core;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;
 using PELROTIX.SQL;
+using MSSQL = PELROTIX.SQL.MSSQL;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
 using dalrenix.Slovensko;

@@ -32,6 +32,9 @@ using System.Transactions;
 using System.Windows.Forms;
 using DmsSuboryModel = PELROTIX.Model.Definitions.DMS.Tables.Dms_Subory;
 using FileSystemWatcher = dalrenix.General.FileSystemWatcher.FileSystemWatcher;
+using Connector = PELROTIX.SQL.MSSQL.Connector;
+using FileStream = System.IO.FileStream;
+using List_WatermarkParams = dalrenix.PDFSharp.List_WatermarkParams;
 
 namespace dalrenix.Fenrevia.Dms
 {
@@ -3487,7 +3490,7 @@ namespace dalrenix.Fenrevia.Dms
         /// <summary>
         /// Nastaví pripojenie na databázu DMS podľa nastvenia 'Dms_sql' v parametrovej tabuľke.
         /// </summary>
-        public void Nastav_Databazy_DMS(string p_dms_sql)
+        public void Nastav_Databazy_DMS(string p_dms_sql = null)
         {
             try
             {

@@ -1,4 +1,5 @@
 using System;
+using PELROTIX.Core;
 
 namespace dalrenix.Fenrevia.Konfiguracia
 {

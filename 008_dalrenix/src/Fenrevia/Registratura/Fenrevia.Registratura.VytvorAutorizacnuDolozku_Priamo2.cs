@@ -6,21 +6,17 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using dalrenix.Ditec.DSigner;
 using dalrenix.General;
-using dalrenix.ISPODC.DataModel;
 using dalrenix.PDFFO;
 using dalrenix.ResponseHandling;
 using dalrenix.Fenrevia.DaP;
 using dalrenix.Fenrevia.Dms;
 using dalrenix.Fenrevia.Dms.Tabulky;
 using dalrenix.Fenrevia.Dms.Triedy;
-using dalrenix.Fenrevia.MobilnyPodpis;
 using dalrenix.Fenrevia.Registratura;
 using dalrenix.Fenrevia.Registratura.Tabulky;
-using dalrenix.Fenrevia.Sql.PrihlasovacieUdaje;
+using static dalrenix.Fenrevia.Sql.PrihlasovacieUdaje;
 using dalrenix.Fenrevia.Tabulky;
 using dalrenix.Fenrevia.Triedy;
-using dalrenix.Fenrevia.Types;
-using dalrenix.Xml;
 
 namespace dalrenix.Fenrevia.Registratura
 {
@@ -40,7 +36,7 @@ namespace dalrenix.Fenrevia.Registratura
             var mname = MethodCallTracing.GetMethodName(this);
             MethodCallLogging.LogEntry(LogEntryType.ENTRY, mname);
 
-            Databazy.Check(nameof(Databazy.Posta));
+            Databazy.Check("Posta");
 
             Uzivatel.Check(new SystemException("Nenastavený užívateľ."));
 
@@ -70,7 +66,7 @@ namespace dalrenix.Fenrevia.Registratura
 
             for (int i = 0; i < xpriloha.Length; i++)
             {
-                r = Fenrevia.Dms.Dms.Instance.VratSuborSMetadata(xpriloha[i]);
+                r = dalrenix.Fenrevia.Dms.Dms.Instance.VratSuborSMetadata(xpriloha[i]);
                 r.Check();
 
                 lf.Add((DMSFile)r.Result);
@@ -92,7 +88,7 @@ namespace dalrenix.Fenrevia.Registratura
                     
                     for (int j = 0; j < xsubor.Count; j++)
                     {
-                        r = Fenrevia.Dms.Dms.Instance.VratVizualizaciuSuboru(xsubor[j]);
+                        r = dalrenix.Fenrevia.Dms.Dms.Instance.VratVizualizaciuSuboru(xsubor[j]);
                         r.Check();
 
                         // Only the first visualization returned is kept. It replaces the item in
@@ -106,7 +102,7 @@ namespace dalrenix.Fenrevia.Registratura
                 }
                 else
                 {
-                    r = Fenrevia.Dms.Dms.Instance.VratVizualizaciuSuboru(lf[i]);
+                    r = dalrenix.Fenrevia.Dms.Dms.Instance.VratVizualizaciuSuboru(lf[i]);
                     r.Check();
 
                     // Unsigned files go straight to AttachmentFiles as their first visualization.
@@ -121,7 +117,7 @@ namespace dalrenix.Fenrevia.Registratura
             {
                 // When printing, the value returned is the printable visualization of the clause,
                 // not the file built above.
-                r = Fenrevia.Dms.Dms.Instance.VratVizualizaciuSuboru(df);
+                r = dalrenix.Fenrevia.Dms.Dms.Instance.VratVizualizaciuSuboru(df);
                 r.Check();
                 df = ((ListCollection_DMSFile)r.Result).Get(0);
 

@@ -14,18 +14,15 @@ using dalrenix.Fenrevia.Dms.Triedy;
 using dalrenix.Fenrevia.Registratura.Tabulky;
 using dalrenix.Fenrevia.Tabulky;
 using dalrenix.Fenrevia.Triedy;
-using dalrenix.Xml;
 using dalrenix.Zip;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Model.Definitions.Posta.Tables;
 using PELROTIX.Model;
 using System.Data;
-using dalrenix.Fenrevia.Sql.PrihlasovacieUdaje;
+using static dalrenix.Fenrevia.Sql.PrihlasovacieUdaje;
 using dalrenix.Fenrevia.Dms;
-using dalrenix.ISPODC.DataModel;
 using System.Runtime.CompilerServices;
 using System.Data.Common;
-using dalrenix.Fenrevia.Types;
 
 namespace dalrenix.Fenrevia.Registratura
 {
@@ -747,7 +744,7 @@ namespace dalrenix.Fenrevia.Registratura
                 Dms.Dms.Instance.Nastav_Databazy_DMS();
 
                 // vytvori sa instancia triedy SIPBalik
-                var sip = new Fenrevia.Registratura.ISEA.SIPBalik();
+                var sip = new dalrenix.Fenrevia.Registratura.ISEA.SIPBalik();
 
                 MethodCallLogging.LogEntry(mname, $"Naplnenie balíka.");
                 sip.Load(processId);

@@ -7,7 +7,8 @@ using dalrenix.ResponseHandling;
 using dalrenix.Fenrevia.Dms;
 using dalrenix.Fenrevia.Dms.Tabulky;
 using dalrenix.Fenrevia.Registratura.Tabulky;
-using dalrenix.Fenrevia.Sql;
+using SqlParameters = dalrenix.Fenrevia.Sql.SqlParameters;
+using PrihlasovacieUdaje = dalrenix.Fenrevia.Sql.PrihlasovacieUdaje;
 using static dalrenix.Fenrevia.Sql.PrihlasovacieUdaje;
 using dalrenix.Fenrevia.Triedy;
 

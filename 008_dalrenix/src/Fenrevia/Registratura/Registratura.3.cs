@@ -1,7 +1,7 @@
 using System;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
-using PELROTIX.Model.Definitions.Posta.Tables.r_zaznam;
+using static PELROTIX.Model.Definitions.Posta.Tables.r_zaznam;
 using dalrenix.ResponseHandling;
 using dalrenix.Fenrevia.Registratura.Tabulky;
 using dalrenix.Fenrevia.Sql;

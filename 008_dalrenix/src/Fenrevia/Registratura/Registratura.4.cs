@@ -9,7 +9,7 @@ namespace dalrenix.Fenrevia.Registratura
     /// <summary>
     /// Trieda pre registráciu.
     /// </summary>
-    public partial class Registratura : Triedy.PELROTIXModule
+    public partial class Registratura : dalrenix.Fenrevia.Triedy.PELROTIXModule
     {
         public void OdoslanieZaznamu(string id_zaznam, string typ, DateTime? datum)
         {

@@ -9,8 +9,6 @@ using System.Linq;
 using PELROTIX.TypeExtensions;
 using dalrenix.Ditec.DSigner;
 using dalrenix.General;
-using dalrenix.GUI;
-using dalrenix.GUI.Printer;
 using dalrenix.PDFSharp;
 using dalrenix.Fenrevia.Dms;
 using dalrenix.Fenrevia.Dms.Tabulky;
@@ -21,6 +19,7 @@ using dalrenix.ResponseHandling;
 using dalrenix.Fenrevia.Registratura.Tabulky;
 using dalrenix.Fenrevia.Registratura.Triedy;
 using dalrenix.Cryptography;
+using PELROTIX.Core.Cryptography;
 using dalrenix.Nases.UPVS.Forms;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 

@@ -1,14 +1,10 @@
 using System;
-using dalrenix.Fenrevia.Animatori;
+using SQLParameter = System.Data.SqlClient.SqlParameter;
 using PELROTIX.Model;
-using dalrenix.Extensions;
 using dalrenix.General;
-using PELROTIX.Model.Definitions.General.Tables.Common_DB;
 using dalrenix.Fenrevia.Registratura.Tabulky;
-using dalrenix.Fenrevia.ExtApp;
 using dalrenix.Fenrevia.Tabulky;
 using dalrenix.Fenrevia.Triedy;
-using dalrenix.Workflow;
 using PELROTIX.TypeExtensions;
 using PELROTIX.SQL.MSSQL;
 

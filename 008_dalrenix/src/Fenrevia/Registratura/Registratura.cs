@@ -1,15 +1,13 @@
 using System;
 using System.IO;
 using System.Linq;
-using dalrenix.Fenrevia.Schranka;
 using dalrenix.Fenrevia;
 using System.Data.SqlClient;
 using dalrenix.General;
 
-using dalrenix.Fenrevia.Sql.DatabazovaTabulka;
 using dalrenix.Fenrevia.Registratura.Tabulky;
 
-using dalrenix.Fenrevia.Sql.PrihlasovacieUdaje;
+using static dalrenix.Fenrevia.Sql.PrihlasovacieUdaje;
 using dalrenix.ResponseHandling;
 
 using dalrenix.Fenrevia.Dms;
@@ -146,7 +144,7 @@ namespace dalrenix.Fenrevia.Registratura
                 // parameter, and a missing value throws before any lookup.
                 if (!Databazy.Obsahuje(Dms.Tabulky.Dms_Metadata.db_group))
                 {
-                    dalrenix.Fenrevia.Tabulky.Fenrevia fenrevia = new dalrenix.Fenrevia.Tabulky.Fenrevia();
+                    dalrenix.Fenrevia.Fenrevia fenrevia = dalrenix.Fenrevia.Fenrevia.Instance;
 
                     MethodCallLogging.LogEntry(MethodName, $"Získanie názvu databázy metadát.");
                     dalrenix.Fenrevia.Tabulky.Paramsam paramsam = fenrevia.VratParamsam("Dbdms_md");
@@ -188,7 +186,7 @@ namespace dalrenix.Fenrevia.Registratura
 
             if (!Databazy.Obsahuje(Dms.Tabulky.Dms_Metadata.db_group))
             {
-                dalrenix.Fenrevia.Tabulky.Fenrevia fenrevia = new dalrenix.Fenrevia.Tabulky.Fenrevia();
+                dalrenix.Fenrevia.Fenrevia fenrevia = dalrenix.Fenrevia.Fenrevia.Instance;
                 dalrenix.Fenrevia.Tabulky.Paramsam paramsam = fenrevia.VratParamsam("Dbdms_md");
                  
                 paramsam.HODNOTA.Check(new SystemException(string.Format("Nie je nastavený parameter 'Dbdms_md'.", id_podanie)));
@@ -341,7 +339,7 @@ namespace dalrenix.Fenrevia.Registratura
                 // The DMS_Typ row is read here but the result is not used on this path.
                 ParamsamRegistratura.Select("DMS_Typ");
 
-                Fenrevia.Dms.Dms.Instance.ZapisSubor(file);
+                dalrenix.Fenrevia.Dms.Dms.Instance.ZapisSubor(file);
 
                 Response response = this.ZmenZaznam(R_Zaznam, "Pripojenie prílohy - " + file.FileName);
                 if (response.ErrorCode != 0)

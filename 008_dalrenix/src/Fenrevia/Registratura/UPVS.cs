@@ -1,5 +1,5 @@
 using dalrenix.Nases.UPVS.Messages;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
 using dalrenix.Nases.UPVS.Messages.Forms;
 using dalrenix.Nases.UPVS.Messages.Parser;

@@ -3,7 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Data;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 
 namespace dalrenix.Fenrevia.Tabulky

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Reflection.Emit;
 
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 
 namespace  dalrenix.Fenrevia.Tabulky   {

@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using System.Data;
 using System.Data.SqlClient;
 using dalrenix.Fenrevia.Sql;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Fenrevia.Tabulky
 {
@@ -519,6 +519,37 @@ namespace dalrenix.Fenrevia.Tabulky
                             string.Format("Záznam '{0}' sa nenašiel.", ID_ADR));
                     }
                     Konzola.WriteEndLine("dalrenix.Fenrevia.Tabulky.Adresar.Update()");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deletes the row of the id; zero rows deleted throws RowNotInTableException, as Update does.
+        /// </summary>
+        internal static void Delete(int id_adr)
+        {
+            Konzola.WriteBeginningLine("dalrenix.Fenrevia.Tabulky.Adresar.Delete(int)");
+
+            string query = string.Format("DELETE FROM [{0}].[dbo].[{1}] WHERE [id_adr] = @id_adr",
+                PrihlasovacieUdaje.Databazy.Vrat(db_group),
+                table_name);
+
+            using (SqlConnection connection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
+            {
+                using (SqlCommand command = new SqlCommand(query, connection))
+                {
+                    command.Parameters.Add("id_adr", SqlDbType.Int).Value = id_adr;
+
+                    connection.Open();
+                    Konzola.WriteLine("dalrenix.Fenrevia.Tabulky.Adresar.Delete(int)", "Výmaz záznamu z tabuľky {0}: ID {1}",
+                        new object[] { table_name, id_adr });
+
+                    if (command.ExecuteNonQuery() == 0)
+                    {
+                        throw new RowNotInTableException(
+                            string.Format("Záznam '{0}' sa nenašiel.", id_adr));
+                    }
+                    Konzola.WriteEndLine("dalrenix.Fenrevia.Tabulky.Adresar.Delete(int)");
                 }
             }
         }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Data;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 
 namespace dalrenix.Fenrevia.Tabulky
@@ -333,6 +333,34 @@ namespace dalrenix.Fenrevia.Tabulky
                 /// SELECT 0 form always yields exactly one int scalar, so the cast does not meet a
                 /// null.
                 /// </summary>
+                /// <summary>
+                /// Deletes the rows whose identifier of the type is the id; none deleted throws
+                /// RowNotInTableException, as Update does.
+                /// </summary>
+                internal static void Delete(string id, Typ type)
+                {
+                        Konzola.WriteBeginningLine("dalrenix.Fenrevia.Tabulky.Adresar_Ext.Delete(string, Typ)");
+
+                        string query = $"DELETE FROM [{PrihlasovacieUdaje.Databazy.Vrat(db_group)}].[dbo].[{table_name}] WHERE [{type.ToString()}] = @id";
+                        using (SqlConnection sqlConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
+                        {
+                                using (SqlCommand command = new SqlCommand(query, sqlConnection))
+                                {
+                                        if (type == Typ.ID_ADR)
+                                                command.Parameters.Add("id", SqlDbType.Int).Value = id;
+                                        else
+                                                command.Parameters.Add("id", SqlDbType.VarChar).Value = id;
+
+                                        sqlConnection.Open();
+                                        Konzola.WriteLine("dalrenix.Fenrevia.Tabulky.Adresar_Ext.Delete(string, Typ)", "Výmaz záznamu z tabuľky {0}: {1} {2}", table_name, type, id);
+                                        if (command.ExecuteNonQuery() == 0)
+                                                throw new RowNotInTableException($"Záznam '{id}' sa nenašiel.");
+
+                                        Konzola.WriteEndLine("dalrenix.Fenrevia.Tabulky.Adresar_Ext.Delete(string, Typ)");
+                                }
+                        }
+                }
+
                 internal static bool Exists(string id, Typ type)
                 {
                         string query = $"IF EXISTS(SELECT * FROM [{PrihlasovacieUdaje.Databazy.Vrat(db_group)}].[dbo].[{table_name}] WHERE [{type.ToString()}] = @id) SELECT 1 ELSE SELECT 0";

@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using dalrenix.Extensions;
-using dalrenix.Fenrevia.Okna;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 using dalrenix.Fenrevia.Triedy;
 using dalrenix.Fenrevia.Ucto;
@@ -183,6 +182,28 @@ namespace dalrenix.Fenrevia.Tabulky
                         throw new System.Data.RowNotInTableException(string.Format("Záznam sa nenašiel."));
                     }
                     Konzola.WriteEndLine("dalrenix.Fenrevia.Tabulky.Kirt.Update()");
+                }
+            }
+        }
+        /// <summary>
+        /// Deletes the row of the key; zero rows deleted throws RowNotInTableException, as Update does.
+        /// </summary>
+        static public void Delete(int kiri)
+        {
+            Konzola.WriteBeginningLine("dalrenix.Fenrevia.Tabulky.Kirt.Delete(kiri)");
+            string filter = string.Format("DELETE FROM [{0}].[dbo].[{1}] WHERE [kiri] = @kiri", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+            using (SqlConnection conn = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
+            {
+                using (SqlCommand GetCommand = new SqlCommand(filter, conn))
+                {
+                    GetCommand.Parameters.Add("kiri", System.Data.SqlDbType.Int).Value = kiri;
+                    conn.Open();
+                    Konzola.WriteLine("dalrenix.Fenrevia.Tabulky.Kirt.Delete(kiri)", "Výmaz záznamu z tabuľky {0}", table_name);
+                    if (GetCommand.ExecuteNonQuery() == 0)
+                    {
+                        throw new System.Data.RowNotInTableException(string.Format("Záznam sa nenašiel."));
+                    }
+                    Konzola.WriteEndLine("dalrenix.Fenrevia.Tabulky.Kirt.Delete(kiri)");
                 }
             }
         }

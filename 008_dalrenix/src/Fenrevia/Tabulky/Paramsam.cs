@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Data.SqlClient;
 
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 
 namespace dalrenix.Fenrevia.Tabulky {

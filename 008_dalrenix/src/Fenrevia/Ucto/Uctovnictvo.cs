@@ -2,7 +2,7 @@ using global::PELROTIX.Model;
 using global::PELROTIX.Model.Definitions.Nordavan;
 using global::PELROTIX.Model.Definitions.Nordavan.Tables;
 using global::PELROTIX.SQL.MSSQL;
-using global::PELROTIX.SQL.MSSQL.Connector;
+using static global::PELROTIX.SQL.MSSQL.Connector;
 using global::PELROTIX.TypeExtensions;
 using global::Microsoft.Win32;
 using global::System;

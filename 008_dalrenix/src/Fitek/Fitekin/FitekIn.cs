@@ -6,7 +6,7 @@ using PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.Nordavan.Tables;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.Common;
-using PELROTIX.ProgramModules.PELROTIX1.DMS;
+using static PELROTIX.ProgramModules.PELROTIX1.DMS;
 using PELROTIX.SQL.MSSQL;
 
 using System;

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 
-using PELROTIX.Core.Functions;
 using PELROTIX.TypeExtensions;
 using service.ixvilix.com.Register._1._01.ContactService.GetCompanyList;
 using service.ixvilix.com.Register._1._01.ContactService.GetPersonList;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using PELROTIX.Core.Functions;
 using service.ixvilix.com.Register._1._01.RegistryRecordService.UpdateRegistryRecordEForm;
 
 namespace dalrenix.IXVILIX.Classes

@@ -2,7 +2,7 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Nases.UPVS
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography;
 using System.Web;
+using PELROTIX.Core.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 
 namespace dalrenix.Cryptography.Signatures.CAdES

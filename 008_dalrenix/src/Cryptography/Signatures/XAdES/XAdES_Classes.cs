@@ -5,6 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Xml.Serialization;
 using System.Text;
 using System.Web;
+using PELROTIX.Core.Cryptography;
 using System.IO;
 
 namespace dalrenix.Cryptography.Signatures.XAdES

@@ -8,9 +8,8 @@ using System.Reflection;
 using System.Windows;
 using System.Collections.ObjectModel;
 using System.Security;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
-using dalrenix.Fenrevia.Model;
 
 namespace dalrenix.Fenrevia.DaP.Tabulky
 {

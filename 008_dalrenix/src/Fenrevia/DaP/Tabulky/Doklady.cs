@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 
 namespace dalrenix.Fenrevia.DaP.Tabulky

@@ -4,7 +4,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 {
     using System;
     using System.Data;
-    using dalrenix.Extensions;
+    using PELROTIX.TypeExtensions;
     using dalrenix.Fenrevia.Sql;
     using System.Data.SqlClient;
     using PELROTIX.ProgramModules;

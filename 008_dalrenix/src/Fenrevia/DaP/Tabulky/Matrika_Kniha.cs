@@ -10,7 +10,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 	using System.Collections.ObjectModel;
 
 	using dalrenix.Fenrevia.Sql;
-	using dalrenix.Extensions;
+	using PELROTIX.TypeExtensions;
 
 	public class Matrika_Kniha : INotifyPropertyChanged
 	{

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Fenrevia.DaP.Tabulky
 {
@@ -618,7 +618,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
         public static ObservableCollection<Matrika_Pok> SelectAll_Collection(String filter)
         {
             String db_Matrika = Sql.PrihlasovacieUdaje.Databazy.Vrat(Matrika_Pok.db_group);
-            String db_DBA = Sql.PrihlasovacieUdaje.Databazy.Vrat(Fenrevia.Tabulky.Adresar.db_group);
+            String db_DBA = Sql.PrihlasovacieUdaje.Databazy.Vrat(dalrenix.Fenrevia.Tabulky.Adresar.db_group);
             ObservableCollection<Matrika_Pok> col = new ObservableCollection<Matrika_Pok>();
             Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pok.SelectAll_Collection(string)");
             String sql = String.Format(
@@ -635,7 +635,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                     "LEFT JOIN [{0}].[dbo].[{6}] m_p_u on [m_p].[id] = [m_p_u].[id_matrika_pok] " +
                     "LEFT JOIN [{2}].[dbo].[{3}] u_a on [m_p].[id_adresar] = [u_a].[id_adr] " +
                     "LEFT JOIN [{2}].[dbo].[{5}] u_u on [m_p].[id_auser_prijal] = RTrim([u_u].[uzivatel]) ",
-                    db_Matrika, table_name, db_DBA, Fenrevia.Tabulky.Adresar.table_name, Matrika_Kniha.table_name, Fenrevia.Tabulky.A_User.table_name,
+                    db_Matrika, table_name, db_DBA, dalrenix.Fenrevia.Tabulky.Adresar.table_name, Matrika_Kniha.table_name, dalrenix.Fenrevia.Tabulky.A_User.table_name,
                     Matrika_Pok_Ukon.table_name,Matrika_Pokladna.table_name
                     );
             if (filter != "")
@@ -647,7 +647,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                     ", [u_a].[ulica], [u_a].[pscmes] " +
                     ", [m_p].[id_prijal], [m_p].[id_auser_prijal], RTrim([u_u].[uzivatel_meno])+' '+RTrim([u_u].[uzivatel_priezv]), [m_p].[id_skupina], [m_p].[davka], [m_p].[poznamka] " +
                     ", [m_p].[prijate_od]",
-                    db_Matrika, table_name, db_DBA, Fenrevia.Tabulky.Adresar.table_name, Matrika_Kniha.table_name, Fenrevia.Tabulky.A_User.table_name,
+                    db_Matrika, table_name, db_DBA, dalrenix.Fenrevia.Tabulky.Adresar.table_name, Matrika_Kniha.table_name, dalrenix.Fenrevia.Tabulky.A_User.table_name,
                     Matrika_Pok_Ukon.table_name);
 
             using (SqlConnection objConn = new SqlConnection(Sql.PrihlasovacieUdaje.ConnectionString))
@@ -679,7 +679,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                             ID_Kniha = (Int32)objRdr["id_kniha"],
                             Kniha = objRdr["kniha"].ToString().Trim(),
                             ID_Adresar = (Int32)objRdr["id_adresar"],
-                            Adresar_Ident = Fenrevia.Tabulky.Adresar.Zloz_Adresar_FormatovaneMeno(objRdr["nazfir1"].ToString().Trim(),
+                            Adresar_Ident = dalrenix.Fenrevia.Tabulky.Adresar.Zloz_Adresar_FormatovaneMeno(objRdr["nazfir1"].ToString().Trim(),
                                 objRdr["titul_pred"].ToString().Trim(),objRdr["titul_za"].ToString().Trim(),objRdr["ulica"].ToString().Trim(),
                                 objRdr["pscmes"].ToString().Trim()),
                             Prijate_Od = objRdr["prijate_od"].ToString().Trim(),

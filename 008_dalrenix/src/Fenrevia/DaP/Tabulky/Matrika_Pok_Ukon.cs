@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data;
 using System.Data.SqlClient;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Tabulky;
 using dalrenix.Fenrevia.Sql;
-using dalrenix.Fenrevia.Sql.Select;
-using PLUtils.Konzola;
 using System.ComponentModel;
 
 namespace dalrenix.Fenrevia.DaP.Tabulky

@@ -4,11 +4,9 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Tabulky;
 using dalrenix.Fenrevia.Sql;
-using dalrenix.Fenrevia.Sql.Select;
-using PLUtils.Konzola;
 
 namespace dalrenix.Fenrevia.DaP.Tabulky
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using System.Data.SqlClient;
 using System.Data;
 using System.Collections.ObjectModel;

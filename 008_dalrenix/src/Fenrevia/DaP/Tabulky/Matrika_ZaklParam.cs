@@ -1,7 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Data.SqlClient;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Fenrevia.DaP.Tabulky {
 

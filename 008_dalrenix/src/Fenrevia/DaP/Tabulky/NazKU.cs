@@ -1,6 +1,6 @@
 using System.Data.SqlClient;
 
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 
 namespace dalrenix.Fenrevia.DaP.Tabulky

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using System.Data.SqlClient;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 
 namespace dalrenix.Fenrevia.DaP.Tabulky
@@ -191,7 +191,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
             // removing this SELECT leaves the reader empty and tmst unchanged.
             pCmdText.AppendFormat("SELECT [tmst] FROM [{0}].[dbo].[{1}] where [tmst] = @tmst;", PrihlasovacieUdaje.Databazy.Vrat(Odpady_A.db_group), Odpady_A.table_name + year);
 
-            using (System.Data.SqlClient.SqlConnection pCon = new System.Data.SqlClient.SqlConnection(Fenrevia.Sql.PrihlasovacieUdaje.ConnectionString))
+            using (System.Data.SqlClient.SqlConnection pCon = new System.Data.SqlClient.SqlConnection(dalrenix.Fenrevia.Sql.PrihlasovacieUdaje.ConnectionString))
             {
                 using (System.Data.SqlClient.SqlCommand pCmd = new System.Data.SqlClient.SqlCommand(pCmdText.ToString(), pCon))
                 {

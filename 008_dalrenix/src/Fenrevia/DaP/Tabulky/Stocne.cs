@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 namespace dalrenix.Fenrevia.DaP.Tabulky
 {
-	using dalrenix.Extensions;
+	using PELROTIX.TypeExtensions;
 	using dalrenix.Fenrevia.Sql;
 	using System;
 	using System.Data;
@@ -15,6 +15,8 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 
 		public static string table_name { get { return "Stocne"; } }
 		public static string db_group { get { return "DaP"; } }
+		/// <summary>The class's full name, for the trace console.</summary>
+		public static string Namespace { get { return typeof(Stocne).FullName; } }
 
 		public string            tmst                                             { get; set; }
 		public Int32             rodcis                                           { get; set; }

@@ -20,7 +20,8 @@ namespace dalrenix.Fenrevia.DaP.Triedy
             Neznamy,
             UlicaOrCislo, //<---ul. a čísl.
             UlicaSupCislo,// <---ul. a súp. číslo
-            MestoSupCislo //<--- mesto a súp. číslo
+            MestoSupCislo, //<--- mesto a súp. číslo
+            Neznama = Neznamy
         }
 
         public string adresat_meno = "";

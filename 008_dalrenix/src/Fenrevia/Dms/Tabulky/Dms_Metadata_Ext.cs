@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Data;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 using System.Collections.ObjectModel;
 using dalrenix.General.Interfaces;

@@ -4,8 +4,9 @@ using System.Data;
 using System.Data.SqlClient;
 
 using dalrenix.General;
-using dalrenix.Extensions;
-using dalrenix.Fenrevia.Sql;
+using PELROTIX.TypeExtensions;
+using SqlParameters = dalrenix.Fenrevia.Sql.SqlParameters;
+using Parameters = dalrenix.Fenrevia.Sql.Parameters;
 using static dalrenix.Fenrevia.Sql.PrihlasovacieUdaje;
 
 namespace dalrenix.Fenrevia.Dms.Tabulky

@@ -203,7 +203,7 @@ namespace dalrenix.Fenrevia.Dms.Triedy
             }
         }
         public Dms_Subory subor;
-        public dalrenix.Cryptography.SignatureInfos SignatureInfos;
+        public PELROTIX.Core.Cryptography.SignatureInfos SignatureInfos;
         public Nases.UPVS.Forms.FormMetadata FormMetadata;
         public int PageCount;
         private string _fullFilePath;

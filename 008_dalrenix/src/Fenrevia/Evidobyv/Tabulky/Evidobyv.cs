@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using dalrenix.Fenrevia.Sql;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 {

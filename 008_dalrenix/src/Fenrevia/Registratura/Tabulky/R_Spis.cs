@@ -1,4 +1,4 @@
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 using System;
 using System.Data;

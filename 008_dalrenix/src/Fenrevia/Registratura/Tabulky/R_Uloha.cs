@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-using dalrenix.BezpecnostPrace.Tabulky;
-using dalrenix.Extensions;
-using dalrenix.Fenrevia.BezpecnostPrace.Tabulky;
-using dalrenix.Fenrevia.Common;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Dms.Tabulky;
 using dalrenix.Fenrevia.Sql;
 

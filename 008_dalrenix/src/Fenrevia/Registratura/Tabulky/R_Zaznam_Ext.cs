@@ -1,6 +1,6 @@
 namespace dalrenix.Fenrevia.Registratura.Tabulky
 {
-    using dalrenix.Extensions;
+    using PELROTIX.TypeExtensions;
 
     /// <summary>
     /// Row of the R_Zaznam_Ext table, keyed by id_zaznam, holding message metadata for a register

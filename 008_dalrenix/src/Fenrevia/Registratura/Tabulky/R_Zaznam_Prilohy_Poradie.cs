@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 
 namespace dalrenix.Fenrevia.Registratura.Tabulky
@@ -44,7 +44,7 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
         {
             try
             {
-                Konzola.WriteBeginningLine($"{typeof(R_Zaznam_Prilohy_Podanie).FullName}.{nameof(ExistujeTabulka)}()");
+                Konzola.WriteBeginningLine($"{typeof(R_Zaznam_Prilohy_Poradie).FullName}.{nameof(ExistujeTabulka)}()");
 
                 // table_name is a fixed constant, so it is placed inline. The query always yields
                 // exactly one row, 1 or 0.
@@ -60,7 +60,7 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
 
                         using (SqlDataReader sqlReader = sqlCommand.ExecuteReader(CommandBehavior.SingleRow))
                         {
-                            Konzola.WriteLine($"{typeof(R_Zaznam_Prilohy_Podanie).FullName}.{nameof(ExistujeTabulka)}()", $"Výber záznamu z tabuľky {table_name}");
+                            Konzola.WriteLine($"{typeof(R_Zaznam_Prilohy_Poradie).FullName}.{nameof(ExistujeTabulka)}()", $"Výber záznamu z tabuľky {table_name}");
                             // With no row read, existuje stays false.
                             while (sqlReader.Read())
                             {
@@ -70,7 +70,7 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
                     }
                 }
 
-                Konzola.WriteEndLine($"{typeof(R_Zaznam_Prilohy_Podanie).FullName}.{nameof(ExistujeTabulka)}()");
+                Konzola.WriteEndLine($"{typeof(R_Zaznam_Prilohy_Poradie).FullName}.{nameof(ExistujeTabulka)}()");
 
                 return existuje;
             }

@@ -1,6 +1,6 @@
 namespace dalrenix.Fenrevia.Registratura.Tabulky
 {
-    using dalrenix.Extensions;
+    using PELROTIX.TypeExtensions;
 
     /// <summary>
     /// Appends a snapshot of an R_Zaznam row to the workflow history. Only the id, note, time,

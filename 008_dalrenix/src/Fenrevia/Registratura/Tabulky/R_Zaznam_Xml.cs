@@ -1,6 +1,6 @@
 namespace dalrenix.Fenrevia.Registratura.Tabulky
 {
-    using dalrenix.Extensions;
+    using PELROTIX.TypeExtensions;
 
     /// <summary>
     /// One XML attachment of a register entry, stored in R_Zaznam_XML.

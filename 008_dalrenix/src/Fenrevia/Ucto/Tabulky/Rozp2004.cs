@@ -5,7 +5,7 @@ using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using System.Data.SqlClient;
 using dalrenix.Fenrevia.Sql;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Fenrevia.Ucto.Tabulky
 {

@@ -3,8 +3,7 @@ using global::System.Collections.ObjectModel;
 using global::System.ComponentModel;
 using global::System.Data;
 using global::System.Data.SqlClient;
-using dalrenix.Extensions;
-using dalrenix.Linq;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 
 namespace dalrenix.Fenrevia.Ucto.Tabulky

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 
 namespace dalrenix.NORLEVIA.Prevody.Tabulky

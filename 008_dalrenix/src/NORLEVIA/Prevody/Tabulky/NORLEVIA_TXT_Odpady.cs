@@ -1,9 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Data.SqlClient;
-using dalrenix.Extensions;
-using dalrenix.OOP;
-using dalrenix.Fenrevia.OOP.Interface;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia.Sql;
 
 namespace dalrenix.NORLEVIA.Prevody.Tabulky

@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections.ObjectModel;
 using dalrenix.Fenrevia.Sql;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.NORLEVIA.Prevody.Tabulky
 {

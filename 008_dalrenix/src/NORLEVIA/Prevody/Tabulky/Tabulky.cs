@@ -6,7 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 
 using dalrenix.Fenrevia.Sql;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.NORLEVIA.Prevody.Tabulky
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 using dalrenix.ResponseHandling;
 
@@ -126,7 +126,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath sp = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath sp = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 
                 switch (sp.NextXmlElementName)
                 {

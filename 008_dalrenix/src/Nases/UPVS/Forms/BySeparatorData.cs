@@ -1,8 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
-using static dalrenix.Extensions.ArrayExtensions;
+using static PELROTIX.TypeExtensions.ArrayExtensions;
 
 namespace dalrenix.Nases.UPVS.Forms
 {
@@ -68,7 +68,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
                 switch(splitPath.NextXmlElementName) {
                     case n_BySeparator:
                         BySeparator = (string)value;

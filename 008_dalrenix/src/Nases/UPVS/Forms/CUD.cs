@@ -126,7 +126,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                dalrenix.Extensions.SplitPath sp = dalrenix.Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath sp = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 
                 switch (sp.NextXmlElementName)
                 {

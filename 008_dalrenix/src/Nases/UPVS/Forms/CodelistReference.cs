@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
-using static dalrenix.Extensions.ArrayExtensions;
+using static PELROTIX.TypeExtensions.ArrayExtensions;
 
 namespace dalrenix.Nases.UPVS.Forms
 {

@@ -1,5 +1,5 @@
 using System;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 using dalrenix.ResponseHandling;
 
@@ -125,7 +125,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath sp = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath sp = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 
                 switch (sp.NextXmlElementName)
                 {

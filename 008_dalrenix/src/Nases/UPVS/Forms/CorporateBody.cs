@@ -9,7 +9,7 @@ using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 using System.IO;
 using PELROTIX.SQL;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Nases.UPVS.Forms
 {
@@ -138,7 +138,7 @@ namespace dalrenix.Nases.UPVS.Forms
             {
                 // splitPath exposes the current element name, the next element name and the
                 // remaining path for nested objects.
-                SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
 
                 switch (splitPath.NextXmlElementName)
                 {
@@ -235,7 +235,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
 
                 if (splitPath.NextXmlElementName == n_PersonData)
                 {
@@ -317,7 +317,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
 
                 if (splitPath.NextXmlElementName == n_Codelist)
                 {
@@ -399,7 +399,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
 
                 if (splitPath.NextXmlElementName == n_PhysicalPersonData)
                 {
@@ -481,7 +481,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
 
                 if (splitPath.NextXmlElementName == n_PostalCode)
                 {
@@ -975,7 +975,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
 
                 switch (splitPath.NextXmlElementName)
                 {
@@ -1146,7 +1146,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
 
                 switch (splitPath.NextXmlElementName)
                 {
@@ -1242,7 +1242,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
 
                 if (splitPath.NextXmlElementName == n_Codelist)
                 {

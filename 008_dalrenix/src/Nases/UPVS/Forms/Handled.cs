@@ -1,5 +1,5 @@
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using System;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 using dalrenix.ResponseHandling;
@@ -384,7 +384,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath sp = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath sp = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 
                 switch (sp.NextXmlElementName)
                 {

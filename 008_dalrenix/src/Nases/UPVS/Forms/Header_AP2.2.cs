@@ -1,7 +1,7 @@
 using System;
 using dalrenix.General;
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Nases.UPVS.Forms
 {
@@ -69,7 +69,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath sp = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sp = xmlValuePath.SplitXmlValuePath();
                 // Only one child name is accepted; any other path segment ends in the exception
                 // below.
                 if (sp.NextXmlElementName == n_ForInformationRecipient)
@@ -190,7 +190,7 @@ namespace dalrenix.Nases.UPVS.Forms
             {
                 // Example: the path "ForInformationVal" selects the first case; any further
                 // segments are ignored because these values are plain strings.
-                SplitPath sp = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sp = xmlValuePath.SplitXmlValuePath();
                 switch (sp.NextXmlElementName)
                 {
                     case n_ForInformationVal:
@@ -309,7 +309,7 @@ namespace dalrenix.Nases.UPVS.Forms
             {
                 // Both children are complex types, so the rest of the path is handed to their own
                 // SetFieldValue.
-                SplitPath sp = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sp = xmlValuePath.SplitXmlValuePath();
                 switch (sp.NextXmlElementName)
                 {
                     case n_TelephoneType:

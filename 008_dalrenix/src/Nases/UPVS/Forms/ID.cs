@@ -1,4 +1,4 @@
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
 using dalrenix.ResponseHandling;
 using dalrenix.Nases.UPVS.Forms.FormBase;
@@ -96,7 +96,7 @@ namespace dalrenix.Nases.UPVS.Forms {
     //
     public void SetFieldValue(string xmlValuePath, object value) {
       try {
-        SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+        XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
         switch (splitPath.NextXmlElementName) {
           case n_IdentifierType:
             IdentifierType.SetFieldValue(splitPath.XmlValuePath, value);

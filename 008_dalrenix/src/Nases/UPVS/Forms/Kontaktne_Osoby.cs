@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using dalrenix.General;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Nases.UPVS.Forms
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
 
 namespace dalrenix.Nases.UPVS.Forms {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-using dalrenix.Extensions;
 using dalrenix.General;
 using PELROTIX.TypeExtensions;
 using System.Data.SqlClient;

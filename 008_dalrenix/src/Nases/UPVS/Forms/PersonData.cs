@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
 
 namespace dalrenix.Nases.UPVS.Forms {

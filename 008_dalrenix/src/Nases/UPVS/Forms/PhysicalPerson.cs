@@ -1,7 +1,7 @@
 using System;
 using dalrenix.General;
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Nases.UPVS.Forms
 {
@@ -110,7 +110,7 @@ namespace dalrenix.Nases.UPVS.Forms
             {
                 // The path is given without the root element name; the first remaining segment
                 // picks the member and the rest is passed down.
-                SplitPath sp = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sp = xmlValuePath.SplitXmlValuePath();
                 switch (sp.NextXmlElementName)
                 {
                     case n_PersonName:

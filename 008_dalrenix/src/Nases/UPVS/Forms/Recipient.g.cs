@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
 
 namespace dalrenix.Nases.UPVS.Forms
@@ -145,7 +145,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath( xmlValuePath );
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath( xmlValuePath );
 
                 switch ( splitPath.NextXmlElementName )
                 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 using dalrenix.ResponseHandling;
@@ -453,8 +453,8 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                // If a segment is unknown, SplitPath supplies the names used in the error text.
-                SplitPath sp = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                // If a segment is unknown, XmlSplitPath supplies the names used in the error text.
+                XmlSplitPath sp = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 
                 switch (sp.NextXmlElementName)
                 {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
@@ -363,7 +363,7 @@ namespace dalrenix.Nases.UPVS.Forms
                 // The path is split into its next element name and the remaining path. The
                 // remaining path is passed down to the child, which splits it again at its own
                 // level.
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath( xmlValuePath );
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath( xmlValuePath );
 
                 switch ( splitPath.NextXmlElementName )
                 {

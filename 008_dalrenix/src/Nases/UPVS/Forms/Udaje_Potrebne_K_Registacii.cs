@@ -39,7 +39,7 @@ namespace dalrenix.Nases.UPVS.Forms
                 // differing only in line endings still counts as a change.
                 if (_prostredie != value)
                 {
-                    _prostredie = dalrenix.Extensions.StringExtensions.CRLF_To_LF(value);
+                    _prostredie = PELROTIX.TypeExtensions.StringExtensions.CRLF_To_LF(value);
                     NotifyPropertyChanged("Prostredie");
                     // The XML_ twin reads the same field, so bindings on either name must be told.
                     NotifyPropertyChanged("XML_Prostredie");
@@ -82,7 +82,7 @@ namespace dalrenix.Nases.UPVS.Forms
             {
                 if (_uri_identity_ktora_bude_zastupovana_technickym_pouzivatelom != value)
                 {
-                    _uri_identity_ktora_bude_zastupovana_technickym_pouzivatelom = dalrenix.Extensions.StringExtensions.CRLF_To_LF(value);
+                    _uri_identity_ktora_bude_zastupovana_technickym_pouzivatelom = PELROTIX.TypeExtensions.StringExtensions.CRLF_To_LF(value);
                     NotifyPropertyChanged("Uri_identity_ktora_bude_zastupovana_technickym_pouzivatelom");
                     NotifyPropertyChanged("XML_Uri_identity_ktora_bude_zastupovana_technickym_pouzivatelom");
                 }
@@ -117,7 +117,7 @@ namespace dalrenix.Nases.UPVS.Forms
             {
                 if (_skratka_projektu != value)
                 {
-                    _skratka_projektu = dalrenix.Extensions.StringExtensions.CRLF_To_LF(value);
+                    _skratka_projektu = PELROTIX.TypeExtensions.StringExtensions.CRLF_To_LF(value);
                     NotifyPropertyChanged("Skratka_projektu");
                     NotifyPropertyChanged("XML_Skratka_projektu");
                 }
@@ -149,7 +149,7 @@ namespace dalrenix.Nases.UPVS.Forms
             {
                 if (_cely_nazov_isvs != value)
                 {
-                    _cely_nazov_isvs = dalrenix.Extensions.StringExtensions.CRLF_To_LF(value);
+                    _cely_nazov_isvs = PELROTIX.TypeExtensions.StringExtensions.CRLF_To_LF(value);
                     NotifyPropertyChanged("Cely_nazov_isvs");
                     NotifyPropertyChanged("XML_Cely_nazov_isvs");
                 }
@@ -183,7 +183,7 @@ namespace dalrenix.Nases.UPVS.Forms
             {
                 if (_thumbprint_ziad != value)
                 {
-                    _thumbprint_ziad = dalrenix.Extensions.StringExtensions.CRLF_To_LF(value);
+                    _thumbprint_ziad = PELROTIX.TypeExtensions.StringExtensions.CRLF_To_LF(value);
                     NotifyPropertyChanged("Thumbprint_ziad");
                     NotifyPropertyChanged("XML_Thumbprint_ziad");
                 }
@@ -221,7 +221,7 @@ namespace dalrenix.Nases.UPVS.Forms
             {
                 if (_subject_ziad != value)
                 {
-                    _subject_ziad = dalrenix.Extensions.StringExtensions.CRLF_To_LF(value);
+                    _subject_ziad = PELROTIX.TypeExtensions.StringExtensions.CRLF_To_LF(value);
                     NotifyPropertyChanged("Subject_ziad");
                     NotifyPropertyChanged("XML_Subject_ziad");
                 }
@@ -253,7 +253,7 @@ namespace dalrenix.Nases.UPVS.Forms
             {
                 if (_poznamka != value)
                 {
-                    _poznamka = dalrenix.Extensions.StringExtensions.CRLF_To_LF(value);
+                    _poznamka = PELROTIX.TypeExtensions.StringExtensions.CRLF_To_LF(value);
                     NotifyPropertyChanged("Poznamka");
                     NotifyPropertyChanged("XML_Poznamka");
                 }

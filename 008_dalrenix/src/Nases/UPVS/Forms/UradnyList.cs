@@ -411,7 +411,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                var resultPath = dalrenix.Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                var resultPath = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 
                 switch (resultPath.NextXmlElementName)
                 {

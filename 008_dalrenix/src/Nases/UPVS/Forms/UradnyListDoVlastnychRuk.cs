@@ -3,7 +3,7 @@ using PELROTIX.Core.ClassStructure.PropertyDefinitions;
 using dalrenix.ResponseHandling;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using System.Collections.Generic;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using System;
 using System.IO;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
@@ -431,7 +431,7 @@ namespace dalrenix.Nases.UPVS.Forms {
       try {
         // The path is split at its first element. For example, "Sender/X" goes to Sender with the
         // remaining path "X".
-        SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+        XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
         switch (splitPath.NextXmlElementName) {
           case n_Sender:
             Sender.SetFieldValue(splitPath.XmlValuePath, value);

@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
 using dalrenix.ResponseHandling;
 using dalrenix.Nases.UPVS.Forms.FormBase;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using System;
 using System.IO;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
@@ -28,7 +28,7 @@ namespace dalrenix.Nases.UPVS.Forms {
       try {
         // The first path segment picks the child element. The rest of the path goes to that
         // child's own SetFieldValue.
-        SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+        XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
         switch (splitPath.NextXmlElementName) {
           case n_Sender:
             Sender.SetFieldValue(splitPath.XmlValuePath, value);

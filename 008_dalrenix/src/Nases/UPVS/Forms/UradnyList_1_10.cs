@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 using dalrenix.ResponseHandling;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Nases.UPVS.Forms
 {

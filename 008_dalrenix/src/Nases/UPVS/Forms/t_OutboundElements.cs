@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 
 
 
-using dalrenix.Extensions; // String extensions
+using PELROTIX.TypeExtensions; // String extensions
 
 using dalrenix.General; // NotifyBase
 
@@ -308,7 +308,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath sPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sPath = xmlValuePath.SplitXmlValuePath();
 
                 switch (sPath.NextXmlElementName)
                 {
@@ -619,7 +619,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath sPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sPath = xmlValuePath.SplitXmlValuePath();
 
                 switch (sPath.NextXmlElementName)
                 {
@@ -883,7 +883,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath sPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sPath = xmlValuePath.SplitXmlValuePath();
 
                 switch (sPath.NextXmlElementName)
                 {
@@ -971,7 +971,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath sPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sPath = xmlValuePath.SplitXmlValuePath();
 
                 // The whole remaining path is passed on, so deeper levels resolve their own next
                 // element and report their own unknown names.
@@ -1091,7 +1091,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath sPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sPath = xmlValuePath.SplitXmlValuePath();
 
                 // Unknown child names throw. Label and info paths are rejected here because this
                 // variant has no such fields.
@@ -1259,7 +1259,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath sPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sPath = xmlValuePath.SplitXmlValuePath();
 
                 switch (sPath.NextXmlElementName)
                 {
@@ -1337,7 +1337,7 @@ namespace dalrenix.Nases.UPVS.Forms
         {
             try
             {
-                SplitPath sPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sPath = xmlValuePath.SplitXmlValuePath();
 
                 // Only Affix is accepted below Title. The remaining path goes to
                 // Affix.SetFieldValue, which resolves it further.

@@ -50,10 +50,12 @@ namespace dalrenix.Nases.UPVS.Messages
             List.Clear();
         }
 
-        public IEnumerator GetEnumerator()
+        public IEnumerator<Object> GetEnumerator()
         {
             return List.GetEnumerator();
         }
+
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
     }
 }

@@ -1,4 +1,4 @@
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using System.Xml;
 using System.Xml.Serialization;
 

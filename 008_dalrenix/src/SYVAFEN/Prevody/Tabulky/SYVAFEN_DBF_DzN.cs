@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Data;
 using System.Data.SqlClient;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.SYVAFEN.Prevody.Tabulky
 {

@@ -2,7 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Collections.ObjectModel;
 using dalrenix.Fenrevia.Sql;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.SYVAFEN.Prevody.Tabulky
 {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 using dalrenix.Fenrevia.Sql;
 

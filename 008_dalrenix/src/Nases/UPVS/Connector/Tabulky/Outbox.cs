@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 
 using System.Linq;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Nases.UPVS.Connector.Tabulky
 {

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using dalrenix.Fenrevia.Sql;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Nases.UPVS.Connector.Tabulky
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using dalrenix;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
 
 

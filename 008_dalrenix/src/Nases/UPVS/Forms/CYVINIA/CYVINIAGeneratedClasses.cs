@@ -3,7 +3,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
     using System.Xml.Serialization;
     using System;
     using System.Data.OleDb;
-    using dalrenix.Extensions;
+    using PELROTIX.TypeExtensions;
     using System.Windows;
     using System.Xml;
     using dalrenix.General;

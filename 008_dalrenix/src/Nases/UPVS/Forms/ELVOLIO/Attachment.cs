@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using dalrenix.General;
 using PELROTIX.Core.ClassStructure;
 using System;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Nases.UPVS.Forms;
 
 
@@ -156,7 +156,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 			{
 				// The path's next element name picks the member; nested paths are not followed
 				// because both members are plain strings.
-				SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+				XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
 				
 				switch (splitPath.NextXmlElementName)
 				{

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using dalrenix.General;
 using PELROTIX.Core.ClassStructure;
 using System;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Nases.UPVS.Forms;
 
 
@@ -151,7 +151,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 		{
 			try
 			{
-				SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+				XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
 				
 				switch (splitPath.NextXmlElementName)
 				{

@@ -5,7 +5,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 	using System.Collections.Generic;
 	using dalrenix.General;
 	using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-	using dalrenix.Extensions;
+	using PELROTIX.TypeExtensions;
 	
 	/// <summary>
 	/// Name of a corporate body, written in the order full name, organization unit, suffix.
@@ -162,7 +162,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 		{
 			try
 			{
-				SplitPath splittedPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+				XmlSplitPath splittedPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 				// Only these three names are accepted; any other element name throws with the
 				// current and requested element names.
 				if ((splittedPath.NextXmlElementName == CorporateBody.n_CorporateBodyFullName))

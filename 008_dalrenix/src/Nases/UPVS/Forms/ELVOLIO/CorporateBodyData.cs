@@ -5,7 +5,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 	using System.Collections.Generic;
 	using dalrenix.General;
 	using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-	using dalrenix.Extensions;
+	using PELROTIX.TypeExtensions;
 	
 	/// <summary>
 	/// Wrapper holding the person data for a corporate body.
@@ -80,7 +80,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 		{
 			try
 			{
-				SplitPath splittedPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+				XmlSplitPath splittedPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 				// The rest of the path is handed to the nested object, which creates it if needed.
 				if ((splittedPath.NextXmlElementName == CorporateBodyData.n_PersonData))
 				{

@@ -5,7 +5,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 	using System.Collections.Generic;
 	using dalrenix.General;
 	using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-	using dalrenix.Extensions;
+	using PELROTIX.TypeExtensions;
 	
 	/// <summary>
 	/// Delivery address, here only a postal code.
@@ -77,7 +77,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 		{
 			try
 			{
-				SplitPath splittedPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+				XmlSplitPath splittedPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 				// Any other element name throws; a value that is not a string fails the cast.
 				if ((splittedPath.NextXmlElementName == DeliveryAddress.n_PostalCode))
 				{

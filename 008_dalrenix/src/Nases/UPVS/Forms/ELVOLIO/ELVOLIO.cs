@@ -150,7 +150,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         {
             try
             {
-                Extensions.SplitPath split = Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath split = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (split.NextXmlElementName)
                 {
                     case n_OfficialDocumentType:
@@ -281,7 +281,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         {
             try
             {
-                Extensions.SplitPath split = Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath split = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (split.NextXmlElementName)
                 {
                     case n_CorporateBody:
@@ -406,7 +406,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         {
             try
             {
-                Extensions.SplitPath split = Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath split = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (split.NextXmlElementName)
                 {
                     case n_PhysicalPerson:
@@ -645,7 +645,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         {
             try
             {
-                Extensions.SplitPath split = Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath split = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (split.NextXmlElementName)
                 {
                     case n_CorporateBody:
@@ -744,7 +744,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         {
             try
             {
-                Extensions.SplitPath split = Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath split = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (split.NextXmlElementName)
                 {
                     case n_PhysicalPerson:
@@ -950,7 +950,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         {
             try
             {
-                Extensions.SplitPath split = Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath split = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (split.NextXmlElementName)
                 {
                     case n_GivenName:

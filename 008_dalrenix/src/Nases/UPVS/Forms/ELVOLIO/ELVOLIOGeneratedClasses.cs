@@ -3,7 +3,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
     using System.Xml.Serialization;
     using System;
     using System.Data.OleDb;
-    using dalrenix.Extensions;
+    using PELROTIX.TypeExtensions;
     using System.Windows;
     using System.Xml;
     using dalrenix.General;
@@ -266,7 +266,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         {
             try
             {
-                SplitPath splited = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath splited = xmlValuePath.SplitXmlValuePath();
                 switch (splited.NextXmlElementName)
                 {
                     // A direct cast: a non-string value throws InvalidCastException, while a null
@@ -392,7 +392,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         {
             try
             {
-                SplitPath splited = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath splited = xmlValuePath.SplitXmlValuePath();
                 switch (splited.NextXmlElementName)
                 {
                     // Hands the remainder of the path to the code-list type, which resolves the

@@ -5,7 +5,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 	using System.Collections.Generic;
 	using dalrenix.General;
 	using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-	using dalrenix.Extensions;
+	using PELROTIX.TypeExtensions;
 	
 	/// <summary>
 	/// Web and email addresses, serialized in that order.
@@ -116,7 +116,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 		{
 			try
 			{
-				SplitPath splittedPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+				XmlSplitPath splittedPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 				// Each element name maps to its setter; an unknown name throws.
 				if ((splittedPath.NextXmlElementName == ElectronicAddress.n_InternetAddress))
 				{

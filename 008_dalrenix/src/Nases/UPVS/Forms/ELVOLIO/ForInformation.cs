@@ -5,7 +5,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 	using System.Collections.Generic;
 	using dalrenix.General;
 	using PELROTIX.Core.ClassStructure.PropertyDefinitions;
-	using dalrenix.Extensions;
+	using PELROTIX.TypeExtensions;
 	
 	/// <summary>
 	/// Recipient who receives the form for information.
@@ -78,7 +78,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 		{
 			try
 			{
-				SplitPath splittedPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+				XmlSplitPath splittedPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 				// Only ForInformationRecipient can be set by path.
 				if ((splittedPath.NextXmlElementName == ForInformation.n_ForInformationRecipient))
 				{

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Web;
 
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 
 namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
@@ -217,7 +217,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 			{
 				// získame si environment pre prechádzanie štruktúry
 
-				SplitPath valuePathItem = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+				XmlSplitPath valuePathItem = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 				// Only the next element name of the path is used; plain string fields end the path
 				// here.
 				switch (valuePathItem.NextXmlElementName)

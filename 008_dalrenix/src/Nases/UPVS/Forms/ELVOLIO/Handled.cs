@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Web;
 
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 
 
@@ -433,7 +433,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 			{
 				// získame si environment pre prechádzanie štruktúry
 
-				SplitPath valuePathItem = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+				XmlSplitPath valuePathItem = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 				switch (valuePathItem.NextXmlElementName)
 				{
 					// ***************************************************************************
@@ -651,7 +651,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 			{
 				// získame si environment pre prechádzanie štruktúry
 
-				SplitPath valuePathItem = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+				XmlSplitPath valuePathItem = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 				switch (valuePathItem.NextXmlElementName)
 				{
 					// ***************************************************************************

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Web;
 
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 
 
@@ -168,7 +168,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 			try
 			{
 				// získame si environment pre prechádzanie štruktúry
-				SplitPath valuePathItem = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+				XmlSplitPath valuePathItem = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 				switch (valuePathItem.NextXmlElementName)
 				{
 					// ***************************************************************************

@@ -78,7 +78,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO {
         /// </summary>
         public void SetFieldValue(string xmlValuePath, object value) {
             try {
-                dalrenix.Extensions.SplitPath xmlPath = dalrenix.Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath xmlPath = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 if (xmlPath.NextXmlElementName == n_FormattedName) {
                     // The cast throws InvalidCastException for a non-string value; null passes
                     // through and reads back as "".

@@ -235,7 +235,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO {
 
         public void SetFieldValue(string xmlValuePath, object value) {
             try {
-                dalrenix.Extensions.SplitPath xmlPath = dalrenix.Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath xmlPath = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 // Composite children get the rest of the path via XmlValuePath; plain strings are
                 // assigned directly, so a path like StreetName/x is not rejected.
                 switch (xmlPath.NextXmlElementName) {

@@ -193,7 +193,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO {
 
         public void SetFieldValue(string xmlValuePath, object value) {
             try {
-                dalrenix.Extensions.SplitPath xmlPath = dalrenix.Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath xmlPath = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 // Any name outside the five known fields, including Country, throws the Slovak
                 // "does not contain element" message.
                 switch (xmlPath.NextXmlElementName) {

@@ -100,7 +100,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO {
 
         public void SetFieldValue(string xmlValuePath, object value) {
             try {
-                dalrenix.Extensions.SplitPath xmlPath = dalrenix.Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath xmlPath = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (xmlPath.NextXmlElementName) {
                     // The remainder of the path is handed to PersonName, which resolves its own
                     // children.

@@ -104,7 +104,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO {
 
         public void SetFieldValue(string xmlValuePath, object value) {
             try {
-                dalrenix.Extensions.SplitPath xmlPath = dalrenix.Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath xmlPath = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (xmlPath.NextXmlElementName) {
                     // Delegates the rest of the path; PersonNameFormatted accepts only
                     // FormattedName and throws otherwise.

@@ -66,7 +66,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO {
 
         public void SetFieldValue(string xmlValuePath, object value) {
             try {
-                dalrenix.Extensions.SplitPath xmlPath = dalrenix.Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath xmlPath = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 // Only PersonData is accepted as the next element; anything else throws.
                 if (xmlPath.NextXmlElementName == n_PersonData) {
                     this.PersonData.SetFieldValue(xmlPath.XmlValuePath, value);

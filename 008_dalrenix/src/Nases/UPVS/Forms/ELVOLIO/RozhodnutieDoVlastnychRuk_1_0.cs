@@ -1,4 +1,4 @@
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.Nases.UPVS.Forms.Interfaces;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.ResponseHandling;
 using System.Xml.Serialization;
 using PELROTIX.Core;
@@ -376,7 +376,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
             {
                 // Splits off the next segment. XmlValuePath keeps the remainder that is passed
                 // down to the child.
-                SplitPath sp = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sp = xmlValuePath.SplitXmlValuePath();
                 switch (sp.NextXmlElementName)
                 {
                     case n_Sender:
@@ -675,7 +675,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         {
             try
             {
-                SplitPath sp = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sp = xmlValuePath.SplitXmlValuePath();
                 switch (sp.NextXmlElementName)
                 {
                     case n_CorporateBodyData:
@@ -812,7 +812,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         {
             try
             {
-                SplitPath sp = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sp = xmlValuePath.SplitXmlValuePath();
                 switch (sp.NextXmlElementName)
                 {
                     case n_SeparatorNumberVal:
@@ -948,7 +948,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
             {
                 // Only TelephoneType and Number are valid next segments. Any other name throws,
                 // naming this element and the unknown child.
-                SplitPath sp = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sp = xmlValuePath.SplitXmlValuePath();
                 switch (sp.NextXmlElementName)
                 {
                     case n_TelephoneType:
@@ -1038,7 +1038,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         {
             try
             {
-                SplitPath sp = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sp = xmlValuePath.SplitXmlValuePath();
                 switch (sp.NextXmlElementName)
                 {
                     case n_Affix:

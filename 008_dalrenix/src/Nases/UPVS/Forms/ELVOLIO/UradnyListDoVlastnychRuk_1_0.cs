@@ -4,7 +4,7 @@ using System.IO;
 using System.Windows;
 using System.Xml;
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
@@ -76,7 +76,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
             {
                 // The path is split into the next element name and the remaining path. The
                 // remaining path is handed down to the child that owns the field.
-                SplitPath xmlPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath xmlPath = xmlValuePath.SplitXmlValuePath();
 
                 // Only single-object children take a path. The list parts are matched so they do
                 // not reach the default branch, but their cases do nothing, so a path into a list

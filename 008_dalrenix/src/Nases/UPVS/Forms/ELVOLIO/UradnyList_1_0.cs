@@ -7,7 +7,7 @@ using PELROTIX.Core.ClassStructure.PropertyDefinitions;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.ResponseHandling;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 {
@@ -602,7 +602,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
             {
                 // For example, "Sender/Name" gives NextXmlElementName "Sender" and passes "Name"
                 // to Sender.SetFieldValue.
-                SplitPath sp = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath sp = xmlValuePath.SplitXmlValuePath();
 	            switch (sp.NextXmlElementName)
 	            {
                    #region Z1I201IEI201I201IEI201I201IEI201

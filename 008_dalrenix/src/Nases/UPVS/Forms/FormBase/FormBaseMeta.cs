@@ -11,7 +11,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
 using dalrenix.Nases.UPVS.Forms.Interfaces;
 using dalrenix.PDFFO;

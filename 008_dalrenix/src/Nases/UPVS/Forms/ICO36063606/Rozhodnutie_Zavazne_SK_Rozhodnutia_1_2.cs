@@ -48,7 +48,7 @@ namespace dalrenix.Nases.UPVS.Forms.ICO36063606
         {
             try
             {
-                var splitted = dalrenix.Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                var splitted = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 throw new System.Exception(string.Format("Element \"{0}\" neobsahuje element \"{1}\".", splitted.CurrentXmlElementName, splitted.NextXmlElementName));
             }
             catch (System.Exception ex)

@@ -3,7 +3,7 @@ using System.IO;
 using System.Xml;
 
 using dalrenix.Nases.UPVS.Messages.Forms;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Nases.UPVS.Messages.Parser
 {

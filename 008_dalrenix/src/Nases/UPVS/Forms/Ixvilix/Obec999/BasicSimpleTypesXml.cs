@@ -4,7 +4,7 @@ using System.Windows;
 using System.Xml;
 using dalrenix.General;
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 {

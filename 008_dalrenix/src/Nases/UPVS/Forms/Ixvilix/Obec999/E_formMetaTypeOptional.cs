@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using dalrenix.General;
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 
 namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 {

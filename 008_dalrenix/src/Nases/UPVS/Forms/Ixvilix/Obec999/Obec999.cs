@@ -1007,7 +1007,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 			// rest of the path, and plain fields take value directly.
 			try
 			{
-				dalrenix.Extensions.SplitPath split = dalrenix.Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+				PELROTIX.TypeExtensions.XmlSplitPath split = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 				switch (split.NextXmlElementName)
 				{
 					case n_TypOsoby:
@@ -1368,7 +1368,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 		{
 			try
 			{
-				dalrenix.Extensions.SplitPath split = dalrenix.Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+				PELROTIX.TypeExtensions.XmlSplitPath split = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 				// Order in XML comes from the Order values on the XML_ properties, not from this
 				// switch.
 				switch (split.NextXmlElementName)

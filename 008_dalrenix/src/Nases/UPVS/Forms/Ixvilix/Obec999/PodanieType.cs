@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using dalrenix;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
 
 
@@ -564,7 +564,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 			{
 				// Only the first element name of the path selects the field. Any deeper path
 				// segments are not used here.
-				SplitPath path = xmlValuePath.SplitXmlValuePath();
+				XmlSplitPath path = xmlValuePath.SplitXmlValuePath();
 
 				switch (path.NextXmlElementName)
 				{

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using dalrenix;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
 
 
@@ -496,7 +496,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 		{
 			try
 			{
-				SplitPath path = xmlValuePath.SplitXmlValuePath();
+				XmlSplitPath path = xmlValuePath.SplitXmlValuePath();
 
 				switch (path.NextXmlElementName)
 				{

@@ -4,7 +4,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
     using System.Xml;
     using System.Xml.Serialization;
     using dalrenix.General;
-    using dalrenix.Extensions;
+    using PELROTIX.TypeExtensions;
 
     /// <summary>Typ technické dátum pripojeného rozsudku</summary>
     public class AdjudgementTechnicalData : NotifyBase
@@ -147,7 +147,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_AdjudgementType:
@@ -283,7 +283,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_AttachmentInfo:
@@ -411,7 +411,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_CodelistCode:
@@ -533,7 +533,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_CodelistCode:
@@ -655,7 +655,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_NonCodelistData:
@@ -776,7 +776,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_ItemCode:
@@ -856,7 +856,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_Codelist:
@@ -931,7 +931,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_Codelist:
@@ -1061,7 +1061,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_Text:
@@ -1218,7 +1218,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_CorporateBodyFullName:
@@ -1375,7 +1375,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_CorporateBodyFullName:
@@ -1458,7 +1458,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_PersonData:
@@ -1539,7 +1539,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                XmlSplitPath splitPath = ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_PersonData:

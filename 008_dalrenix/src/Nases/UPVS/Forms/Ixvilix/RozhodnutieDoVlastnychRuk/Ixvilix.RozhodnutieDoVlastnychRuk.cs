@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
 using dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk;
 
@@ -699,7 +699,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath p = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath p = xmlValuePath.SplitXmlValuePath();
                 switch (p.NextXmlElementName)
                 {
                     case n_FileReference:
@@ -906,7 +906,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath p = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath p = xmlValuePath.SplitXmlValuePath();
                 switch (p.NextXmlElementName)
                 {
                     case n_CorporateBody:
@@ -1066,7 +1066,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                SplitPath p = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath p = xmlValuePath.SplitXmlValuePath();
                 switch (p.NextXmlElementName)
                 {
                     case n_CorporateBody:

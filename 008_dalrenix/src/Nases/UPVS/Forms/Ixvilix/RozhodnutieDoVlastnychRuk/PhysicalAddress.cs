@@ -367,7 +367,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
             {
                 // The path is split into the element to handle here and the rest, which is passed
                 // on to the child object.
-                Extensions.SplitPath resp = Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                PELROTIX.TypeExtensions.XmlSplitPath resp = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
                 switch (resp.NextXmlElementName)
                 {
                     case n_Country:

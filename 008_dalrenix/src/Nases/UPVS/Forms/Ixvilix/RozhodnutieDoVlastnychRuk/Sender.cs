@@ -65,7 +65,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
         {
             try
             {
-                var splitted = Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+                var splitted = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 
                 if (splitted.NextXmlElementName == n_CorporateBodyData)
                 {

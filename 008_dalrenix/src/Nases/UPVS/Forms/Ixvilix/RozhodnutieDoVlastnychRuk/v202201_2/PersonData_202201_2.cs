@@ -145,7 +145,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk.v202201_2
 		{
 			try
 			{
-				var splitPath = dalrenix.Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+				var splitPath = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 				switch (splitPath.NextXmlElementName)
 				{
 					// ID has no path case and throws here. It can only be set through the

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.General;
 using dalrenix.Nases.UPVS.Forms.FormBase;
 using dalrenix.Nases.UPVS.Forms.ELVOLIO;
@@ -113,7 +113,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk.v202201_2
             {
                 // The remainder of the path after the first element is passed down in
                 // splitPath.XmlValuePath.
-                SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
                 switch (splitPath.NextXmlElementName)
                 {
                     case n_Sender:
@@ -437,7 +437,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk.v202201_2
         {
             try
             {
-                SplitPath splitPath = xmlValuePath.SplitXmlValuePath();
+                XmlSplitPath splitPath = xmlValuePath.SplitXmlValuePath();
                 // The sender supports only CorporateBodyData; any other element throws to the
                 // caller, and that error becomes the Response in the form's SetFieldValue.
                 if (splitPath.NextXmlElementName == n_CorporateBodyData)

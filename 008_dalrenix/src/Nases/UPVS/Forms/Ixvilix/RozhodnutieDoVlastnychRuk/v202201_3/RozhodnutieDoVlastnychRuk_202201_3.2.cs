@@ -21,7 +21,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk.v202201_3
 		{
 			try
 			{
-				var splitPath = dalrenix.Extensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
+				var splitPath = PELROTIX.TypeExtensions.ArrayExtensions.SplitXmlValuePath(xmlValuePath);
 				switch (splitPath.NextXmlElementName)
 				{
 					case n_Sender:

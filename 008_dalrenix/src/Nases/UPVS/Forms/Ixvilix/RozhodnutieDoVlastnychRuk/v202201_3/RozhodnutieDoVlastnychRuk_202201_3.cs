@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using dalrenix.Nases.UPVS.Forms.ELVOLIO;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk.v202201_3
 {
 // The ELVOLIO author, as the .2.cs half names it; without this the enclosing Ixvilix.CreatorPerson would bind.

@@ -1,0 +1,132 @@
+using System;
+using System.Globalization;
+using System.Threading;
+using dalrenix.Fenrevia.DaP;
+using dalrenix.Fenrevia.DaP.Triedy;
+using PrihlasovacieUdaje = dalrenix.Fenrevia.Sql.PrihlasovacieUdaje;
+using PELROTIX.Model;
+using PELROTIX.Model.Definitions.DaP.Tables;
+using PELROTIX.SQL.MSSQL;
+using Xunit;
+
+namespace PELROTIX.Tests.Dalrenix
+{
+    /// <summary>
+    /// 008's database jobs set PrihlasovacieUdaje (the default connector of 008): they run alone, on one SQL Server stand-in.
+    /// </summary>
+    [CollectionDefinition("Dalrenix008", DisableParallelization = true)]
+    public class Dalrenix008Collection : ICollectionFixture<SqlStandIn> { }
+
+    /// <summary>
+    /// The databases of one test class on the stand-in, registered with 008's login data (PrihlasovacieUdaje), which
+    /// is also the default connector of the model tables.
+    /// </summary>
+    internal static class DalrenixDb
+    {
+        public static void Use(SqlStandIn server, string nordavan, string dap)
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("sk-SK");
+            PrihlasovacieUdaje login = PrihlasovacieUdaje.Instance;
+            login.LoginInfo.Server = server.Server;
+            login.LoginInfo.UserName = "tl";
+            login.LoginInfo.UserPwd = "x";
+            login.LoginInfo.AdminName = "sa";
+            login.LoginInfo.AdminPwd = "x";
+            foreach (string group in new[] { "Nordavan", DaP.UhradaInternaDD })
+            {
+                if (PrihlasovacieUdaje.Databazy.Obsahuje(group))
+                    PrihlasovacieUdaje.Databazy.Odstran(group);
+            }
+            PrihlasovacieUdaje.Databazy.Pridaj("Nordavan", nordavan);
+            PrihlasovacieUdaje.Databazy.Pridaj(DaP.UhradaInternaDD, dap);
+            Connector.DefaultConnector = login;
+        }
+    }
+
+    /// <summary>
+    /// DaP interest: the rate rules and the interest on a deferred amount worked out from the instalments and payments in
+    /// the database.
+    /// </summary>
+    [Collection("Dalrenix008")]
+    public class DaPInterestTests
+    {
+        private readonly SqlStandIn server;
+        private readonly string dap;
+
+        public DaPInterestTests(SqlStandIn server)
+        {
+            this.server = server;
+            dap = server.CreateDatabase("DaP");
+            DalrenixDb.Use(server, server.CreateDatabase("Nordavan"), dap);
+            ModelDataTable.Create<cispristup>();
+            ModelDataTable.Create<SPLATKY>();
+            ModelDataTable.Create<SAMO>();
+            ModelDataTable.Create<NEDOPL>();
+        }
+
+        [Fact]
+        public void LateInterestRate_IsFourTimesTheECBRate_AtLeastFifteen()
+        {
+            // ECB 4.00 % on 1 July 2023: 16 % is used.
+            var high = DaP.Instance.Urok_VratSazdbu(DaP.UrokDruh.Omeskanie, new DateTime(2023, 7, 1));
+            Assert.Equal(4.00m, high.SadzbaPovodna);
+            Assert.Equal(16.00m, high.SadzbaVypoctu);
+            // ECB 0.05 % in 2015: the floor of 15 % applies, and the base shown is a quarter of it.
+            var low = DaP.Instance.Urok_VratSazdbu(DaP.UrokDruh.Omeskanie, new DateTime(2015, 6, 1));
+            Assert.Equal(15.00m, low.SadzbaVypoctu);
+            Assert.Equal(3.75m, low.Sadzba);
+            Assert.Equal(0.05m, low.SadzbaPovodna);
+        }
+
+        [Fact]
+        public void DeferredAmount_InterestRunsFromTheDeferralToThePayment()
+        {
+            new SAMO { rok = "2025" }.Insert();
+            new SPLATKY { A_ROK = "2025", KS = "02", RODCIS = 123, POV_RODCIS = 1, DATSPL1 = "30.06.2025", SPL1 = 1000.00m }.Insert();
+            server.Execute(dap, "CREATE TABLE [dbo].[uhrady2025] ([ID] varchar(24), [SUMA] decimal(12,2), [DATUHR] varchar(10), [DATPREV] varchar(10), [kspopl] varchar(2), [RODCIS] int, [RODCIS1] int, [DRUH] varchar(1))");
+            server.Execute(dap, "INSERT INTO [dbo].[uhrady2025] VALUES ('30/04/2025', 1000.00, '30.04.2025', '30.04.2025', '02', 123, 1, '6')");
+
+            Urok urok = DaP.Instance.Urok_Vypocitaj(DaP.UrokDruh.OdlozenaSuma, 2025, "02", null, 123, 1, "31.12.2025", 2025, "31.03.2025", false);
+
+            UrokPolozka polozka = Assert.Single(urok.Polozky);
+            Assert.Equal(1000.00m, polozka.SumaSplatky);
+            // From the day after the deferral (1 April) to the payment (30 April): 30 days at AntiMon 2.71 % + 1 point.
+            Assert.Equal(30, polozka.DniOmeskania);
+            Assert.Equal(3.71m, polozka.VSadzba);
+            Assert.Equal(3.05m, urok.Suma);
+        }
+
+        [Fact]
+        public void DeferredAmount_WithoutTheDeferralDate_IsRefused()
+        {
+            new SPLATKY { A_ROK = "2024", KS = "02", RODCIS = 7, POV_RODCIS = 1, DATSPL1 = "30.06.2024", SPL1 = 10.00m }.Insert();
+
+            Exception ex = Assert.Throws<Exception>(() => DaP.Instance.Urok_Vypocitaj(DaP.UrokDruh.OdlozenaSuma, 2024, "02", null, 7, 1, "31.12.2024", 2024, "", false));
+            Assert.Contains("odložením", ex.Message);
+        }
+    }
+
+    /// <summary>
+    /// DaP numbering of additional assessment decisions (DOVPREDPIS rodcis1): one past the highest of the taxpayer.
+    /// </summary>
+    [Collection("Dalrenix008")]
+    public class DaPDecisionNumberTests
+    {
+        public DaPDecisionNumberTests(SqlStandIn server)
+        {
+            DalrenixDb.Use(server, server.CreateDatabase("Nordavan"), server.CreateDatabase("DaP"));
+            ModelDataTable.Create<DOVPREDPIS>();
+        }
+
+        [Fact]
+        public void NextAdditionalAssessmentNumber_FollowsTheHighestOfTheTaxpayer()
+        {
+            Assert.Equal(1, DaP.Instance.DOVPREDPIS_VratNasledujuceRodcis1("2025", "02", 55));
+
+            new DOVPREDPIS { A_ROK = "2025", KS = "02", RODCIS = 55, rodcis1 = 4, tmst = "a", PRAV = "1" }.Insert();
+            new DOVPREDPIS { A_ROK = "2025", KS = "02", RODCIS = 56, rodcis1 = 9, tmst = "b", PRAV = "2" }.Insert();
+
+            Assert.Equal(5, DaP.Instance.DOVPREDPIS_VratNasledujuceRodcis1("2025", "02", 55));
+        }
+    }
+}
