@@ -68,7 +68,7 @@ namespace dalrenix.PDFCreator
 
                 object sFile = path;  // plny nazov  a cesta k dokumentu
                 object oTrue = true;
-                oApp = new Microsoft.Office.Interop.Word.Application();
+                oApp = new global::Microsoft.Office.Interop.Word.Application();
                 oDocs = oApp.Documents;
                 oApp.Visible = false;
                 // The third argument is true, so the source document is opened read-only.

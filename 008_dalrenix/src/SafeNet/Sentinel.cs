@@ -5,6 +5,7 @@ using dalrenix.Cryptography;
 using dalrenix.SafeNet.HASP;
 using dalrenix.SafeNetLicenceGenerator;
 using System.Text;
+using Hash = PELROTIX.Core.Cryptography.Hash;
 
 namespace dalrenix.SafeNet
 {
@@ -911,7 +912,7 @@ namespace dalrenix.SafeNet
                 // that order; changing the order or encoding makes stored hashes stop matching.
                 string hashString = string.Format("{0}{1}{2}{3}", id, Keys.StaticKey, pin, System.Text.Encoding.UTF8.GetString(dynamicKey));
                 // SHA-512 gives 64 bytes, matching KeyHashLength.
-                return Hash.Instance.GetHash(System.Text.Encoding.UTF8.GetBytes(hashString), Hash.HashAlg.SHA2_512);
+                return Hash.GetHash(Hash.HashAlg.SHA2_512, System.Text.Encoding.UTF8.GetBytes(hashString));
             }
             catch
             {
@@ -934,7 +935,7 @@ namespace dalrenix.SafeNet
                 //konvertuje a vytvorí string dátumu a času
                 hashString = aktualnycas.ToString("yyyyMMddhhmmssfff");
                 // SHA-256 gives 32 bytes, matching DynamicKeyLength.
-                return Hash.Instance.GetHash(System.Text.Encoding.UTF8.GetBytes(hashString), Hash.HashAlg.SHA2_256);
+                return Hash.GetHash(Hash.HashAlg.SHA2_256, System.Text.Encoding.UTF8.GetBytes(hashString));
             }
             catch
             {

@@ -30,6 +30,11 @@ namespace Microsoft.Office.Interop.Word
     {
         public Application Application => (Application)this;
         public void Quit(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument) => Application.Quit(SaveChanges, ref OriginalFormat, ref RouteDocument);
+        /// <summary>No printer here: nothing is printed.</summary>
+        public void PrintOut(ref object Background, ref object Append, ref object Range, ref object OutputFileName, ref object From, ref object To,
+            ref object Item, ref object Copies, ref object Pages, ref object PageType, ref object PrintToFile, ref object Collate, ref object FileName,
+            ref object ActivePrinterMacGX, ref object ManualDuplexPrint, ref object PrintZoomColumn, ref object PrintZoomRow,
+            ref object PrintZoomPaperWidth, ref object PrintZoomPaperHeight) { }
     }
 
     public class Application : _Application
@@ -68,6 +73,14 @@ namespace Microsoft.Office.Interop.Word
             Items.Add(document);
             return document;
         }
+
+        /// <summary>The form with every argument by ref (the older interop assemblies').</summary>
+        public Document Open(ref object FileName, ref object ConfirmConversions, ref object ReadOnly, ref object AddToRecentFiles, ref object PasswordDocument,
+            ref object PasswordTemplate, ref object Revert, ref object WritePasswordDocument, ref object WritePasswordTemplate, ref object Format,
+            ref object Encoding, ref object Visible, ref object OpenAndRepair, ref object DocumentDirection, ref object NoEncodingDialog, ref object XMLTransform)
+            => Open(FileName, ref ConfirmConversions, ReadOnly, ref AddToRecentFiles, ref PasswordDocument, ref PasswordTemplate, ref Revert,
+                ref WritePasswordDocument, ref WritePasswordTemplate, ref Format, ref Encoding, Visible, ref OpenAndRepair, ref DocumentDirection,
+                ref NoEncodingDialog, ref XMLTransform);
 
         /// <summary>The form with plain arguments (C# lets COM callers leave out ref).</summary>
         public Document Open(object FileName, object ConfirmConversions, object ReadOnly, object AddToRecentFiles, object PasswordDocument,
