@@ -15,19 +15,15 @@ using dalrenix.General;
 using dalrenix.ResponseHandling;
 using dalrenix.Microsoft.Windows;
 using dalrenix.Cryptography;
-using dalrenix.Extensions;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia;
 using dalrenix.Fenrevia.Dms.Triedy;
 using dalrenix.Fenrevia.Registratura.Tabulky;
 using dalrenix.Fenrevia.MELTENEX;
 using dalrenix.Fenrevia.Sql;
 using dalrenix.Fenrevia.Tabulky;
-using dalrenix.Fenrevia.AppLock;
 using PayBySquareTextGenerator;
 
-using RBTeam.Common.CRS.WS;
-using RBTeam.Common.CRS.WS.ObecnyAgenda;
-using RBTeam.Common.CSV;
 
 namespace dalrenix.Telrera
 {
@@ -1151,7 +1147,7 @@ namespace dalrenix.Telrera
 			{
 				string message = TryGetWebExceptionMessage(webExc);
 
-				res1 = new Response(1, message);
+				res1 = new Response(1, message, null);
 			}
 			catch(Exception error)
 			{
@@ -1171,12 +1167,12 @@ namespace dalrenix.Telrera
 				{
 					if (!CheckIsProcessRunning())
 					{
-						res1 = new Response(4041, "Program Podpisuj nie je spustený.");
+						res1 = new Response(4041, "Program Podpisuj nie je spustený.", null);
 					}
 				}
 				catch (Exception exc)
 				{
-					res1 = new Response(5001, exc.Message);
+					res1 = new Response(5001, exc.Message, null);
 				}
 				
 				Konzola.WriteLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(Sign)+"()", res1.ErrorMessage);
@@ -1330,7 +1326,7 @@ namespace dalrenix.Telrera
 			{
 				string message = TryGetWebExceptionMessage(webExc);
 
-				res1 = new Response(1, message);
+				res1 = new Response(1, message, null);
 			}
 			catch(Exception error)
 			{
@@ -1343,7 +1339,7 @@ namespace dalrenix.Telrera
 			{
 				if (!CheckIsProcessRunning())
 				{
-					res1 = new Response(4041, "Program Podpisuj bol ukončený.");
+					res1 = new Response(4041, "Program Podpisuj bol ukončený.", null);
 				}
 				
 				Konzola.WriteLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(AddAuthorizationClause)+"()", res1.ErrorMessage);
@@ -1495,7 +1491,7 @@ namespace dalrenix.Telrera
 			{
 				string message = TryGetWebExceptionMessage(webExc);
 
-				res1 = new Response(1, message);
+				res1 = new Response(1, message, null);
 			}
 			catch(Exception error)
 			{
@@ -1508,7 +1504,7 @@ namespace dalrenix.Telrera
 			{
 				if (!CheckIsProcessRunning())
 				{
-					res1 = new Response(4041, "Program Podpisuj bol ukončený.");
+					res1 = new Response(4041, "Program Podpisuj bol ukončený.", null);
 				}				
 				
 				Konzola.WriteLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(GetQualifiedConversionP2E)+"()", res1.ErrorMessage);
@@ -1655,7 +1651,7 @@ namespace dalrenix.Telrera
 			{
 				string message = TryGetWebExceptionMessage(webExc);
 
-				res1 = new Response(1, message);
+				res1 = new Response(1, message, null);
 			}
 			catch(Exception error)
 			{
@@ -1668,7 +1664,7 @@ namespace dalrenix.Telrera
 			{
 				if (!CheckIsProcessRunning())
 				{
-					res1 = new Response(4041, "Program Podpisuj bol ukončený.");
+					res1 = new Response(4041, "Program Podpisuj bol ukončený.", null);
 				}				
 				
 				Konzola.WriteLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(GetQualifiedConversionE2P)+"()", res1.ErrorMessage);
