@@ -468,7 +468,7 @@ namespace dalrenix.BRARATRA.ESONA
                         // makes it fall through to the exception path.
                         if (response.Result.ResultDescription == "Neexistujuci subjekt")
                         {
-                            return new ResponseHandling.Response(40401, response.Result.ResultDescription);
+                            return new ResponseHandling.Response(40401, response.Result.ResultDescription, null);
                         }
                         else
                         {
@@ -529,7 +529,7 @@ namespace dalrenix.BRARATRA.ESONA
                     {
                         if (response.Result.ResultDescription == "Neexistujuca nehnutelnost")
                         {
-                            return new ResponseHandling.Response(40401, response.Result.ResultDescription);
+                            return new ResponseHandling.Response(40401, response.Result.ResultDescription, null);
                         }
                         else
                         {
@@ -589,7 +589,7 @@ namespace dalrenix.BRARATRA.ESONA
                     {
                         if (response.Result.ResultDescription == "Neexistujuca nadoba")
                         {
-                            return new ResponseHandling.Response(40401, response.Result.ResultDescription);
+                            return new ResponseHandling.Response(40401, response.Result.ResultDescription, null);
                         }
                         else
                         {
@@ -661,7 +661,7 @@ namespace dalrenix.BRARATRA.ESONA
                     {
                         if (response.Result.ResultDescription == "Neexistujuca nadoba")
                         {
-                            return new ResponseHandling.Response(40401, response.Result.ResultDescription);
+                            return new ResponseHandling.Response(40401, response.Result.ResultDescription, null);
                         }
                         else
                         {
@@ -721,7 +721,7 @@ namespace dalrenix.BRARATRA.ESONA
                     {
                         if (response.Result.ResultDescription == "Neexistujuce rozhodnutie")
                         {
-                            return new ResponseHandling.Response(40401, response.Result.ResultDescription);
+                            return new ResponseHandling.Response(40401, response.Result.ResultDescription, null);
                         }
                         else
                         {
@@ -785,7 +785,7 @@ namespace dalrenix.BRARATRA.ESONA
                     {
                         if (response.Result.ResultDescription == "Neexistujuce rozhodnutie")
                         {
-                            return new ResponseHandling.Response(40401, response.Result.ResultDescription);
+                            return new ResponseHandling.Response(40401, response.Result.ResultDescription, null);
                         }
                         else
                         {
@@ -1053,7 +1053,7 @@ namespace dalrenix.BRARATRA.ESONA
                     {
                         if (response.Result.ResultDescription == "Neexistujuci subjekt")
                         {
-                            return new ResponseHandling.Response(40401, response.Result.ResultDescription);
+                            return new ResponseHandling.Response(40401, response.Result.ResultDescription, null);
                         }
                         else
                         {
@@ -1109,7 +1109,7 @@ namespace dalrenix.BRARATRA.ESONA
                     {
                         if (response.Result.ResultDescription == "Neexistujuca nehnutelnost")
                         {
-                            return new ResponseHandling.Response(40401, response.Result.ResultDescription);
+                            return new ResponseHandling.Response(40401, response.Result.ResultDescription, null);
                         }
                         else
                         {
@@ -1165,7 +1165,7 @@ namespace dalrenix.BRARATRA.ESONA
                     {
                         if (response.Result.ResultDescription == "Neexistujuca nadoba")
                         {
-                            return new ResponseHandling.Response(40401, response.Result.ResultDescription);
+                            return new ResponseHandling.Response(40401, response.Result.ResultDescription, null);
                         }
                         else
                         {
@@ -1230,7 +1230,7 @@ namespace dalrenix.BRARATRA.ESONA
                     {
                         if (response.Result.ResultDescription == "Neexistujuca nadoba")
                         {
-                            return new ResponseHandling.Response(40401, response.Result.ResultDescription);
+                            return new ResponseHandling.Response(40401, response.Result.ResultDescription, null);
                         }
                         else
                         {
@@ -1286,7 +1286,7 @@ namespace dalrenix.BRARATRA.ESONA
                     {
                         if (response.Result.ResultDescription == "Neexistujuce rozhodnutie")
                         {
-                            return new ResponseHandling.Response(40401, response.Result.ResultDescription);
+                            return new ResponseHandling.Response(40401, response.Result.ResultDescription, null);
                         }
                         else
                         {
@@ -1346,7 +1346,7 @@ namespace dalrenix.BRARATRA.ESONA
                     {
                         if (response.Result.ResultDescription == "Neexistujuce rozhodnutie")
                         {
-                            return new ResponseHandling.Response(40401, response.Result.ResultDescription);
+                            return new ResponseHandling.Response(40401, response.Result.ResultDescription, null);
                         }
                         else
                         {

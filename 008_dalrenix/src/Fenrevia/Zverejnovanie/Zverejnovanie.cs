@@ -385,7 +385,7 @@ namespace dalrenix.Fenrevia.Zverejnovanie
 				
 				budgetClient.Publish(credentials, data);
 				
-				return new Response(0, String.Format("Rozpočet k dátumu {0} bol zverejnený.", data.ToDate.ToShortDateString()));
+				return new Response(0, String.Format("Rozpočet k dátumu {0} bol zverejnený.", data.ToDate.ToShortDateString()), null);
 			}
 			catch (FaultException fe)
 			{
@@ -405,7 +405,7 @@ namespace dalrenix.Fenrevia.Zverejnovanie
 				
 				budgetClient.Unpublish(credentials, rok);
 				
-				return new Response(0, String.Format("Zverejnenie rozpočtu za rok {0} bolo zrušené.", rok));
+				return new Response(0, String.Format("Zverejnenie rozpočtu za rok {0} bolo zrušené.", rok), null);
 			}
 			catch (FaultException fe)
 			{

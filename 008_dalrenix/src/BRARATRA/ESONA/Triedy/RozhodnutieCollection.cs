@@ -16,7 +16,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
 	using global::System.Runtime.Serialization;
 
 	using ESONAServiceReference;
-	using Extensions;
 	/// <summary>
 	/// Holds the decisions sent together in one message. An instance created empty gets its own
 	/// message identifier from a new GUID.

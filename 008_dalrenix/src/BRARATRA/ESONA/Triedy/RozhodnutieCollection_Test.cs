@@ -16,7 +16,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
 	using global::System.Runtime.Serialization;
 
 	using ESONAServiceReferenceTest;
-	using Extensions;
 	/// <summary>
 	/// Test-environment twin of RozhodnutieCollection. It holds the decisions sent together in one
 	/// message, and an instance created empty gets its own message identifier from a new GUID.

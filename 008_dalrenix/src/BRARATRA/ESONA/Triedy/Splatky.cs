@@ -13,7 +13,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
 	using global::System.Runtime.Serialization;
 
 	using ESONAServiceReference;
-	using Extensions;
 	/// <summary>
 	/// One instalment: the amount and the due date. The date is kept as text in the form
 	/// dd.MM.yyyy.

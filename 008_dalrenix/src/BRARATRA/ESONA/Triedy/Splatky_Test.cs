@@ -13,7 +13,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
 	using global::System.Runtime.Serialization;
 
 	using ESONAServiceReferenceTest;
-	using Extensions;
 	/// <summary>
 	/// Test-environment twin of Splatky. The due date is kept as text in the form dd.MM.yyyy.
 	/// </summary>

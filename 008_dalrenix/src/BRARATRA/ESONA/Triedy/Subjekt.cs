@@ -14,7 +14,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
 	using global::System.Runtime.Serialization;
 
 	using ESONAServiceReference;
-	using Extensions;
 	/// <summary>
 	/// Liable person or company with its registered-seat address and its flats. The name, validity,
 	/// audit and note fields come from Objekt.

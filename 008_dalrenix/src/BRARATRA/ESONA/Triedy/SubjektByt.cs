@@ -13,7 +13,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
 	using global::System.Runtime.Serialization;
 
 	using ESONAServiceReference;
-	using Extensions;
 	/// <summary>
 	/// Links a subject, by its ERP id, to a flat number over a validity period.
 	/// </summary>

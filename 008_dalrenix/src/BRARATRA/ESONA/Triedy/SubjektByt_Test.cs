@@ -13,7 +13,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
 	using global::System.Runtime.Serialization;
 
 	using ESONAServiceReferenceTest;
-	using Extensions;
 	/// <summary>
 	/// Test-environment twin of SubjektByt, linking a subject, by its ERP id, to a flat number over
 	/// a validity period.

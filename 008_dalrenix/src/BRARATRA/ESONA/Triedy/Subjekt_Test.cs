@@ -14,7 +14,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
 	using global::System.Runtime.Serialization;
 
 	using ESONAServiceReferenceTest;
-	using Extensions;
 	/// <summary>
 	/// Test-environment twin of Subjekt, for a liable person or company with its address and flats.
 	/// The common fields come from Objekt_Test.
