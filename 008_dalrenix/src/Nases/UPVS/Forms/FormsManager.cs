@@ -623,13 +623,12 @@ namespace dalrenix.Nases.UPVS.Forms
                 // inferred from the name instead.
                 if (!vizualizaciaIbaUPVS && response_form.NedefinovanyFormular)
                 {
-                    // The name is lower-cased but the patterns are not, so "MEP_Payment_order" can
-                    // never match. Only "esmao.eforms" is effective.
+                    // Name and patterns are both lower-cased, so "MEP_Payment_order" matches too.
                     var nazovNormalize = response_formMetadata.Meta_Name.ToLower();
 
                     for (int i = 0; i < TypyFormularovIbaCezUPVS.Length; i++)
                     {
-                        if (nazovNormalize.Contains(TypyFormularovIbaCezUPVS[i]))
+                        if (nazovNormalize.Contains(TypyFormularovIbaCezUPVS[i].ToLower()))
                         {
                             vizualizaciaIbaUPVS = true;
                             break;
