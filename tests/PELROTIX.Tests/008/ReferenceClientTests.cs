@@ -295,5 +295,62 @@ namespace PELROTIX.Tests.Dalrenix
                 Assert.Matches("<DokumentVraceni><DokumentId><Identifikator><HodnotaID[^>]*>D-9</HodnotaID>", sent);
             }
         }
+
+        [Fact]
+        public void NorrodexESpis_RecordsTheDocumentAndAnswersItsIdentifier()
+        {
+            const string ns = "http://nsess.public.cz/erms/v_01_01";
+            using (var server = new LocalHttpServer(r => Soap("<DokumentZalozeniResponse><ProfilDokumentu xmlns=\"" + ns + "\"><Nazev>Ziadost</Nazev></ProfilDokumentu></DokumentZalozeniResponse>")))
+            {
+                var espis = new dalrenix.NORRODEX.ESpis { espisUserName = "referent", espisZdroj = "SAMO", espisCiel = "ESPIS" };
+                espis.VytvorKlienta(server.URL);
+                espis.NastavPrihlasovacieUdaje("samo", "heslo");
+                var response = espis.VytvorZaznam("K-7/2024", "Ziadost o povolenie", "FO", "", "", "Novak", "Jan", "", "", "Senec", "Hlavna", "1", "12", "903 01");
+
+                Assert.Equal(0, response.ErrorCode);
+                var id = Assert.IsType<Espis.tIdentifikator>(response.Result);
+                Assert.Equal("K-7/2024", id.HodnotaID);
+                string sent = server.Requests[0].Body;
+                Assert.Matches("<Prijmeni[^>]*>Novak</Prijmeni>", sent);
+                Assert.Matches("<Obec[^>]*>Senec</Obec>", sent);
+                Assert.Matches("<provedlKdo[^>]*>referent</provedlKdo>", sent);
+            }
+        }
+
+        [Fact]
+        public void NorrodexESpis_ARefusedDocumentGivesTheServiceStatusAsError()
+        {
+            const string ns = "http://nsess.public.cz/erms/v_01_01";
+            using (var server = new LocalHttpServer(r => Soap("<DokumentZalozeniResponse><OperaceStatus xmlns=\"" + ns + "\"><Kod>E12</Kod><Popis>Neplatny zdroj</Popis></OperaceStatus></DokumentZalozeniResponse>")))
+            {
+                var espis = new dalrenix.NORRODEX.ESpis { espisUserName = "referent", espisZdroj = "SAMO", espisCiel = "ESPIS" };
+                espis.VytvorKlienta(server.URL);
+                espis.NastavPrihlasovacieUdaje("samo", "heslo");
+                var response = espis.VytvorZaznam("K-8/2024", null, "PO", "", "Firma", "", "", "", "", "", "", "", "", "");
+
+                Assert.NotEqual(0, response.ErrorCode);
+                Assert.Contains("Neplatny zdroj", response.Error.Message);
+            }
+        }
+
+        [Fact]
+        public void Zverejnovanie_PublishesTheOrderWithTheTimeTokenHash()
+        {
+            const string ns = "http://services.fenrevia.sk/";
+            using (var server = new LocalHttpServer(r => r.Headers["SOAPAction"].Contains("GetDateTime")
+                ? Soap("<GetDateTimeResponse xmlns=\"" + ns + "\"><GetDateTimeResult>2024-05-17T10:20:30.123</GetDateTimeResult></GetDateTimeResponse>")
+                : Soap("<PublishOrderResponse xmlns=\"" + ns + "\"><PublishOrderResult>88</PublishOrderResult></PublishOrderResponse>")))
+            {
+                int id = new dalrenix.Fenrevia.Zverejnovanie.Zverejnovanie().Objednavky_Zverejni(server.URL, "obec", "tajne", 0, 15, ".  .", ".  .", "Oprava strechy",
+                    "Firma", "Senec", "123", 150.5M, "", "", null, "Z-1", "starosta", "", ".  .", "");
+
+                Assert.Equal(88, id);
+                string hash;
+                using (var md5 = System.Security.Cryptography.MD5.Create())
+                    hash = System.BitConverter.ToString(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes("tajne20240517102030123"))).Replace("-", "").ToLowerInvariant();
+                Assert.Matches("<AuthenticationHeader [^>]*>.*>" + hash + "<.*>obec<", server.Requests[1].Body);
+                Assert.Contains("<order><evc>15</evc>", server.Requests[1].Body);
+            }
+        }
     }
 }
