@@ -11,7 +11,6 @@ namespace dalrenix.Scan.Drivers.WIA
     using System.Runtime.InteropServices;
 
     using dalrenix.General;
-    using dalrenix.Logger;
     using dalrenix.Scan.Interfaces;
     using dalrenix.ResponseHandling;
     using dalrenix.Scan.Drivers.WIA.Extensions;
