@@ -133,7 +133,7 @@ namespace dalrenix.TorraTec.Majetok
                 //----------------------------
                 Konzola.WriteLine("dalrenix.TorraTec.Majetok.GetToken()", "Preloženie objektu autorizácie na Json.");
                 //----------------------------
-                var l_postData = System.Web.Helpers.Json.Encode(this.autorizacia);
+                var l_postData = Newtonsoft.Json.JsonConvert.SerializeObject(this.autorizacia);
                 // ContentLength must be the byte count, not the string length, because non-ASCII
                 // text takes more bytes in UTF-8. For example, "Ján" is 3 characters but 4 bytes.
                 var data = encoding.GetBytes(l_postData);
@@ -170,7 +170,7 @@ namespace dalrenix.TorraTec.Majetok
                             //----------------------------
                             Konzola.WriteLine("dalrenix.TorraTec.Majetok.GetToken()", "Preloženie Json štruktúry na objekty.");
                             //----------------------------
-                            l_ret = System.Web.Helpers.Json.Decode(l_json, typeof(Token)); //Preklad na jednotlive triedy
+                            l_ret = (Token)Newtonsoft.Json.JsonConvert.DeserializeObject(l_json, typeof(Token)); //Preklad na jednotlive triedy
 
                             //----------------------------
                             Konzola.WriteLine("dalrenix.TorraTec.Majetok.GetToken()", "Uzavtretie volania.");
@@ -276,7 +276,7 @@ namespace dalrenix.TorraTec.Majetok
                         //----------------------------
                         Konzola.WriteLine("dalrenix.TorraTec.Majetok.Vrat_Majetok()", "Preloženie obsahu na Json.");
                         //----------------------------
-                        System.Web.Helpers.DynamicJsonArray l_json_a = System.Web.Helpers.Json.Decode(l_json, typeof(MajetokExportPolozka[]));
+                        MajetokExportPolozka[] l_json_a = (MajetokExportPolozka[])Newtonsoft.Json.JsonConvert.DeserializeObject(l_json, typeof(MajetokExportPolozka[]));
                         // Json.Decode returns null when the body is empty or the literal null.
                         // That case becomes an empty MajetokExport, so callers never receive a
                         // null list.
@@ -361,7 +361,7 @@ namespace dalrenix.TorraTec.Majetok
                 l_request.Headers.Add("Authorization", "Bearer " + this.GetToken().token);
                 // Only the item array is sent, so the JSON body is a bare array such as
                 // [{...},{...}], not an object that wraps it. An empty list sends [].
-                var l_postData = System.Web.Helpers.Json.Encode(budova.Polozky_a);
+                var l_postData = Newtonsoft.Json.JsonConvert.SerializeObject(budova.Polozky_a);
                 var data = encoding.GetBytes(l_postData);
                 // ContentLength has to be set before GetRequestStream is called. The number of
                 // bytes written must match it exactly, or the request fails.
@@ -416,7 +416,7 @@ namespace dalrenix.TorraTec.Majetok
                 l_request.ContentType = Oddelenie.requestType;
                 l_request.Method = Oddelenie.serviceMethod;
                 l_request.Headers.Add("Authorization", "Bearer " + this.GetToken().token);
-                var l_postData = System.Web.Helpers.Json.Encode(oddelenie.Polozky_a);
+                var l_postData = Newtonsoft.Json.JsonConvert.SerializeObject(oddelenie.Polozky_a);
                 var data = encoding.GetBytes(l_postData);
                 l_request.ContentLength = data.Length;
                 using (var stream = l_request.GetRequestStream())
@@ -467,7 +467,7 @@ namespace dalrenix.TorraTec.Majetok
                 l_request.ContentType = Miestnost.requestType;
                 l_request.Method = Miestnost.serviceMethod;
                 l_request.Headers.Add("Authorization", "Bearer " + this.GetToken().token);
-                var l_postData = System.Web.Helpers.Json.Encode(miestnost.Polozky_a);
+                var l_postData = Newtonsoft.Json.JsonConvert.SerializeObject(miestnost.Polozky_a);
                 var data = encoding.GetBytes(l_postData);
                 l_request.ContentLength = data.Length;
                 using (var stream = l_request.GetRequestStream())
@@ -518,7 +518,7 @@ namespace dalrenix.TorraTec.Majetok
                 l_request.ContentType = Osoba.requestType;
                 l_request.Method = Osoba.serviceMethod;
                 l_request.Headers.Add("Authorization", "Bearer " + this.GetToken().token);
-                var l_postData = System.Web.Helpers.Json.Encode(osoba.Polozky_a);
+                var l_postData = Newtonsoft.Json.JsonConvert.SerializeObject(osoba.Polozky_a);
                 var data = encoding.GetBytes(l_postData);
                 l_request.ContentLength = data.Length;
                 using (var stream = l_request.GetRequestStream())
@@ -569,7 +569,7 @@ namespace dalrenix.TorraTec.Majetok
                 l_request.ContentType = MajetokImport.requestType;
                 l_request.Method = MajetokImport.serviceMethod;
                 l_request.Headers.Add("Authorization", "Bearer " + this.GetToken().token);
-                var l_postData = System.Web.Helpers.Json.Encode(majetok.Polozky_a);
+                var l_postData = Newtonsoft.Json.JsonConvert.SerializeObject(majetok.Polozky_a);
                 var data = encoding.GetBytes(l_postData);
                 l_request.ContentLength = data.Length;
                 using (var stream = l_request.GetRequestStream())

@@ -5,8 +5,6 @@ using PELROTIX.Integracie.TorraTec.EMajetok.v2;
 using System;
 using System.Collections.Generic;
 using dalrenix.General.BaseClasses;
-using dalrenix.General.Basic;
-using dalrenix.General.ExtendedObjects;
 using dalrenix.ResponseHandling;
 using Objects = PELROTIX.Integracie.TorraTec.EMajetok.v2.Objects;
 

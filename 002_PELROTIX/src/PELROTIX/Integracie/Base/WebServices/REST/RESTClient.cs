@@ -13,6 +13,8 @@ namespace PELROTIX.Integracie.Base.WebServices.REST
         public string URL { get; set; }
         public string UserName { get; set; }
         public string Password { get; set; }
+        /// <summary>Folder for debug copies of the calls (set by the eMajetok v2 service from DaP's TempTlac).</summary>
+        public string DebugExportPath { get; set; }
 
         protected RESTMethodDefinition[] _MethodDefinitions = new RESTMethodDefinition[0];
 
