@@ -11,6 +11,20 @@ namespace PELROTIX.Core.IPC.Console
     /// </summary>
     public static class ConsoleCOM
     {
+        public static Process StartProcess(string executableName, string startupParameters, ProcessWindowStyle windowStyle)
+        {
+            Process consoleProcess = new Process();
+            consoleProcess.StartInfo = new ProcessStartInfo(executableName, startupParameters)
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                WindowStyle = windowStyle
+            };
+            consoleProcess.Start();
+            return consoleProcess;
+        }
+
         public static Process StartProcess(string executableName, string startupParameters, int waitForStartSeconds)
         {
             Process consoleProcess = new Process();

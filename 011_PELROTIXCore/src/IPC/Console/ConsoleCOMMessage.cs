@@ -100,7 +100,9 @@ namespace PELROTIX.Core.IPC.Console
             Exception,
             COMMAND = Command,
             RESPONSE = Response,
-            EXCEPTION = Exception
+            EXCEPTION = Exception,
+            Request = Command,
+            Fault = Exception
         }
     }
 }
