@@ -2,7 +2,6 @@ using PELROTIX.Integracie;
 using PELROTIX.Integracie.FentaZo.FiskalPRO;
 using PELROTIX.Integracie.FentaZo.FiskalPRO.Model;
 using PELROTIX.Model;
-using PELROTIX.Model.Controlers;
 using PELROTIX.Model.Definitions.Nordavan.Tables;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;

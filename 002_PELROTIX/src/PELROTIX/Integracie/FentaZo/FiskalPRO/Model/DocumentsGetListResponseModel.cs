@@ -18,6 +18,10 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model
         [DataMember(Name="message", EmitDefaultValue=true)]
         public string Message { get; set; }
 
+        /// <summary>Počet dokladov</summary>
+        [DataMember(Name="count", EmitDefaultValue=false)]
+        public int Count { get; set; }
+
         /// <summary>Zoznam dokladov</summary>
         [DataMember(Name="documents", EmitDefaultValue=true)]
         public List<DocumentListItemModel> Documents { get; set; }
