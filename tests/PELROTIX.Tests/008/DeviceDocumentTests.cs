@@ -147,4 +147,22 @@ namespace PELROTIX.Tests.Dalrenix
             Assert.NotEqual(0, sentinel.GetInfo().ErrorCode);
         }
     }
+
+    /// <summary>The scanner front (Scan.ScanManager) on the WIA driver through the WIA stand-in, which has no scanner.</summary>
+    public class ScanManagerTests
+    {
+        [Fact]
+        public void WiaWithoutAScanner_ConnectAndSelectAnswerWithErrors_AndAnUnknownDriverIsRefused()
+        {
+            var scan = new dalrenix.Scan.ScanManager();
+            Assert.IsType<ArgumentOutOfRangeException>(scan.JALBERIO_ConnectDevice("scanner-1").Error);
+            Assert.Contains("Výber zariadenia bol zrušený.", scan.JALBERIO_SelectDevice().ErrorMessage);
+            Assert.Equal("WIA", scan.ScanDriver.Driver);
+
+            scan.DriverType = "USB";
+            Response response = scan.JALBERIO_SelectDevice();
+            Assert.Contains("Nepodporovaný typ ovládača 'USB'", response.ErrorMessage);
+            Assert.Null(scan.ScanDriver);
+        }
+    }
 }
