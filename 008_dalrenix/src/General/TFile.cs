@@ -52,14 +52,14 @@ namespace dalrenix.General
 		public string AdobeAcrobatPath;
 
 
-		private MimeTypes _mimeTypes;
-		public MimeTypes MimeTypes
+		private PELROTIX.Core.IO.MimeTypes _mimeTypes;
+		public PELROTIX.Core.IO.MimeTypes MimeTypes
 		{
 			get
 			{
 				if (_mimeTypes == null)
 				{
-					_mimeTypes = new MimeTypes();
+					_mimeTypes = new PELROTIX.Core.IO.MimeTypes();
 				}
 
 				return _mimeTypes;
