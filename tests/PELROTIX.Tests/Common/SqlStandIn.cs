@@ -27,8 +27,9 @@ namespace PELROTIX.Tests
 
             string project = FindProject();
             string dll = Path.Combine(Path.GetDirectoryName(project), "bin", "Debug", "net10.0", "SqlServer.dll");
-            if (!File.Exists(dll))
-                Run("dotnet", $"build \"{project}\" -nologo -v q");
+            lock (typeof(SqlStandIn))
+                if (!File.Exists(dll))
+                    Run("dotnet", $"build \"{project}\" -nologo -v q");
 
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
