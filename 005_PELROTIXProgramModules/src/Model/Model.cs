@@ -8,8 +8,9 @@ using System.Linq;
 namespace PELROTIX.Model
 {
     /// <summary>
-    /// Server-level helpers of the model: the program's SQL logins and the users and roles of the databases.
-    /// It stands in 005 (the one caller is 005's Common.CreateNewLogins), not in 012: in 012 a class
+    /// Server-level helpers of the model: the program's SQL logins, the users and roles of the databases and the
+    /// rebuild of a table from its definition. It stands in 005 (its callers are 005's Common.CreateNewLogins and
+    /// 008's Uctovnictvo, which sees it as Model), not in 012: in 012 a class
     /// PELROTIX.Model.Model would hide the namespace that 012's tables name as "Model.Interfaces" and
     /// "Model.DatabaseDefinitions".
     /// </summary>
@@ -69,6 +70,56 @@ namespace PELROTIX.Model
             {
                 addRoles.Query = string.Format("USE [{0}]; {1}", databaseName?.Replace("]", "]]"), addRoles.Query);
                 Execute(connector, addRoles, ExecuteType.NonQuery);
+            }
+        }
+
+        /// <summary>
+        /// Rebuilds the table of T (in the default connector's database of its group) from T's definition and keeps
+        /// its rows, with 010's table scripts: a missing table is created; an existing one is copied into
+        /// &lt;name&gt;_BCK, dropped, created anew (the definition's columns, types, keys and indexes) and filled again
+        /// from the copy - a column the old table lacked gets NULL or its type's base value, one the definition lacks
+        /// is left behind. keepBackup leaves the _BCK copy in the database. Each step is a batch of its own (the
+        /// insert names columns the old table may lack), all in one transaction.
+        /// </summary>
+        public static void ReconstructTable<T>(bool keepBackup) where T : ModelDataTable, new()
+        {
+            Connector connector = Connector.DefaultConnector;
+            HelperSQLTable table = new T().ToHelperSQLTable();
+            SQLQueryCallerID callerID = new SQLQueryCallerID(MethodCallTracing.GetMethodName(typeof(Model)));
+            SQLQuery query = connector.GetQuery(callerID);
+            query.AsAdmin = true;
+            try
+            {
+                SQLQueryStub columnsQuery = new SQLQueryStub() { Query = string.Format("SELECT c.[name] FROM [{0}].[sys].[columns] c JOIN [{0}].[sys].[tables] t ON t.[object_id] = c.[object_id] WHERE t.[name] = @TableName", table.DatabaseName) };
+                columnsQuery.Parameters.Add("TableName", System.Data.SqlDbType.VarChar, table.Name);
+                List<string> columns = Execute(connector, columnsQuery, ExecuteType.Reader).Rows.Select(o => Convert.ToString(o.FirstValue)).ToList();
+
+                List<string> steps = new List<string>();
+                if (columns.Count > 0)
+                {
+                    string backup = table.Name + HelperSQLTable.BackupTableNameSuffix;
+                    steps.Add(table.GetSelectIntoBackupString(backup));
+                    steps.Add(table.GetDropString());
+                    steps.Add(table.GetCreateString());
+                    string insert = table.GetInsertFromSelectColumnsDiff(columns, backup, table.DatabaseName);
+                    if (table.HasIdentityColumn && columns.Contains(table.IdentityColumn.Name, StringComparer.OrdinalIgnoreCase))
+                        insert = string.Format("{0}; {1}; {2}", table.GetIdentityInsertOnString(), insert, table.GetIdentityInsertOffString());
+                    steps.Add(insert);
+                    if (!keepBackup)
+                        steps.Add(new HelperSQLTable() { Name = backup, DatabaseName = table.DatabaseName }.GetDropString());
+                }
+                else
+                {
+                    steps.Add(table.GetCreateString());
+                }
+                for (int i = 0; i < steps.Count; i++)
+                    Execute(connector, new SQLQueryStub() { Query = steps[i] }, ExecuteType.NonQuery);
+                query.Commit(callerID);
+            }
+            catch
+            {
+                query.Rollback(callerID);
+                throw;
             }
         }
 
