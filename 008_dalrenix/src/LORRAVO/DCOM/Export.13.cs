@@ -2,9 +2,7 @@ using PELROTIX.GUI;
 using PELROTIX.Model.Definitions.DaP.Tables;
 using PELROTIX.Nases;
 using PELROTIX.Core;
-using PELROTIX.ProgramModules.DaP;
 using PELROTIX.Integracie;
-using PELROTIX.Model.Definitions.Kancelaria.Tables;
 using System;
 using System.Collections.Generic;
 using System.Windows;
@@ -14,20 +12,10 @@ using PELROTIX.SQL.MSSQL;
 using System.Globalization;
 using System.Xml.Serialization;
 using PELROTIX.Model;
-using PELROTIX.GUI.Contracts.TaskProgressHost;
-using dalrenix.Odpady;
-using dalrenix.KrajinaDomov.Query;
-using Interop.KAN.WCF_DAP;
-using PELROTIX.Integracie.GisDomov;
-using dalrenix.KrajinaDomov.Enumy;
 using dalrenix.LORRAVO.DCOM.Triedy;
-using dalrenix.KrajinaDomov.Dane;
 using dalrenix.LORRAVO.DCOM.Enumy;
-using dalrenix.KrajinaDomov;
-using dalrenix.Platby;
 using System.ServiceModel;
 using System.ServiceModel.Security;
-using dalrenix.LORRAVO.DCOM.Enumy.Adres;
 
 namespace dalrenix.LORRAVO.DCOM
 {

@@ -28,41 +28,13 @@ namespace dalrenix.LORRAVO.DCOM
     /// XSDDirectory, and stores it in the database, the output folder, or both. SaveFilesFromDB
     /// then writes the stored files and the batch index.
     /// </summary>
-    public class Export
+    public partial class Export
     {
-        public string TenantID;
-        PELROTIX.SQL.MSSQL.Connector Connector;
-        public string XSDDirectory;
-        public string OutputDirectory;
-        private DCOMFaza[] DCOMFazy;
-        public bool VytvorSubory = false;
-
-        public bool ZamenTenantID = false;
-        private DateTime DatumDavky;
-
-        /// <summary>
-        /// This array runs parallel to XSDNameSpaces. The schema at each index is validated under
-        /// the namespace at the same index, so both arrays must change together.
-        /// </summary>
-        private string[] XSDs = new string[] {
-            "BT-XML-UDAJE-1-0.xsd", 
-            "dcom-migration-batch_v1.xsd",
-            "DAK_SR.xsd",
-            "EPO.xsd",
-            "DPPO01.xsd",
-        };
-
-        private string[] XSDNameSpaces = new string[] {
-            "http://schemas.dcom.sk/tax/bt/rv/2009-11-24#",
-            "http://schemas.dcom.sk/migration/bt",
-            "http://schemas.dcom.sk/tax/dak_sr/2010-09-06",
-            "http://schemas.dcom.sk/tax/epo/2015-09-30",
-            "http://schemas.dcom.sk/tax/dppo/2016-09-26",
-        };
-
-        private string Subor_MigracnaDavka_Index = "index.xml";
-
-        public bool SuboryDoDB = false;
+        // TenantID, Connector, XSDDirectory, OutputDirectory, DCOMFazy, VytvorSubory, ZamenTenantID, DatumDavky,
+        // Subor_MigracnaDavka_Index and SuboryDoDB are Export.cs's fields. XSDs/XSDNameSpaces (schema and namespace at the
+        // same index, changed together) are Export.cs's too: its seven migration schemas (st, bt, adr, oso, evi, dap, pla)
+        // are the namespaces the batches are written in; the tax-form schemas this piece listed (BT-XML-UDAJE, DAK_SR, EPO,
+        // DPPO) are no namespace of the migration export.
 
         /// <summary>
         /// The first flag set to ".T." wins, checked in the order vlastnik, spravca, najomca,
@@ -184,6 +156,9 @@ namespace dalrenix.LORRAVO.DCOM
                 File.WriteAllText(Path.Combine(OutputDirectory, fileName), content_string);
             }
         }
+
+        // The typed form Export.Faza11 calls.
+        private void SaveToFile<T>(string krok, string faza, string typSuboru, bool upozornenia, string fileName, T content) => SaveToFile(krok, faza, typSuboru, upozornenia, fileName, (Object)content);
 
         /// <summary>
         /// Rebuilds the batch from stored rows and always writes to OutputDirectory, whatever

@@ -15,23 +15,10 @@ namespace dalrenix.LORRAVO.DCOM
     /// year range RokPrvy..RokPosledny, assigning target codes and rate columns per customer, then
     /// runs customer-specific corrections in the DaP database.
     /// </summary>
-    public class Export
+    public partial class Export
     {
-        #region Private premenne
-        private Connector Connector;
-        private String Zakaznik;
-        private Int16 RokPrvy, RokPosledny;
-        #endregion
-
-        #region Public premenne
-
-        /// <summary>
-        /// When true, the mapping table is truncated first so it gets rebuilt; when false an
-        /// already filled table is left untouched and nothing is reloaded.
-        /// </summary>
-        public Boolean Reset_Cispristup = false;
-
-        #endregion
+        // Connector, Zakaznik, RokPrvy, RokPosledny and Reset_Cispristup (when true, the mapping table is truncated
+        // first so it gets rebuilt) are Export.cs's fields.
 
         #region Nacitaj tabulku cisPristup.dbf do SQL DB
 

@@ -15,25 +15,11 @@ using dalrenix.TaskProgressHost;
 namespace dalrenix.LORRAVO.DCOM
 {
     //###########################################################################################
-    public class Export
+    public partial class Export
     {
         //-------------------------------------------------------------------
-        private Connector Connector;
-        //-------------------------------------------------------------------
-        private string Zakaznik;
-
-        //-------------------------------------------------------------------
-        private short RokPrvy;
-        private short RokPosledny;
-        //-------------------------------------------------------------------
-        public Boolean Reset_Sadzby;
-        public Boolean Reset_OsobyAdresy;
-        public Boolean Reset_PrecislujEvidpopl;
-
-        //-------------------------------------------------------------------
-        private int Fakt_AdresaIDOffset;
-        private int MaxEvidpoplRodcis;
-
+        // Connector, Zakaznik, RokPrvy, RokPosledny, Reset_Sadzby, Reset_OsobyAdresy, Reset_PrecislujEvidpopl,
+        // Fakt_AdresaIDOffset and MaxEvidpoplRodcis are Export.cs's fields.
         //-------------------------------------------------------------------
 
 

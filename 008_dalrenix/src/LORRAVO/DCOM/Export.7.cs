@@ -5,9 +5,7 @@ using PELROTIX.Model;
 using PELROTIX.Model.Conditions;
 using PELROTIX.Model.Definitions.DaP.Tables;
 using PELROTIX.Model.Definitions.Global.Model;
-using PELROTIX.Model.Definitions.Global.Tables;
 using PELROTIX.SQL.MSSQL;
-using PELROTIX.Tools;
 using PELROTIX.TypeExtensions;
 using dalrenix.LORRAVO.DCOM.Triedy;
 using dalrenix.TaskProgressHost;
@@ -149,7 +147,7 @@ namespace dalrenix.LORRAVO.DCOM
                             );
                 // Only dog ("PES") access tables whose year lies in RokPrvy..RokPosledny are
                 // taken, sorted by year, so the years are loaded oldest first.
-                ModelDataCollection<DCOM_Mapovanie_Cispristup> fCispristup_Tabulky = ModelDataTable.Select<DCOM_Mapovanie_Cispristup>(Connector,
+                System.Collections.ObjectModel.ObservableCollection<DCOM_Mapovanie_Cispristup> fCispristup_Tabulky = ModelDataTable.Select<DCOM_Mapovanie_Cispristup>(Connector,
                         Condition.ToString(), String.Format("[{0}]", DCOM_Mapovanie_Cispristup.cCispristup_Rok));
                 for (Int32 i1 = 0; i1 < fCispristup_Tabulky.Count; i1++)
                 {

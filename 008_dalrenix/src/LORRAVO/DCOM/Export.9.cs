@@ -1,9 +1,7 @@
 using PELROTIX.Core;
-using PELROTIX.GUI.Dialogs.ProgressHost;
 using PELROTIX.Integracie.LORRAVO;
 using PELROTIX.Integracie.LORRAVO.DCOM;
 using PELROTIX.Model;
-using PELROTIX.Model.Columns;
 using PELROTIX.Model.Definitions.DaP;
 using PELROTIX.Model.Definitions.DaP.Tables;
 using PELROTIX.SQL.MSSQL;
@@ -99,7 +97,7 @@ namespace dalrenix.LORRAVO.DCOM
                             // longer exists, and the orphan cleanup in
                             // NacitajPriznania_OdstranZaporneVymeryDzN would remove them.
                             res_Duplicitne_DCOM_Mapovanie_PriznaniaPrilohy[p].D_Prizn_Id = priznaniePrvé.D_Prizn_Id;
-                            res_Duplicitne_DCOM_Mapovanie_PriznaniaPrilohy[p].Update(Connector, true);
+                            res_Duplicitne_DCOM_Mapovanie_PriznaniaPrilohy[p].Update(Connector);
                         }
 
                         res_Duplicitne_DCOM_Mapovanie_Priznania[d].Delete(Connector);
@@ -160,7 +158,7 @@ namespace dalrenix.LORRAVO.DCOM
                     // position. For example, three rows with "A12" become "A12_0", "A12_1" and
                     // "A12_2".
                     res_Duplicitne_DCOM_Mapovanie_PriznaniaPrilohy[p].D_PriznPril_Id = String.Format("{0}_{1}", res_Duplicitne_DCOM_Mapovanie_PriznaniaPrilohy[p].D_PriznPril_Id, p);
-                    res_Duplicitne_DCOM_Mapovanie_PriznaniaPrilohy[p].Update(Connector, true);
+                    res_Duplicitne_DCOM_Mapovanie_PriznaniaPrilohy[p].Update(Connector);
                 }
                 ObjectDisposal.Dispose(res_Duplicitne_DCOM_Mapovanie_PriznaniaPrilohy);
             }

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using PELROTIX;
 using PELROTIX.Core;
 using PELROTIX.SQL;
-using PELROTIX.SQL.Data;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.Model.Definitions.DaP.Tables;
 using PELROTIX.TypeExtensions;
@@ -14,13 +13,10 @@ using PELROTIX.Integracie;
 using PELROTIX.Integracie.LORRAVO;
 using PELROTIX.Model;
 using dalrenix.TaskProgressHost;
-using dalrenix.Fenrevia.DaP.Tables.Custom;
 using PELROTIX.Integracie.LORRAVO.DCOM;
-using dalrenix.Utilities;
-using dalrenix.Fenrevia.Parameters;
-using dalrenix.Fenrevia.JRD.Print;
 using dalrenix.Fenrevia.DaP.Triedy;
 using dalrenix.Fenrevia.DaP;
+using dalrenix.Slovensko;
 
 namespace dalrenix.LORRAVO.DCOM
 {
@@ -61,7 +57,8 @@ namespace dalrenix.LORRAVO.DCOM
                 cisBanUcet = ModelDataTable.Construct<CisBanUcet>(tmpRS, true, true);
             }
             //Pomocne tridy
-            Banks BankTrieda = new Banks();
+            // The bank list is dalrenix.Slovensko.Banky (Get_IBAN, Get_Ucet, UcetToIBAN; a bank's Nazov and SWIFT).
+            Banky BankTrieda = new Banky();
 
             for (int i = 0; i < cisBanUcet.Count; i++)
             {
@@ -87,7 +84,7 @@ namespace dalrenix.LORRAVO.DCOM
                     {
                         continue; //Povedali nam aby sme vytvorili len data do konkretneho roku vratane, lebo potom mozu byt zmeny daju.
                     }
-                    Bank TmpBank = BankTrieda.GetByIBAN(cisBanUcet[i].IBAN);
+                    Banka TmpBank = BankTrieda.Get_IBAN(cisBanUcet[i].IBAN);
                     List<DaPInfo> DaPInfoPol = DaP.Instance.VyberDaPInfoPreCisbanUcet(cisBanUcet[i]);
                     //Prechadzeme vsetky sadzby, ktore pouzivaju dany ucet a vkladame do DCOM
                     for (int j = 0; j < DaPInfoPol.Count; j++)
@@ -103,7 +100,7 @@ namespace dalrenix.LORRAVO.DCOM
                             Iban = cisBanUcet[i].IBAN.RemoveSpaces(),
                             Bic = cisBanUcet[i].BIC,
                             Pobocka = cisBanUcet[i].PobockaBanky,
-                            NazovBanky = TmpBank.Name,
+                            NazovBanky = TmpBank.Nazov,
                         };
                         // Entries are added here before the paramsamo loops run. Because of that,
                         // the ObsahujeDruhRokUcet checks below let an account from CisBanUcet win
@@ -153,17 +150,17 @@ namespace dalrenix.LORRAVO.DCOM
                     // for the same pair is skipped.
                     if (!ObsahujeDruhRokUcet(pol_DCOM_Ciselnik_DruhRokUcet, paramsamoUctyDZN[i].A_ROK.ToInt16Value(), TmpDCOM_Cispristup.DCOM_Druh))
                     {
-                        Bank TmpBank = BankTrieda.GetByAccount(paramsamoUctyDZN[i].hodnota.Trim());
+                        Banka TmpBank = BankTrieda.Get_Ucet(paramsamoUctyDZN[i].hodnota.Trim());
                         C_DruhRokUcet TmpByt = new C_DruhRokUcet()
                         {
                             C_DruhRokUcet_Id = string.Format("{0}{1}", paramsamoUctyDZN[i].A_ROK, TmpCispristup),
                             Druh = TmpDCOM_Cispristup.DCOM_Druh,
                             Rok = paramsamoUctyDZN[i].A_ROK.ToInt16Value(),
                             Poradie = 1,
-                            Iban = BankTrieda.AccountToIBAN(paramsamoUctyDZN[i].hodnota.Trim()),
+                            Iban = BankTrieda.UcetToIBAN(paramsamoUctyDZN[i].hodnota.Trim()),
                             Bic = TmpBank.SWIFT,
                             Pobocka = paramsamoUctyPobocky[i].hodnota.Trim(),
-                            NazovBanky = TmpBank.Name,
+                            NazovBanky = TmpBank.Nazov,
                         };
                         pol_DCOM_Ciselnik_DruhRokUcet.Add(TmpByt);
                     }
@@ -196,17 +193,17 @@ namespace dalrenix.LORRAVO.DCOM
                     //DZN
                     if (!ObsahujeDruhRokUcet(pol_DCOM_Ciselnik_DruhRokUcet, paramsamoUctyDZN[i].A_ROK.ToInt16Value(), pol_DCOM_Mapovanie_CisPristup[j].DCOM_Druh))
                     {
-                        Bank TmpBank = BankTrieda.GetByAccount(paramsamoUctyDZN[i].hodnota.Trim());
+                        Banka TmpBank = BankTrieda.Get_Ucet(paramsamoUctyDZN[i].hodnota.Trim());
                         C_DruhRokUcet TmpByt = new C_DruhRokUcet()
                         {
                             C_DruhRokUcet_Id = string.Format("{0}{1}", paramsamoUctyDZN[i].A_ROK, TmpCispristup),
                             Druh = pol_DCOM_Mapovanie_CisPristup[j].DCOM_Druh,
                             Rok = paramsamoUctyDZN[i].A_ROK.ToInt16Value(),
                             Poradie = 1,
-                            Iban = BankTrieda.AccountToIBAN(paramsamoUctyDZN[i].hodnota.Trim()),
+                            Iban = BankTrieda.UcetToIBAN(paramsamoUctyDZN[i].hodnota.Trim()),
                             Bic = TmpBank.SWIFT,
                             Pobocka = paramsamoUctyPobocky[i].hodnota.Trim(),
-                            NazovBanky = TmpBank.Name,
+                            NazovBanky = TmpBank.Nazov,
                         };
                         pol_DCOM_Ciselnik_DruhRokUcet.Add(TmpByt);
                     }

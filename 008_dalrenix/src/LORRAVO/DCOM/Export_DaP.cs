@@ -11,7 +11,6 @@ using System.Linq;
 using PELROTIX.Model.Definitions.DaP.Tables;
 using PELROTIX.TypeExtensions;
 using PELROTIX.Model;
-using LogHelper = PELROTIX.Core.LogHelper;
 
 namespace dalrenix.LORRAVO.DCOM
 {

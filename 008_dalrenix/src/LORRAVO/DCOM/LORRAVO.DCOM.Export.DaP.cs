@@ -2,6 +2,7 @@ using PELROTIX.Core;
 using PELROTIX.Integracie.LORRAVO.DCOM;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions;
+using Definitions = PELROTIX.Model.Definitions;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.TypeExtensions;
 using System;

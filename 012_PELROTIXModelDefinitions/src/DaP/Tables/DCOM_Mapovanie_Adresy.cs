@@ -9,7 +9,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// Typed row for the DCOM_Mapovanie_Adresy table of the DaP database group. Every property
     /// reads and writes by column name, so each name must match a column declared in Definition().
     /// </summary>
-    public class DCOM_Mapovanie_Adresy : ModelDataTable, ITableDataClass
+    public partial class DCOM_Mapovanie_Adresy : ModelDataTable, ITableDataClass
     {
         /// <summary>
         /// This is evaluated on every access, so the table must already be registered under the

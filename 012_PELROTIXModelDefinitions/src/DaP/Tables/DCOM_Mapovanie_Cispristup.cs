@@ -9,7 +9,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// Typed row mapping a Cispristup access code to a DCOM code and kind. The table has no year
     /// name affix.
     /// </summary>
-    public class DCOM_Mapovanie_Cispristup : ModelDataTable, ITableDataClass
+    public partial class DCOM_Mapovanie_Cispristup : ModelDataTable, ITableDataClass
     {
         public static DBObjectDefinition_Table DefinitionTable_Base_Static => DatabaseDefinitions.GetDatabaseByGroup("DaP").GetTable("DCOM_Mapovanie_Cispristup"); 
 

@@ -12,7 +12,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables {
 	/// Typed row over the DCOM_Mapovanie_Nehnutelnosti table. Each property reads or writes one
 	/// column by its exact schema name.
 	/// </summary>
-	public class DCOM_Mapovanie_Nehnutelnosti : ModelDataTable, 
+	public partial class DCOM_Mapovanie_Nehnutelnosti : ModelDataTable, 
 		Interfaces.ITableDataClass {
 
 		/// <summary>

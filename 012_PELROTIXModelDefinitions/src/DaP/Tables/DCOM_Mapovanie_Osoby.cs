@@ -8,7 +8,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// <summary>
     /// Datová trieda pre tabulku DCOM_Mapovanie_Osoby
     /// </summary>
-    public class DCOM_Mapovanie_Osoby : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
+    public partial class DCOM_Mapovanie_Osoby : ModelDataTable, PELROTIX.Model.Interfaces.ITableDataClass
     {
         /// <summary>
         /// Definícia tabuľky v bázovej databáze

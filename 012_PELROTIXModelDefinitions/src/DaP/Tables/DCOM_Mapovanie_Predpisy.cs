@@ -10,7 +10,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// Typed row for the DCOM_Mapovanie_Predpisy table. Each property reads or writes one column by
     /// name, so a renamed column must be changed both in its property and in Definition().
     /// </summary>
-    public class DCOM_Mapovanie_Predpisy : ModelDataTable, ITableDataClass
+    public partial class DCOM_Mapovanie_Predpisy : ModelDataTable, ITableDataClass
     {
         #region Definitions
         /// <summary>

@@ -9,7 +9,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// Row wrapper over the DaP view DCOM_Mapovanie_PriznaniaPrilohy. Each property reads and
     /// writes one column by its name, and Definition() builds the matching column and index schema.
     /// </summary>
-    public class DCOM_Mapovanie_PriznaniaPrilohy : ModelDataTable, ITableDataClass
+    public partial class DCOM_Mapovanie_PriznaniaPrilohy : ModelDataTable, ITableDataClass
     {
         /// <summary>
         /// The lookup runs on every access and goes by name, so this string must match the Name

@@ -11,7 +11,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// Maps rate codes and coefficients to DCOM categories. No index is defined, so rows that
     /// repeat SadzbaRok and SadzbaSkratka are accepted; only Id differs between them.
     /// </summary>
-    public class DCOM_Mapovanie_Sadzby : ModelDataTable, ITableDataClass
+    public partial class DCOM_Mapovanie_Sadzby : ModelDataTable, ITableDataClass
     {
         public int Id { get { return (int)GetColumnValue("Id"); } set { SetColumnValue("Id", value); } }
         /// <summary>

@@ -20,7 +20,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     /// system with the local tax record. Values are read and written by column name, so every
     /// string passed to GetColumnValue and SetColumnValue must match a name added in Definition().
     /// </summary>
-    public class DCOM_Mapovanie_Vymery : ModelDataTable, ITableDataClass
+    public partial class DCOM_Mapovanie_Vymery : ModelDataTable, ITableDataClass
     {
         #region == STATIC ==
 

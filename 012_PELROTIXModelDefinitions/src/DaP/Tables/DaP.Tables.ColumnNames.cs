@@ -175,4 +175,125 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
     {
         public const string COL_sviatok = "sviatok";
     }
+
+    // Column names of the DCOM migration mapping tables as 008's LORRAVO/DCOM export reads them: c<Column> constants,
+    // and the Columns / Columns_Base_Static classes (one name per column, set in SQL text).
+
+    public partial class DCOM_Mapovanie_Adresy
+    {
+        public static class Columns_Base_Static
+        {
+            public const string Evidpopl_Rodcis = "Evidpopl_Rodcis";
+            public const string TypAdresy = "TypAdresy";
+        }
+    }
+
+    public partial class DCOM_Mapovanie_Cispristup
+    {
+        public const string cCispristup_Pristup = "Cispristup_Pristup";
+        public const string cCispristup_Rok = "Cispristup_Rok";
+        public static class Columns
+        {
+            public const string Cispristup_KS = "Cispristup_KS";
+            public const string Cispristup_Pristup = "Cispristup_Pristup";
+            public const string Cispristup_Rok = "Cispristup_Rok";
+            public const string DCOM_Druh = "DCOM_Druh";
+            public const string DCOM_Kod = "DCOM_Kod";
+        }
+        public static class Columns_Base_Static
+        {
+            public const string Cispristup_KS = "Cispristup_KS";
+            public const string Cispristup_Pristup = "Cispristup_Pristup";
+            public const string Cispristup_Rok = "Cispristup_Rok";
+        }
+    }
+
+    public partial class DCOM_Mapovanie_Nehnutelnosti
+    {
+        public static class Columns
+        {
+            public const string NehnutelnostDruh = "NehnutelnostDruh";
+            public const string ParcelaDiel = "ParcelaDiel";
+            public const string ParcelaKmen = "ParcelaKmen";
+            public const string ParcelaPoddelenie = "ParcelaPoddelenie";
+        }
+    }
+
+    public partial class DCOM_Mapovanie_Osoby
+    {
+        public const string cEvidpopl_Rodcis = "Evidpopl_Rodcis";
+    }
+
+    public partial class DCOM_Mapovanie_Predpisy
+    {
+        public static class Columns
+        {
+            public const string Cispristup_KS = "Cispristup_KS";
+            public const string Cispristup_Rozdel = "Cispristup_Rozdel";
+            public const string DCOM_Rodcis = "DCOM_Rodcis";
+            public const string PredpisPoradie = "PredpisPoradie";
+            public const string PriznanieDruh = "PriznanieDruh";
+            public const string Rok = "Rok";
+        }
+    }
+
+    public partial class DCOM_Mapovanie_Priznania
+    {
+        public static class Columns_Base_Static
+        {
+            public const string DCOM_Rodcis = "DCOM_Rodcis";
+            public const string D_Prizn_Id = "D_Prizn_Id";
+            public const string Druh = "Druh";
+            public const string Evidpopl_Rodcis = "Evidpopl_Rodcis";
+            public const string Id = "Id";
+            public const string Poradie = "Poradie";
+            public const string Rok = "Rok";
+        }
+    }
+
+    public partial class DCOM_Mapovanie_PriznaniaPrilohy
+    {
+        public static class Columns_Base_Static
+        {
+            public const string D_PriznPril_Id = "D_PriznPril_Id";
+            public const string D_Prizn_Id = "D_Prizn_Id";
+            public const string Id = "Id";
+            public const string PrilohaTyp = "PrilohaTyp";
+            public const string Vymera = "Vymera";
+        }
+    }
+
+    public partial class DCOM_Mapovanie_Sadzby
+    {
+        public static class Columns
+        {
+            public const string DCOMOdsek = "DCOMOdsek";
+            public const string KoefDruh = "KoefDruh";
+            public const string KoefPopis = "KoefPopis";
+            public const string SadzbaRok = "SadzbaRok";
+            public const string SadzbaSkratka = "SadzbaSkratka";
+        }
+        public static class Columns_Base_Static
+        {
+            public const string KoefDruh = "KoefDruh";
+            public const string SadzbaRok = "SadzbaRok";
+            public const string SadzbaSkratka = "SadzbaSkratka";
+        }
+    }
+
+    public partial class DCOM_Mapovanie_Vymery
+    {
+        public static class Columns_Base_Static
+        {
+            public const string Evidpopl_Rodcis = "Evidpopl_Rodcis";
+        }
+    }
+
+    public partial class paramsamo
+    {
+        public static class Columns_Base_Static
+        {
+            public const string kod = "kod";
+        }
+    }
 }

@@ -35,6 +35,40 @@ namespace PELROTIX.Integracie.LORRAVO.DCOM {
         STA,
         
         ZAM,
+        
+        // Codes the migration export (008 LORRAVO/DCOM) writes under these names (their text goes into the
+        // mapping tables and the batches), added at the end with their own numbers.
+        AUP = 13,
+        
+        AUN = 14,
+        
+        VOD = 15,
+        
+        ODP = 16,
+        
+        PESPOR = 17,
+        
+        PESPOR2 = 18,
+        
+        VODPOR = 19,
+        
+        F3 = 20,
+        
+        F5 = 21,
+        
+        Q6 = 22,
+        
+        KombinovanaSadzbaNehnutelnostiONahodnomOdkladnanomPodielePodhradovanemIndividualnymKoeficientom = 23,
+        
+        KombinovanaSadzbaNehnutelnostiPozemkuVlastnikaStavbyPodhradoveho2 = 24,
+        
+        FyzickaOsobaCastBytovehoDomuProcentualnaCastBytovehoDomu = 25,
+        
+        FyzickaOsobaInyPolygon = 26,
+        
+        FyzickaOsobaOsobnyAutomobil = 27,
+        
+        FyzickaOsobaNakladneAutomobiluNadStoKw = 28,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
@@ -55,6 +89,15 @@ namespace PELROTIX.Integracie.LORRAVO.DCOM {
         NAD,
         
         OSO,
+        
+        // Dog, municipal waste, waste and water codes of the export's assessments (008 LORRAVO/DCOM Export.13).
+        PSA = 7,
+        
+        KO = 8,
+        
+        ODP = 9,
+        
+        VOD = 10,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
@@ -67,6 +110,10 @@ namespace PELROTIX.Integracie.LORRAVO.DCOM {
         N,
         
         Z,
+        
+        // Other name of A (the default transfer of an attachment, D_PriznPril), used by the export; not a value of its own in XML.
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Bezny = A,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
@@ -89,6 +136,13 @@ namespace PELROTIX.Integracie.LORRAVO.DCOM {
         URO,
         
         VYZ,
+        
+        // Assessment types the migration export writes under these names (008 LORRAVO/DCOM), added at the end.
+        Predpis = 8,
+        
+        T3ver = 9,
+        
+        Item0Neuvedene = 10,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
@@ -113,6 +167,10 @@ namespace PELROTIX.Integracie.LORRAVO.DCOM {
         P,
         
         V,
+        
+        // Other name of D (due by a date), used by the export; not a value of its own in XML.
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        DoDatumu = D,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]

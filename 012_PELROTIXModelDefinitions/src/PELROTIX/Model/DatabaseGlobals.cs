@@ -1,0 +1,13 @@
+namespace PELROTIX.Model
+{
+    /// <summary>
+    /// Keys of the databases in LoginInfo.Databases (the group names of the definitions: "DaP").
+    /// </summary>
+    public static class DatabaseGlobals
+    {
+        public static class DatabaseKeys
+        {
+            public const string DaP = "DaP";
+        }
+    }
+}
