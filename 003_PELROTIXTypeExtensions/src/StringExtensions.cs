@@ -188,7 +188,7 @@ namespace PELROTIX.TypeExtensions
             return sb.ToString();
         }
 
-        public static String ReplaceIfEmpty(this string sender, string replace)
+        public static String ReplaceIfEmpty(this string sender, string replace = null)
         {
             if (!String.IsNullOrWhiteSpace(sender))
             {

@@ -7,7 +7,7 @@ namespace PELROTIX.Model
     {
         public static class DatabaseKeys
         {
-            public const string DaP = "DaP";
+            public const string DaP = DatabaseDefinitions.GroupDaP;
         }
     }
 }
