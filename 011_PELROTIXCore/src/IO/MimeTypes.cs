@@ -1,5 +1,5 @@
-// The MIME-type table 005 (PELROTIX.ProgramModules) and 008 use: 008 src/General/MimeTypes.cs (dalrenix.General), moved
-// down into PELROTIX.Core.IO so that 005 needs no reference to 008; the 008 copy stays in the tree.
+// The MIME-type table 005 (PELROTIX.ProgramModules) and 008 use under this name: moved down from 008's
+// src/General/MimeTypes.cs (namespace dalrenix.General) so that 005 needs no reference to 008.
 using System;
 using PELROTIX.Core;
 
