@@ -97,6 +97,30 @@ namespace PELROTIX.Tests.Dalrenix
         }
 
         [Fact]
+        public void LatePayment_InterestRunsFromTheDueDateToThePaymentOrTheDate()
+        {
+            new SAMO { rok = "2025" }.Insert();
+            new SPLATKY { A_ROK = "2025", KS = "02", RODCIS = 321, POV_RODCIS = 1, DATSPL1 = "31.03.2025", SPL1 = 100.00m, DATSPL2 = "31.05.2025", SPL2 = 300.00m,
+                DATSPL3 = "30.09.2025", SPL3 = 200.00m, DATSPL4 = "30.11.2025", SPL4 = 50.00m }.Insert();
+            server.Execute(dap, "CREATE TABLE [dbo].[uhrady2025] ([ID] varchar(24), [SUMA] decimal(12,2), [DATUHR] varchar(10), [DATPREV] varchar(10), [kspopl] varchar(2), [RODCIS] int, [RODCIS1] int, [DRUH] varchar(1))");
+            server.Execute(dap, "INSERT INTO [dbo].[uhrady2025] VALUES ('31/03/2025', 100.00, '31.03.2025', '31.03.2025', '02', 321, 1, '6'), ('10/07/2025', 300.00, '10.07.2025', '10.07.2025', '02', 321, 1, '6')");
+
+            Urok urok = DaP.Instance.Urok_Vypocitaj(DaP.UrokDruh.Omeskanie, 2025, "02", null, 321, 1, "31.10.2025", 2025, "", false);
+
+            // The first instalment is paid on its due date and the fourth is not yet due: no items for them.
+            Assert.Equal(2, urok.Polozky.Count);
+            Assert.Equal(DaP.UrokVypocetDruhD4, urok.Vypocet);
+            // ECB 2.40 % and 2.15 % in 2025: the floor of 15 % applies. 300 x 15 x 41 / 36500 = 5.0548 -> 5.05 (31.05 to 10.07).
+            Assert.Equal(new DateTime(2025, 7, 10), urok.Polozky[0].DatumUhrady);
+            Assert.Equal(41, urok.Polozky[0].DniOmeskania);
+            Assert.Equal(5.05m, urok.Polozky[0].Urok);
+            // Unpaid at the date: 200 x 15 x 32 / 36500 = 2.6301 -> 2.63 (30.09 to 31.10).
+            Assert.Null(urok.Polozky[1].DatumUhrady);
+            Assert.Equal(32, urok.Polozky[1].DniOmeskania);
+            Assert.Equal(7.68m, urok.Suma);
+        }
+
+        [Fact]
         public void DeferredAmount_WithoutTheDeferralDate_IsRefused()
         {
             new SPLATKY { A_ROK = "2024", KS = "02", RODCIS = 7, POV_RODCIS = 1, DATSPL1 = "30.06.2024", SPL1 = 10.00m }.Insert();

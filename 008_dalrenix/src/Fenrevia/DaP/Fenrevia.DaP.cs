@@ -737,8 +737,82 @@ namespace dalrenix.Fenrevia.DaP
             }
         }
 
+        /// <summary>
+        /// Pairs installments with payments in list order, as for a deferred sum, and records, for
+        /// each part paid after its due date, the span from the due date to the payment date, and
+        /// for the part still unpaid after its due date, the span to KDatumu (no payment date).
+        /// </summary>
         public void Urok_Rozpocitaj_Omeskanie(Urok urok)
         {
+            urok.Popis = "úrok z omeškania";
+            urok.Vypocet = UrokVypocetDruhD4;
+
+            CSplatka[] splatky = new CSplatka[urok.Splatky.Count];
+            CUhrada[] uhrady = new CUhrada[urok.Uhrady.Count];
+
+            for (int i = 0; i < urok.Splatky.Count; i++)
+            {
+                splatky[i] = new CSplatka { Suma = urok.Splatky[i].Suma, Splatnost = urok.Splatky[i].Splatnost };
+            }
+
+            for (int j = 0; j < urok.Uhrady.Count; j++)
+            {
+                uhrady[j] = new CUhrada { SUMA = urok.Uhrady[j].SUMA, DatUhrD = urok.Uhrady[j].DatUhrD };
+            }
+
+            //Splátky
+            for (int i = 0; i < splatky.Length; i++)
+            {
+                //Ak je suma splátky nulová presúvam sa na ďalšiu. (prípadné negatívne sumy ostanú)
+                if (splatky[i].Suma <= 0)
+                {
+                    continue;
+                }
+
+                //Úhrady, kým nie je splátka uhradená.
+                for (int j = 0; j < uhrady.Length && splatky[i].Suma > 0; j++)
+                {
+                    //Ak je suma záporná presuniem sumu k splátke ako kladnú a vymažem tento záznam.
+                    if (uhrady[j].SUMA < 0)
+                    {
+                        splatky[i].Suma = splatky[i].Suma + Math.Abs(uhrady[j].SUMA);
+                        uhrady[j].SUMA = 0.00M;
+                    }
+                    else if (uhrady[j].SUMA > 0)
+                    {
+                        //Odpárovanie: uhradená časť splátky, prebytok úhrady bude párovaný ďalej.
+                        decimal suma = Math.Min(splatky[i].Suma, uhrady[j].SUMA);
+
+                        //Úrok z omeškania len ak je časť uhradená po dátume splatnosti.
+                        if (splatky[i].Splatnost < uhrady[j].DatUhrD)
+                        {
+                            urok.Polozky.Add(new UrokPolozka
+                            {
+                                Poradie = (urok.Polozky.Count + 1).ToString(),
+                                SumaSplatky = suma,
+                                DatumSplatnosti = splatky[i].Splatnost,
+                                SumaUhrady = suma,
+                                DatumUhrady = uhrady[j].DatUhrD
+                            });
+                        }
+
+                        splatky[i].Suma = splatky[i].Suma - suma;
+                        uhrady[j].SUMA = uhrady[j].SUMA - suma;
+                    }
+                }
+
+                //Neuhradená časť splátky po splatnosti sa úročí do dátumu výpočtu.
+                if (splatky[i].Suma > 0 && splatky[i].Splatnost < urok.KDatumu)
+                {
+                    urok.Polozky.Add(new UrokPolozka
+                    {
+                        Poradie = (urok.Polozky.Count + 1).ToString(),
+                        SumaSplatky = splatky[i].Suma,
+                        DatumSplatnosti = splatky[i].Splatnost,
+                        SumaUhrady = 0.00M
+                    });
+                }
+            }
         }
     }
 }
