@@ -98,11 +98,11 @@ namespace PELROTIX.Model.Definitions.DaP
             Table_ciszml(database_DaP);
             Table_IXVILIX_ActiveREG_Folders(database_DaP);
             Table_IXVILIX_ActiveREG_Parameters(database_DaP);
-            Table_Kanal_2(database_DaP);
+            database_DaP.Tables.Add(global::PELROTIX.Model.Definitions.DaP.Tables.Kanal_2.Definition());
             Table_zml_dodatky(database_DaP);
             Table_zostposta(database_DaP);
-            Table_Odpady_2(database_DaP);
-            Table_Odpady_5(database_DaP);
+            database_DaP.Tables.Add(global::PELROTIX.Model.Definitions.DaP.Tables.Odpady_2.Definition());
+            database_DaP.Tables.Add(global::PELROTIX.Model.Definitions.DaP.Tables.Odpady_5.Definition());
             Table_Ovzdusie_1(database_DaP);
             Table_PENALE(database_DaP);
             Table_PES(database_DaP);
@@ -112,7 +112,7 @@ namespace PELROTIX.Model.Definitions.DaP
             Table_PredpisDoDokladu(database_DaP);
             Table_PrenosDoUctovnictva(database_DaP);
             Table_UROK(database_DaP);
-            Table_Zmluvy_1(database_DaP);
+            database_DaP.Tables.Add(global::PELROTIX.Model.Definitions.DaP.Tables.Zmluvy_1.Definition());
             Table_ExternalIdentifiers(database_DaP);
             Table_E_SKRATKA(database_DaP);
             Table_E_ZURNAL(database_DaP);
@@ -360,97 +360,6 @@ namespace PELROTIX.Model.Definitions.DaP
             database_DaP.Tables.Add(table_DaP_IXVILIX_ActiveREG_Parameters);
         }
 
-        private static void Table_Kanal_2(ModelDatabase database_DaP)
-        {
-            DBObjectDefinition_Table table_DaP_Kanal_2 = new DBObjectDefinition_Table() { Name = "Kanal_2", ParentDatabase = database_DaP, YearNameAffixFormat = null };
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "tmst", Type = SqlDbType.Char, Size = 24, PrimaryKey = true, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "RODCIS", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "dico", Type = SqlDbType.Char, Size = 40, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "PRIEZVISKO", Type = SqlDbType.Char, Size = 60, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "KS", Type = SqlDbType.Char, Size = 10, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "PRAV", Type = SqlDbType.Char, Size = 3, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "rodcis1", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "obdobie", Type = SqlDbType.Char, Size = 30, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "DATVYST", Type = SqlDbType.Char, Size = 10, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "splatnost", Type = SqlDbType.Char, Size = 16, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "MNOZSTVO", Type = SqlDbType.Decimal, Precision = 9, Scale = 1, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "JEDCENA", Type = SqlDbType.Decimal, Precision = 6, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "P_DAN", Type = SqlDbType.Decimal, Precision = 14, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "POZN", Type = SqlDbType.Char, Size = 60, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "A_ROK", Type = SqlDbType.Char, Size = 4, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "pokuty", Type = SqlDbType.Decimal, Precision = 14, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "uhrp_dan", Type = SqlDbType.Decimal, Precision = 14, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "spolu", Type = SqlDbType.Decimal, Precision = 14, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "uhrpok", Type = SqlDbType.Decimal, Precision = 8, Scale = 4, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "zvysp_dan", Type = SqlDbType.Decimal, Precision = 14, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "zvyspok", Type = SqlDbType.Decimal, Precision = 14, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "PLATVODNE1", Type = SqlDbType.Char, Size = 1, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "PLATVODNE2", Type = SqlDbType.Char, Size = 1, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "PLATSTOCNE1", Type = SqlDbType.Char, Size = 1, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "PLATSTOCNE2", Type = SqlDbType.Char, Size = 1, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "VyrCislo", Type = SqlDbType.Char, Size = 20, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "DatMontaze", Type = SqlDbType.Char, Size = 10, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "DatPripojky", Type = SqlDbType.Char, Size = 10, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "Doklad", Type = SqlDbType.Char, Size = 20, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "PocStav", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "KonStav", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "DatOdcit", Type = SqlDbType.Char, Size = 10, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "Vodne", Type = SqlDbType.Decimal, Precision = 8, Scale = 4, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "Stocne", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "KonStav1", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "DatOdcit1", Type = SqlDbType.Char, Size = 10, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "Vodne1", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "Stocne1", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "KonStav2", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "DatOdcit2", Type = SqlDbType.Char, Size = 10, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "Vodne2", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "Stocne2", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "KonStav3", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "DatOdcit3", Type = SqlDbType.Char, Size = 10, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "Vodne3", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "Stocne3", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "PLATVODNE3", Type = SqlDbType.Char, Size = 1, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "PLATVODNE4", Type = SqlDbType.Char, Size = 1, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "PLATSTOCNE3", Type = SqlDbType.Char, Size = 1, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "PLATSTOCNE4", Type = SqlDbType.Char, Size = 1, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "korekcia", Type = SqlDbType.Char, Size = 3, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "supcis", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "vodsto", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "vodsto1", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "vodsto2", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "vodsto3", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "sctk", Type = SqlDbType.Char, Size = 3, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "odbmiesto", Type = SqlDbType.Char, Size = 100, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "pocet", Type = SqlDbType.Decimal, Precision = 7, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "pocet1", Type = SqlDbType.Decimal, Precision = 7, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "pocet2", Type = SqlDbType.Decimal, Precision = 7, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "pocet3", Type = SqlDbType.Decimal, Precision = 7, Scale = 2, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "mnozstvo1", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "CmbTarifnaSkupina", Type = SqlDbType.VarChar, Size = 10, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "VodneFix", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "VodneFix1", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "VodneFix2", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "VodneFix3", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "StocneFix", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "StocneFix1", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "StocneFix2", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "StocneFix3", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "ChkVFM", Type = SqlDbType.Bit, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "ChkVFM1", Type = SqlDbType.Bit, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "ChkVFM2", Type = SqlDbType.Bit, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "ChkVFM3", Type = SqlDbType.Bit, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "ChkSFM", Type = SqlDbType.Bit, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "ChkSFM1", Type = SqlDbType.Bit, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "ChkSFM2", Type = SqlDbType.Bit, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "ChkSFM3", Type = SqlDbType.Bit, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "DatPauOd1", Type = SqlDbType.Char, Size = 10, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "DatPauDo1", Type = SqlDbType.Char, Size = 10, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "PauFix1", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-            table_DaP_Kanal_2.AddColumn(new DBObjectDefinition_Column() { Name = "PauVar1", Type = SqlDbType.Decimal, Precision = 12, Scale = 2, Nullable = true, ParentTable = table_DaP_Kanal_2 });
-
-            database_DaP.Tables.Add(table_DaP_Kanal_2);
-        }
-
         private static void Table_zml_dodatky(ModelDatabase database_DaP)
         {
             DBObjectDefinition_Table table_DaP_zml_dodatky = new DBObjectDefinition_Table() { Name = "zml_dodatky", ParentDatabase = database_DaP, YearNameAffixFormat = null };
@@ -480,108 +389,6 @@ namespace PELROTIX.Model.Definitions.DaP
             table_DaP_zostposta.AddColumn(new DBObjectDefinition_Column() { Name = "kod", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_zostposta });
 
             database_DaP.Tables.Add(table_DaP_zostposta);
-        }
-
-        private static void Table_Odpady_2(ModelDatabase database_DaP)
-        {
-            DBObjectDefinition_Table table_DaP_Odpady_2 = new DBObjectDefinition_Table() { Name = "Odpady_2", ParentDatabase = database_DaP, YearNameAffixFormat = null };
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "tmst", Type = SqlDbType.Char, Size = 24, PrimaryKey = true, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "RODCIS", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "PRIEZV", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "KS", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "PRAV", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "RODCIS1", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "A_ROK", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "ULICA", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "pocet", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "TYP_ODPAD", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "SADZBA", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "P_DAN", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "uhrp_dan", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "zvysp_dan", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "pokuty", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "uhrpok", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "zvyspok", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "spolu", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "PRIEZVISKO", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "POZN", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "DATVYST", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "lozkokap", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "mnozstvo", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "od1", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "do1", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "povpopl", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "ulava", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "datstorno", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "SADZBA1", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "poceta", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "pocetb", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "druhnadoby", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "korekcia", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "stolicky", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "poplnadoba", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "poplatok", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "popluloz", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "druh", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "supcis", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "cbytu", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "PoplManipul", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "PoplOstatne", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "PodielACit", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "PodielAMen", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "UlavaPerc", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-            table_DaP_Odpady_2.AddColumn(new DBObjectDefinition_Column() { Name = "PoplOdp", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_2 });
-
-            database_DaP.Tables.Add(table_DaP_Odpady_2);
-        }
-
-        private static void Table_Odpady_5(ModelDatabase database_DaP)
-        {
-            DBObjectDefinition_Table table_DaP_Odpady_5 = new DBObjectDefinition_Table() { Name = "Odpady_5", ParentDatabase = database_DaP, YearNameAffixFormat = null };
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "tmst", Type = SqlDbType.Char, Size = 24, PrimaryKey = true, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "RODCIS", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "PRIEZV", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "KS", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "PRAV", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "RODCIS1", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "A_ROK", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "ULICA", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "pocet", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "TYP_ODPAD", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "SADZBA", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "P_DAN", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "uhrp_dan", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "zvysp_dan", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "pokuty", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "uhrpok", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "zvyspok", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "spolu", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "PRIEZVISKO", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "POZN", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "DATVYST", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "lozkokap", Type = SqlDbType.Int, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "mnozstvo", Type = SqlDbType.Int, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "od1", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "do1", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "povpopl", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "ulava", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "datstorno", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "SplatkovyKalendar", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "typNadoby", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "cisloNadoby", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "cipNadoby", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "PpdKG", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "PpdSadzba", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "PpdSuma", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "PdkSuma", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "VcnKG", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "VcnSuma", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "VcnP_Dan", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "NadobaUlica", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "NadobaOrC", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-            table_DaP_Odpady_5.AddColumn(new DBObjectDefinition_Column() { Name = "NadobaSupC", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Odpady_5 });
-
-            database_DaP.Tables.Add(table_DaP_Odpady_5);
         }
 
         private static void Table_Ovzdusie_1(ModelDatabase database_DaP)
@@ -987,57 +794,6 @@ namespace PELROTIX.Model.Definitions.DaP
             table_DaP_UROK.AddColumn(new DBObjectDefinition_Column() { Name = "ciskon", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_UROK });
 
             database_DaP.Tables.Add(table_DaP_UROK);
-        }
-
-        private static void Table_Zmluvy_1(ModelDatabase database_DaP)
-        {
-            DBObjectDefinition_Table table_DaP_Zmluvy_1 = new DBObjectDefinition_Table() { Name = "Zmluvy_1", ParentDatabase = database_DaP, YearNameAffixFormat = null };
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "tmst", Type = SqlDbType.Char, Size = 24, PrimaryKey = true, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "rodcis", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "rodcis1", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "priezv", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "ks", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "prav", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "priezvisko", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "evc", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "druh", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "pov_ucel", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "predmet", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "parccislo", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "platnod", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "platndo", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "aktod", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "aktdo", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "vymera", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "sadzba", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "p_dan", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "uhrp_dan", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "zvysp_dan", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "pokuty", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "uhrpok", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "zvyspok", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "spolu", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "pozn", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "korekcia", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "popis", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "popis_splatky", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "evc1", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "chk_neurcito", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "supisne", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "ulava_perc", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "ulava", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "poplatok", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "nazov", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "kataster", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "pocet_rok", Type = SqlDbType.Int, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "lokalita", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "DatumVytvorenia", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "DatumStorna", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "Inflacia", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "InflaciaTxt", Type = SqlDbType.VarChar, Size = -1, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-            table_DaP_Zmluvy_1.AddColumn(new DBObjectDefinition_Column() { Name = "InflaciaSuma", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = false, ParentTable = table_DaP_Zmluvy_1 });
-
-            database_DaP.Tables.Add(table_DaP_Zmluvy_1);
         }
 
         private static void Table_ExternalIdentifiers(ModelDatabase database_DaP)

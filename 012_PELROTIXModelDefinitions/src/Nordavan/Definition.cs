@@ -373,7 +373,7 @@ namespace PELROTIX.Model.Definitions.Nordavan
             Table_RPORG(database_Nordavan);
             Table_SALDO(database_Nordavan);
             Table_SALPOM(database_Nordavan);
-            Table_SECUSIGN_PREPOJENIE(database_Nordavan);
+            database_Nordavan.Tables.Add(global::PELROTIX.Model.Definitions.Nordavan.Tables.SECUSIGN_PREPOJENIE.Definition());
             Table_SKLAD(database_Nordavan);
             Table_SKLADBAE(database_Nordavan);
             Table_SKLADBAF(database_Nordavan);
@@ -4051,7 +4051,7 @@ namespace PELROTIX.Model.Definitions.Nordavan
         private static void Table_PARAMSAM(ModelDatabase database_Nordavan)
         {
             DBObjectDefinition_Table table_Nordavan_PARAMSAM = new DBObjectDefinition_Table() { Name = "PARAMSAM", ParentDatabase = database_Nordavan, YearNameAffixFormat = null };
-            table_Nordavan_PARAMSAM.AddColumn(new DBObjectDefinition_Column() { Name = "KOD", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Nordavan_PARAMSAM });
+            table_Nordavan_PARAMSAM.AddColumn(new DBObjectDefinition_Column() { Name = "KOD", Type = SqlDbType.Char, Size = 50, PrimaryKey = true, Nullable = false, ParentTable = table_Nordavan_PARAMSAM });
             table_Nordavan_PARAMSAM.AddColumn(new DBObjectDefinition_Column() { Name = "HODNOTA", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Nordavan_PARAMSAM });
             table_Nordavan_PARAMSAM.AddColumn(new DBObjectDefinition_Column() { Name = "POPIS", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Nordavan_PARAMSAM });
             table_Nordavan_PARAMSAM.AddColumn(new DBObjectDefinition_Column() { Name = "PROG", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Nordavan_PARAMSAM });
@@ -7274,21 +7274,6 @@ namespace PELROTIX.Model.Definitions.Nordavan
             table_Nordavan_SALPOM.AddColumn(new DBObjectDefinition_Column() { Name = "FIRMA", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Nordavan_SALPOM });
 
             database_Nordavan.Tables.Add(table_Nordavan_SALPOM);
-        }
-
-        private static void Table_SECUSIGN_PREPOJENIE(ModelDatabase database_Nordavan)
-        {
-            DBObjectDefinition_Table table_Nordavan_SECUSIGN_PREPOJENIE = new DBObjectDefinition_Table() { Name = "SECUSIGN_PREPOJENIE", ParentDatabase = database_Nordavan, YearNameAffixFormat = null };
-            table_Nordavan_SECUSIGN_PREPOJENIE.AddColumn(new DBObjectDefinition_Column() { Name = "ID_DMS", Type = SqlDbType.Int, Nullable = false, ParentTable = table_Nordavan_SECUSIGN_PREPOJENIE });
-            table_Nordavan_SECUSIGN_PREPOJENIE.AddColumn(new DBObjectDefinition_Column() { Name = "ID_SECUSIGN", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Nordavan_SECUSIGN_PREPOJENIE });
-            table_Nordavan_SECUSIGN_PREPOJENIE.AddColumn(new DBObjectDefinition_Column() { Name = "ID_REFERENCIE", Type = SqlDbType.Int, Nullable = true, ParentTable = table_Nordavan_SECUSIGN_PREPOJENIE });
-            table_Nordavan_SECUSIGN_PREPOJENIE.AddColumn(new DBObjectDefinition_Column() { Name = "DATUM_REGISTRACIE", Type = SqlDbType.DateTime, Nullable = true, ParentTable = table_Nordavan_SECUSIGN_PREPOJENIE });
-            table_Nordavan_SECUSIGN_PREPOJENIE.AddColumn(new DBObjectDefinition_Column() { Name = "TYP_POSLEDNEJ_OPERACIE", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Nordavan_SECUSIGN_PREPOJENIE });
-            table_Nordavan_SECUSIGN_PREPOJENIE.AddColumn(new DBObjectDefinition_Column() { Name = "DATUM_POSLEDNEJ_OPERACIE", Type = SqlDbType.DateTime, Nullable = false, ParentTable = table_Nordavan_SECUSIGN_PREPOJENIE });
-            table_Nordavan_SECUSIGN_PREPOJENIE.AddColumn(new DBObjectDefinition_Column() { Name = "VYSLEDOK_POSLEDNEJ_OPERACIE", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Nordavan_SECUSIGN_PREPOJENIE });
-            table_Nordavan_SECUSIGN_PREPOJENIE.AddColumn(new DBObjectDefinition_Column() { Name = "DATA_POSLEDNEJ_OPERACIE", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Nordavan_SECUSIGN_PREPOJENIE });
-
-            database_Nordavan.Tables.Add(table_Nordavan_SECUSIGN_PREPOJENIE);
         }
 
         private static void Table_SKLAD(ModelDatabase database_Nordavan)

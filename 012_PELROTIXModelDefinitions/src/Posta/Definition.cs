@@ -60,7 +60,7 @@ namespace PELROTIX.Model.Definitions.Posta
             Table_R_OBEC_107(database_Posta);
             Table_R_OBMEDZENY_PRISTUP(database_Posta);
             Table_R_PREBERACIE_KONANIE(database_Posta);
-            Table_R_PRISTUP(database_Posta);
+            database_Posta.Tables.Add(global::PELROTIX.Model.Definitions.Posta.Tables.R_PRISTUP.Definition());
             Table_R_REG_PLAN_ZMENY(database_Posta);
             Table_R_ROZHODNUTIE(database_Posta);
             Table_R_SKUPINA(database_Posta);
@@ -743,21 +743,6 @@ namespace PELROTIX.Model.Definitions.Posta
             table_Posta_R_PREBERACIE_KONANIE.AddColumn(new DBObjectDefinition_Column() { Name = "DATUMVYMAZANIANEELEKTRONICKYCHDOKUMENTOV", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Posta_R_PREBERACIE_KONANIE });
 
             database_Posta.Tables.Add(table_Posta_R_PREBERACIE_KONANIE);
-        }
-
-        private static void Table_R_PRISTUP(ModelDatabase database_Posta)
-        {
-            DBObjectDefinition_Table table_Posta_R_PRISTUP = new DBObjectDefinition_Table() { Name = "R_PRISTUP", ParentDatabase = database_Posta, YearNameAffixFormat = null };
-            table_Posta_R_PRISTUP.AddColumn(new DBObjectDefinition_Column() { Name = "ID", Type = SqlDbType.VarChar, Size = -1, PrimaryKey = true, Nullable = false, ParentTable = table_Posta_R_PRISTUP });
-            table_Posta_R_PRISTUP.AddColumn(new DBObjectDefinition_Column() { Name = "ID_TAB", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Posta_R_PRISTUP });
-            table_Posta_R_PRISTUP.AddColumn(new DBObjectDefinition_Column() { Name = "AKCIA", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Posta_R_PRISTUP });
-            table_Posta_R_PRISTUP.AddColumn(new DBObjectDefinition_Column() { Name = "ID_ZAM", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Posta_R_PRISTUP });
-            table_Posta_R_PRISTUP.AddColumn(new DBObjectDefinition_Column() { Name = "ORGSTR1", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Posta_R_PRISTUP });
-            table_Posta_R_PRISTUP.AddColumn(new DBObjectDefinition_Column() { Name = "ORGSTR2", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Posta_R_PRISTUP });
-            table_Posta_R_PRISTUP.AddColumn(new DBObjectDefinition_Column() { Name = "VYKONAL", Type = SqlDbType.VarChar, Size = -1, Nullable = true, ParentTable = table_Posta_R_PRISTUP });
-            table_Posta_R_PRISTUP.AddColumn(new DBObjectDefinition_Column() { Name = "ROK", Type = SqlDbType.Int, Nullable = true, ParentTable = table_Posta_R_PRISTUP });
-
-            database_Posta.Tables.Add(table_Posta_R_PRISTUP);
         }
 
         private static void Table_R_REG_PLAN_ZMENY(ModelDatabase database_Posta)

@@ -1,0 +1,38 @@
+using PELROTIX.Core;
+using PELROTIX.Model;
+using PELROTIX.Model.Definitions.DaP.Tables;
+using PELROTIX.SQL.MSSQL;
+using Xunit;
+
+namespace PELROTIX.Tests.Model
+{
+    /// <summary>
+    /// DaP's year tables, registered with their classes' own definitions, on the SQL Server stand-in.
+    /// </summary>
+    public class YearTableTests : IClassFixture<SqlStandIn>
+    {
+        private readonly SqlStandIn _Server;
+
+        public YearTableTests(SqlStandIn server)
+        {
+            _Server = server;
+        }
+
+        [Fact]
+        public void YearTables_AreCreatedUnderTheirYearName_WithTheClassesOwnColumns()
+        {
+            string db = _Server.CreateDatabase("DaP");
+            var login = new LoginInfo { Server = _Server.Server, UserName = "tl", UserPwd = "x", AdminName = "sa", AdminPwd = "x" };
+            login.Databases.Add("DaP", db);
+            var connector = new Connector(login);
+            int year = Configuration.Instance.ActiveYear;
+
+            ModelDataTable.Create<Kanal_2>(connector);
+            ModelDataTable.Create<Odpady_2>(connector);
+
+            string column = "SELECT [DATA_TYPE] FROM [INFORMATION_SCHEMA].[COLUMNS] WHERE [TABLE_NAME] = @p0 AND [COLUMN_NAME] = @p1";
+            Assert.Equal("char", _Server.Scalar(db, column, "kanal" + year, "dico"));
+            Assert.Equal("char", _Server.Scalar(db, column, "Odpady" + year, "PRIEZV"));
+        }
+    }
+}
