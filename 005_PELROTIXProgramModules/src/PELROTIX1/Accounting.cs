@@ -292,9 +292,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 // Obtain the highest ID_ADR and increment it for the new address
                 query.Query = $"SELECT MAX([{nameof(ADRESAR.ID_ADR)}]) + 1 as [{nameof(ADRESAR.ID_ADR)}] from [{SQLDBConnector.LoginInfo.Databases.Get("nordavan")}].[DBO].[{nameof(ADRESAR)}]";
                 ResultSet_Table result = query.Execute();
-                // An empty table gives NULL for MAX + 1, so this cast would throw and the insert
-                // would roll back.
-                adresar.ID_ADR = (int)result.Rows[0].Columns[0].Value;
+                // An empty table gives NULL for MAX + 1, so the first address gets 1.
+                adresar.ID_ADR = result.Rows[0].Columns[0].Value as int? ?? 1;
 
                 // Insert the new ADRESAR instance
                 adresar.Insert(SQLDBConnector);

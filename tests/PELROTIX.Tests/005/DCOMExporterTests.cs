@@ -9,12 +9,13 @@ using PELROTIX.Model.Definitions.Nordavan.Tables;
 using PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM;
 using PELROTIX.SQL.MSSQL;
 using Xunit;
+using CommonModule = PELROTIX.ProgramModules.PELROTIX1.Common;
 
 namespace PELROTIX.Tests.ProgramModules
 {
     /// <summary>
     /// The DCOM export of payments: one CSV per year and fee code, from the DaP payments joined with the taxpayers and
-    /// the Nordavan bookings, on the SQL Server stand-in.
+    /// the Nordavan bookings, on the SQL Server stand-in; the connector's query is free for the next caller after it.
     /// </summary>
     [Collection("ProgramModules005")]
     public class DCOMExporterTests : IDisposable
@@ -81,6 +82,11 @@ namespace PELROTIX.Tests.ProgramModules
                 first.Take(14).ToArray());
             Assert.Equal("20.03." + Year, Cells(lines[2])[11]);
             Assert.Equal(string.Empty, Cells(lines[2])[9]);   // no booking joined
+
+            // The export hands the connector's query back: the queries after it run with their own settings.
+            Assert.Equal(2, ModelDataTable.SelectCount<cispristup>(connector));
+            string table = new CommonModule() { SQLDBConnector = connector }.SQLExportTableToCSV(connector.LoginInfo.Databases.Get("DaP"), "dbo", "cispristup", Path.Combine(printTemp, "cispristup.csv"));
+            Assert.Equal("tmst", Cells(File.ReadAllLines(table, Encoding.UTF8)[0].TrimStart('\uFEFF'))[0]);
         }
     }
 }

@@ -35,6 +35,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Update.Items
                 // configured, so the update is skipped without touching any database.
                 if (_Parameter == null || string.IsNullOrWhiteSpace(_Parameter.HODNOTA.TrimNullable()))
                 {
+                    _SQLQuery.Commit(_QueryCallerID);
                     return;
                 }
 

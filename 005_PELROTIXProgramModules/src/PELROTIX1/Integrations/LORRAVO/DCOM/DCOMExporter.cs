@@ -175,6 +175,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
                         csv.AddLine(row);
                     }
                 }
+                query.Commit(modCaller);
             }
 
             return folderPath;
