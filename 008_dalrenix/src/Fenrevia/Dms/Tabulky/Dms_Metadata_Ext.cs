@@ -468,8 +468,8 @@ namespace dalrenix.Fenrevia.Dms.Tabulky
                                 JePodpis = (bool)rdr["jepodpis"],
                                 JeFormular = (bool)rdr["jeformular"],
                                 NaOdoslanie = (bool)rdr["naodoslanie"],
-                                TypFormulara = (string)rdr["typformulara"],
-                                VerziaFormulara = (string)rdr["verziaformulara"],
+                                TypFormulara = rdr["typformulara"].ToStringValue(),
+                                VerziaFormulara = rdr["verziaformulara"].ToStringValue(),
                                 JeBlokovany = (bool)rdr["jeblokovany"]
                             };
 
