@@ -4,7 +4,7 @@ namespace PELROTIX.Core.IO.Compression
     using System.IO;
 
     /// <summary>
-    /// Runs the standalone zip program (ZipUtil.exe, shipped next to the program; not part of this repository) that
+    /// Runs the standalone zip program (ZipUtil.exe, 006_PELROTIX/ZipUtil, built next to the program) that
     /// packs or unpacks while the calling program exits, waits the given delay first and starts a program afterwards
     /// (used by the self-update, which replaces the caller's own files).
     /// </summary>
