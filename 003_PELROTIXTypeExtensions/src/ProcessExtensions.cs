@@ -22,9 +22,17 @@ namespace PELROTIX.TypeExtensions
             // character.
             uint bufferLength = (uint)fileNameBuilder.Capacity + 1;
 
-            return QueryFullProcessImageName(process.Handle, 0, fileNameBuilder, ref bufferLength) ?
-                fileNameBuilder.ToString() :
-                null;
+            try
+            {
+                return QueryFullProcessImageName(process.Handle, 0, fileNameBuilder, ref bufferLength) ?
+                    fileNameBuilder.ToString() :
+                    null;
+            }
+            catch (TypeLoadException)
+            {
+                // No Kernel32 (Mono on Linux): the process's main module gives the path.
+                return process.MainModule.FileName;
+            }
         }
     }
 }
