@@ -2,7 +2,8 @@
 // itself cannot be had on these machines). It is a small TDS server listening on 127.0.0.1 that hands
 // each statement on to SQLite (Microsoft.Data.Sqlite): one SQLite file per catalog (database) in the
 // data folder, T-SQL translated where SQLite lacks the form. It implements only what the program's
-// SQL uses. Any SQL login is accepted; the server collation is SQL_Slovak_CP1250_CI_AS.
+// SQL uses. Any SQL login may connect; the logins, users and role memberships created are kept (in
+// master) and answer the catalog views. The server collation is SQL_Slovak_CP1250_CI_AS.
 //
 // Usage: dotnet SqlServer.dll <port> <data folder>
 using System;
@@ -40,6 +41,15 @@ namespace SqlServerStandIn
             Folder = Path.GetFullPath(args[1]);
             Directory.CreateDirectory(Folder);
             CreateFile("master");
+            using (var c = new Microsoft.Data.Sqlite.SqliteConnection("Data Source=" + FindFile("master") + ";Pooling=False"))
+            {
+                // Logins, users, roles and role memberships (see Session's "logins, users and roles").
+                c.Open();
+                using var cmd = c.CreateCommand();
+                cmd.CommandText = "CREATE TABLE IF NOT EXISTS \"$principals\" (db TEXT NOT NULL, principal_id INTEGER NOT NULL, name TEXT NOT NULL, type TEXT NOT NULL, default_database_name TEXT, UNIQUE (db, name COLLATE NOCASE)); " +
+                    "CREATE TABLE IF NOT EXISTS \"$role_members\" (db TEXT NOT NULL, role_principal_id INTEGER NOT NULL, member_principal_id INTEGER NOT NULL)";
+                cmd.ExecuteNonQuery();
+            }
             var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1:{port}, data in {Folder}");

@@ -34,6 +34,7 @@ namespace SqlServerStandIn
         readonly sqlite3 db;
         readonly Dictionary<string, string> attached = new Dictionary<string, string>();
         readonly Dictionary<string, int> versions = new Dictionary<string, int>();
+        readonly List<string> recent = new List<string>();   // attached catalogs, the least recently used first
         readonly List<string> savepoints = new List<string>();
         readonly string loginDb;
         public string CurrentDb;
@@ -149,6 +150,8 @@ namespace SqlServerStandIn
         public string Attach(string catalog)
         {
             var key = catalog.ToLowerInvariant();
+            recent.Remove(key);
+            recent.Add(key);
             var version = Program.Versions.GetValueOrDefault(key);
             if (attached.TryGetValue(key, out var alias))
             {
@@ -157,6 +160,8 @@ namespace SqlServerStandIn
             }
             var file = Program.FindFile(catalog) ?? throw new SqlError(911, $"Database '{catalog}' does not exist. Make sure that the name is entered correctly.");
             alias = key == "main" || key == "temp" ? key + "_" : key;
+            // SQLite attaches at most 10 databases: the least recently used one, not the current one, makes room.
+            if (attached.Count >= 10) Detach(recent.First(k => attached.ContainsKey(k) && k != CurrentDb.ToLowerInvariant()));
             Exec($"ATTACH DATABASE @a0 AS {Translator.Quote(alias)}", file);
             Exec($"PRAGMA {Translator.Quote(alias)}.journal_mode = WAL");
             attached[key] = alias;
@@ -176,11 +181,14 @@ namespace SqlServerStandIn
         {
             if (name == "databases" || name == "sysdatabases")
             {
-                var names = Program.Catalogs().Select((c, i) => $"SELECT {Lit(c)} COLLATE TSQL AS name, {i + 1} AS database_id, {i + 1} AS dbid");
+                // The system databases master, tempdb, model and msdb have the ids 1 to 4; the others follow.
+                var system = new[] { "master", "tempdb", "model", "msdb" };
+                var names = Program.Catalogs().Select((c, i) => (c, id: Array.IndexOf(system, c.ToLowerInvariant()) is var k && k >= 0 ? k + 1 : i + 5))
+                    .Select(x => $"SELECT {Lit(x.c)} COLLATE TSQL AS name, {x.id} AS database_id, {x.id} AS dbid");
                 return "(" + (names.Any() ? string.Join(" UNION ALL ", names) : "SELECT NULL AS name, NULL AS database_id, NULL AS dbid WHERE 0") + ")";
             }
             var a = Translator.Quote(Attach(catalog));
-            var tables = $"{a}.sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite%'";
+            var tables = $"{a}.sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite%' AND name NOT LIKE '$%'";
             switch (schema + "." + name)
             {
                 case "sys.tables": case "sys.objects": case "sys.sysobjects":
@@ -192,9 +200,12 @@ namespace SqlServerStandIn
                     return $"(SELECT tsql_objid(tbl_name) AS object_id, substr(name, instr(name, '$') + 1) COLLATE TSQL AS name, 0 AS is_primary_key, sql LIKE 'CREATE UNIQUE%' AS is_unique, 'NONCLUSTERED' AS type_desc FROM {a}.sqlite_master WHERE type = 'index' AND name NOT LIKE 'sqlite%')";
                 case "sys.schemas":
                     return "(SELECT 'dbo' COLLATE TSQL AS name, 1 AS schema_id)";
-                case "sys.database_principals": case "sys.server_principals": case "sys.syslogins": case "sys.sql_logins": case "sys.database_role_members":
-                    // The stand-in accepts every login and keeps no users or roles.
-                    return "(SELECT NULL AS name, NULL AS loginname, NULL AS principal_id, NULL AS type, NULL AS role_principal_id, NULL AS member_principal_id WHERE 0)";
+                case "sys.server_principals": case "sys.syslogins": case "sys.sql_logins":
+                    return $"(SELECT name COLLATE TSQL AS name, name COLLATE TSQL AS loginname, principal_id, type, default_database_name FROM {Principals("")}{(name == "server_principals" ? "" : " WHERE type = 'S'")})";
+                case "sys.database_principals": case "sys.sysusers":
+                    return $"(SELECT name COLLATE TSQL AS name, principal_id, principal_id AS uid, type FROM {Principals(Key(catalog))})";
+                case "sys.database_role_members": case "sys.server_role_members":
+                    return $"(SELECT role_principal_id, member_principal_id FROM {Master}.\"$role_members\" WHERE db = {Lit(name.StartsWith("server") ? "" : Key(catalog))})";
                 case "information_schema.tables":
                     return $"(SELECT {Lit(catalog)} AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name COLLATE TSQL AS TABLE_NAME, 'BASE TABLE' AS TABLE_TYPE FROM {tables})";
                 case "information_schema.columns":
@@ -205,6 +216,49 @@ namespace SqlServerStandIn
                     return "(SELECT NULL AS CONSTRAINT_NAME, NULL AS TABLE_NAME, NULL AS CONSTRAINT_TYPE WHERE 0)";
             }
             throw new SqlError(208, $"Invalid object name '{schema}.{name}'.");
+        }
+
+        // ---- logins, users and roles ----
+        // Kept in master's tables $principals (logins and server roles under the catalog "", users and
+        // roles under the catalog's lower-case name) and $role_members; the fixed ones are constants.
+
+        const string ServerFixed = "VALUES (1, 'sa', 'S', 'master'), (2, 'public', 'R', NULL), (3, 'sysadmin', 'R', NULL), (4, 'securityadmin', 'R', NULL), (5, 'serveradmin', 'R', NULL), " +
+            "(6, 'setupadmin', 'R', NULL), (7, 'processadmin', 'R', NULL), (8, 'diskadmin', 'R', NULL), (9, 'dbcreator', 'R', NULL), (10, 'bulkadmin', 'R', NULL)";
+        const string DatabaseFixed = "VALUES (0, 'public', 'R', NULL), (1, 'dbo', 'S', NULL), (2, 'guest', 'S', NULL), (16384, 'db_owner', 'R', NULL), (16385, 'db_accessadmin', 'R', NULL), " +
+            "(16386, 'db_securityadmin', 'R', NULL), (16387, 'db_ddladmin', 'R', NULL), (16389, 'db_backupoperator', 'R', NULL), (16390, 'db_datareader', 'R', NULL), " +
+            "(16391, 'db_datawriter', 'R', NULL), (16392, 'db_denydatareader', 'R', NULL), (16393, 'db_denydatawriter', 'R', NULL)";
+
+        string Master => Translator.Quote(Attach("master"));
+
+        static string Key(string catalog) => Program.FindCatalogName(catalog).ToLowerInvariant();
+
+        string Principals(string db) => $"(SELECT principal_id, name, type, default_database_name FROM {Master}.\"$principals\" WHERE db = {Lit(db)} UNION ALL {(db == "" ? ServerFixed : DatabaseFixed)})";
+
+        object PrincipalId(string db, string name, string type) =>
+            Query($"SELECT principal_id FROM {Principals(db)} WHERE name = @a0 COLLATE NOCASE AND type = ifnull(@a1, type)", new object[] { name, type }).Rows.FirstOrDefault()?[0];
+
+        /// <summary>Keeps a new login, user or role; one of the same name is refused.</summary>
+        void AddPrincipal(string db, string name, string type, string defaultDb, SqlError exists)
+        {
+            if (PrincipalId(db, name, null) != null) throw exists;
+            Exec($"INSERT INTO {Master}.\"$principals\" SELECT @a0, max(ifnull(max(principal_id), 0) + 1, @a1), @a2, @a3, @a4 FROM {Master}.\"$principals\" WHERE db = @a0",
+                db, db == "" ? 256L : 5L, name, type, defaultDb);
+        }
+
+        /// <summary>Adds a member to a role, or drops it; the role and the member must exist.</summary>
+        void AddMember(string db, string role, string member, bool add, SqlError noRole, SqlError noMember)
+        {
+            var r = PrincipalId(db, role, "R") ?? throw noRole;
+            var m = PrincipalId(db, member, db == "" ? "S" : null) ?? throw noMember;
+            Exec(add ? $"INSERT INTO {Master}.\"$role_members\" SELECT @a0, @a1, @a2 EXCEPT SELECT db, role_principal_id, member_principal_id FROM {Master}.\"$role_members\""
+                     : $"DELETE FROM {Master}.\"$role_members\" WHERE db = @a0 AND role_principal_id = @a1 AND member_principal_id = @a2", db, r, m);
+        }
+
+        /// <summary>Forgets a principal with its memberships, or (id null) all those of a dropped catalog.</summary>
+        void Forget(string db, object id)
+        {
+            Exec($"DELETE FROM {Master}.\"$principals\" WHERE db = @a0 AND ifnull(@a1 = principal_id, 1)", db, id);
+            Exec($"DELETE FROM {Master}.\"$role_members\" WHERE db = @a0 AND ifnull(@a1 IN (role_principal_id, member_principal_id), 1)", db, id);
         }
 
         public object ObjectId(string literal, Translator tr)
@@ -588,7 +642,7 @@ namespace SqlServerStandIn
                     if ((output[k].Up == "INSERTED" || output[k].Up == "DELETED") && output[k + 1].Is(".")) output.RemoveRange(k, 2);
             }
             List<string> columns = null;
-            if (kind == "INSERT") columns = DropDefaults(t);
+            if (kind == "INSERT") { LeaveOutIdentity(t, b); columns = DropDefaults(t); }
             var tr = new Translator(this, b);
             var sql = tr.Expr(t);
             var target = tr.Tables.FirstOrDefault();
@@ -657,6 +711,24 @@ namespace SqlServerStandIn
             t.RemoveRange(open, vclose - open + 1);
             t.InsertRange(open, rebuilt);
             return keep.Select(k => names[k]).ToList();
+        }
+
+        /// <summary>
+        /// INSERT without a column list into a table with an identity column: SQL Server leaves the
+        /// identity column out (the values fill the other columns in order), so that list is written in.
+        /// </summary>
+        void LeaveOutIdentity(List<Tok> t, Scope b)
+        {
+            int i = t[1].Up == "INTO" ? 2 : 1;
+            if (t[i].K == TK.Var) return;
+            var parts = Translator.Chain(t, ref i);
+            if (i + 1 >= t.Count || t[i + 1].Is("(") || t[i + 1].Up == "DEFAULT") return;
+            var tr = new Translator(this, b);
+            tr.Table(parts);
+            if (tr.Tables.Count == 0) return;
+            var cols = Query("SELECT name, ifnull(dflt_value LIKE '%tsql_identity(%', 0) FROM pragma_table_info(@a0, @a1)", new object[] { tr.Tables[0].Name, tr.Tables[0].Alias }).Rows;
+            if (cols.All(c => (long)c[1] == 0)) return;
+            t.InsertRange(i + 1, Lexer.Tokenize("(" + string.Join(", ", cols.Where(c => (long)c[1] == 0).Select(c => Translator.Quote((string)c[0]))) + ")"));
         }
 
         static string IdentityKey(TableRef table) => (table.Catalog + "|" + table.Name).ToLowerInvariant();
@@ -753,9 +825,28 @@ namespace SqlServerStandIn
             int i = 1;
             if (t[i].K == TK.Var && t[i + 1].Is("=")) i += 2;
             var name = Translator.Chain(t, ref i).Last();
-            // System procedures for logins, users and roles: the stand-in keeps none of these.
-            if (name.StartsWith("sp_", StringComparison.OrdinalIgnoreCase) && !name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase)) return;
+            if (name.Equals("sp_addsrvrolemember", StringComparison.OrdinalIgnoreCase))
+            {
+                var args = Arguments(t, i + 1, b, "@loginame", "@rolename");
+                string login = Convert.ToString(args.GetValueOrDefault("@loginame")), role = Convert.ToString(args.GetValueOrDefault("@rolename"));
+                AddMember("", role, login, true, new SqlError(15412, $"'{role}' is not a known fixed role."), new SqlError(15007, $"'{login}' is not a valid login or you do not have permission."));
+                return;
+            }
             throw new SqlError(2812, $"Could not find stored procedure '{name}'.");
+        }
+
+        /// <summary>A procedure call's arguments by parameter name, given (@name = value) or by position.</summary>
+        Dictionary<string, object> Arguments(List<Tok> t, int from, Scope b, params string[] names)
+        {
+            var args = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            var list = Translator.Commas(t, from, t.Count);
+            for (int k = 0; k < list.Count; k++)
+            {
+                var (a, z) = list[k];
+                bool named = t[a].K == TK.Var && t[a + 1].Is("=");
+                args[named ? t[a].V : names.ElementAtOrDefault(k) ?? ""] = Eval(t, named ? a + 2 : a, z, b);
+            }
+            return args;
         }
 
         // ---- DDL ----
@@ -795,8 +886,17 @@ namespace SqlServerStandIn
                     if (Program.FindFile(t[i + 1].V) != null) throw new SqlError(1801, $"Database '{t[i + 1].V}' already exists. Choose a different database name.");
                     Program.CreateFile(t[i + 1].V);
                     return;
-                case "LOGIN": case "USER": case "ROLE": case "SCHEMA":
-                    return;   // the stand-in accepts every login and keeps no users, roles or schemas
+                case "LOGIN":
+                    {
+                        int d = t.FindIndex(x => x.Up == "DEFAULT_DATABASE");
+                        AddPrincipal("", t[i + 1].V, "S", d > 0 ? t[d + 2].V : null, new SqlError(15025, $"The server principal '{t[i + 1].V}' already exists."));
+                        return;
+                    }
+                case "USER": case "ROLE":
+                    AddPrincipal(Key(CurrentDb), t[i + 1].V, t[i].Up == "ROLE" ? "R" : "S", null, new SqlError(15023, $"User, group, or role '{t[i + 1].V}' already exists in the current database."));
+                    return;
+                case "SCHEMA":
+                    return;   // schemas other than dbo are not kept
             }
             throw new SqlError(102, $"CREATE {t[i].Text} is not supported by the stand-in.");
         }
@@ -910,7 +1010,13 @@ namespace SqlServerStandIn
 
         void Alter(List<Tok> t, Scope b)
         {
-            if (t[1].Up != "TABLE") return;   // ALTER DATABASE / ROLE / LOGIN / USER: nothing to keep here
+            if (t[1].Up == "ROLE" && t.Count > 5 && t[4].Up == "MEMBER")
+            {
+                Write();
+                AddMember(Key(CurrentDb), t[2].V, t[5].V, t[3].Up == "ADD", new SqlError(15151, $"Cannot alter the role '{t[2].V}', because it does not exist or you do not have permission."),
+                    new SqlError(15151, $"Cannot {t[3].Text.ToLowerInvariant()} the principal '{t[5].V}', because it does not exist or you do not have permission."));
+            }
+            if (t[1].Up != "TABLE") return;   // ALTER DATABASE / LOGIN / USER, or a role's other settings: nothing to keep here
             var tr = new Translator(this, b);
             int i = 2;
             var parts = Translator.Chain(t, ref i);
@@ -941,7 +1047,7 @@ namespace SqlServerStandIn
             int i = 2;
             bool ifExists = t.Count > 3 && t[2].Up == "IF" && t[3].Up == "EXISTS";
             if (ifExists) i = 4;
-            if (t[1].Up == "TABLE" || t[1].Up == "INDEX") Write();
+            if (t[1].Up != "DATABASE") Write();
             switch (t[1].Up)
             {
                 case "TABLE":
@@ -984,9 +1090,18 @@ namespace SqlServerStandIn
                         lock (Functions.Identities)
                             foreach (var key in Functions.Identities.Keys.Where(k => k.StartsWith(name.ToLowerInvariant() + "|")).ToList()) Functions.Identities.Remove(key);
                         foreach (var f in new[] { file, file + "-wal", file + "-shm" }) File.Delete(f);
+                        Forget(Path.GetFileNameWithoutExtension(file).ToLowerInvariant(), null);
                         return;
                     }
-                case "LOGIN": case "USER": case "ROLE": case "SCHEMA":
+                case "LOGIN": case "USER": case "ROLE":
+                    {
+                        var db = t[1].Up == "LOGIN" ? "" : Key(CurrentDb);
+                        var id = PrincipalId(db, t[i].V, t[1].Up == "ROLE" ? "R" : "S");
+                        if (id != null) Forget(db, id);
+                        else if (!ifExists) throw new SqlError(15151, $"Cannot drop the {t[1].Text.ToLowerInvariant()} '{t[i].V}', because it does not exist or you do not have permission.");
+                        return;
+                    }
+                case "SCHEMA":
                     return;
             }
             throw new SqlError(102, $"DROP {t[1].Text} is not supported by the stand-in.");
