@@ -6,6 +6,7 @@ using PELROTIX.Core;
 using PELROTIX.GUI;
 using PELROTIX.GUI.Windows;
 using PELROTIX.GUI.Windows.Contents.Modules.PELROTIX2;
+using PELROTIX.GUI.Windows.Contents.Modules.Launcher;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.PELROTIX2.Tables;
 using PELROTIX.ProgramModules.Attributes;
@@ -244,6 +245,27 @@ namespace PELROTIX.ProgramModules.PELROTIX2
             {
                 OsobyAdresy.OsobyAdresy osobyAdresy = new OsobyAdresy.OsobyAdresy();
                 osobyAdresy.Startup(this, StartupEventArgs);
+            }
+            else if (moduleName == "Service")
+            {
+                BaseWindow window = new BaseWindow
+                {
+                    Title = "PELROTIX - Servis",
+                    Width = 500,
+                    Height = 150,
+                    WindowContentControl = new ServiceContent()
+                };
+                window.Show();
+            }
+            else if (moduleName == "DaP")
+            {
+                DaP2 dap = new DaP2();
+                dap.Startup(this, StartupEventArgs);
+            }
+            else if (moduleName == "MatrikaPokladna")
+            {
+                MatrikaPokladna module = new MatrikaPokladna();
+                module.Startup(this, StartupEventArgs);
             }
         }
         
