@@ -1,8 +1,10 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using Mono.Cecil;
 using PELROTIX.Core;
+using PELROTIX.ProgramModules;
+using PELROTIX.ProgramModules.Attributes;
+using PELROTIX.ProgramModules.Interfaces;
 using PELROTIX.SQL.MSSQL;
 
 namespace PELROTIX
@@ -10,10 +12,9 @@ namespace PELROTIX
     /// <summary>
     /// What the desktop program starts, read from its command line: the module -startmodule names
     /// (its [ModuleDescription] SystemName, else its class name; the launcher when none is named),
-    /// -dev, -konzola and the SQL connection (-server, -db, -uctodb, -matrikadb). The module gets
-    /// every argument. The module is chosen from the metadata of PELROTIX.ProgramModules, without
-    /// loading its types (they hold WPF types), so the choice can be made and checked where WPF is
-    /// missing; App creates the module and opens its window.
+    /// -dev, -konzola and the SQL connection (-server, -db, -uctodb, -matrikadb, the logins from the
+    /// program's config). The module gets every argument. CreateModule chooses the module among the
+    /// types of PELROTIX.ProgramModules and creates it; App opens its window.
     /// </summary>
     public class ModuleStart
     {
@@ -28,14 +29,7 @@ namespace PELROTIX
         /// </summary>
         public const string DefaultModule = "Launcher";
 
-        private const string ModulesAssembly = "PELROTIX.ProgramModules";
-
         public StartupArgumentsCollection Arguments { get; private set; }
-
-        /// <summary>
-        /// Full name of the module's class in PELROTIX.ProgramModules.
-        /// </summary>
-        public string ModuleTypeName { get; private set; }
 
         public ModuleStart(string[] args)
         {
@@ -45,70 +39,23 @@ namespace PELROTIX
             {
                 throw new ArgumentException("Nezadaný názov SQL servera (-server).");
             }
-
-            string name = Arguments.ContainsKeyWithValue(StartModuleParameter) ? Arguments[StartModuleParameter] : DefaultModule;
-
-            ModuleTypeName = FindModule(name);
-            if (ModuleTypeName == null)
-            {
-                throw new ArgumentException(string.Format("Modul '{0}' neexistuje.", name));
-            }
         }
 
         /// <summary>
         /// The module classes: those implementing IISApplication or derived from BaseModule, and the
         /// standalone cash desk MatrikaPokladna.
         /// </summary>
-        public static string FindModule(string name)
+        private static bool IsModule(Type type)
         {
-            using (ModuleDefinition modules = ModuleDefinition.ReadModule(Assembly.Load(ModulesAssembly).Location))
-            {
-                TypeDefinition[] types = modules.Types.Where(IsModule).ToArray();
-
-                TypeDefinition type = types.FirstOrDefault(t => string.Equals(SystemName(t), name, StringComparison.OrdinalIgnoreCase))
-                    ?? types.FirstOrDefault(t => string.Equals(t.FullName, name, StringComparison.OrdinalIgnoreCase))
-                    ?? types.FirstOrDefault(t => string.Equals(t.Name, name, StringComparison.OrdinalIgnoreCase));
-
-                return type?.FullName;
-            }
-        }
-
-        private static bool IsModule(TypeDefinition type)
-        {
-            if (!type.IsClass || type.IsAbstract || !type.IsPublic)
-            {
-                return false;
-            }
-
-            if (type.FullName == "PELROTIX.ProgramModules.MatrikaPokladna")
-            {
-                return true;
-            }
-
-            // Base classes defined in the same assembly are TypeDefinitions; the chain ends at one from outside.
-            for (TypeDefinition t = type; t != null; t = t.BaseType as TypeDefinition)
-            {
-                if (t.FullName == "PELROTIX.ProgramModules.BaseModule"
-                    || t.Interfaces.Any(i => i.InterfaceType.FullName == "PELROTIX.ProgramModules.Interfaces.IISApplication"))
-                {
-                    return true;
-                }
-            }
-
-            return false;
-        }
-
-        private static string SystemName(TypeDefinition type)
-        {
-            CustomAttribute description = type.CustomAttributes.FirstOrDefault(a => a.AttributeType.FullName == "PELROTIX.ProgramModules.Attributes.ModuleDescriptionAttribute");
-
-            return description?.Properties.Where(p => p.Name == "SystemName").Select(p => p.Argument.Value as string).FirstOrDefault();
+            return type.IsClass && !type.IsAbstract && type.IsPublic
+                && (typeof(BaseModule).IsAssignableFrom(type) || typeof(IISApplication).IsAssignableFrom(type) || type == typeof(MatrikaPokladna));
         }
 
         /// <summary>
         /// -dev: development mode, where the modules set their own connection, so the SQL
         /// arguments are left to them; otherwise the server and the databases of the groups
-        /// PELROTIX2 (-db), Nordavan (-uctodb) and Matrika (-matrikadb) on the given connector.
+        /// PELROTIX2 (-db), Nordavan (-uctodb) and Matrika (-matrikadb) on the given connector, and the
+        /// program's own SQL logins where its config sets them.
         /// </summary>
         public void ApplySettings(Connector connector)
         {
@@ -131,6 +78,22 @@ namespace PELROTIX
             AddDatabase(connector.LoginInfo, "-db", "PELROTIX2");
             AddDatabase(connector.LoginInfo, "-uctodb", "Nordavan");
             AddDatabase(connector.LoginInfo, "-matrikadb", "Matrika");
+
+            // As 005 Common.CreateNewLogins creates them: 1413914 the admin login (made sysadmin),
+            // 2119518 the program's user login.
+            var admin = Model.Model.RetrieveLogin(1413914);
+            if (admin != null)
+            {
+                connector.LoginInfo.AdminName = admin.Value.Name;
+                connector.LoginInfo.AdminPwd = admin.Value.Password;
+            }
+
+            var user = Model.Model.RetrieveLogin(2119518);
+            if (user != null)
+            {
+                connector.LoginInfo.UserName = user.Value.Name;
+                connector.LoginInfo.UserPwd = user.Value.Password;
+            }
         }
 
         private void AddDatabase(LoginInfo loginInfo, string parameter, string group)
@@ -143,7 +106,16 @@ namespace PELROTIX
 
         public object CreateModule()
         {
-            return Activator.CreateInstance(Assembly.Load(ModulesAssembly).GetType(ModuleTypeName, true));
+            string name = Arguments.ContainsKeyWithValue(StartModuleParameter) ? Arguments[StartModuleParameter] : DefaultModule;
+
+            Type[] modules = typeof(BaseModule).Assembly.GetTypes().Where(IsModule).ToArray();
+
+            Type module = modules.FirstOrDefault(t => string.Equals(t.GetCustomAttribute<ModuleDescriptionAttribute>()?.SystemName, name, StringComparison.OrdinalIgnoreCase))
+                ?? modules.FirstOrDefault(t => string.Equals(t.FullName, name, StringComparison.OrdinalIgnoreCase))
+                ?? modules.FirstOrDefault(t => string.Equals(t.Name, name, StringComparison.OrdinalIgnoreCase))
+                ?? throw new ArgumentException(string.Format("Modul '{0}' neexistuje.", name));
+
+            return Activator.CreateInstance(module);
         }
     }
 }

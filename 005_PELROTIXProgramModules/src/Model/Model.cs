@@ -17,20 +17,33 @@ namespace PELROTIX.Model
     public static class Model
     {
         /// <summary>
-        /// Fills a login definition with the program's login stored under the given number. The store of the
-        /// program's own logins is not part of this repository: the values are read from the application
-        /// settings "Login.&lt;number&gt;.Name", "Login.&lt;number&gt;.Password" and "Login.&lt;number&gt;.DefaultDb".
+        /// Fills a login definition with the program's login stored under the given number.
         /// </summary>
         public static void RetrieveLogin(DBObjectDefinition_Login login, int loginNumber)
+        {
+            var stored = RetrieveLogin(loginNumber);
+            if (stored == null)
+                throw new Exception(string.Format("Prihlasovacie údaje {0} nie sú nastavené (Login.{0}.Name).", loginNumber));
+
+            login.Name = stored.Value.Name;
+            login.Pwd = stored.Value.Password;
+            login.Default_Db = stored.Value.DefaultDb;
+        }
+
+        /// <summary>
+        /// The program's login stored under the given number, null when it is not set (the definition's password
+        /// cannot be read back, so the desktop start takes the login from here). The store of the program's own
+        /// logins is not part of this repository: the values are read from the application settings
+        /// "Login.&lt;number&gt;.Name", "Login.&lt;number&gt;.Password" and "Login.&lt;number&gt;.DefaultDb".
+        /// </summary>
+        public static (string Name, string Password, string DefaultDb)? RetrieveLogin(int loginNumber)
         {
             string prefix = "Login." + loginNumber + ".";
             string name = ConfigurationManager.AppSettings[prefix + "Name"];
             if (string.IsNullOrWhiteSpace(name))
-                throw new Exception(string.Format("Prihlasovacie údaje {0} nie sú nastavené ({1}Name).", loginNumber, prefix));
+                return null;
 
-            login.Name = name;
-            login.Pwd = ConfigurationManager.AppSettings[prefix + "Password"];
-            login.Default_Db = ConfigurationManager.AppSettings[prefix + "DefaultDb"];
+            return (name, ConfigurationManager.AppSettings[prefix + "Password"], ConfigurationManager.AppSettings[prefix + "DefaultDb"]);
         }
 
         /// <summary>
