@@ -1,5 +1,6 @@
 using System;
 using System.Windows;
+using System.Windows.Threading;
 using PELROTIX.Core;
 using PELROTIX.ProgramModules;
 using PELROTIX.ProgramModules.Interfaces;
@@ -9,17 +10,21 @@ namespace PELROTIX
 {
     /// <summary>
     /// The desktop program: starts the module its command line names (ModuleStart), hands it its
-    /// arguments and ends when that module closes. Its resources are the dictionary App.xaml.
+    /// arguments and ends when that module closes. Its resources are the dictionary App.xaml. Built
+    /// twice: as PELROTIX.exe and as PELROTIX.ModuleHost.exe, which 008 MFAYubiKeyCOM starts with
+    /// "-startmodule YubiKeyHandler -shutdowntimeout 30".
     /// </summary>
     public class App : Application
     {
         private object module;
 
+        private DispatcherTimer shutdownTimer;
+
         [STAThread]
         public static void Main()
         {
             App app = new App() { ShutdownMode = ShutdownMode.OnExplicitShutdown };
-            app.Resources.MergedDictionaries.Add(new ResourceDictionary() { Source = new Uri("/PELROTIX;component/App.xaml", UriKind.Relative) });
+            app.Resources.MergedDictionaries.Add(new ResourceDictionary() { Source = new Uri(string.Format("/{0};component/App.xaml", typeof(App).Assembly.GetName().Name), UriKind.Relative) });
             app.Run();
         }
 
@@ -32,6 +37,15 @@ namespace PELROTIX
                 ModuleStart start = new ModuleStart(e.Args);
                 start.ApplySettings(Connector.DefaultConnector);
                 module = start.CreateModule();
+
+                // -shutdowntimeout <seconds>: the program ends when the module has had no message
+                // from its caller (MESSAGE_PROCESSING) for that long.
+                if (start.Arguments.ContainsKeyWithValue("-shutdowntimeout"))
+                {
+                    shutdownTimer = new DispatcherTimer() { Interval = TimeSpan.FromSeconds(int.Parse(start.Arguments["-shutdowntimeout"])) };
+                    shutdownTimer.Tick += (sender, args) => Shutdown();
+                    shutdownTimer.Start();
+                }
 
                 switch (module)
                 {
@@ -62,10 +76,16 @@ namespace PELROTIX
         /// <summary>
         /// The modules' close events (ModuleClose, HaveToShutdown, SHUTDOWN, ...) are all
         /// ProgramModuleClosed. Only the started module's own close ends the program, not one it
-        /// passes on from a module it started.
+        /// passes on from a module it started. A message the module processes restarts the shutdown timeout.
         /// </summary>
         private void OnModuleEventInvoked(EventStack eventStack)
         {
+            if (shutdownTimer != null && eventStack.Last.EventType == EventType.MESSAGE_PROCESSING)
+            {
+                // Raised on the listener's thread: the timer belongs to the program's.
+                Dispatcher.BeginInvoke(new Action(() => { shutdownTimer.Stop(); shutdownTimer.Start(); }));
+            }
+
             if (eventStack.First.Sender == module && eventStack.Last.EventType == EventType.ProgramModuleClosed)
             {
                 Shutdown();
