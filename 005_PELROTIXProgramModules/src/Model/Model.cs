@@ -38,12 +38,15 @@ namespace PELROTIX.Model
         /// </summary>
         public static (string Name, string Password, string DefaultDb)? RetrieveLogin(int loginNumber)
         {
+            // The config file itself: under Mono, System.Web empties ConfigurationManager.AppSettings in a second
+            // application domain (where the tests run).
+            KeyValueConfigurationCollection settings = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings;
             string prefix = "Login." + loginNumber + ".";
-            string name = ConfigurationManager.AppSettings[prefix + "Name"];
+            string name = settings[prefix + "Name"]?.Value;
             if (string.IsNullOrWhiteSpace(name))
                 return null;
 
-            return (name, ConfigurationManager.AppSettings[prefix + "Password"], ConfigurationManager.AppSettings[prefix + "DefaultDb"]);
+            return (name, settings[prefix + "Password"]?.Value, settings[prefix + "DefaultDb"]?.Value);
         }
 
         /// <summary>
