@@ -38,15 +38,12 @@ namespace PELROTIX.Model
         /// </summary>
         public static (string Name, string Password, string DefaultDb)? RetrieveLogin(int loginNumber)
         {
-            // The config file itself: under Mono, System.Web empties ConfigurationManager.AppSettings in a second
-            // application domain (where the tests run).
-            KeyValueConfigurationCollection settings = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings;
             string prefix = "Login." + loginNumber + ".";
-            string name = settings[prefix + "Name"]?.Value;
+            string name = ConfigurationManager.AppSettings[prefix + "Name"];
             if (string.IsNullOrWhiteSpace(name))
                 return null;
 
-            return (name, settings[prefix + "Password"]?.Value, settings[prefix + "DefaultDb"]?.Value);
+            return (name, ConfigurationManager.AppSettings[prefix + "Password"], ConfigurationManager.AppSettings[prefix + "DefaultDb"]);
         }
 
         /// <summary>

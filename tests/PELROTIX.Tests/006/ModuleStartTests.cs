@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using PELROTIX.Core;
 using PELROTIX.SQL.MSSQL;
 using Xunit;
@@ -17,20 +18,39 @@ namespace PELROTIX.Tests.DesktopStart
             Assert.Throws<ArgumentException>(() => new ModuleStart(new[] { "-server", "-db", "PELROTIX2" }));
         }
 
+        /// <summary>
+        /// The start in an application domain of its own, as in the program's process: under Mono, once System.Web's
+        /// HttpUtility has run in the tests' domain (002's REST clients), ConfigurationManager has no application settings.
+        /// </summary>
+        public sealed class Start : MarshalByRefObject
+        {
+            public string[] ApplySettings(string[] args)
+            {
+                Connector connector = new Connector();
+                new ModuleStart(args).ApplySettings(connector);
+                LoginInfo login = connector.LoginInfo;
+                return new[] { login.Server, login.Databases.Get("PELROTIX2"), login.Databases.Get("Nordavan"), login.Databases.Get("Matrika"), login.ConnectionString, login.ConnectionString_Admin };
+            }
+        }
+
         [Fact]
         public void TheServerTheDatabasesAndTheProgramsLoginsGoToTheConnector()
         {
-            Connector connector = new Connector();
+            AppDomain domain = AppDomain.CreateDomain("ModuleStart", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                Start start = (Start)domain.CreateInstanceAndUnwrap(typeof(Start).Assembly.FullName, typeof(Start).FullName);
+                string[] login = start.ApplySettings(new[] { "-server", "127.0.0.1,14330", "-db", "P2", "-uctodb", "UCTO", "-matrikadb", "MATRIKA" });
 
-            new ModuleStart(new[] { "-server", "127.0.0.1,14330", "-db", "P2", "-uctodb", "UCTO", "-matrikadb", "MATRIKA" }).ApplySettings(connector);
-
-            Assert.Equal("127.0.0.1,14330", connector.LoginInfo.Server);
-            Assert.Equal("P2", connector.LoginInfo.Databases.Get("PELROTIX2"));
-            Assert.Equal("UCTO", connector.LoginInfo.Databases.Get("Nordavan"));
-            Assert.Equal("MATRIKA", connector.LoginInfo.Databases.Get("Matrika"));
-            // The logins 1413914 (admin) and 2119518 (user) of the tests' App.config.
-            Assert.Contains("User='pelrotix';Password='heslo';", connector.LoginInfo.ConnectionString);
-            Assert.Contains("User='pelrotix_admin';Password='admin-heslo';Database='master';", connector.LoginInfo.ConnectionString_Admin);
+                Assert.Equal(new[] { "127.0.0.1,14330", "P2", "UCTO", "MATRIKA" }, login.Take(4));
+                // The logins 1413914 (admin) and 2119518 (user) of the tests' App.config.
+                Assert.Contains("User='pelrotix';Password='Heslo-2';", login[4]);
+                Assert.Contains("User='pelrotix_admin';Password='Heslo-1';Database='master';", login[5]);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
         }
 
         [Fact]
