@@ -146,9 +146,10 @@ namespace PELROTIX.SQL.MSSQL
             SQLQueryStub retVal = new SQLQueryStub();
             for (int i = 0; i < Roles.Count; i++)
             {
-                // Undefined roles are skipped. Role enum names are inserted unbracketed, so they
+                // Undefined roles are skipped, and db_public too: SQL Server has no such role (every
+                // user is in public already). Role enum names are inserted unbracketed, so they
                 // must be valid role identifiers.
-                if (Roles[i] != DatabaseRole.undefined)
+                if (Roles[i] != DatabaseRole.undefined && Roles[i] != DatabaseRole.db_public)
                 {
                     if (!string.IsNullOrWhiteSpace(retVal.Query))
                     {

@@ -33,6 +33,7 @@ namespace PELROTIX.Tests.Dalrenix
             Assert.Equal(1, adresar.ID_ADR);
             Assert.Equal("P", adresar.DRUH.Trim());
             Assert.Equal("36063606", adresar.ICO_ORG.Trim());
+            Assert.Equal("", adresar.RODCIS.Trim());
             Assert.Equal("Stavby s.r.o.", adresar.NAZFIR1.Trim());
             Assert.Equal("Hlavná", adresar.Ulica_bc.Trim());
             Assert.Equal("12", adresar.cislo_or.Trim());
@@ -50,6 +51,21 @@ namespace PELROTIX.Tests.Dalrenix
             adresar = Assert.Single(ModelDataTable.Select<ADRESAR>((string)null));
             Assert.Equal(1, adresar.ID_ADR);
             Assert.Equal(10, adresar.DAP_RODCIS);
+        }
+
+        [Fact]
+        public void ExportOfANaturalPerson_WritesTheBirthNumber_ThenFindsTheRowByIt()
+        {
+            new EVIDPOPL { tmst = "t3", RODCIS = 21, PRAV = ".F.", RC = "8001011238", MENO = "Ján", priezvisko = "Novák", ULICA = "Hlavná 12", PSC = "81101", NAZOV = "Bratislava" }.Insert();
+
+            DaP.Instance.ExportEvidpoplDoAdresar(21);
+            DaP.Instance.ExportEvidpoplDoAdresar(21);
+
+            ADRESAR adresar = Assert.Single(ModelDataTable.Select<ADRESAR>((string)null));
+            Assert.Equal("F", adresar.DRUH.Trim());
+            Assert.Equal("8001011238", adresar.RODCIS.Trim());
+            Assert.Equal("", adresar.ICO_ORG.Trim());
+            Assert.Equal(adresar.ID_ADR, DaP.Instance.VratPoplatnika(21).IDCA);
         }
 
         [Fact]

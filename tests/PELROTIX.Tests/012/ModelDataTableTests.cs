@@ -113,5 +113,23 @@ namespace PELROTIX.Tests.Model
 
             Assert.Equal(0, ModelDataTable.SelectCount<matrika_skupina>(_Connector, "[popis] = @popis", Parameters("popis", SqlDbType.VarChar, "rollback")));
         }
+
+        [Fact]
+        public void PELROTIX2Database_IsCreatedThroughItsDefinition_WithItsUser_AlsoWhenItExists()
+        {
+            // As the menu's start (PELROTIX2.Launcher.CheckDatabase) does at every start.
+            var login = new LoginInfo { Server = _Server.Server, UserName = "tl", UserPwd = "x", AdminName = "sa", AdminPwd = "x" };
+            string name = "PELROTIX2_" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            login.Databases.Add("PELROTIX2", name, 1);
+            var connector = new Connector(login);
+            ModelDatabase database = DatabaseDefinitions.GetDatabaseByGroup("PELROTIX2");
+
+            database.Create(connector);
+            database.Create(connector);
+
+            Assert.True(database.Exists(connector));
+            Assert.Equal(1, _Server.Scalar(name, "SELECT COUNT(*) FROM [sys].[database_principals] WHERE [name] = 'tl'"));
+            Assert.True(ModelDataTable.TableExists<PELROTIX.Model.Definitions.PELROTIX2.Tables.System_Uzivatelia>(connector));
+        }
     }
 }

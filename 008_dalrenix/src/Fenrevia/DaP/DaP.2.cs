@@ -106,7 +106,8 @@ namespace dalrenix.Fenrevia.DaP
             }
 
             // PRAV in its legacy boolean form decides the person type: true gives DRUH "P" and
-            // fills the birth number fields, false gives "F" and leaves them empty.
+            // fills the company number fields (ICO_ORG, ICO) from RC, false gives "F" and fills
+            // the birth number (RODCIS).
             bool isFO = evidpopl.PRAV.Trim().ToBoolJALBERIOLegacy3();
 
             string datNar = Fenrevia.Instance.TryDatumNarodeniaZRCString(evidpopl.RC.Trim());
@@ -128,7 +129,7 @@ namespace dalrenix.Fenrevia.DaP
                 PRIEZVISKO = evidpopl.priezvisko.Trim().Truncate(DatumPravoplatnosti_Posun),
                 MENO = evidpopl.MENO.Trim().Truncate(20),
                 PREDCH_PRIEZV = "",
-                RODCIS = isFO ? evidpopl.RC.Trim().Truncate(11) : "",
+                RODCIS = isFO ? "" : evidpopl.RC.Trim().Truncate(11),
                 DAT_NAR = datNar,
                 Titul_pred = evidpopl.TITUL.Trim().Truncate(20),
                 titul_za = "",
