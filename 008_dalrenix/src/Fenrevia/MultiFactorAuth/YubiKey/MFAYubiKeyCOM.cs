@@ -77,7 +77,7 @@ namespace dalrenix.Fenrevia.MultiFactorAuth.YubiKey
             VerificationResult result = VerificationResult.Deserialize(responseMessage.Data);
 
             this.Stop();
-            return true;
+            return result.Result;
         }
 
         public Response JALBERIO_Verify(String authCertThumbprint, String pin)

@@ -92,7 +92,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
                     // document type 'DaP', and sorts by DATUHR read as dd/mm/yyyy (style 103).
                     query.Query =
                         string.Format(
-                            @"SELECT * FROM [{0}].[{1}].[{2}] U LEFT JOIN [{0}].[{1}].[{3}] E ON E.[{4}] = U.[{5}] LEFT JOIN [{9}].[{1}].[{11}] DC ON DC.[{12}] = U.[{13}] LEFT JOIN [{9}].[{1}].[{10}] HL ON HL.[{15}] = DC.[{14}] WHERE [{7}] <> 'DaP' AND EXISTS (SELECT 1 FROM [{0}].[{1}].[{3}] WHERE [{4}] = U.[{5}]) AND [{6}] = @{6} ORDER BY Convert(DateTime,U.[{7}],103)",
+                            @"SELECT * FROM [{0}].[{1}].[{2}] U LEFT JOIN [{0}].[{1}].[{3}] E ON E.[{4}] = U.[{5}] LEFT JOIN [{9}].[{1}].[{11}] DC ON DC.[{12}] = U.[{13}] LEFT JOIN [{9}].[{1}].[{10}] HL ON HL.[{15}] = DC.[{14}] WHERE U.[{8}] <> 'DaP' AND EXISTS (SELECT 1 FROM [{0}].[{1}].[{3}] WHERE [{4}] = U.[{5}]) AND [{6}] = @{6} ORDER BY Convert(DateTime,U.[{7}],103)",
                             this.SQLDBConnector.LoginInfo.Databases.Get("DaP"), "dbo",
                             table_uhrady, DefinitionTable_DaP.EVIDPOPL.DefinitionTable_Base_Static.TableName, nameof(DefinitionTable_DaP.EVIDPOPL.RODCIS), nameof(DefinitionTable_DaP.uhrady.RODCIS), nameof(DefinitionTable_DaP.uhrady.kspopl), nameof(DefinitionTable_DaP.uhrady.DATUHR), nameof(DefinitionTable_DaP.uhrady.DD), this.SQLDBConnector.LoginInfo.Databases.Get("Nordavan"), table_transhl, table_transdc, nameof(DefinitionTable_Nordavan.TRANS_DC.IDdc), nameof(DefinitionTable_DaP.uhrady.IDBADC), "IDHLdc", nameof(DefinitionTable_Nordavan.TRANS_HL.ID));
                     query.Parameters.Add(DefinitionTable_DaP.uhrady.DefinitionTable_Base_Static.GetColumn(nameof(DefinitionTable_DaP.uhrady.kspopl)), Identifiers[j][0]);
@@ -440,6 +440,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.LORRAVO.DCOM
                         }
                     }
                 }
+                query.Commit(modCaller);
             }
             catch
             {
