@@ -194,7 +194,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
             Konzola.WriteBeginningLine("dalrenix.Nases.UPVS.Connector.Tabulky.OutboxAttachment.SelectNewID()");
 
             // The next id is the current maximum plus one; with ids 1, 2 and 5 it returns 6.
-            string sql = String.Format(@"SELECT MAX([id]) + 1 as [id] "+
+            string sql = String.Format(@"SELECT ISNULL(MAX([id]), 0) + 1 as [id] "+
                                         "FROM [" + PrihlasovacieUdaje.Databazy.Vrat(db_group) + "].[dbo].[" + table_name + "] ");
 
             using (SqlConnection conn = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
@@ -207,8 +207,8 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                     Konzola.WriteLine("dalrenix.Nases.UPVS.Connector.Tabulky.OutboxAttachment.SelectNewID()", "Výber nasledujúceho ID z tabuľky {0}", OutboxAttachment.table_name);
                     while (reader.Read())
                     {
-                        // On an empty table MAX yields NULL, so this cast throws
-                        // InvalidCastException instead of the RowNotInTableException below.
+                        // On an empty table MAX yields NULL, which ISNULL turns into 0,
+                        // so the first id is 1.
                         int id = (int)reader["id"];
                         Konzola.WriteEndLine("dalrenix.Nases.UPVS.Connector.Tabulky.OutboxAttachment.SelectNewID()");
 
