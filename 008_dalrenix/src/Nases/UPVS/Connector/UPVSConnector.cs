@@ -87,7 +87,7 @@ namespace dalrenix.Nases.UPVS.Connector
                 // Stored parts are merged in only when the message already lists objects.
                 // GetMessageParts needs at least one object, because an empty NOT IN list is
                 // invalid SQL.
-                if (skTalkMessage.Body.MessageContainer != null && skTalkMessage.Body.MessageContainer.Objects != null)
+                if (skTalkMessage.Body.MessageContainer != null && skTalkMessage.Body.MessageContainer.Objects != null && skTalkMessage.Body.MessageContainer.Objects.Count > 0)
                 {
                     List<MessagePart> messageParts = GetMessageParts(skTalkMessage);
 
