@@ -113,9 +113,11 @@ namespace dalrenix.Nases.UPVS.Forms
             }
             set
             {
-                // XML deserialization goes through the prefixing setter, so a value read from XML
-                // is stored with the prefix added again.
-                AdjudgementLogo = value;
+                // XML deserialization goes through the prefixing setter, so an existing prefix on a
+                // value read from XML is removed first to keep a single prefix.
+                AdjudgementLogo = value != null && value.StartsWith("data:image/png;base64,", StringComparison.Ordinal)
+                    ? value.Substring("data:image/png;base64,".Length)
+                    : value;
             }
         }
         #endregion
