@@ -323,7 +323,7 @@ namespace dalrenix.Nases.UPVS.Forms.CUET
                 }
                 if ((((!(string.IsNullOrEmpty(value))
                             && (this._alternativePublicationFrom.HasValue == false))
-                            || ((this._alternativePublicationFrom.HasValue
+                            || ((this._alternativePublicationFrom.HasValue && !(string.IsNullOrEmpty(value))
                             && (this._alternativePublicationFrom.Value.ToString("dd.MM.yyyy") != value))))))
                 {
                     this._alternativePublicationFrom = new System.Nullable<System.DateTime>(System.DateTime.Parse(value));
@@ -423,7 +423,7 @@ namespace dalrenix.Nases.UPVS.Forms.CUET
                 }
                 if ((((!(string.IsNullOrEmpty(value))
                             && (this._alternativePublicationTo.HasValue == false))
-                            || ((this._alternativePublicationTo.HasValue
+                            || ((this._alternativePublicationTo.HasValue && !(string.IsNullOrEmpty(value))
                             && (this._alternativePublicationTo.Value.ToString("dd.MM.yyyy") != value))))))
                 {
                     this._alternativePublicationTo = new System.Nullable<System.DateTime>(System.DateTime.Parse(value));
