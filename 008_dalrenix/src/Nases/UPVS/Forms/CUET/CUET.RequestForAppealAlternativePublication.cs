@@ -705,16 +705,16 @@ namespace dalrenix.Nases.UPVS.Forms.CUET
             }
         }
 
-        /// <summary>
-        /// XmlSerializer skips properties that have no setter. CUETId is never written to the XML
-        /// and never read from it, so it stays null as set in the constructor.
-        /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(ElementName = "CUETId")]
         public string CUETId
         {
             get
             {
                 return this._CUETId;
+            }
+            set
+            {
+                this._CUETId = value;
             }
         }
 
@@ -833,15 +833,16 @@ namespace dalrenix.Nases.UPVS.Forms.CUET
             }
         }
 
-        /// <summary>
-        /// With no setter, XmlSerializer neither writes nor reads this property.
-        /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(ElementName = "CUETId")]
         public string CUETId
         {
             get
             {
                 return this._CUETId;
+            }
+            set
+            {
+                this._CUETId = value;
             }
         }
 
@@ -958,15 +959,16 @@ namespace dalrenix.Nases.UPVS.Forms.CUET
             }
         }
 
-        /// <summary>
-        /// With no setter, XmlSerializer neither writes nor reads this property.
-        /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(ElementName = "CUETId")]
         public string CUETId
         {
             get
             {
                 return this._CUETId;
+            }
+            set
+            {
+                this._CUETId = value;
             }
         }
         /// <summary>
@@ -1230,15 +1232,16 @@ namespace dalrenix.Nases.UPVS.Forms.CUET
             }
         }
 
-        /// <summary>
-        /// With no setter, XmlSerializer neither writes nor reads this property.
-        /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(ElementName = "CUETId")]
         public string CUETId
         {
             get
             {
                 return this._CUETId;
+            }
+            set
+            {
+                this._CUETId = value;
             }
         }
 

@@ -39,6 +39,9 @@ namespace dalrenix.Nases.UPVS.Forms.CUET
             get {
 				return this._cUETId;
             }
+            set {
+				this._cUETId = value;
+            }
         }
         [XmlIgnore]
         private CUETmessageCUETRequest _cUETRequest;
