@@ -90,11 +90,11 @@ public class AccessCodeCType : dalrenix.General.NotifyBase
 		// This setter has no equality check and always notifies.
 		set { 
 			// Any non-empty value is wrapped as a PNG data URI, e.g. "abc" becomes
-			// "data:image/png;base64,abc".
+			// "data:image/png;base64,abc"; a value that already has the prefix is kept as is.
 			if ((!String.IsNullOrEmpty(value)) && (value != "")) {
 				// Deserializing feeds the stored text back through this setter, so the prefix is
-				// added again on each round trip.
-				_qrCode = string.Format("data:image/png;base64,{0}", value);
+				// added only when it is missing.
+				_qrCode = value.StartsWith("data:image/png;base64,", StringComparison.Ordinal) ? value : string.Format("data:image/png;base64,{0}", value);
 			} else {
 				_qrCode = "";
 			}
