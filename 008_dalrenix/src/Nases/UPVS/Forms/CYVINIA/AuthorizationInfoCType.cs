@@ -93,13 +93,12 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
 			set
 			{
 				// Changes are detected by comparing the formatted text, so differences below one
-				// second are not noticed. An empty string with a time already stored reaches
-				// DateTime.Parse and throws.
+				// second are not noticed. An empty string with a time already stored clears it.
 				if ((!string.IsNullOrEmpty(value) && !_authorizationTime.HasValue) || (_authorizationTime.HasValue && _authorizationTime.Value.ToString("yyyy.MM.dd HH:mm:ss") != value))
 				{
 					// DateTime.Parse uses the current culture, so whether "yyyy.MM.dd HH:mm:ss"
 					// text parses depends on the machine's locale.
-					_authorizationTime = DateTime.Parse(value);
+					_authorizationTime = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
 					this.NotifyPropertyChanged(n_AuthorizationTime);
 					this.NotifyPropertyChanged("s_"+ n_AuthorizationTime);
                     this.NotifyPropertyChanged("XML_"+ n_AuthorizationTime);
@@ -155,7 +154,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
 			{
 				if ((!string.IsNullOrEmpty(value) && !_sealTime.HasValue) || (_sealTime.HasValue && _sealTime.Value.ToString("yyyy.MM.dd HH:mm:ss") != value))
 				{
-					_sealTime = DateTime.Parse(value);
+					_sealTime = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
 					this.NotifyPropertyChanged(n_SealTime);
 					this.NotifyPropertyChanged("s_"+ n_SealTime);
                     this.NotifyPropertyChanged("XML_"+ n_SealTime);
