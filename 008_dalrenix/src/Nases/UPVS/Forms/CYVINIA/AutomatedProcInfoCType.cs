@@ -58,11 +58,10 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
 			set
 			{
 				// Only an actual change is stored and announced. An empty string with no date
-				// stored is ignored, but an empty string with a date stored reaches DateTime.Parse
-				// and throws.
+				// stored is ignored, and an empty string with a date stored clears the date.
 				if ((!string.IsNullOrEmpty(value) && !_created.HasValue) || (_created.HasValue && _created.Value.ToString("yyyy.MM.dd") != value))
 				{
-					_created = DateTime.Parse(value);
+					_created = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
 					this.NotifyPropertyChanged(n_Created);
 					this.NotifyPropertyChanged("s_"+ n_Created);
                     this.NotifyPropertyChanged("XML_"+ n_Created);
