@@ -321,8 +321,8 @@ namespace dalrenix.Nases.UPVS.Forms
         public DateTime DeliveryDate { get; set; }
 
         /// <summary>
-        /// Text form for display as day.month.year, for example 05.03.2021; the setter parses with
-        /// the current culture, so input in another format may throw FormatException.
+        /// Text form for display as day.month.year, for example 05.03.2021; the setter reads that
+        /// form in any culture, so input in another format throws FormatException.
         /// </summary>
         [XmlIgnore]
         public string s_DeliveryDate
@@ -333,7 +333,7 @@ namespace dalrenix.Nases.UPVS.Forms
             }
             set
             {
-                DeliveryDate = DateTime.Parse(value);
+                DeliveryDate = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
             }
         }
     }

@@ -214,7 +214,7 @@ namespace dalrenix.Nases.UPVS.Forms
                     (_date != null && ((DateTime)_date).ToString("yyyy-MM-dd") != value))
                 {
 
-                    // Input is parsed with the current culture here too, and text that cannot be
+                    // Input is parsed with the current culture here, and text that cannot be
                     // parsed throws before any notification is raised.
                     _date = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
                     // All three views of the date are notified, because one stored value backs the
@@ -245,7 +245,7 @@ namespace dalrenix.Nases.UPVS.Forms
             {
                 // This is the display layout with every digit position blank, as an empty input
                 // mask shows it. It is treated as "no date" so it clears the value instead of
-                // reaching DateTime.Parse, which would throw on it.
+                // reaching DateTime.ParseExact, which would throw on it.
                 if (value == "  .  .    ")
                 {
                     value = "";
@@ -259,11 +259,9 @@ namespace dalrenix.Nases.UPVS.Forms
                     (_date != null && ((DateTime)_date).ToString("dd.MM.yyyy") != value))
                 {
 
-                    // DateTime.Parse follows the current culture, so the accepted input layouts
-                    // depend on the machine's regional settings. Unparseable text throws and
-                    // leaves the stored date unchanged. Any time part is kept in the field but
-                    // never shown, because both layouts print the date only.
-                    _date = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+                    // The text is read as day.month.year whatever the machine's regional
+                    // settings. Unparseable text throws and leaves the stored date unchanged.
+                    _date = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     NotifyPropertyChanged(n_Date);
                     NotifyPropertyChanged("s_Date");
                     NotifyPropertyChanged("XML_Date");

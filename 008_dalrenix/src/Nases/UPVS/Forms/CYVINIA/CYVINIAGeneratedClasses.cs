@@ -368,9 +368,8 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
                     return null;
                 }
             }
-            // DateTime.Parse uses the current culture. The XML value and the display value are
-            // both parsed this way, so yyyy-MM-dd and dd.MM.yyyy inputs rely on the culture
-            // accepting them.
+            // DateTime.Parse uses the current culture, so the yyyy-MM-dd input relies on the
+            // culture accepting it. The display value is parsed as day.month.year.
             set { _datumNadobudnutiaPravoplatnosti = DateTime.Parse(value); }
         }
 
@@ -394,7 +393,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
                     return null;
                 }
             }
-            set { _datumNadobudnutiaPravoplatnosti = DateTime.Parse(value); }
+            set { _datumNadobudnutiaPravoplatnosti = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture); }
         }
         [System.Xml.Serialization.XmlElementAttribute(ElementName = "pravoplatnostVyznacenaPre", Order = 2)]
         public string pravoplatnostVyznacenaPre { get; set; }
@@ -489,7 +488,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
                     return null;
                 }
             }
-            set { _datumNadobudnutiaVykonatelnosti = DateTime.Parse(value); }
+            set { _datumNadobudnutiaVykonatelnosti = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture); }
         }
         [System.Xml.Serialization.XmlElementAttribute(ElementName = "vykonatelnostVyznacenaPre", Order = 2)]
         public string vykonatelnostVyznacenaPre { get; set; }
@@ -694,7 +693,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
                     return null;
                 }
             }
-            set { _datumVydaniaRozhodnutia = DateTime.Parse(value); }
+            set { _datumVydaniaRozhodnutia = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture); }
         }
 
         [XmlIgnoreAttribute()]
@@ -820,7 +819,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
                     return null;
                 }
             }
-            set { _datumVytvoreniaDolozky = DateTime.Parse(value); }
+            set { _datumVytvoreniaDolozky = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture); }
         }
         [System.Xml.Serialization.XmlElementAttribute(ElementName = "vytvoril", Order = 8)]
         public string vytvoril { get; set; }

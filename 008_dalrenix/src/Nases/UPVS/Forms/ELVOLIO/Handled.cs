@@ -160,7 +160,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
                     && ((DateTime)_fromDayDate).ToString("dd.MM.yyyy") != value
                     )
                     {
-                        _fromDayDate = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+                        _fromDayDate = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         NotifyPropertyChanged("FromDayDate");
                         NotifyPropertyChanged("s_FromDayDate");
                         NotifyPropertyChanged("XML_FromDayDate");
@@ -310,7 +310,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
                     && ((DateTime)_date).ToString("dd.MM.yyyy") != value
                     )
                     {
-                        _date = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+                        _date = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         NotifyPropertyChanged(n_Date);
                         NotifyPropertyChanged("s_Date");
                         NotifyPropertyChanged("XML_Date");
@@ -612,7 +612,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
                     && ((DateTime)_date).ToString("dd.MM.yyyy") != value
                     )
                     {
-                        _date = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+                        _date = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         NotifyPropertyChanged(n_Date);
                         NotifyPropertyChanged("s_Date");
                         NotifyPropertyChanged("XML_Date");

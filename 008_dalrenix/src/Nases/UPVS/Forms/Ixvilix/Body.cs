@@ -29,8 +29,8 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix
             // Display form for the UI, for example 5 March 2024 gives "05.03.2024"; the XML keeps
             // the full DateTime.
             get { return this.DatumVytvorenia.ToString("dd.MM.yyyy"); }
-            // Parsed with the current culture; text that does not parse throws FormatException.
-            set { this.DatumVytvorenia = DateTime.Parse(value); }
+            // Read as day.month.year in any culture; other text throws FormatException.
+            set { this.DatumVytvorenia = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture); }
         }
         [XmlElement(ElementName = "TypVystupnehoDokumentu", Order = 5)]
         public string TypVystupnehoDokumentu { get; set; }

@@ -33,8 +33,8 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix
         {
             // Gives the date as dd.MM.yyyy, for example "05.03.2024"; time of day is dropped.
             get { return this.NasaZnackaDatum.ToString("dd.MM.yyyy"); }
-            // Parsing depends on the current culture; invalid text throws FormatException.
-            set { this.NasaZnackaDatum = DateTime.Parse(value); }
+            // Parsed as day.month.year in any culture; invalid text throws FormatException.
+            set { this.NasaZnackaDatum = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture); }
         }
         [XmlElement(ElementName = "VasaZnacka", Order = 6)]
         public string VasaZnacka { get; set; }
@@ -48,9 +48,9 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix
         [XmlIgnore]
         public String s_VasaZnackaDatum
         {
-            // Same dd.MM.yyyy view of the date, parsed with the current culture.
+            // Same dd.MM.yyyy view of the date, parsed as day.month.year.
             get { return this.VasaZnackaDatum.ToString("dd.MM.yyyy"); }
-            set { this.VasaZnackaDatum = DateTime.Parse(value); }
+            set { this.VasaZnackaDatum = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture); }
         }
         [XmlElement(ElementName = "Vec", Order = 8)]
         public string Vec { get; set; }
@@ -66,7 +66,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix
         {
             // Display form only; the XML element carries the full DateTime.
             get { return this.DatumVytvorenia.ToString("dd.MM.yyyy"); }
-            set { this.DatumVytvorenia = DateTime.Parse(value); }
+            set { this.DatumVytvorenia = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture); }
         }
         [XmlElement(ElementName = "TypVystupnehoDokumentu", Order = 11)]
         public string TypVystupnehoDokumentu { get; set; }

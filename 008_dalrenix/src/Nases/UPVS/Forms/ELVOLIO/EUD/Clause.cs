@@ -84,7 +84,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO.EUD
             set
             {
                 // "  .  .    " is the text of an empty masked date input. Treating it as empty
-                // clears the date rather than letting DateTime.Parse fail on it.
+                // clears the date rather than letting DateTime.ParseExact fail on it.
                 if (value == "  .  .    ")
                 {
                     value = "";
@@ -95,10 +95,9 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO.EUD
                 }
                 else if (_DateOfValidity == null || ((DateTime)_DateOfValidity).ToString("dd.MM.yyyy") != value)
                 {
-                    // DateTime.Parse uses the current culture, so "05.03.2024" becomes 5 March
-                    // only where dd.MM.yyyy is the local order. Text that cannot be parsed throws
-                    // FormatException.
-                    _DateOfValidity = DateTime.Parse(value);
+                    // The text is read as day.month.year in any culture, so "05.03.2024" becomes
+                    // 5 March. Text that cannot be parsed throws FormatException.
+                    _DateOfValidity = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 }               
             }
         }
@@ -235,7 +234,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO.EUD
                 }
                 else if (_DateOfEnforceability == null || ((DateTime)_DateOfEnforceability).ToString("dd.MM.yyyy") != value)
                 {
-                    _DateOfEnforceability = DateTime.Parse(value);
+                    _DateOfEnforceability = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 }               
             }
         }

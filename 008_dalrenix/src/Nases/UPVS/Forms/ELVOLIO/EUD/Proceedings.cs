@@ -39,10 +39,10 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO.EUD
 	            }
 
 	            // Empty input leaves the date as it was, so it cannot be cleared this way;
-	            // DateTime.Parse uses the current culture.
+	            // the text is read as day.month.year in any culture.
 	            if (!String.IsNullOrEmpty(value))
 	            {
-	                _IssueDate = DateTime.Parse(value);
+	                _IssueDate = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
 	            }
 	        }
 	    }

@@ -92,7 +92,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 			if (!String.IsNullOrEmpty(value) && !_datumPodania.HasValue ||
 			     _datumPodania.HasValue && _datumPodania.Value.ToString("dd.MM.yyyy") != value)
 			{
-				_datumPodania = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+				_datumPodania = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
 				NotifyPropertyChanged(n_DatumPodania);
 				NotifyPropertyChanged("s_DatumPodania");
@@ -502,7 +502,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 				{
 				case n_DatumPodania:
 					// Routes through the display property, so the mask-blank rule applies and the
-					// date text is parsed as dd.MM.yyyy under the current culture.
+					// date text is parsed as day.month.year in any culture.
 					this.s_DatumPodania = (string)value;
 					break;
 

@@ -650,7 +650,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
             }
             set
             {
-                // This pattern is treated as empty. Otherwise DateTime.Parse would be handed the
+                // This pattern is treated as empty. Otherwise the parse would be handed the
                 // spaces and dots, which it cannot read.
                 if (value == "  .  .    ")
                 {
@@ -660,7 +660,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
                 // current value raises no notification.
                 if ((!string.IsNullOrEmpty(value) && !_date.HasValue) || (_date.HasValue && _date.Value.ToString("dd.MM.yyyy") != value))
                 {
-                    this._date = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+                    this._date = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     NotifyPropertyChanged(n_Date);
                     NotifyPropertyChanged("s_Date");
                     NotifyPropertyChanged("XML_Date");

@@ -69,7 +69,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO.EUD.v3_14
                 // shown date keeps the time part. Empty input never clears the date.
                 if (!String.IsNullOrEmpty(value) && (!_DateOfValidity.HasValue || (_DateOfValidity.HasValue && _DateOfValidity.Value.ToString("dd.MM.yyyy") != value)))
                 {
-                    _DateOfValidity = DateTime.Parse(value);
+                    _DateOfValidity = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO.EUD.v3_14
                 }
                 if (!String.IsNullOrEmpty(value) && (!_DateOfEnforceability.HasValue || (_DateOfEnforceability.HasValue && _DateOfEnforceability.Value.ToString("dd.MM.yyyy") != value)))
                 {
-                    _DateOfEnforceability = DateTime.Parse(value);
+                    _DateOfEnforceability = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
         }

@@ -67,7 +67,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO.EUD.v3_14
 	            }
 	            else
 	            {
-	                _Created = DateTime.Parse(value);
+	                _Created = DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
 	            }
 	        }
 	    }
