@@ -144,17 +144,17 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
       public string AuthorizationValidationTime
       {
          get { return _AuthorizationValidationTime.ToString("o"); }
-		   // There is no empty check here, so null or "" reaches DateTime.Parse and throws. The
-		   // only exception is when the value already equals the stored "o" text.
-		   set { if(_AuthorizationValidationTime.ToString("o") != value){ _AuthorizationValidationTime = DateTime.Parse(value); NotifyPropertyChanged(n_AuthorizationValidationTime); NotifyPropertyChanged("s_" + n_AuthorizationValidationTime); NotifyPropertyChanged("XML_" + n_AuthorizationValidationTime); } }
+		   // A null or empty input is ignored, so DateTime.Parse is never called on it. Nothing
+		   // happens either when the value already equals the stored "o" text.
+		   set { if(!string.IsNullOrEmpty(value) && _AuthorizationValidationTime.ToString("o") != value){ _AuthorizationValidationTime = DateTime.Parse(value); NotifyPropertyChanged(n_AuthorizationValidationTime); NotifyPropertyChanged("s_" + n_AuthorizationValidationTime); NotifyPropertyChanged("XML_" + n_AuthorizationValidationTime); } }
       }
       [XmlIgnore]
       public string s_AuthorizationValidationTime
       {
          get { return _AuthorizationValidationTime.ToString("o"); }
-		   // The placeholder is turned into "", and then "" is passed to DateTime.Parse, which
-		   // throws.
-		   set { if(value == "  .  .    "){value = "";} if(_AuthorizationValidationTime.ToString("o") != value){ _AuthorizationValidationTime = DateTime.Parse(value); NotifyPropertyChanged(n_AuthorizationValidationTime); NotifyPropertyChanged("s_" + n_AuthorizationValidationTime); NotifyPropertyChanged("XML_" + n_AuthorizationValidationTime); } }
+		   // The placeholder is turned into "", so that the empty check ignores it and Parse is
+		   // never called on it.
+		   set { if(value == "  .  .    "){value = "";} if(!string.IsNullOrEmpty(value) && _AuthorizationValidationTime.ToString("o") != value){ _AuthorizationValidationTime = DateTime.Parse(value); NotifyPropertyChanged(n_AuthorizationValidationTime); NotifyPropertyChanged("s_" + n_AuthorizationValidationTime); NotifyPropertyChanged("XML_" + n_AuthorizationValidationTime); } }
       }
       [XmlIgnore]public const string n_AuthorizationLocation = "AuthorizationLocation";
       [XmlIgnore]
