@@ -157,6 +157,31 @@ namespace PELROTIX.Tests.Nases
         }
 
         [Fact]
+        public void Forms_KeepTheirValuesThroughXml_AndReadDisplayDatesDayFirst()
+        {
+            // A revocation request keeps the id of the notice it revokes.
+            const string notice = "0f8fad5b-d9cb-469f-a165-70867728950e";
+            FormMetadata parsed = Parse(_manager.ParseFormMetadata("<CUETmessage xmlns=\"http://schemas.gov.sk/form/CUET.RequestForRevocation/1.4\">" +
+                "<CUETRequestorId>7c9e6679-7425-40de-944b-e07fc1f90ae7</CUETRequestorId><CUETId>" + notice + "</CUETId></CUETmessage>"));
+            var request = ((dalrenix.Nases.UPVS.Forms.CUET.CUET_RequestForRevocation)parsed.Form).Deserialize(parsed.FormXml);
+            Assert.Equal(notice, request.CUETId);
+            Assert.Contains("<CUETId>" + notice + "</CUETId>", request.Serialize());
+
+            // An authorisation clause's QR code keeps a single data-URI prefix when read back.
+            var clause = new dalrenix.Nases.UPVS.Forms.CYVINIA.DolozkaOAutorizacii_1_3();
+            clause.AccessCode.QRCode = "iVBORw0KGgo=";
+            Assert.Equal("data:image/png;base64,iVBORw0KGgo=", clause.Deserialize(clause.Serialize()).AccessCode.QRCode);
+
+            // A display date is day.month.year also where the culture puts the month first.
+            var certificate = new dalrenix.Nases.UPVS.Forms.CYVINIA.ConversionCertificateOfPaperToElectronicDocument_1_2();
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            try { certificate.s_ConversionExecutionDateTime = "05.03.2024"; }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+            Assert.Equal("2024-03-05", certificate.XML_ConversionExecutionDateTime);
+        }
+
+        [Fact]
         public void ErrorPaths_UnknownForm_InvalidXml_ForeignNamespace_MissingPackage()
         {
             FormMetadata unknown = Parse(_manager.ParseFormMetadata("<X xmlns=\"http://schemas.gov.sk/form/No.Such.Form/1.0\"/>"));

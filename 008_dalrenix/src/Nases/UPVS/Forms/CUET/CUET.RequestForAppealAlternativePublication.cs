@@ -326,7 +326,7 @@ namespace dalrenix.Nases.UPVS.Forms.CUET
                             || ((this._alternativePublicationFrom.HasValue && !(string.IsNullOrEmpty(value))
                             && (this._alternativePublicationFrom.Value.ToString("dd.MM.yyyy") != value))))))
                 {
-                    this._alternativePublicationFrom = new System.Nullable<System.DateTime>(System.DateTime.Parse(value));
+                    this._alternativePublicationFrom = new System.Nullable<System.DateTime>(System.DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
         }
@@ -426,7 +426,7 @@ namespace dalrenix.Nases.UPVS.Forms.CUET
                             || ((this._alternativePublicationTo.HasValue && !(string.IsNullOrEmpty(value))
                             && (this._alternativePublicationTo.Value.ToString("dd.MM.yyyy") != value))))))
                 {
-                    this._alternativePublicationTo = new System.Nullable<System.DateTime>(System.DateTime.Parse(value));
+                    this._alternativePublicationTo = new System.Nullable<System.DateTime>(System.DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
         }

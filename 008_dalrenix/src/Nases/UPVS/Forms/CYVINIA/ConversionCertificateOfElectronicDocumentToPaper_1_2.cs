@@ -221,13 +221,13 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
                 // A blank masked-date input arrives as this exact placeholder pattern and is
                 // treated as clearing the date.
                 if (value == "  .  .    " ) { value = ""; }
-                // Compared against the dd.MM.yyyy rendering, e.g. 05.03.2024; parsing this format
-                // with DateTime.Parse relies on a culture that reads day-first dates.
+                // Compared against the dd.MM.yyyy rendering, e.g. 05.03.2024, which is parsed as
+                // day.month.year in any culture.
                 if ((!String.IsNullOrEmpty(value) && (!_ConversionExecutionDateTime.HasValue)) ||
                     (_ConversionExecutionDateTime.HasValue && (_ConversionExecutionDateTime.Value.ToString("dd.MM.yyyy") != value))
                    )
                 {
-                    _ConversionExecutionDateTime = String.IsNullOrEmpty(value) ? (System.Nullable<System.DateTime>)null : DateTime.Parse(value);
+                    _ConversionExecutionDateTime = String.IsNullOrEmpty(value) ? (System.Nullable<System.DateTime>)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     this.NotifyPropertyChanged(n_ConversionExecutionDateTime);
                     NotifyPropertyChanged("s_ConversionExecutionDateTime");
                     this.NotifyPropertyChanged("XML_ConversionExecutionDateTime");

@@ -177,9 +177,9 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
                     (_ConversionExecutionDateTime.HasValue && (_ConversionExecutionDateTime.Value.ToString("dd.MM.yyyy") != value))
                    )
                 {
-                    // Day-first text like 05.03.2024 needs a culture that parses dd.MM.yyyy; the
+                    // Day-first text like 05.03.2024 is parsed as day.month.year in any culture; the
                     // field is shared with the ISO and XML views.
-                    _ConversionExecutionDateTime = String.IsNullOrEmpty(value) ? (System.Nullable<System.DateTime>)null : DateTime.Parse(value);
+                    _ConversionExecutionDateTime = String.IsNullOrEmpty(value) ? (System.Nullable<System.DateTime>)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     this.NotifyPropertyChanged(n_ConversionExecutionDateTime);
                     NotifyPropertyChanged("s_ConversionExecutionDateTime");
                     this.NotifyPropertyChanged("XML_ConversionExecutionDateTime");
