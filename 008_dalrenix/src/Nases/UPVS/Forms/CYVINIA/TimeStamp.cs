@@ -96,9 +96,9 @@ public class TimeStamp : dalrenix.General.NotifyBase
 		// Same "o" format as TimeStampCreated; this view differs only in how its setter treats the
 		// masked placeholder.
 		get { return _TimeStampCreated.ToString("o"); }
-		// An empty masked date input arrives as this placeholder and is turned into "".
-		// DateTime.Parse then throws on "", because this field is not nullable.
-		set { if (value == "  .  .    ") { value = ""; } if (_TimeStampCreated.ToString("o") != value) {
+		// An empty masked date input arrives as this placeholder and is turned into the unset
+		// DateTime.MinValue form, because this field is not nullable.
+		set { if (value == "  .  .    ") { value = DateTime.MinValue.ToString("o"); } if (_TimeStampCreated.ToString("o") != value) {
 				_TimeStampCreated = DateTime.Parse(value);
 				NotifyPropertyChanged(n_TimeStampCreated);
 				NotifyPropertyChanged("s_TimeStampCreated");
@@ -156,8 +156,8 @@ public class TimeStamp : dalrenix.General.NotifyBase
 	[System.Xml.Serialization.XmlIgnore]
 	public string s_TimeStampValidationTime { 
 		get { return _TimeStampValidationTime.ToString("o"); }
-		// The masked placeholder becomes "", which DateTime.Parse rejects with a FormatException.
-		set { if (value == "  .  .    ") { value = ""; } if (_TimeStampValidationTime.ToString("o") != value) {
+		// The masked placeholder becomes the unset DateTime.MinValue form.
+		set { if (value == "  .  .    ") { value = DateTime.MinValue.ToString("o"); } if (_TimeStampValidationTime.ToString("o") != value) {
 				_TimeStampValidationTime = DateTime.Parse(value);
 				NotifyPropertyChanged(n_TimeStampValidationTime);
 				NotifyPropertyChanged("s_TimeStampValidationTime");
