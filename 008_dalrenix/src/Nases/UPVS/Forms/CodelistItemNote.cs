@@ -148,7 +148,7 @@ namespace dalrenix.Nases.UPVS.Forms
         }
 
         /// <summary>
-        /// Note is not routed here. A path ending in "Note" throws like any unknown element.
+        /// Note is routed here like ItemCode and ItemName. Any other element throws.
         /// </summary>
         public void SetFieldValue(string xmlValuePath, object value)
         {
@@ -162,6 +162,9 @@ namespace dalrenix.Nases.UPVS.Forms
                         break;
                     case n_ItemName:
                         ItemName = (string)value;
+                        break;
+                    case n_Note:
+                        Note = (string)value;
                         break;
                     default:
                         throw new Exception(string.Format("Element \"{0}\" neobsahuje element \"{1}\".", splitPath.CurrentXmlElementName, splitPath.NextXmlElementName));
