@@ -157,6 +157,19 @@ namespace PELROTIX.Tests.Nases
         }
 
         [Fact]
+        public void Form_SerializeAndDeserialize_KeepsOneLogoPrefix_AndLeavesUnusedListsOut()
+        {
+            var letter = new dalrenix.Nases.UPVS.Forms.ELVOLIO.UradnyListDoVlastnychRuk_1_0();
+            letter.OfficialDocumentData.OfficialDocumentLogo = "iVBORw0KGgo=";
+            string xml = letter.Serialize();
+            Assert.DoesNotContain("CreatorPersons", xml);   // lists nobody filled are not written
+            Assert.DoesNotContain("SeparatorNumberList", xml);
+
+            var back = letter.Deserialize(xml);
+            Assert.Equal("data:image/png;base64,iVBORw0KGgo=", back.OfficialDocumentData.OfficialDocumentLogo);
+        }
+
+        [Fact]
         public void Forms_KeepTheirValuesThroughXml_AndReadDisplayDatesDayFirst()
         {
             // A revocation request keeps the id of the notice it revokes.

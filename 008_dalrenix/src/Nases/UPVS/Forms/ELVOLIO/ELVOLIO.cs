@@ -91,9 +91,15 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
             // This returns the stored, already prefixed value, or null when no assignment has
             // happened. The public getter turns null into "".
             get { return _officialDocumentLogo; }
-            // Deserialization goes through the wrapping setter as well. Whatever text the XML
-            // element holds gets the data URI prefix put in front of it on load.
-            set { OfficialDocumentLogo = value; }
+            // Deserialization stores the XML text as it is, because it already carries the data
+            // URI prefix, and raises the same notifications as the public setter.
+            set
+            {
+                _officialDocumentLogo = value;
+
+                NotifyPropertyChanged(n_OfficialDocumentLogo);
+                NotifyPropertyChanged("XML_OfficialDocumentLogo");
+            }
         }
         #endregion
 
