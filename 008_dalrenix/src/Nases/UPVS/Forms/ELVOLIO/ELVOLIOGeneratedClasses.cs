@@ -375,9 +375,10 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
             }
             set
             {
-                // Deserialization writes through the same setter, so the stored value gets the
-                // prefix added there.
-                AdjudgementLogo = value;
+                // Deserialized text already carries the prefix, so it is stored as it is.
+                _adjudgementLogo = value;
+                NotifyPropertyChanged(n_AdjudgementLogo);
+                NotifyPropertyChanged("XML_AdjudgementLogo");
             }
         }
 
