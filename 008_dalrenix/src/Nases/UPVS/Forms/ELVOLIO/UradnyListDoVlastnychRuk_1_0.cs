@@ -132,24 +132,23 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         #region Value preprocess
             /// <summary>
             /// Turns lists that hold no items into null so the serializer leaves out their wrapper
-            /// elements rather than writing empty ones. Reading Count goes through the getters, and
-            /// a list that was never touched is first created with one blank item. That list is
-            /// therefore not empty and stays in the output.
+            /// elements rather than writing empty ones. Counting reads the fields directly, so a
+            /// list that was never touched is not created and stays out of the output.
             /// </summary>
             private void Serialize_Preprocess()
             {
         		//CreatorPersons
-        		if(CreatorPersons.Count == 0)
+        		if(CreatorPersons_Count() == 0)
         		{
         		   CreatorPersons = null;
         		}
         		//SeparatorNumberList
-        		if(SeparatorNumberList.Count == 0)
+        		if(SeparatorNumberList_Count() == 0)
         		{
         		   SeparatorNumberList = null;
         		}
         		//ForInformationNumberList
-        		if(ForInformationNumberList.Count == 0)
+        		if(ForInformationNumberList_Count() == 0)
         		{
         		   ForInformationNumberList = null;
         		}
