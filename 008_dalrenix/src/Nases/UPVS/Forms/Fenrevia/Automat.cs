@@ -30,9 +30,9 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
     public DateTime DatumZacatiaPrevadzkovania { get; set; }
 
     /// <summary>
-    /// Serialized under the element name "Meno", not under the property name.
+    /// Serialized under the element name matching the property name.
     /// </summary>
-    [XmlElement(ElementName = "Meno", Order = 7)]
+    [XmlElement(ElementName = "DatumUkonceniaPrevadzkovania", Order = 7)]
     public DateTime DatumUkonceniaPrevadzkovania { get; set; }
 
     public Automat()
