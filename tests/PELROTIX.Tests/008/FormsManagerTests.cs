@@ -170,6 +170,18 @@ namespace PELROTIX.Tests.Nases
         }
 
         [Fact]
+        public void Form_SetFieldValue_TheEmptyDateMaskClearsASetDate()
+        {
+            var letter = new UradnyListDoVlastnychRuk();
+            Assert.Equal(0, letter.SetFieldValue("OfficialDocument:Handled:Date", "01.01.2024").ErrorCode);
+            Assert.Equal("2024-01-01", letter.Handled.Date);
+
+            Response cleared = letter.SetFieldValue("OfficialDocument:Handled:Date", "  .  .    ");
+            Assert.True(cleared.ErrorCode == 0, cleared.ErrorMessage);
+            Assert.Equal("", letter.Handled.Date);
+        }
+
+        [Fact]
         public void Forms_KeepTheirValuesThroughXml_AndReadDisplayDatesDayFirst()
         {
             // A revocation request keeps the id of the notice it revokes.
