@@ -36,7 +36,7 @@ namespace dalrenix.Nases.UPVS.Forms
                  , string correlationID, string referenceID
                  , string senderID, string recipientID )
     {
-
+      RoutingInfo = new RoutingInfo();
       Initialize( pospID, pospVersion, correlationID, referenceID, senderID, recipientID );
     }
 
