@@ -769,9 +769,10 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 			}
 			set
 			{
-				// Every assignment appends to Items and never clears it, so setting Text twice
-				// doubles the content. A null value throws in Split.
+				// Every assignment clears Items and rebuilds it from the new text. A null value
+				// throws in Split.
 				_text = value;
+				Items.Clear();
 				ParseText();
 			}
 		}
