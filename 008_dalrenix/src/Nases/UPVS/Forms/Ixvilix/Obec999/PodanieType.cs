@@ -80,8 +80,11 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 		set
 		{
 			// Goes through the ErbB64 setter so that notifications and the prefix rule apply to
-			// deserialized values too.
-			this.ErbB64 = value;
+			// deserialized values too. A prefix the XML text already carries is taken off first,
+			// so the setter adds it only once.
+			this.ErbB64 = value != null && value.StartsWith("data:image/png;base64,", StringComparison.Ordinal)
+				? value.Substring("data:image/png;base64,".Length)
+				: value;
 		}
     }
     
