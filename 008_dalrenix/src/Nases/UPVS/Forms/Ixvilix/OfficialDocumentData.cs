@@ -24,11 +24,13 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix
       // empty becomes "".
       set
       {
-        // The getter returns the prefixed value, so a deserialized logo gains a second prefix when
-        // read back from XML.
+        // Input that already carries the prefix is kept as is, so a logo read back from XML is
+        // not prefixed twice.
         if(!string.IsNullOrEmpty(value) && value != "")
         {
-          this._officialDocumentLogo = string.Format("data:image/png;base64,{0}", value);
+          this._officialDocumentLogo = value.StartsWith("data:image/png;base64,", System.StringComparison.Ordinal)
+            ? value
+            : string.Format("data:image/png;base64,{0}", value);
         }
         else
         {
