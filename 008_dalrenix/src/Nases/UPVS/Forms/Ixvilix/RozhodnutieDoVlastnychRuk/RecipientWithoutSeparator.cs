@@ -255,9 +255,11 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
                     case n_CorporateBodyData:
                         CorporateBodyData.SetFieldValue(resp.XmlValuePath, value);
                         break;
+                    case n_SubjectNote:
+                        SubjectNote = (string)value;
+                        break;
                     default:
-                        // SubjectNote has no case, so a path naming it throws here like any
-                        // unknown element.
+                        // A path naming an unknown element throws here.
                         throw new Exception(string.Format("Element \"{0}\" neobsahuje element \"{1}\".", resp.CurrentXmlElementName, resp.NextXmlElementName));
                 }
             }
