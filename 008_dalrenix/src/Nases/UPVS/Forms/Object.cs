@@ -148,6 +148,7 @@ namespace dalrenix.Nases.UPVS.Forms
       Name = name;
       Class = _class;
       IsSigned = isSigned;
+      IsSignedSpecified = isSigned;
       MimeType = mimeType;
       Encoding = encoding;
     }
