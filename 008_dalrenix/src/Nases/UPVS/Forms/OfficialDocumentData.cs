@@ -92,9 +92,11 @@ namespace dalrenix.Nases.UPVS.Forms {
       get {
         return this._officialDocumentLogo;
       }
-      // Values read from XML go through the prefixing setter as well.
+      // Values read from XML already carry the data URI prefix and are stored as they are.
       set {
-        this.OfficialDocumentLogo = value;
+        this._officialDocumentLogo = value;
+        NotifyPropertyChanged(n_OfficialDocumentLogo);
+        NotifyPropertyChanged(nameof(this.XML_OfficialDocumentLogo));
       }
     }
     #endregion
