@@ -7,8 +7,8 @@ namespace dalrenix.Nases.UPVS.Forms
     #region Public Methods
 
     /// <summary>
-    /// Always returns the code 1 "no form" Response on success, even when a FORM object was found,
-    /// because the DeserializeForm result is discarded.
+    /// Returns the deserialized form, or the code 1 "no form" Response when no FORM object could be
+    /// read as a form.
     /// </summary>
     public Response GetForm(MessageContainer messageContainer)
     {
@@ -19,7 +19,11 @@ namespace dalrenix.Nases.UPVS.Forms
           // Exact case-sensitive match, unlike Object.VratXMLData, which upper-cases Class.
           if ( obj.Class == "FORM" )
           {
-            DeserializeForm( obj, messageContainer.MessageType );
+            object form = DeserializeForm( obj, messageContainer.MessageType );
+            if ( form != null )
+            {
+              return new Response(form);
+            }
           }
         }
 
