@@ -1,5 +1,6 @@
 using dalrenix.Nases.UPVS.Messages;
 using dalrenix.Nases.UPVS.Messages.Parser;
+using System.IO;
 using System.Xml;
 using Xunit;
 
@@ -49,6 +50,21 @@ namespace PELROTIX.Tests.Nases
             Assert.Equal(2, eform.body.danZPozemkov.druhyZmien.Count);
             Assert.Equal("Zmena", eform.body.danZPozemkov.druhyZmien[1].name);
             Assert.Equal("123/4", eform.body.danZPozemkov.pozemky[0].cisloParcely);
+        }
+
+        [Fact]
+        public void SkTalkMessage_SerializedBytes_ReadBackThroughTheirXmlDeclaration()
+        {
+            var message = new dalrenix.Nases.UPVS.Forms.SkTalkMessage();
+            message.Initialize("App.GeneralAgenda", "1.9", "corr-1", "", "ico://sk/1", "ico://sk/2");
+            message.Body.MessageContainer.MessageSubject = "Žiadosť o vyjadrenie";
+
+            // The receiver gets only the bytes and reads them in the encoding their declaration names.
+            var doc = new XmlDocument();
+            using (var stream = new MemoryStream(message.Serialize_Byte())) doc.Load(stream);
+            var ns = new XmlNamespaceManager(doc.NameTable);
+            ns.AddNamespace("mc", "http://schemas.gov.sk/core/MessageContainer/1.0");
+            Assert.Equal("Žiadosť o vyjadrenie", doc.SelectSingleNode("//mc:MessageSubject", ns).InnerText);
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Xml.Serialization;
+using dalrenix.General;
 
 namespace dalrenix.Nases.UPVS.Forms
 {
@@ -227,12 +228,12 @@ namespace dalrenix.Nases.UPVS.Forms
     }
 
     /// <summary>
-    /// Also refreshes SerializedXmlData with UTF-8 bytes. StringWriter reports UTF-16, so the
-    /// declaration says utf-16 while the bytes are UTF-8.
+    /// Also refreshes SerializedXmlData with UTF-8 bytes. The writer reports UTF-8, so the
+    /// declaration matches the bytes.
     /// </summary>
     public string Serialize()
     {
-      using (var text = new System.IO.StringWriter())
+      using (var text = new StringWriterWithEncoding(new UTF8Encoding(false)))
       {
         XmlSerializer serializer = new XmlSerializer(typeof(SkTalkMessage));
         serializer.Serialize(text, this);
@@ -247,7 +248,7 @@ namespace dalrenix.Nases.UPVS.Forms
     /// </summary>
     public byte[] Serialize_Byte()
     {
-      using (var text = new System.IO.StringWriter())
+      using (var text = new StringWriterWithEncoding(new UTF8Encoding(false)))
       {
         XmlSerializer serializer = new XmlSerializer(typeof(SkTalkMessage));
         serializer.Serialize(text, this);
