@@ -492,11 +492,11 @@ namespace dalrenix.Nases.UPVS.Forms {
     //  Serialize preprocess
     //
     private void Serialize_Preprocess(){
-      // The counts are read through the properties, which create lists that are still null with
-      // one item. Only lists emptied by Remove calls reach 0 and are dropped.
-      if (CreatorPersons.Count == 0) { CreatorPersons = null; }
-      if (SeparatorNumberList.Count == 0) { SeparatorNumberList = null; }
-      if (ForInformationNumberList.Count == 0) { ForInformationNumberList = null; }
+      // The counts are read from the fields, so lists that are still null stay null. Only lists
+      // emptied by Remove calls reach 0 and are dropped.
+      if (_creatorPersons != null && _creatorPersons.Count == 0) { CreatorPersons = null; }
+      if (_separatorNumberList != null && _separatorNumberList.Count == 0) { SeparatorNumberList = null; }
+      if (_forInformationNumberList != null && _forInformationNumberList.Count == 0) { ForInformationNumberList = null; }
       
 
     }

@@ -90,12 +90,11 @@ namespace dalrenix.Nases.UPVS.Forms {
     //  Serialize preprocess
     //
     private void Serialize_Preprocess(){
-      // Reading the list through its property creates it with one default item when the field is
-      // null. So a list that was never touched has a count of 1 here, not 0. Only a list emptied
-      // on purpose is set to null, which keeps its empty wrapper element out of the XML.
-      if (CreatorPersons.Count == 0) { CreatorPersons = null; }
-      if (SeparatorNumberList.Count == 0) { SeparatorNumberList = null; }
-      if (ForInformationNumberList.Count == 0) { ForInformationNumberList = null; }
+      // The counts are read from the fields, so a list that was never touched stays null. Only a
+      // list emptied on purpose is set to null, which keeps its empty wrapper element out of the XML.
+      if (CreatorPersons_Count() == 0) { CreatorPersons = null; }
+      if (SeparatorNumberList_Count() == 0) { SeparatorNumberList = null; }
+      if (ForInformationNumberList_Count() == 0) { ForInformationNumberList = null; }
       
     }
 
