@@ -455,19 +455,19 @@ namespace dalrenix.Nases.UPVS.Forms
         }
 
         /// <summary>
-        /// Reads each list through its lazy getter. A list that was never touched is therefore
-        /// created with one blank item and serialized with that item. Only a list the caller
-        /// emptied has Count 0; setting it to null drops its wrapper element from the XML.
+        /// Counts each list from its field, so a list that was never touched stays null and is left
+        /// out of the XML. Only a list the caller emptied has Count 0; setting it to null drops its
+        /// wrapper element from the XML.
         /// </summary>
         private void Serialize_Preprocess()
         {
             // Assigning null also raises the change notifications for the property. A later read
             // of the property recreates the list with one blank item.
-            if (this.CreatorPersons.Count == 0)
+            if (this.CreatorPersons_Count() == 0)
                 this.CreatorPersons = null;
-            if (this.SeparatorNumberList.Count == 0)
+            if (this.SeparatorNumberList_Count() == 0)
                 this.SeparatorNumberList = null;
-            if (this.ForInformationNumberList.Count == 0)
+            if (this.ForInformationNumberList_Count() == 0)
                 this.ForInformationNumberList = null;
         }
 

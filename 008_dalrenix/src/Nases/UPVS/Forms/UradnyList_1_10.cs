@@ -367,11 +367,11 @@ namespace dalrenix.Nases.UPVS.Forms
 		/// </summary>
 		private void Serialize_Preprocess() {
 			// Ak niektore pole nepouzivam, je nastavene na null, aby sa nevytvaral prazdny element v XML.
-			if (this.CreatorPersons.Count == 0)
+			if (this._creatorPersons != null && this._creatorPersons.Count == 0)
 				this.CreatorPersons = null;
-			if (this.SeparatorNumberList.Count == 0)
+			if (this._separatorNumberList != null && this._separatorNumberList.Count == 0)
 				this.SeparatorNumberList = null;
-			if (this.ForInformationNumberList.Count == 0)
+			if (this._forInformationNumberList != null && this._forInformationNumberList.Count == 0)
 				this.ForInformationNumberList = null;
 		}
 		

@@ -689,22 +689,21 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         }
 
         /// <summary>
-        /// Empty lists become null so XmlArray writes no empty wrapper elements. Each Count read
-        /// goes through the lazy getter, so a list never created is first seeded with one item,
-        /// which makes its count 1 and leaves it in place. After this runs, reading a nulled list
-        /// property seeds it again with one default item.
+        /// Empty lists become null so XmlArray writes no empty wrapper elements. Each count is read
+        /// from the field, so a list never created stays null and is left out. After this runs,
+        /// reading a nulled list property seeds it again with one default item.
         /// </summary>
         private void Serialize_Preprocess()
         {
-            if(this.CreatorPersons.Count == 0)
+            if(this.CreatorPersons_Count() == 0)
             {
                 this.CreatorPersons = null;
             }
-            if(this.SeparatorNumberList.Count == 0)
+            if(this.SeparatorNumberList_Count() == 0)
             {
                 this.SeparatorNumberList = null;
             }
-            if(this.ForInformationNumberList.Count == 0)
+            if(this.ForInformationNumberList_Count() == 0)
             {
                 this.ForInformationNumberList = null;
             }
