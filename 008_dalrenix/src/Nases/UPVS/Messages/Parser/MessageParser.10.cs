@@ -691,7 +691,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
 
                 #region Popis
 
-                xmlNodeZaznam = p_xmlNode.SelectSingleNode(@"./*[local-name()='Ppopis']");
+                xmlNodeZaznam = p_xmlNode.SelectSingleNode(@"./*[local-name()='Popis']");
                 if (xmlNodeZaznam != null)
                 {
                     projekt.popis = xmlNodeZaznam.InnerText;
