@@ -451,10 +451,9 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 l_node = p_xmlNode.SelectSingleNode("./*[local-name()='MiestoParkovania']");
                 if (l_node != null)
                 {
-                    // Any child node counts here, a text node included. So an element holding only
-                    // text goes to the structured parser. Only an element with no content at all
-                    // falls through to the plain text field.
-                    if (l_node.HasChildNodes)
+                    // Only child elements count here. An element holding only text, or no content
+                    // at all, falls through to the plain text field.
+                    if (l_node.SelectSingleNode("./*") != null)
                     {
                         l_body.miestoParkovania = Parse_Eform_MiestoParkovania(l_node);
                     }
