@@ -36,7 +36,7 @@ namespace PELROTIX.Tests.Nases
                 "<EvidenciaPsa><EvidencnaZnamka>42</EvidencnaZnamka><Plemeno><Code>07</Code><Name>Jazvečík</Name></Plemeno><MenoPsa>Dunčo</MenoPsa></EvidenciaPsa>" +
                 "<DanZPozemkov><Obec><Code>528595</Code><Name>Bratislava</Name></Obec>" +
                 "<DruhyZmien><DruhZmeny><Code>1</Code><Name>Vznik</Name></DruhZmeny><DruhZmeny><Code>3</Code><Name>Zmena</Name></DruhZmeny></DruhyZmien>" +
-                "<Pozemky><Pozemok><PoradoveCislo>1</PoradoveCislo><CisloParcely>123/4</CisloParcely></Pozemok></Pozemky></DanZPozemkov>" +
+                "<Pozemky><Pozemok><PoradoveCislo>1</PoradoveCislo><CisloParcely>123/4</CisloParcely><DruhPozemku>záhrada</DruhPozemku></Pozemok></Pozemky></DanZPozemkov>" +
                 "</Body></E-form>");
 
             Assert.Equal("obec.dan", eform.meta.id);
@@ -50,6 +50,7 @@ namespace PELROTIX.Tests.Nases
             Assert.Equal(2, eform.body.danZPozemkov.druhyZmien.Count);
             Assert.Equal("Zmena", eform.body.danZPozemkov.druhyZmien[1].name);
             Assert.Equal("123/4", eform.body.danZPozemkov.pozemky[0].cisloParcely);
+            Assert.Equal("záhrada", eform.body.danZPozemkov.pozemky[0].druhPozemku);   // plain text, no enumeration value
         }
 
         [Fact]

@@ -812,10 +812,10 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 if (item != null)
                 {
                     // Only one of the two fields is filled for a given element. When the element
-                    // has child nodes it is read as an enumeration value into druhPozemku1,
+                    // has child elements it is read as an enumeration value into druhPozemku1,
                     // otherwise its text goes into druhPozemku. Code that reads the result must
                     // check both fields.
-                    if (item.HasChildNodes) result.druhPozemku1 = Parse_Eform_EnumerationValue(item);
+                    if (item.SelectSingleNode("./*") != null) result.druhPozemku1 = Parse_Eform_EnumerationValue(item);
                     else result.druhPozemku = item.InnerText;
                     item = null;
                 }
