@@ -18,9 +18,11 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
         /// <returns>MessageContainer object</returns>
         public static MessageContainer Parse_MessageContainer_Path(String path)
         {
-            // The reader opens the file and is not disposed here, so the file handle stays open
-            // until the reader is collected.
-            return Parse_MessageContainer(XmlReader.Create(path));
+            // The reader opens the file and is disposed once the document has been parsed.
+            using (XmlReader reader = XmlReader.Create(path))
+            {
+                return Parse_MessageContainer(reader);
+            }
         }
 
 
@@ -147,7 +149,10 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
         /// <returns>Eform object</returns>
         public static Forms.Eform Parse_Eform_Path(String path)
         {
-            return Parse_Eform(XmlReader.Create(path));
+            using (XmlReader reader = XmlReader.Create(path))
+            {
+                return Parse_Eform(reader);
+            }
         }
 
 
