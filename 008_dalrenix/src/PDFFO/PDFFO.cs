@@ -100,8 +100,10 @@ namespace dalrenix.PDFFO
           throw response.Error;
         }
 
+        // cmd /C strips the outermost pair of quotes, so the whole line gets one more pair and
+        // each path keeps its own.
         string PDFFOArguments = string.Format(
-          "{0} -fo {2} -pdf {3} -c {1}",
+          "\"\"{0}\" -fo \"{2}\" -pdf \"{3}\" -c \"{1}\"\"",
           System.IO.Path.Combine(FopPath, "fop\\fop.bat"),
           System.IO.Path.Combine(FopPath, "fop\\conf\\trm.xml"),
           filePathXslFo,

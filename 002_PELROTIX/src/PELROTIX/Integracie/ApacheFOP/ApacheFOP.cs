@@ -75,8 +75,9 @@ namespace PELROTIX.Integracie.ApacheFOP
             {
                 File.WriteAllText(fileXslFO, xslFO, System.Text.Encoding.UTF8);
 
+                // Each path is quoted, and cmd /C strips the outermost pair of quotes.
                 string fopCommand = string.Format(
-                    "{0} -fo {2} -pdf {3} -c {1}",
+                    "\"\"{0}\" -fo \"{2}\" -pdf \"{3}\" -c \"{1}\"\"",
                     Path.Combine(FopPath, "fop\\fop.bat"),
                     Path.Combine(FopPath, "fop\\conf\\trm.xml"),
                     fileXslFO,
