@@ -169,9 +169,13 @@ namespace dalrenix.PayBySquare
             DateTime dateDue = DateTime.Now;
             if (!string.IsNullOrWhiteSpace(datum))
             {
-                // The parse result is ignored, and a failed TryParse sets dateDue to
-                // DateTime.MinValue, not today. The text is read with the current culture.
-                DateTime.TryParse(datum, out dateDue);
+                // The text is read as day.month.year first, then with the current culture; a date
+                // that fits neither is rejected.
+                if (!DateTime.TryParseExact(datum.Trim(), "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateDue)
+                    && !DateTime.TryParse(datum, out dateDue))
+                {
+                    throw new Exception("Dátum splatnosti nie je platný.");
+                }
             }
             // This logs the raw input text, not the parsed date.
             Konzola.WriteLine("dalrenix.PayBySquare.Generator.Generate()", "Dátum pre generátor: {0}", datum);

@@ -67,6 +67,18 @@ namespace PELROTIX.Tests.Dalrenix
         }
 
         [Fact]
+        public void Generate_ReadsTheDueDateAsDayMonthYearInAnyCulture_AndRefusesAMistypedOne()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            Generator.Instance.OutputFilePath = _path;
+            Generator.Instance.Generate1("SK3112000000198742637541", "SUBASKBX", "1", "", "", 10m, "", "31.12.2026", "", null, null, null);
+            Assert.Equal("20261231", Generator.Instance.Read(ReadQr(_path)).DateDue_s);
+
+            Generator.Instance.OutputFilePath = _path;
+            Assert.NotEqual(0, Generator.Instance.Generate("SK3112000000198742637541", "SUBASKBX", "1", "", "", 10m, "EUR", "31.13.2026", "").ErrorCode);
+        }
+
+        [Fact]
         public void JALBERIO_Read_OfTextThatIsNoPayBySquareAnswersWithAnError()
         {
             Assert.NotEqual(0, Generator.Instance.JALBERIO_Read("0000").ErrorCode);
