@@ -18,10 +18,10 @@ namespace dalrenix.RALSATOR.ISVjazd
 
         public void GetWaitingAdjudgements()
         {
-            short rok = 2024;
+            short rok = (short)DateTime.Now.Year;
 
-            // The year is hard-coded and then decremented, so the query reads the previous year's
-            // database, vjazd2023.
+            // The current year is decremented, so the query reads the previous year's
+            // database.
             rok = (short)(rok - 1);
             string DatabazaRokP = string.Format("vjazd{0}", rok);
             MSSQL.SQLQueryCallerID callerId;
