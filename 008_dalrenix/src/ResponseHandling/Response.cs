@@ -411,7 +411,7 @@ namespace dalrenix.ResponseHandling
             if (ErrorCode != 0)
             {
                 Konzola.WriteLine("Response Error", ErrorMessage, null);
-                throw Error;
+                throw Error ?? new ResponseException(ErrorMessage, ErrorCode);
             }
         }
 
