@@ -256,20 +256,19 @@ namespace dalrenix.SYVAFEN.Prevody
                 }
 
                 // Style 113 yields the 24-character form "dd mon yyyy hh:mi:ss:mmm". Every row
-                // gets the same base stamp, and the next four statements overwrite its tail with
-                // the id. This statement must run first.
-                string cmd_tmst = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = convert(char(24), current_timestamp, 113)", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_Osoby.db_group), SYVAFEN_DBF_Osoby.table_name);
+                // gets the same base stamp with minutes, seconds and milliseconds set to zero, and
+                // the next four statements overwrite its tail with the id. This statement must run first.
+                string cmd_tmst = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = convert(char(14), current_timestamp, 113) + ':00:00:000'", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_Osoby.db_group), SYVAFEN_DBF_Osoby.table_name);
                 // Characters 1 to 21 end at the colon before the milliseconds. Ids of 1 to 3
                 // digits replace the milliseconds with the id zero-padded to 3 digits. For
                 // example, id 7 becomes "...:ss:007" and id 42 becomes "...:ss:042".
                 string cmd_tmst_dod_1 = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = substring(tmst, 1, 21) + '00' + ltrim(str(id)) where len(ltrim(str(id))) = 1", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_Osoby.db_group), SYVAFEN_DBF_Osoby.table_name);
                 string cmd_tmst_dod_2 = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = substring(tmst, 1, 21) + '0' + ltrim(str(id)) where len(ltrim(str(id))) = 2", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_Osoby.db_group), SYVAFEN_DBF_Osoby.table_name);
                 string cmd_tmst_dod_3 = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = substring(tmst, 1, 21) + ltrim(str(id)) where len(ltrim(str(id))) = 3", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_Osoby.db_group), SYVAFEN_DBF_Osoby.table_name);
-                // Four-digit ids also overwrite the seconds. Characters 1 to 18 end at the minute
-                // colon, then come '0' plus the first digit, a colon, and the last three digits.
-                // For example, id 1234 becomes "...:mi:01:234". Ids of five or more digits match
-                // none of these statements and keep the shared base stamp.
-                string cmd_tmst_dod_4 = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = substring(tmst, 1, 18) + '0' + substring(ltrim(str(id)), 1, 1) + ':' + substring(ltrim(str(id)), 2, 3) where len(ltrim(str(id))) = 4", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_Osoby.db_group), SYVAFEN_DBF_Osoby.table_name);
+                // Ids of four or more digits also overwrite the minutes and seconds. Characters 1
+                // to 15 end at the hour colon, then come id / 60000, (id / 1000) modulo 60 and the
+                // last three digits, each zero-padded. For example, id 1234 becomes "...hh:00:01:234".
+                string cmd_tmst_dod_4 = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = substring(tmst, 1, 15) + right('0' + ltrim(str(id / 60000)), 2) + ':' + right('0' + ltrim(str(id / 1000 % 60)), 2) + ':' + right('00' + ltrim(str(id % 1000)), 3) where len(ltrim(str(id))) >= 4", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_Osoby.db_group), SYVAFEN_DBF_Osoby.table_name);
                 using (SqlConnection conn = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
                 {
 
@@ -342,11 +341,11 @@ namespace dalrenix.SYVAFEN.Prevody
                     item.Insert();
                 }
 
-                string cmd_tmst = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = convert(char(24), current_timestamp, 113)", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_DzN.db_group), SYVAFEN_DBF_DzN.table_name);
+                string cmd_tmst = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = convert(char(14), current_timestamp, 113) + ':00:00:000'", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_DzN.db_group), SYVAFEN_DBF_DzN.table_name);
                 string cmd_tmst_dod_1 = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = substring(tmst, 1, 21) + '00' + ltrim(str(id)) where len(ltrim(str(id))) = 1", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_DzN.db_group), SYVAFEN_DBF_DzN.table_name);
                 string cmd_tmst_dod_2 = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = substring(tmst, 1, 21) + '0' + ltrim(str(id)) where len(ltrim(str(id))) = 2", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_DzN.db_group), SYVAFEN_DBF_DzN.table_name);
                 string cmd_tmst_dod_3 = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = substring(tmst, 1, 21) + ltrim(str(id)) where len(ltrim(str(id))) = 3", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_DzN.db_group), SYVAFEN_DBF_DzN.table_name);
-                string cmd_tmst_dod_4 = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = substring(tmst, 1, 18) + '0' + substring(ltrim(str(id)), 1, 1) + ':' + substring(ltrim(str(id)), 2, 3) where len(ltrim(str(id))) = 4", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_DzN.db_group), SYVAFEN_DBF_DzN.table_name);
+                string cmd_tmst_dod_4 = string.Format("UPDATE [{0}].[dbo].[{1}] set tmst = substring(tmst, 1, 15) + right('0' + ltrim(str(id / 60000)), 2) + ':' + right('0' + ltrim(str(id / 1000 % 60)), 2) + ':' + right('00' + ltrim(str(id % 1000)), 3) where len(ltrim(str(id))) >= 4", PrihlasovacieUdaje.Databazy.Vrat(SYVAFEN_DBF_DzN.db_group), SYVAFEN_DBF_DzN.table_name);
                 
                 // Parcels whose rco is neither empty nor "/" and has no rc match get the
                 // placeholder 99999.
