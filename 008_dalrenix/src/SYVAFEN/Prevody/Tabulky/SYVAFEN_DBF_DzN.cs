@@ -205,9 +205,9 @@ namespace dalrenix.SYVAFEN.Prevody.Tabulky
 				string[] parts = value.Split('/');
 				if (parts.Length == 3)
 				{
-					parts[0] = parts[0].Trim().Substring(2).Trim();
+					parts[0] = parts[0].Trim().Length < 2 ? "" : parts[0].Trim().Substring(2).Trim();
 					parts[1] = parts[1].Trim();
-					parts[2] = parts[2].Trim().Substring(0, 1).Trim();
+					parts[2] = parts[2].Trim().Length < 1 ? "" : parts[2].Trim().Substring(0, 1).Trim();
 					if (String.IsNullOrWhiteSpace(parts[0].Trim())) parts[0] = "00000";
 					if (String.IsNullOrWhiteSpace(parts[1].Trim())) parts[1] = "000";
 					if (String.IsNullOrWhiteSpace(parts[2].Trim())) parts[2] = "0";
