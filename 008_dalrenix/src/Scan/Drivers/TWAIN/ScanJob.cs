@@ -72,10 +72,18 @@ namespace dalrenix.Scan.Drivers.TWAIN
 
             MethodCallLogging.LogEntry(LogEntryType.Start, mid);
 
-            // On a TWAIN error, nothing is processed and the window and event hooks stay in place.
+            // On a TWAIN error, nothing is processed; listeners get General_Exception and the window
+            // and event hooks are released.
             if(args.Exception != null)
             {
                 MethodCallLogging.LogEntry(mid, args.Exception);
+
+                EventStack es = new EventStack();
+                es.AddItem(new EventStackItem() { Sender = this, EventType = EventType.General_Exception, Args = args.Exception });
+                InvokeEvent(es);
+
+                UnhookTWAIN();
+                DisposeWindow();
             }
             else if(Style == ScanDeviceHandling.Flatbed)
             {
