@@ -27,13 +27,14 @@ namespace dalrenix.Scan.Drivers.WIA
         {
             get
             {
-                return this.Device?.Name;
+                return this.Device?.Id;
             }
         }
 
         /// <summary>
         /// Maps the raw capability value to three flags. For example, 3 gives feeder and flatbed,
-        /// and 7 gives all three. Values not listed, such as 5 or 6, leave every flag false.
+        /// and 7 gives all three. 5 and 6 pair duplex with flatbed or feeder. Values not listed
+        /// leave every flag false.
         /// </summary>
         public dalrenix.Scan.ScanDeviceHandlingCapabilities GetDeviceHandlingCapabilities()
         {
@@ -54,6 +55,12 @@ namespace dalrenix.Scan.Drivers.WIA
                     break;
                 case 4:
                     duplex = true;
+                    break;
+                case 5:
+                    flatbed = true; duplex = true;
+                    break;
+                case 6:
+                    feed = true; duplex = true;
                     break;
                 case 7:
                     feed = true; flatbed = true; duplex = true;
