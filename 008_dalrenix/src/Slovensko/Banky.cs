@@ -163,13 +163,15 @@ namespace dalrenix.Slovensko {
 
         /// <summary>
         /// Characters 8 to 23 hold the six-digit prefix and the ten-digit number. Leading zeros are
-        /// trimmed and the result is joined with the bank code. Input shorter than 24 characters
-        /// gives an empty string.
+        /// trimmed from each, a nonzero prefix is put before the number with '-', and the result is
+        /// joined with the bank code. Input shorter than 24 characters gives an empty string.
         /// </summary>
         public string IBANToUcet(string iban) {
             iban = iban.Replace(" ", string.Empty);
             if (iban.Length >= 24) {
-                return string.Format("{0}/{1}", iban.Substring(8, 16).TrimLeadZeros(), iban.Substring(4, 4));
+                string predcislie = iban.Substring(8, 6).TrimLeadZeros();
+                string cislo = iban.Substring(14, 10).TrimLeadZeros();
+                return string.Format("{0}{1}/{2}", predcislie.Length > 0 ? predcislie + "-" : string.Empty, cislo, iban.Substring(4, 4));
             } else {
                 return string.Empty;
             }
