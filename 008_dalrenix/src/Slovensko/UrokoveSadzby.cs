@@ -195,17 +195,15 @@ namespace dalrenix.Slovensko
                     for (int i = 0; i < ECB.Length; i++)
                     {
                         // Do == null marks the open-ended current rate, so any date on or after
-                        // its Od matches. The comparison includes the time of day: a DateTime of
-                        // 2007-04-24 10:00 is later than Do = 2007-04-24 00:00, fails this check,
-                        // and is only caught by the next range because that range's Od is the
-                        // following midnight.
-                        if (ECB[i].Od <= od && (ECB[i].Do == null || ECB[i].Do >= od)) {return ECB[i]; }
+                        // its Od matches. Do is compared with the date part only, so a DateTime of
+                        // 2007-04-24 10:00 still matches the range with Do = 2007-04-24.
+                        if (ECB[i].Od <= od && (ECB[i].Do == null || ECB[i].Do >= od.Date)) {return ECB[i]; }
                     }
                     break;
                 case Skupina.AntiMon:
                     for (int i = 0; i < AntiMon.Length; i++)
                     {
-                        if (AntiMon[i].Od <= od && (AntiMon[i].Do == null || AntiMon[i].Do >= od)) { return AntiMon[i]; }
+                        if (AntiMon[i].Od <= od && (AntiMon[i].Do == null || AntiMon[i].Do >= od.Date)) { return AntiMon[i]; }
                     }
                     break;
                 default:

@@ -76,6 +76,8 @@ namespace PELROTIX.Tests.Dalrenix
             Assert.Equal(15.00m, low.SadzbaVypoctu);
             Assert.Equal(3.75m, low.Sadzba);
             Assert.Equal(0.05m, low.SadzbaPovodna);
+            // A time of day on the last day of a closed range (4.00 % up to 1 August 2023) still finds that range.
+            Assert.Equal(4.00m, DaP.Instance.Urok_VratSazdbu(DaP.UrokDruh.Omeskanie, new DateTime(2023, 8, 1, 10, 0, 0)).SadzbaPovodna);
         }
 
         [Fact]
