@@ -360,7 +360,7 @@ namespace dalrenix.IRSP2ServiceReference {
             get {
                 if ((this.physicalPersonField != null) && (this.physicalPersonField.personNameField != null)
                         && (this.physicalPersonField.personNameField.affixField != null) && (this.physicalPersonField.personNameField.affixField.Length > 0)) {
-                    var affix = this.physicalPersonField.personNameField.affixField.Where((item) => !item.positionFieldSpecified || item.positionField == EAffixPosition.Postfix);
+                    var affix = this.physicalPersonField.personNameField.affixField.Where((item) => item.positionFieldSpecified && item.positionField == EAffixPosition.Postfix);
                     if (affix.Count() > 0) {
                         return string.Join(" ", affix.Select((postfix) => { return postfix.valueField; }));
                     }

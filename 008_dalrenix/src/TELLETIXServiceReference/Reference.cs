@@ -200,7 +200,7 @@ namespace dalrenix.TELLETIXServiceReference
                     && physicalPersonField.personNameField.affixField.Length != 0
                     )
                 {
-                    var postfixes = physicalPersonField.personNameField.affixField.Where(item => item.positionFieldSpecified == false || item.positionField == EAffixPosition.Postfix);
+                    var postfixes = physicalPersonField.personNameField.affixField.Where(item => item.positionFieldSpecified && item.positionField == EAffixPosition.Postfix);
 
                     if (postfixes.Count() > 0)
                     {

@@ -595,7 +595,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.ServiceClients
             }
             if (identity.physicalPersonField != null && identity.physicalPersonField.personNameField != null && identity.physicalPersonField.personNameField.affixField != null && identity.physicalPersonField.personNameField.affixField.Count() > 0)
             {
-                var postfixes = identity.physicalPersonField.personNameField.affixField.Where(item => item.positionFieldSpecified == false|| item.positionField == EAffixPosition.Postfix);
+                var postfixes = identity.physicalPersonField.personNameField.affixField.Where(item => item.positionFieldSpecified && item.positionField == EAffixPosition.Postfix);
                 if (postfixes.Count() > 0)
                     ret.PersonPostfix = string.Join(" ", postfixes.Select(postfix => postfix.valueField));
             }

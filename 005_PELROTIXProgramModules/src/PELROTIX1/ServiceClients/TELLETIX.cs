@@ -761,7 +761,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.ServiceClients
 
             if (identity.physicalPersonField != null && identity.physicalPersonField.personNameField != null && identity.physicalPersonField.personNameField.affixField != null && identity.physicalPersonField.personNameField.affixField.Length > 0)
             {
-                var postfixList = identity.physicalPersonField.personNameField.affixField.Where(item => { return item.positionFieldSpecified == false || item.positionField == EAffixPosition.Postfix; });
+                var postfixList = identity.physicalPersonField.personNameField.affixField.Where(item => { return item.positionFieldSpecified && item.positionField == EAffixPosition.Postfix; });
 
                 if (postfixList.Count() > 0)
                 {
