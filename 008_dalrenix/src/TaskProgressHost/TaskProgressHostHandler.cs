@@ -14,6 +14,7 @@ namespace dalrenix.TaskProgressHost
         private Process TaskProgressHostProcess;
         private Thread ConsoleReadThread;
         private TaskProgressWindowAction CanceledAction;
+        private readonly object CanceledLock = new object();
 
         public static TaskProgressHostHandler Instance
         {
@@ -92,6 +93,13 @@ namespace dalrenix.TaskProgressHost
         /// <param name="owner">Vlastník okna (napr. meno metódy)</param>
         public void Hide(MethodID owner)
         {
+            lock (CanceledLock)
+            {
+                if (CanceledAction != null && ((OwnerObject)CanceledAction.Owner).Guid == owner.Guid)
+                {
+                    CanceledAction = null;
+                }
+            }
             CommandSerializer cs = new CommandSerializer(CommandSerializer.CommandType.Hide, owner.Name, owner.Guid, null, null, false);
             if (TaskProgressHostProcess != null)
             {
@@ -103,7 +111,7 @@ namespace dalrenix.TaskProgressHost
         {
             MethodID mid = new MethodID(owner, Guid.Empty);
             Hide(mid);
-            lock (new object())
+            lock (CanceledLock)
             {
                 if (CanceledAction != null && ((OwnerObject)CanceledAction.Owner).Guid == mid.Guid)
                 {
@@ -156,7 +164,7 @@ namespace dalrenix.TaskProgressHost
                 return;
 
             CommandSerializer cs = CommandSerializer.Deserialize(data);
-            lock (new object())
+            lock (CanceledLock)
             {
                     CanceledAction = new TaskProgressWindowAction
                     {
@@ -170,7 +178,7 @@ namespace dalrenix.TaskProgressHost
 
         public bool GetCanceled(Guid guid)
         {
-            lock (new object())
+            lock (CanceledLock)
             {
                 if (CanceledAction != null && ((OwnerObject)CanceledAction.Owner).Guid == guid)
                 {

@@ -25,6 +25,8 @@ namespace PELROTIX.ProgramModules.Common.TaskProgressHost
 
         private TaskProgressWindowAction CanceledAction;
 
+        private readonly object CanceledLock = new object();
+
         #endregion
 
         #region Properties
@@ -137,6 +139,14 @@ namespace PELROTIX.ProgramModules.Common.TaskProgressHost
         /// <param name="owner">The owner.</param>
         public void Hide(MethodID owner)
         {
+            lock (CanceledLock)
+            {
+                if (CanceledAction != null && (CanceledAction.Owner as OwnerObject)?.Guid == owner.Guid)
+                {
+                    CanceledAction = null;
+                }
+            }
+
             CommandSerializer command = new CommandSerializer(CommandSerializer.CommandType.FreeWindow, owner.Name, owner.Guid, null, null, false);
             TaskProgressHostProcess?.StandardInput.WriteLine(command.Serialize());
         }
@@ -151,7 +161,7 @@ namespace PELROTIX.ProgramModules.Common.TaskProgressHost
 
             Hide(m);
 
-            lock (new object())
+            lock (CanceledLock)
             {
                 if (CanceledAction != null && (CanceledAction.Owner as OwnerObject)?.Guid == m.Guid)
                 {
@@ -221,7 +231,7 @@ namespace PELROTIX.ProgramModules.Common.TaskProgressHost
             {
                 CommandSerializer command = CommandSerializer.Deserialize(data);
 
-                lock (new object())
+                lock (CanceledLock)
                 {
                     CanceledAction = new TaskProgressWindowAction
                     {
@@ -241,7 +251,7 @@ namespace PELROTIX.ProgramModules.Common.TaskProgressHost
         /// <returns>State of CANCELED flag.</returns>
         public bool GetCanceled(Guid guid)
         {
-            lock (new object())
+            lock (CanceledLock)
             {
                 if (CanceledAction != null && (CanceledAction.Owner as OwnerObject)?.Guid == guid)
                 {
