@@ -35,10 +35,10 @@ namespace dalrenix.Web
                                 var value = propertyInfo.GetValue(obj);
                                 if (value != null)
                                 {
-                                    // A DataMember without an explicit Name gives a null name, so
-                                    // the pair starts with "=". Values use ToString under the
+                                    // A DataMember without an explicit Name uses the property
+                                    // name. Values use ToString under the
                                     // current culture, so dates and decimals depend on locale.
-                                    var item = HttpUtility.UrlEncode(dataMemberAttribute.Name) + "=" + HttpUtility.UrlEncode(value.ToString());
+                                    var item = HttpUtility.UrlEncode(dataMemberAttribute.Name ?? propertyInfo.Name) + "=" + HttpUtility.UrlEncode(value.ToString());
 
                                     data.Add(item);
                                 }
