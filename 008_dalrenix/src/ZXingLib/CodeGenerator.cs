@@ -190,13 +190,14 @@ namespace dalrenix.ZXingLib
                 MethodCallLogging.LogEntry(LogEntryType.MethodBegins, methodName);
                 MethodCallLogging.LogEntry(methodName, "Parametre: value <{0}>; width <{1}>; height <{2}>; margin <{3}>", value, width, height, margin);
 
-                // This method does not reset OutputFilePath; Save128Code reads and resets it in
-                // the same call.
+                // This method resets OutputFilePath only when it draws a blank image; otherwise
+                // Save128Code reads and resets it in the same call.
                 string path = OutputFilePath;
 
                 if (value.Contains("-"))
                 {
                     MethodCallLogging.LogEntry(methodName, "Reťazec pre kód obsahuje zápornú hodnotu sumy.");
+                    OutputFilePath = null;
 
                     TDraw.Instance.DrawBlankBitmap(path);
 
@@ -273,6 +274,7 @@ namespace dalrenix.ZXingLib
                 if (value.Contains("-"))
                 {
                     MethodCallLogging.LogEntry(methodName, "Reťazec pre kód obsahuje zápornú hodnotu sumy.");
+                    OutputFilePath = null;
 
                     TDraw.Instance.DrawBlankBitmap(path);
 
