@@ -56,10 +56,12 @@ namespace dalrenix.Zip
                     ZIPProc.StartInfo.FileName = Path.Combine(Directory.GetCurrentDirectory(), "7z.exe");
                     ZIPProc.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
                     ZIPProc.Start();
-                    // Busy-waits until 7z exits, keeping one CPU core busy for the whole run; the
-                    // exit code is not checked, so a failed archive still returns success.
+                    // Busy-waits until 7z exits, keeping one CPU core busy for the whole run; a
+                    // non-zero exit code is returned as an error.
                     do { }
                     while (!ZIPProc.HasExited);
+                    if (ZIPProc.ExitCode != 0)
+                        return new Response((Int16)1, "Komprimácia súboru zlyhala.", (Object)("Cesta: " + file + ", kód: " + ZIPProc.ExitCode));
                 }
 
                 return new Response((Object)_file);
