@@ -117,10 +117,12 @@ namespace dalrenix.eGovSystems
                     {
                         binding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.Basic;
                         binding.ProxyAddress = new Uri(String.Format("{0}:{1}", proxy.url.Trim(), proxy.port.ToString().Trim()));
-                        // When isDefault is set, the system default proxy flag is turned on in
-                        // addition to the explicit ProxyAddress.
+                        binding.UseDefaultWebProxy = false;
+                        // When isDefault is set, the system default proxy is used instead of the
+                        // explicit ProxyAddress.
                         if (proxy.isDefault)
                         {
+                            binding.ProxyAddress = null;
                             binding.UseDefaultWebProxy = true;
                         }
                     }
@@ -490,7 +492,7 @@ namespace dalrenix.eGovSystems
                 // A new topmost form is used as the owner so the message box appears above other
                 // windows.
                 MessageBox.Show((IWin32Window)(new Form{ TopMost = true }), 
-                    String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rProxy\n\r{2}\n\r\n\rID: {3}\n\r\n\rChyba: {0}",e.Message,credentials.ToString(),proxy == null ? "" : proxy.ToString(),idzverej), 
+                    String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rProxy\n\r{2}\n\r\n\rID: {3}\n\r\n\rChyba: {0}",e.Message,credentials == null ? "" : credentials.ToString(),proxy == null ? "" : proxy.ToString(),idzverej), 
                     "Chyba (ZverejZmlArsNova)", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             // Reached only after an error has been shown. 0 is never a valid register ID returned
@@ -698,7 +700,7 @@ namespace dalrenix.eGovSystems
             catch (Exception e)
             {
                 MessageBox.Show((IWin32Window)(new Form { TopMost = true }), 
-                    String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rProxy\n\r{2}\n\r\n\rID: {3}\n\r\n\rChyba: {0}",e.Message,credentials.ToString(),proxy == null ? "" : proxy.ToString(),idzverej),
+                    String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rProxy\n\r{2}\n\r\n\rID: {3}\n\r\n\rChyba: {0}",e.Message,credentials == null ? "" : credentials.ToString(),proxy == null ? "" : proxy.ToString(),idzverej),
                     "Chyba (ZverejFakArsNova)",MessageBoxButtons.OK,MessageBoxIcon.Error);
             }
             return 0;
@@ -894,7 +896,7 @@ namespace dalrenix.eGovSystems
             catch (Exception e)
             {
                 MessageBox.Show((IWin32Window)(new Form { TopMost = true }), 
-                    String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rProxy\n\r{2}\n\r\n\rID: {3}\n\r\n\rChyba: {0}",e.Message,credentials.ToString(),proxy == null ? "" : proxy.ToString(),idzverej),
+                    String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rProxy\n\r{2}\n\r\n\rID: {3}\n\r\n\rChyba: {0}",e.Message,credentials == null ? "" : credentials.ToString(),proxy == null ? "" : proxy.ToString(),idzverej),
                     "Chyba (ZverejObjArsNova)",MessageBoxButtons.OK,MessageBoxIcon.Error);
             }
             return 0;
@@ -953,7 +955,7 @@ namespace dalrenix.eGovSystems
             catch (Exception e)
             {
                 MessageBox.Show((IWin32Window)(new Form { TopMost = true }), 
-                    String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rProxy\n\r{2}\n\r\n\rID: {3}\n\r\n\rChyba: {0}",e.Message,credentials.ToString(),proxy == null ? "" : proxy.ToString(),idzverej),
+                    String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rProxy\n\r{2}\n\r\n\rID: {3}\n\r\n\rChyba: {0}",e.Message,credentials == null ? "" : credentials.ToString(),proxy == null ? "" : proxy.ToString(),idzverej),
                     "Chyba (ZrusZverejArsNova)",MessageBoxButtons.OK,MessageBoxIcon.Error);
             }
             return false;
@@ -1117,7 +1119,7 @@ namespace dalrenix.eGovSystems
             }
             catch (Exception e)
             {
-                System.Windows.Forms.MessageBox.Show(String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rChyba: {0}", e.Message, credentials.ToString()), "Chyba (ZverejPes)", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rChyba: {0}", e.Message, credentials == null ? "" : credentials.ToString()), "Chyba (ZverejPes)", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             return false;
         }
@@ -1300,7 +1302,7 @@ namespace dalrenix.eGovSystems
             }
             catch (Exception e)
             {
-                MessageBox.Show(String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rChyba: {0}", e.Message, credentials.ToString()), "Chyba (ZverejNeplatic)", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rChyba: {0}", e.Message, credentials == null ? "" : credentials.ToString()), "Chyba (ZverejNeplatic)", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -1486,7 +1488,7 @@ namespace dalrenix.eGovSystems
             }
             catch (Exception e)
             {
-                MessageBox.Show(String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rChyba: {0}", e.Message, credentials.ToString()), "Chyba (ZverejRozpocet)", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rChyba: {0}", e.Message, credentials == null ? "" : credentials.ToString()), "Chyba (ZverejRozpocet)", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -1616,7 +1618,7 @@ namespace dalrenix.eGovSystems
             }
             catch (Exception e)
             {
-                MessageBox.Show(String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rChyba: {0}", e.Message, credentials.ToString()), "Chyba (ZverejPodnik)", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rChyba: {0}", e.Message, credentials == null ? "" : credentials.ToString()), "Chyba (ZverejPodnik)", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
