@@ -168,7 +168,6 @@ namespace PELROTIX.SQL.MSSQL
     /// </summary>
     public ResultSet_Table Execute(SQLQueryCallerID callerID, SQLQuery query)
     {
-      OpenConnection(query.AsAdmin);
       // Makes sure the text ends with ';' so a prefixed USE statement and the user text stay
       // separate statements.
       query.Query += query.Query.EndsWith(";") ? string.Empty : ";";
@@ -181,10 +180,11 @@ namespace PELROTIX.SQL.MSSQL
         MethodCallLogging.LogEntry(methodID, string.Format("{0} {1}", (object) query.Query, (object) query.Parameters.ToString()));
       }
       ResultSet_Table resultSetTable = (ResultSet_Table) null;
-      // Non-transactional queries close the shared connection after running. A transaction that is
-      // still open on that same connection would lose its connection.
+      // Non-transactional queries close the shared connection after running. Transactions run on
+      // their own connections, so they are not affected.
       if (query.NonTransact)
       {
+        OpenConnection(query.AsAdmin);
         SqlConnection connection = GetConnection(query.AsAdmin);
         using (SqlCommand sqlCommand = new SqlCommand(query.Query, connection))
         {
@@ -223,7 +223,7 @@ namespace PELROTIX.SQL.MSSQL
       }
       else
       {
-        // The first call for a caller starts a transaction on the connection, and later calls
+        // The first call for a caller starts a transaction on its own connection, and later calls
         // reuse it. The result is always read through ExecuteReader, whatever ExecuteType says.
         SQLTransactionCommand transactionCommand = GetTransactionCommand(callerID, query.AsAdmin);
         transactionCommand.SQLCommand.CommandText = query.Query;
@@ -402,8 +402,8 @@ namespace PELROTIX.SQL.MSSQL
     }
 
     /// <summary>
-    /// If no transaction exists for this caller, one is created and stored here. The connection
-    /// must already be open for BeginTransaction to succeed.
+    /// If no transaction exists for this caller, one is created and stored here. It is opened on a
+    /// connection of its own.
     /// </summary>
     private SQLTransactionCommand GetTransactionCommand(SQLQueryCallerID callerID, bool asAdmin)
     {
@@ -419,7 +419,8 @@ namespace PELROTIX.SQL.MSSQL
 
     private SQLTransactionCommand CreateTransactionCommand(SQLQueryCallerID callerID, bool asAdmin)
     {
-      SqlConnection connection = GetConnection(asAdmin);
+      SqlConnection connection = new SqlConnection(asAdmin ? LoginInfo.ConnectionString_Admin : LoginInfo.ConnectionString);
+      OpenConnection(connection);
       SqlTransaction transaction = connection.BeginTransaction(CreateTransactionName());
       SqlCommand cmd = connection.CreateCommand();
       cmd.Connection = connection;
