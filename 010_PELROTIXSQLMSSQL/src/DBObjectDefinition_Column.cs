@@ -792,9 +792,9 @@ namespace PELROTIX.SQL.MSSQL
                 switch (this.Type)
                 {
                     case SqlDbType.Bit:
-                        // For Bit the generated case assigns value.ToString(), while
+                        // For Bit the generated case assigns value.ToBooleanValue(), since
                         // ToPublicPropertyCode declares the property as bool.
-                        tvorba += string.Format("value.ToString()"); break;
+                        tvorba += string.Format("value.ToBooleanValue()"); break;
                     case SqlDbType.Int:
                         tvorba += string.Format("value.ToIntValue()"); break;
                     case SqlDbType.Decimal:
