@@ -222,8 +222,8 @@ namespace PELROTIX.SQL.MSSQL
                 case SqlDbType.NChar: return size != -1 ? string.Format("[NChar]({0})", size.ToString()) : string.Format("[NChar](max)");
                 case SqlDbType.VarChar: return size != -1 ? string.Format("[VarChar]({0})", size.ToString()) : string.Format("[VarChar](max)");
                 case SqlDbType.NVarChar: return size != -1 ? string.Format("[NVarChar]({0})", size.ToString()) : string.Format("[NVarChar](max)");
-                case SqlDbType.Text: return size != -1 ? string.Format("[Text]({0})", size.ToString()) : string.Format("[Text](max)");
-                case SqlDbType.NText: return size != -1 ? string.Format("[NText]({0})", size.ToString()) : string.Format("[NText](max)");
+                case SqlDbType.Text: return string.Format("[Text]");
+                case SqlDbType.NText: return string.Format("[NText]");
                 case SqlDbType.Date: return string.Format("[Date]");
                 case SqlDbType.DateTime: return string.Format("[DateTime]");
                 case SqlDbType.DateTime2: return string.Format("[DateTime2]");
@@ -299,11 +299,11 @@ namespace PELROTIX.SQL.MSSQL
                 case SqlDbType.Binary: result = "0x00"; break;
                 case SqlDbType.Bit: result = "0"; break;
                 case SqlDbType.Char: result = "''"; break;
-                // DateTime.MinValue formatted this way gives 01.01.0001, which is read with style
+                // MinSQLDateTime formatted this way gives 01.01.1753, which is read with style
                 // 103.
-                case SqlDbType.Date: result = string.Format("Convert(DateTime,'{0}',103)", DateTime.MinValue.ToString("dd.MM.yyyy")); break;
-                case SqlDbType.DateTime: result = string.Format("Convert(DateTime,'{0}',103)", DateTime.MinValue.ToString("dd.MM.yyyy")); break;
-                case SqlDbType.DateTime2: result = string.Format("Convert(DateTime,'{0}',103)", DateTime.MinValue.ToString("dd.MM.yyyy")); break;
+                case SqlDbType.Date: result = string.Format("Convert(DateTime,'{0}',103)", MinSQLDateTime.ToString("dd.MM.yyyy")); break;
+                case SqlDbType.DateTime: result = string.Format("Convert(DateTime,'{0}',103)", MinSQLDateTime.ToString("dd.MM.yyyy")); break;
+                case SqlDbType.DateTime2: result = string.Format("Convert(DateTime,'{0}',103)", MinSQLDateTime.ToString("dd.MM.yyyy")); break;
                 case SqlDbType.Decimal: result = "0"; break;
                 case SqlDbType.Float: result = "0"; break;
                 case SqlDbType.Int: result = "0"; break;
@@ -630,8 +630,8 @@ namespace PELROTIX.SQL.MSSQL
                 // column, the system minimum when UseDefaultValueForMinValueInsert is set, and a
                 // null row GUID when the column has a default.
                 if ((columns[i].UseDefaultValueForNullInsert && (values != null) && (values.Count == columns.Count) && (values[i] == null)) ||
-                    (columns[i].UseDefaultValueForMinValueInsert && values[i].ValueIsSystemMin()) ||
-                    ((columns[i].RowGUID) && (values[i] == null) && (columns[i].DefaultValue != null)))
+                    (columns[i].UseDefaultValueForMinValueInsert && (values != null) && (i < values.Count) && values[i].ValueIsSystemMin()) ||
+                    ((columns[i].RowGUID) && (values != null) && (i < values.Count) && (values[i] == null) && (columns[i].DefaultValue != null)))
                     result += string.Format("default");
                 else
                     result += string.Format("{0}", ToSQLVariable(columns[i].Name));
@@ -668,7 +668,8 @@ namespace PELROTIX.SQL.MSSQL
             return GetColumnUpdateValueQueryString(column.Name); 
         }
         /// <summary>
-        /// Identity columns are left out, because their values cannot be changed by UPDATE.
+        /// Identity and computed columns are left out, because their values cannot be changed by
+        /// UPDATE.
         /// </summary>
         public static string GetColumnsUpdateValuesQueryString(Connector connector, List<DBObjectDefinition_Column> columns)
         {
@@ -676,6 +677,7 @@ namespace PELROTIX.SQL.MSSQL
             for (int i = 0; i < columns.Count; i++)
             {
                 if (columns[i].Identity) continue;
+                if (columns[i].Computed) continue;
 
                 if (!string.IsNullOrWhiteSpace(result)) result += ", ";
                 result += GetColumnUpdateValueQueryString(connector, columns[i]);
