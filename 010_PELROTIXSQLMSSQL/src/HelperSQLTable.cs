@@ -273,8 +273,9 @@ namespace PELROTIX.SQL.MSSQL
             for (int i = 0; i < Columns.Count; i++)
             {
                 // Identity columns are skipped unless the caller's list names them, so the server
-                // generates those values. Non-identity columns are always included.
-                if ((!Columns[i].Identity) || (columns.Contains(Columns[i].Name, StringComparison.OrdinalIgnoreCase)))
+                // generates those values. Computed columns are always skipped, and other
+                // non-identity columns are always included.
+                if (!Columns[i].Computed && ((!Columns[i].Identity) || (columns.Contains(Columns[i].Name, StringComparison.OrdinalIgnoreCase))))
                 {
                     if (!string.IsNullOrWhiteSpace(output))
                     {
@@ -344,8 +345,9 @@ namespace PELROTIX.SQL.MSSQL
         }
 
         /// <summary>
-        /// Runs only if the table exists. It first drops every named non-primary-key index on the
-        /// table, then recreates the indexes in Indexes, then alters or adds each column. The drop
+        /// Runs only if the table exists. It first drops every named index on the table that backs
+        /// no primary key or unique constraint, then recreates the indexes in Indexes, then alters
+        /// or adds each column. The drop
         /// has to come first so that columns which have indexes can be altered.
         /// </summary>
         public string GetAlterString()
@@ -358,7 +360,7 @@ namespace PELROTIX.SQL.MSSQL
             //INDEXES
             //DROP EXISTING
 
-            output += string.Format(@"DECLARE @query NVarChar(max); SELECT @query = (SELECT 'DROP INDEX ' + quotename(name) + ' ON ' + quotename(object_schema_name(object_id)) + '.' + quotename(OBJECT_NAME(object_id)) + '; ' FROM [{0}].[{1}].[{2}] WHERE [object_id] = OBJECT_ID('{3}') AND [name] IS NOT NULL AND [is_primary_key] <> 1 for xml path('')); EXEC sp_executesql @query;", /*0*/ DatabaseName, /*1*/"sys", /*2*/"indexes", /*3*/ Name, "dbo"/*4*/);
+            output += string.Format(@"DECLARE @query NVarChar(max); SELECT @query = (SELECT 'DROP INDEX ' + quotename(name) + ' ON [{0}].[{4}].[{3}]; ' FROM [{0}].[{1}].[{2}] WHERE [object_id] = OBJECT_ID('[{0}].[{4}].[{3}]') AND [name] IS NOT NULL AND [is_primary_key] <> 1 AND [is_unique_constraint] <> 1 for xml path('')); EXEC sp_executesql @query;", /*0*/ DatabaseName, /*1*/"sys", /*2*/"indexes", /*3*/ Name, "dbo"/*4*/);
 
             //CREATE INDEX
             for (int i = 0; i < Indexes.Count; i++)
@@ -487,7 +489,7 @@ namespace PELROTIX.SQL.MSSQL
             {
                 // Uses the same identity rule as GetColumnListStringDiff, so that list and this
                 // one always have the same length.
-                if ((!Columns[i].Identity) || (columns.Contains(Columns[i].Name, StringComparison.OrdinalIgnoreCase)))
+                if (!Columns[i].Computed && ((!Columns[i].Identity) || (columns.Contains(Columns[i].Name, StringComparison.OrdinalIgnoreCase))))
                 {
                     if (!string.IsNullOrWhiteSpace(output))
                     {

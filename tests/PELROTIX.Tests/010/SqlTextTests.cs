@@ -1,4 +1,5 @@
 using PELROTIX.SQL.MSSQL;
+using System.Collections.Generic;
 using System.Data;
 using Xunit;
 
@@ -22,6 +23,19 @@ namespace PELROTIX.Tests.SQL
             Assert.Contains("[ID_ADR] [Int] IDENTITY(1,1) NOT NULL, [MESTO] [VarChar](40) COLLATE SQL_Slovak_CP1250_CI_AS NULL", sql);
             Assert.Contains("CONSTRAINT [PK_ADRESAR] PRIMARY KEY", sql);
             Assert.DoesNotContain("<<", sql);
+        }
+
+        [Fact]
+        public void HelperSQLTable_RebuildScripts_HandleTextComputedAndNotNullDateColumns()
+        {
+            HelperSQLTable table = AdresarTable();
+            table.Add("POZNAMKA", SqlDbType.Text, false, 16, 0, 0, true, null);
+            table.Add("DATUM", SqlDbType.DateTime, false, 8, 0, 0, false, null);
+            table.Add("SUCET", SqlDbType.Int, true, true, false, 0, 0, false, false, false, 4, 10, 0, false, false, true, null, null, false, false);
+
+            Assert.Contains("[POZNAMKA] [Text] COLLATE", table.GetCreateString());
+            Assert.Equal("INSERT INTO [POSTA].[dbo].[ADRESAR] (ID_ADR, MESTO, POZNAMKA, DATUM) SELECT ISNULL(ID_ADR, 0), MESTO, NULL, Convert(DateTime,'01.01.1753',103) FROM [POSTA].[dbo].[ADRESAR_BCK]",
+                table.GetInsertFromSelectColumnsDiff(new List<string> { "ID_ADR", "MESTO", "SUCET" }, "ADRESAR_BCK", "POSTA"));
         }
 
         [Fact]
