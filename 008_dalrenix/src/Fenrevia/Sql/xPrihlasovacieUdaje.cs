@@ -345,12 +345,11 @@ namespace dalrenix.Fenrevia.Sql
             /// <summary>
             /// Parameter ci sa ma pre prihlasenie pouzit windows ucet a databazove trusted connection
             /// </summary>
-            public bool TrustedConnection
+            public static bool TrustedConnection
             {
                 get
                 {
-                    // Goes through the shared Instance rather than this object, so it behaves the
-                    // same on any reference.
+                    // Goes through the shared Instance, so the value set here applies everywhere.
                     return Instance.trustedConnection;
                 }
                 set

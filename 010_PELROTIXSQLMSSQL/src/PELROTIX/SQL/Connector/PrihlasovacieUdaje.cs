@@ -114,10 +114,10 @@ namespace PELROTIX.SQL.Connector
         private bool trustedConnection;
 
         /// <summary>
-        /// An instance property that reads and writes the shared singleton, so the value set on any
-        /// instance applies everywhere.
+        /// A static property that reads and writes the shared singleton, so the value set here
+        /// applies everywhere.
         /// </summary>
-        public bool TrustedConnection
+        public static bool TrustedConnection
         {
             get => Instance.trustedConnection;
             set => Instance.trustedConnection = value;
