@@ -131,7 +131,7 @@ namespace PELROTIX.SQL.MSSQL
 
         public static string GetQueryString_Set_Value(SqlParameter parameter)
         {
-            return GetQueryString_Set_Value(parameter.SqlDbType, parameter.SqlValue);
+            return GetQueryString_Set_Value(parameter.SqlDbType, parameter.Value);
         }
 
         public static string GetQueryString_Declare_Value(string name, SqlDbType type, int size, int precision, int scale, bool isNumeric, Object value)

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 
 namespace PELROTIX.SQL.MSSQL
@@ -161,12 +162,25 @@ namespace PELROTIX.SQL.MSSQL
             {
                 if (i > 0) { output += " "; }
 
-                // Values are written unquoted as their ToString() text, so strings and dates do
-                // not form valid T-SQL. A null value throws.
-                output += string.Format("SET {0} = {1};", this[i].ParameterName, this[i].Value.ToString());
+                // Null and DBNull are written as NULL; strings and dates are written as quoted
+                // literals.
+                output += string.Format("SET {0} = {1};", this[i].ParameterName, ToSqlLiteral(this[i].Value));
             }
 
             return output;
+        }
+
+        private static string ToSqlLiteral(object value)
+        {
+            if (value == null || value == DBNull.Value) { return "NULL"; }
+            if (value is bool) { return (bool)value ? "1" : "0"; }
+            if (value is DateTime) { return "'" + ((DateTime)value).ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "'"; }
+            if (value is DateTimeOffset) { return "'" + ((DateTimeOffset)value).ToString("yyyy-MM-ddTHH:mm:ss.fffzzz", CultureInfo.InvariantCulture) + "'"; }
+            if (value is string || value is char || value is Guid || !(value is IFormattable))
+            {
+                return "N'" + value.ToString().Replace("'", "''") + "'";
+            }
+            return ((IFormattable)value).ToString(null, CultureInfo.InvariantCulture);
         }
 
         public override string ToString()
