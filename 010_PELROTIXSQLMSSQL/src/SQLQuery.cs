@@ -185,7 +185,8 @@ namespace PELROTIX.SQL.MSSQL
         public void ReplaceQuery(SQLQuery query)
         {
             Query = query.Query;
-            Parameters = query.Parameters;
+            Parameters = new SQLParameters();
+            Parameters.AddRange(query.Parameters);
         }
         /// <summary>
         /// Odstráni existujúcu query a parametre a nahradí ich query a parametrami z predanej query.
@@ -194,7 +195,8 @@ namespace PELROTIX.SQL.MSSQL
         public void ReplaceQuery(SQLQueryStub query)
         {
             Query = query.Query;
-            Parameters = query.Parameters;
+            Parameters = new SQLParameters();
+            Parameters.AddRange(query.Parameters);
         }
 
         /// <summary>
@@ -281,7 +283,7 @@ namespace PELROTIX.SQL.MSSQL
                 ThrowIsDisposedException();
             }
             Query = string.Empty;
-            // Parameters is checked for null because a ReplaceQuery call may have set it to a null
+            // Parameters is checked for null because the public field may have been set to a null
             // collection.
             if (Parameters != null)
             {
