@@ -38,9 +38,10 @@ namespace PELROTIX.TypeExtensions
             int counter = 0;
             while (enumerator.MoveNext()) counter++;
 
-            // Reset is required for the second pass. An enumerator that does not support Reset
-            // throws here.
-            enumerator.Reset();
+            // A new enumerator is taken for the second pass rather than calling Reset, which
+            // throws NotSupportedException for some enumerators, for example those made by
+            // iterator methods.
+            enumerator = enumerable.GetEnumerator();
 
             T[] result = new T[counter];
             int i = 0;

@@ -1,4 +1,5 @@
 using PELROTIX.Core;
+using PELROTIX.Core.ClassStructure.Collections;
 using PELROTIX.Core.ClassStructure.PropertyDefinitions;
 using PELROTIX.Core.Cryptography;
 using PELROTIX.Core.Scheduling;
@@ -6,6 +7,7 @@ using PELROTIX.Core.Text.CSV;
 using PELROTIX.Core.XML;
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using Xunit;
@@ -56,6 +58,15 @@ namespace PELROTIX.Tests.Core
             Assert.Equal(2, defined.Count);
             Assert.Equal("MENU", defined["-modulename"]);
             Assert.True(defined.ContainsKey("-dev"));
+        }
+
+        [Fact]
+        public void GenericArray_ReadsAQueryByIndex()
+        {
+            var items = new GenericArray(Enumerable.Range(1, 3).Select(i => i * 10));
+            Assert.Equal(3, items.Count);
+            Assert.Equal(20, items.Get(1));
+            Assert.Equal(10, items.Get(0));
         }
 
         [Fact]

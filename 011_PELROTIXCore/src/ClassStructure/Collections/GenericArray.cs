@@ -89,16 +89,16 @@ namespace PELROTIX.Core.ClassStructure.Collections
 		}
 
 		/// <summary>
-		/// Each call resets the shared enumerator and walks from the start, so reading index n
+		/// Each call replaces the shared enumerator and walks from the start, so reading index n
 		/// costs n+1 steps and the class cannot be used from two threads at once.
 		/// </summary>
 		public object Get(int index)
 		{
 			if (index >= 0 & index <= Count - 1)
 			{
-				// Reset throws NotSupportedException for enumerators that do not support it, for
-				// example those made by iterator methods.
-				Enumerator.Reset();
+				// A new enumerator is taken rather than calling Reset, which throws
+				// NotSupportedException for some enumerators, for example those made by iterator methods.
+				Enumerator = Items.GetEnumerator();
 				int i = 0;
 				while (Enumerator.MoveNext())
 				{
