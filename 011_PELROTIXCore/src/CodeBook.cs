@@ -166,7 +166,7 @@ namespace PELROTIX.Core
             PropertyInfo property = this.Type.GetProperty(propertyName);
             for (int i = 0; i < Values.Count; i++)
             {
-                if (property.GetValue(Values[i]).Equals(propertyValue))
+                if (object.Equals(property.GetValue(Values[i]), propertyValue))
                 {
                     return Values[i];
                 }

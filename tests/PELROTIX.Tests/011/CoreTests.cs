@@ -5,7 +5,9 @@ using PELROTIX.Core.Cryptography;
 using PELROTIX.Core.Scheduling;
 using PELROTIX.Core.Text.CSV;
 using PELROTIX.Core.XML;
+using PELROTIX.View.Views.Matrika;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -67,6 +69,16 @@ namespace PELROTIX.Tests.Core
             Assert.Equal(3, items.Count);
             Assert.Equal(20, items.Get(1));
             Assert.Equal(10, items.Get(0));
+        }
+
+        [Fact]
+        public void CodeBook_GetValue_PassesItemsWithoutTheValue()
+        {
+            var bezKodu = new Matrika_ZaklParam { Hodnota = "x" };
+            var pokladna = new Matrika_ZaklParam { Kod = "POKLADNA", Hodnota = "1" };
+            var codeBook = new CodeBook(typeof(Matrika_ZaklParam), new List<Matrika_ZaklParam> { bezKodu, pokladna });
+            Assert.Same(pokladna, codeBook.GetValue("Kod", "POKLADNA"));
+            Assert.Null(codeBook.GetValue("Kod", "INY"));
         }
 
         [Fact]
