@@ -77,10 +77,10 @@ namespace PELROTIX.Core.Cryptography
                         // value must hold at least two characters before the string ends.
                         sg += _podpisal.Substring(i, 2);
                         i += 2;
-                        // Reads until the buffer ends in another '=' or one character before the
-                        // end, so the text of the next attribute's key is kept with this value and
-                        // its quotes are then stripped.
-                        while (i < _podpisal.Length - 1 && sg[sg.Length - 1] != equal)
+                        // Reads until the buffer ends in the closing quote or the string ends; the
+                        // separator after the quote is skipped by the loop and the quotes are then
+                        // stripped.
+                        while (i < _podpisal.Length && sg[sg.Length - 1] != quote)
                         {
                             sg += _podpisal[i].ToString();
                             i++;
@@ -97,7 +97,6 @@ namespace PELROTIX.Core.Cryptography
                         {
                             if (_podpisal[i] == dotComma)
                             {
-                                i++;
                                 break;
                             }
                             sg += _podpisal[i].ToString();

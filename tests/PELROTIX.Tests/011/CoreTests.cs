@@ -82,6 +82,16 @@ namespace PELROTIX.Tests.Core
         }
 
         [Fact]
+        public void SignatureInfo_SplitsTheSignersDistinguishedName()
+        {
+            var info = new SignatureInfo { Podpisal = "SN=Novák,G=Ján,O=\"Obec Horná, úrad\",C=SK" };
+            Assert.Equal("Novák", info.podpisal_priezvisko);
+            Assert.Equal("Ján", info.podpisal_meno);
+            Assert.Equal("Obec Horná, úrad", info.podpisal_organizacia);
+            Assert.Equal("SK", info.podpisal_stat);
+        }
+
+        [Fact]
         public void CSVSerializer_WritesAndReadsQuotedLines()
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
