@@ -1445,7 +1445,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
         /// <param name="file"></param>
         public string CreateFileFromDMSFile(string path, DMSFile file)
         {
-            if (!Directory.Exists(Path.GetDirectoryName(path)))
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(path)) && !Directory.Exists(Path.GetDirectoryName(path)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
             }

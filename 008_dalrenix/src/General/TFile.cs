@@ -321,7 +321,7 @@ namespace dalrenix.General
 		// Ked je v content prazdny string tak vytvori prazdny subor na zadanej ceste
 		public string Create_File_From_Base641(string path, string content)
 		{
-			if (!Directory.Exists(Path.GetDirectoryName(path)))
+			if (!string.IsNullOrEmpty(Path.GetDirectoryName(path)) && !Directory.Exists(Path.GetDirectoryName(path)))
 			{
 				Directory.CreateDirectory(Path.GetDirectoryName(path));
 			}
@@ -353,7 +353,7 @@ namespace dalrenix.General
 		// Ked je v content prazdny string tak vytvori prazdny subor na zadanej ceste
 		public string Create_File_From_Text1(string path, string content)
 		{
-			if (!Directory.Exists(Path.GetDirectoryName(path)))
+			if (!string.IsNullOrEmpty(Path.GetDirectoryName(path)) && !Directory.Exists(Path.GetDirectoryName(path)))
 			{
 				Directory.CreateDirectory(Path.GetDirectoryName(path));
 			}
@@ -377,7 +377,7 @@ namespace dalrenix.General
 		// Ked je v content prazdny string tak vytvori prazdny subor na zadanej ceste
 		public string Create_File_From_Byte1(string path, byte[] content)
 		{
-			if (!Directory.Exists(Path.GetDirectoryName(path)))
+			if (!string.IsNullOrEmpty(Path.GetDirectoryName(path)) && !Directory.Exists(Path.GetDirectoryName(path)))
 			{
 				Directory.CreateDirectory(Path.GetDirectoryName(path));
 			}
@@ -410,7 +410,7 @@ namespace dalrenix.General
 			try
 			{
 				Konzola.WriteBeginningLine("dalrenix.General.TFile.Create_File_From_Response(string path, Response file)");
-				if (!Directory.Exists(Path.GetDirectoryName(path)))
+				if (!string.IsNullOrEmpty(Path.GetDirectoryName(path)) && !Directory.Exists(Path.GetDirectoryName(path)))
 				{
 					Directory.CreateDirectory(Path.GetDirectoryName(path));
 				}
@@ -444,7 +444,7 @@ namespace dalrenix.General
 		// Vytvori subor na zadanej ceste zo zadaneho DMS suboru
 		public string Create_File_From_DMSFile1(string path, DMSFile file)
 		{
-			if (!Directory.Exists(Path.GetDirectoryName(path)))
+			if (!string.IsNullOrEmpty(Path.GetDirectoryName(path)) && !Directory.Exists(Path.GetDirectoryName(path)))
 			{
 				Directory.CreateDirectory(Path.GetDirectoryName(path));
 			}

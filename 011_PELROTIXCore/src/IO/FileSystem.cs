@@ -23,7 +23,7 @@ namespace PELROTIX.Core.IO
         /// </summary>
         public static string CreateFileFromByte(string path, byte[] content)
         {
-            if (!Directory.Exists(Path.GetDirectoryName(path)))
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(path)) && !Directory.Exists(Path.GetDirectoryName(path)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
             }
@@ -41,7 +41,7 @@ namespace PELROTIX.Core.IO
         /// </summary>
         public static string CreateFileFromBase64(string path, string content)
         {
-            if (!Directory.Exists(Path.GetDirectoryName(path)))
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(path)) && !Directory.Exists(Path.GetDirectoryName(path)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
             }
