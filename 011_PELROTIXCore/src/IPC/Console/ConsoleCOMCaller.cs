@@ -111,9 +111,8 @@ namespace PELROTIX.Core.IPC.Console
                 Thread.Sleep(ConsoleReadFrequencyMiliseconds);
             }
 
-            // Also reached when waitForResponse is false, so that call form always throws after
-            // sending.
-            if (response == null)
+            // When waitForResponse is false, null is returned right after sending.
+            if (waitForResponse && response == null)
             {
                 throw new Exception("Volaný proces bol ukončený počas volania.");
             }
