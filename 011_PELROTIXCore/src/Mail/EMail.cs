@@ -188,8 +188,7 @@ namespace PELROTIX.Core.Mail
                     mailMessage.IsBodyHtml = true;
 
                 if (ssl)
-                    ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls
-                        | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
+                    ServicePointManager.SecurityProtocol |= System.Net.SecurityProtocolType.Tls12;
 
                 mailMessage.BodyTransferEncoding = System.Net.Mime.TransferEncoding.QuotedPrintable;
 
