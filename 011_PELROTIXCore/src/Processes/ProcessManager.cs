@@ -1,6 +1,7 @@
 using PELROTIX.Core.IO;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 
@@ -86,9 +87,22 @@ namespace PELROTIX.Core.Processes
             // Process names exclude the extension; matching by name is not case sensitive.
             foreach (var process in Process.GetProcessesByName(processFileNameWithoutExentionLowerCase))
             {
-                // MainModule can throw for processes of another bitness or user. StartsWith also
-                // matches processes in subdirectories.
-                if (process.MainModule.FileName.StartsWith(directoryPath, StringComparison.InvariantCultureIgnoreCase))
+                // MainModule throws for processes of another bitness or user; those are skipped.
+                // StartsWith also matches processes in subdirectories.
+                string moduleFileName;
+                try
+                {
+                    moduleFileName = process.MainModule.FileName;
+                }
+                catch (Win32Exception)
+                {
+                    continue;
+                }
+                catch (InvalidOperationException)
+                {
+                    continue;
+                }
+                if (moduleFileName.StartsWith(directoryPath, StringComparison.InvariantCultureIgnoreCase))
                 {
                     isRunning = true;
                     break;
@@ -111,7 +125,20 @@ namespace PELROTIX.Core.Processes
                 string processFileNameWithoutExentionLowerCase = Path.GetFileNameWithoutExtension(fullPaths[i]).ToLower();
                 foreach (var process in Process.GetProcessesByName(processFileNameWithoutExentionLowerCase))
                 {
-                    if (process.MainModule.FileName.StartsWith(directoryPath, StringComparison.InvariantCultureIgnoreCase))
+                    string moduleFileName;
+                    try
+                    {
+                        moduleFileName = process.MainModule.FileName;
+                    }
+                    catch (Win32Exception)
+                    {
+                        continue;
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        continue;
+                    }
+                    if (moduleFileName.StartsWith(directoryPath, StringComparison.InvariantCultureIgnoreCase))
                     {
                         // Counts every matching process, so two instances of one program count as
                         // 2.
