@@ -103,9 +103,18 @@ namespace PELROTIX.Core
                             //parameter a value su oddelene medzerou
                             parameter = argumentPair[i].Substring(0, spaceIndex);
                             value = argumentPair[i].Substring(spaceIndex + 1).Trim(); //odstranime prazdne miesta
-
-                            arguments.Add(parameter, value);
                         }
+                        else
+                        {
+                            //parameter bez hodnoty
+                            parameter = argumentPair[i].Trim();
+                            value = string.Empty;
+                        }
+                        if (i > 0)
+                        {
+                            parameter = "-" + parameter;
+                        }
+                        arguments.Add(parameter, value);
                     }
                 }
             }

@@ -60,6 +60,11 @@ namespace PELROTIX.Tests.Core
             Assert.Equal(2, defined.Count);
             Assert.Equal("MENU", defined["-modulename"]);
             Assert.True(defined.ContainsKey("-dev"));
+
+            var fromString = StartupArgumentsParser.Parse("\"C:\\PELROTIX\\PELROTIX.exe\" -server srv -konzola -db DAP");
+            Assert.Equal("srv", fromString["-server"]);
+            Assert.Equal(string.Empty, fromString["-konzola"]);
+            Assert.Equal("DAP", fromString["-db"]);
         }
 
         [Fact]
