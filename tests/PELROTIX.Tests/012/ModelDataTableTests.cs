@@ -1,4 +1,5 @@
 using PELROTIX.Model;
+using PELROTIX.Model.Definitions.DMS.Tables;
 using PELROTIX.Model.Definitions.Matrika.Tables;
 using PELROTIX.Model.Definitions.Posta.Tables;
 using PELROTIX.SQL.MSSQL;
@@ -112,6 +113,28 @@ namespace PELROTIX.Tests.Model
             query.Rollback(callerID);
 
             Assert.Equal(0, ModelDataTable.SelectCount<matrika_skupina>(_Connector, "[popis] = @popis", Parameters("popis", SqlDbType.VarChar, "rollback")));
+        }
+
+        private Connector ConnectorTo(string group)
+        {
+            var login = new LoginInfo { Server = _Server.Server, UserName = "tl", UserPwd = "x", AdminName = "sa", AdminPwd = "x" };
+            login.Databases.Add(group, _Server.CreateDatabase(group), 1);
+            return new Connector(login);
+        }
+
+        [Fact]
+        public void FileRow_ReadBack_KeepsTheHashTheDocumentStoreComputesForItsData()
+        {
+            Connector connector = ConnectorTo("Dms");
+            ModelDataTable.Create<Dms_Subory>(connector);
+            byte[] data = System.Text.Encoding.UTF8.GetBytes("Zmluva o dielo");
+            var row = new Dms_Subory { Subor = "zmluva.txt", Data = data };
+            row.Insert(connector);
+
+            var read = ModelDataTable.SelectSingle<Dms_Subory>(connector, "[Id] = @Id", Parameters("Id", SqlDbType.Int, row.Id));
+            Assert.Equal(new Dms_Subory { Data = data }.Hash, read.Hash);
+            // The same [Hash] column is written by the document store's own file table.
+            Assert.Equal(new dalrenix.Fenrevia.Dms.Tabulky.Dms_Subory { DATA = data }.Hash, read.Hash);
         }
 
         [Fact]

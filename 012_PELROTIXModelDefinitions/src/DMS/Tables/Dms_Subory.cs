@@ -20,10 +20,10 @@ namespace PELROTIX.Model.Definitions.DMS.Tables
 		public Guid RowGuid { get { return (Guid)GetColumnValue("RowGuid"); } set { SetColumnValue("RowGuid", value); } }
 		public string Subor { get { return GetColumnValue("Subor").ToStringValue(); } set { SetColumnValue("Subor", value.ToDBValue()); } }
 		/// <summary>
-		/// Writing Data also overwrites Size and the MD5 Hash, so the three stay consistent. Null
+		/// Writing Data also overwrites Size and the SHA-1 Hash, so the three stay consistent. Null
 		/// gives Size 0 and a null Hash. A 3-byte array gives Size 3.
 		/// </summary>
-		public byte[] Data { get { return GetColumnValue("Data").ToByteArrayNullableValue(); } set { SetColumnValue("Data", value.NullableByteArrayToDBValue()); if (value != null) { Size = value.Length; Hash = Core.Cryptography.Hash.GetHash(Core.Cryptography.Hash.HashAlg.MD5, value); } else { Size = 0; Hash = null; } } }
+		public byte[] Data { get { return GetColumnValue("Data").ToByteArrayNullableValue(); } set { SetColumnValue("Data", value.NullableByteArrayToDBValue()); if (value != null) { Size = value.Length; Hash = Core.Cryptography.Hash.GetHash(Core.Cryptography.Hash.HashAlg.SHA1, value); } else { Size = 0; Hash = null; } } }
 		/// <summary>
 		/// A null stored Size is filled from Data on read, or 0 without Data, so reading the
 		/// property can write the column.
@@ -32,7 +32,7 @@ namespace PELROTIX.Model.Definitions.DMS.Tables
 		/// <summary>
 		/// A missing Hash is computed from Data on first read. Without Data it stays null.
 		/// </summary>
-		public byte[] Hash { get { if (GetColumnValue("Hash").ToByteArrayNullableValue() == null && Data != null) Hash = Core.Cryptography.Hash.GetHash(Core.Cryptography.Hash.HashAlg.MD5, Data); return GetColumnValue("Hash").ToByteArrayNullableValue(); } set { SetColumnValue("Hash", value.NullableByteArrayToDBValue()); } }
+		public byte[] Hash { get { if (GetColumnValue("Hash").ToByteArrayNullableValue() == null && Data != null) Hash = Core.Cryptography.Hash.GetHash(Core.Cryptography.Hash.HashAlg.SHA1, Data); return GetColumnValue("Hash").ToByteArrayNullableValue(); } set { SetColumnValue("Hash", value.NullableByteArrayToDBValue()); } }
 
 		public Dms_Subory()
 		{
