@@ -32,7 +32,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
 		public string KS
 		{
-			get { return (string)GetColumnValue("KS"); } 
+			get { return GetColumnValue("KS").ToStringValue(); } 
 			set { SetColumnValue("KS", value.ToValue()); }
 		}
 
