@@ -61,7 +61,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         /// </summary>
         public short TypOhlasenia { get { return (short)GetColumnValue("TypOhlasenia"); } set { SetColumnValue("TypOhlasenia", value); } }
         public short NadobudnutiePsa { get { return (short)GetColumnValue("NadobudnutiePsa"); } set { SetColumnValue("NadobudnutiePsa", value); } }
-        public string PoznamkaPrihlasenie { get { return (string)GetColumnValue("PoznamkaPrihlasenie"); } set { SetColumnValue("PoznamkaPrihlasenie", value.ToValue()); } }
+        public string PoznamkaPrihlasenie { get { return GetColumnValue("PoznamkaPrihlasenie").ToStringValue(); } set { SetColumnValue("PoznamkaPrihlasenie", value.ToValue()); } }
         /// <summary>
         /// Rok is smallint, so its maximum is 32767. It is part of both unique keys.
         /// </summary>
