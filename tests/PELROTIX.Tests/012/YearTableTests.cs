@@ -34,5 +34,24 @@ namespace PELROTIX.Tests.Model
             Assert.Equal("char", _Server.Scalar(db, column, "kanal" + year, "dico"));
             Assert.Equal("char", _Server.Scalar(db, column, "Odpady" + year, "PRIEZV"));
         }
+
+        private Connector NewDaP()
+        {
+            var login = new LoginInfo { Server = _Server.Server, UserName = "tl", UserPwd = "x", AdminName = "sa", AdminPwd = "x" };
+            login.Databases.Add("DaP", _Server.CreateDatabase("DaP"));
+            return new Connector(login);
+        }
+
+        [Fact]
+        public void YearTableRow_WithItsNullableColumnsLeftEmpty_IsReadBack()
+        {
+            Connector connector = NewDaP();
+            ModelDataTable.Create<Kanal_2>(connector);
+            new Kanal_2 { tmst = "K1", RODCIS = 1 }.Insert(connector);
+
+            Kanal_2 read = ModelDataTable.SelectSingle<Kanal_2>(connector, "[tmst] = 'K1'");
+            Assert.Null(read.CmbTarifnaSkupina);
+            Assert.False(read.ChkVFM);
+        }
     }
 }
