@@ -30,9 +30,9 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         }
 
         /// <summary>
-        /// Getters of NOT NULL columns cast the stored value directly. The nullable evc, VS and
-        /// sadzba go through conversion helpers instead, because a direct cast of DBNull.Value
-        /// throws InvalidCastException.
+        /// Getters of NOT NULL columns cast the stored value directly. The nullable evc, VS,
+        /// sadzba and TypPolozky go through conversion helpers instead, because a direct cast of
+        /// DBNull.Value throws InvalidCastException.
         /// </summary>
         public string tmst { get { return (string)GetColumnValue("tmst"); } set { SetColumnValue("tmst", value.ToValue()); } }
         public int rodcis { get { return (int)GetColumnValue("rodcis"); } set { SetColumnValue("rodcis", value); } }
@@ -78,7 +78,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         public int pocet_rok { get { return (int)GetColumnValue("pocet_rok"); } set { SetColumnValue("pocet_rok", value); } }
         public string VS { get { return GetColumnValue("VS").ToStringValue(); } set { SetColumnValue("VS", value.ToDBValue()); } }
         public string ucel { get { return (string)GetColumnValue("ucel"); } set { SetColumnValue("ucel", value.ToValue()); } }
-        public string TypPolozky { get { return (string)GetColumnValue("TypPolozky"); } set { SetColumnValue("TypPolozky", value.ToValue()); } }
+        public string TypPolozky { get { return GetColumnValue("TypPolozky").ToStringValue(); } set { SetColumnValue("TypPolozky", value.ToValue()); } }
 
         #endregion
 
