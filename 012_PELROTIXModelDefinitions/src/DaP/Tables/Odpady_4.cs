@@ -100,10 +100,10 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public decimal? VcnKG { get => GetColumnValue("VcnKG").ToDecimalNullableValue(); set => SetColumnValue("VcnKG", value.NullableDecimalToDBValue()); }
 		public decimal? VcnSuma { get => GetColumnValue("VcnSuma").ToDecimalNullableValue(); set => SetColumnValue("VcnSuma", value.NullableDecimalToDBValue()); }
 		public decimal? VcnP_Dan { get => GetColumnValue("VcnP_Dan").ToDecimalNullableValue(); set => SetColumnValue("VcnP_Dan", value.NullableDecimalToDBValue()); }
-		public string NadobaUlica { get => (string)GetColumnValue("NadobaUlica"); set => SetColumnValue("NadobaUlica", value.ToValue()); }
-		public string NadobaOrC { get => (string)GetColumnValue("NadobaOrC"); set => SetColumnValue("NadobaOrC", value.ToValue()); }
-		public string NadobaSupC { get => (string)GetColumnValue("NadobaSupC"); set => SetColumnValue("NadobaSupC", value.ToValue()); }
-		public string NadobaCip { get => (string)GetColumnValue("NadobaCip"); set => SetColumnValue("NadobaCip", value.ToValue()); }
+		public string NadobaUlica { get => GetColumnValue("NadobaUlica").ToStringValue(); set => SetColumnValue("NadobaUlica", value.ToValue()); }
+		public string NadobaOrC { get => GetColumnValue("NadobaOrC").ToStringValue(); set => SetColumnValue("NadobaOrC", value.ToValue()); }
+		public string NadobaSupC { get => GetColumnValue("NadobaSupC").ToStringValue(); set => SetColumnValue("NadobaSupC", value.ToValue()); }
+		public string NadobaCip { get => GetColumnValue("NadobaCip").ToStringValue(); set => SetColumnValue("NadobaCip", value.ToValue()); }
 
 		#endregion
 

@@ -105,7 +105,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.WAMA
                             {
                                 // A bin that already has this chip counts as matched, and nothing
                                 // is written for it.
-                                if (rowValues[6] == ((string)result_Table.Rows[i].GetColumnValue(NadobaCip_Column.NameOrAlias)).TrimNullable())
+                                if (rowValues[6] == result_Table.Rows[i].GetColumnValue(NadobaCip_Column.NameOrAlias).ToStringValue().TrimNullable())
                                 {
                                     found = true;
                                     break;
