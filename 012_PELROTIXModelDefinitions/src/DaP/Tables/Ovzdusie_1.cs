@@ -226,7 +226,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         public string DatOzn
         {
             // DatOzn and ZaRok are the only columns this layout allows to be null.
-            get { return (string)GetColumnValue("DatOzn"); }
+            get { return GetColumnValue("DatOzn") as string; }
             set { SetColumnValue("DatOzn", value.ToValue()); }
         }
 
@@ -236,7 +236,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         
         public string ZaRok
         {
-            get { return (string)GetColumnValue("ZaRok"); }
+            get { return GetColumnValue("ZaRok") as string; }
             set { SetColumnValue("ZaRok", value.ToValue()); }
         }
 
