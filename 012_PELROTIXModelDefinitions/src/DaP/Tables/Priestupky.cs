@@ -308,17 +308,17 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		}
 		public string Zona
 		{
-			get { return (string)GetColumnValue("Zona"); }
+			get { return GetColumnValue("Zona").ToStringValue(); }
 			set { SetColumnValue("Zona", value.ToValue()); }
 		}
 		public string VozidloFarba
 		{
-			get { return (string)GetColumnValue("VozidloFarba"); }
+			get { return GetColumnValue("VozidloFarba").ToStringValue(); }
 			set { SetColumnValue("VozidloFarba", value.ToValue()); }
 		}
 		public string Inspektor
 		{
-			get { return (string)GetColumnValue("Inspektor"); }
+			get { return GetColumnValue("Inspektor").ToStringValue(); }
 			set { SetColumnValue("Inspektor", value.ToValue()); }
 		}
 		/// <summary>
@@ -356,12 +356,12 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		}
 		public bool ChkPokZnizUpl
 		{
-			get { return (bool)GetColumnValue("ChkPokZnizUpl"); }
+			get { return GetColumnValue("ChkPokZnizUpl") as bool? ?? false; }
 			set { SetColumnValue("ChkPokZnizUpl", value); }
 		}
 		public string PokutaOverKod
 		{
-			get { return (string)GetColumnValue("PokutaOverKod"); }
+			get { return GetColumnValue("PokutaOverKod").ToStringValue(); }
 			set { SetColumnValue("PokutaOverKod", value.ToValue()); }
 		}
 		/// <summary>
