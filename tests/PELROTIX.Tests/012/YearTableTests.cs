@@ -7,7 +7,7 @@ using Xunit;
 namespace PELROTIX.Tests.Model
 {
     /// <summary>
-    /// DaP's year tables, registered with their classes' own definitions, on the SQL Server stand-in.
+    /// DaP's year tables and penale1, registered with their classes' own definitions, on the SQL Server stand-in.
     /// </summary>
     public class YearTableTests : IClassFixture<SqlStandIn>
     {
@@ -52,6 +52,22 @@ namespace PELROTIX.Tests.Model
             Kanal_2 read = ModelDataTable.SelectSingle<Kanal_2>(connector, "[tmst] = 'K1'");
             Assert.Null(read.CmbTarifnaSkupina);
             Assert.False(read.ChkVFM);
+        }
+
+        [Fact]
+        public void OwnersSharingASurname_AndOnePersonsPenaltiesOfTwoYears_AreStored()
+        {
+            Connector connector = NewDaP();
+            ModelDataTable.Create<stavby>(connector);
+            ModelDataTable.Create<penale1>(connector);
+
+            new stavby { tmst = "S1", RODCIS = 1, priezvisko = "Kováč" }.Insert(connector);
+            new stavby { tmst = "S2", RODCIS = 2, priezvisko = "Kováč" }.Insert(connector);
+            new penale1 { tmst = "P1", RODCIS = 1, KS = "02", A_ROK = "2024" }.Insert(connector);
+            new penale1 { tmst = "P2", RODCIS = 1, KS = "02", A_ROK = "2025" }.Insert(connector);
+
+            Assert.Equal(2, ModelDataTable.SelectCount<stavby>(connector));
+            Assert.Equal(2, ModelDataTable.SelectCount<penale1>(connector));
         }
     }
 }

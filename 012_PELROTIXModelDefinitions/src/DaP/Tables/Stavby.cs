@@ -347,8 +347,8 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		// tmst is the primary key and the only key column. It is Char(24) and cannot be null.
 		newDefinition.AddColumn(new DBObjectDefinition_Column() { Name = "tmst", Type = SqlDbType.Char, Size = 24, PrimaryKey = true, Nullable = false });
 		newDefinition.AddColumn(new DBObjectDefinition_Column() { Name = "RODCIS", Type = SqlDbType.Int, Size = 4, Nullable = false });
-		// priezvisko is part of the unique index Stavby2, so its value must differ from every
-		// other row's.
+		// priezvisko leads the unique index Stavby2, which also includes tmst, so two rows may
+		// share a surname.
 		newDefinition.AddColumn(new DBObjectDefinition_Column() { Name = "priezvisko", Type = SqlDbType.Char, Size = 100, Nullable = false });
 		newDefinition.AddColumn(new DBObjectDefinition_Column() { Name = "KS", Type = SqlDbType.Char, Size = 10, Nullable = false });
 		newDefinition.AddColumn(new DBObjectDefinition_Column() { Name = "PRAV", Type = SqlDbType.Char, Size = 3, Nullable = false });
@@ -464,8 +464,8 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		newDefinitionIndex.AddColumn(new DBObject_IndexColumn() { ColumnDefinition = newDefinition.GetColumn("RODCIS"), SortDirection = SQLColumnSortDirection.ASC });
 		// Stavby1 is added before Stavby2, which sets their order in the Indexes list.
 		newDefinition.AddIndex(newDefinitionIndex);
-		// Stavby2 is a unique index on priezvisko alone. Two buildings whose owners share a
-		// surname cannot both be stored, and the database rejects the second insert. SQL Server
+		// Stavby2 is a unique index on priezvisko followed by tmst. Because tmst is the primary
+		// key, two buildings whose owners share a surname can both be stored. SQL Server
 		// ignores trailing spaces when comparing Char values, so padding does not make two equal
 		// surnames distinct.
 		newDefinitionIndex = new DBObjectDefinition_Index()
@@ -474,6 +474,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 			Type = SQLIndexType.Unique,
 		};
 		newDefinitionIndex.AddColumn(new DBObject_IndexColumn() { ColumnDefinition = newDefinition.GetColumn("priezvisko"), SortDirection = SQLColumnSortDirection.ASC });
+		newDefinitionIndex.AddColumn(new DBObject_IndexColumn() { ColumnDefinition = newDefinition.GetColumn("tmst"), SortDirection = SQLColumnSortDirection.ASC });
 		// This sets ParentTable on the indexes in the same way, so it must stay after the last
 		// AddIndex call.
 		newDefinition.AddIndex(newDefinitionIndex);for (int currentIndex = 0; currentIndex < newDefinition.Indexes.Count; currentIndex++) { newDefinition.Indexes[currentIndex].ParentTable = newDefinition; }
