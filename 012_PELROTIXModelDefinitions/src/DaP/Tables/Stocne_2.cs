@@ -9,7 +9,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 {
     /// <summary>
     /// This class is one row of the yearly Stocne table, with a typed property for each column. Its
-    /// static Definition method describes the table's columns and unique indexes.
+    /// static Definition method describes the table's columns and indexes.
     /// </summary>
     public class Stocne_2 : ModelDataTable, ITableDataClass
     {
@@ -168,15 +168,15 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public decimal? StocneFix1 { get { return GetColumnValue("StocneFix1").ToDecimalNullableValue(); } set { SetColumnValue("StocneFix1", value.NullableDecimalToDBValue()); } }
 		public decimal? StocneFix2 { get { return GetColumnValue("StocneFix2").ToDecimalNullableValue(); } set { SetColumnValue("StocneFix2", value.NullableDecimalToDBValue()); } }
 		public decimal? StocneFix3 { get { return GetColumnValue("StocneFix3").ToDecimalNullableValue(); } set { SetColumnValue("StocneFix3", value.NullableDecimalToDBValue()); } }
-		public string CmbTarifnaSkupina { get { return (string)GetColumnValue("CmbTarifnaSkupina"); } set { SetColumnValue("CmbTarifnaSkupina", value.ToValue()); } }
-		public bool ChkVFM { get { return (bool)GetColumnValue("ChkVFM"); } set { SetColumnValue("ChkVFM", value); } }
-		public bool ChkVFM1 { get { return (bool)GetColumnValue("ChkVFM1"); } set { SetColumnValue("ChkVFM1", value); } }
-		public bool ChkVFM2 { get { return (bool)GetColumnValue("ChkVFM2"); } set { SetColumnValue("ChkVFM2", value); } }
-		public bool ChkVFM3 { get { return (bool)GetColumnValue("ChkVFM3"); } set { SetColumnValue("ChkVFM3", value); } }
-		public bool ChkSFM { get { return (bool)GetColumnValue("ChkSFM"); } set { SetColumnValue("ChkSFM", value); } }
-		public bool ChkSFM1 { get { return (bool)GetColumnValue("ChkSFM1"); } set { SetColumnValue("ChkSFM1", value); } }
-		public bool ChkSFM2 { get { return (bool)GetColumnValue("ChkSFM2"); } set { SetColumnValue("ChkSFM2", value); } }
-		public bool ChkSFM3 { get { return (bool)GetColumnValue("ChkSFM3"); } set { SetColumnValue("ChkSFM3", value); } }
+		public string CmbTarifnaSkupina { get { return GetColumnValue("CmbTarifnaSkupina").ToStringValue(); } set { SetColumnValue("CmbTarifnaSkupina", value.ToValue()); } }
+		public bool ChkVFM { get { return (GetColumnValue("ChkVFM") as bool?) ?? false; } set { SetColumnValue("ChkVFM", value); } }
+		public bool ChkVFM1 { get { return (GetColumnValue("ChkVFM1") as bool?) ?? false; } set { SetColumnValue("ChkVFM1", value); } }
+		public bool ChkVFM2 { get { return (GetColumnValue("ChkVFM2") as bool?) ?? false; } set { SetColumnValue("ChkVFM2", value); } }
+		public bool ChkVFM3 { get { return (GetColumnValue("ChkVFM3") as bool?) ?? false; } set { SetColumnValue("ChkVFM3", value); } }
+		public bool ChkSFM { get { return (GetColumnValue("ChkSFM") as bool?) ?? false; } set { SetColumnValue("ChkSFM", value); } }
+		public bool ChkSFM1 { get { return (GetColumnValue("ChkSFM1") as bool?) ?? false; } set { SetColumnValue("ChkSFM1", value); } }
+		public bool ChkSFM2 { get { return (GetColumnValue("ChkSFM2") as bool?) ?? false; } set { SetColumnValue("ChkSFM2", value); } }
+		public bool ChkSFM3 { get { return (GetColumnValue("ChkSFM3") as bool?) ?? false; } set { SetColumnValue("ChkSFM3", value); } }
 		#endregion
 
 		/// <summary>
@@ -370,11 +370,9 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 			// Name exactly.
 			rodcisIndex.AddColumn(new DBObject_IndexColumn { ColumnDefinition = dt.GetColumn("RODCIS"), SortDirection = SQLColumnSortDirection.Ascending });
 			dt.AddIndex(rodcisIndex);
-			// SQL Server treats NULL as a value in a unique index, so only one row per yearly
-			// table may have a NULL PRIEZVISKO, and no two rows may share a surname. Because
-			// PRIEZVISKO is char(60) and SQL Server ignores trailing spaces when comparing, "ABC"
-			// and "ABC " count as the same key.
-			DBObjectDefinition_Index priezviskoIndex = new DBObjectDefinition_Index { Name = "Priezvisko", Type = SQLIndexType.Unique };
+			// A non-unique lookup on PRIEZVISKO, so several rows may share a surname or leave it
+			// NULL.
+			DBObjectDefinition_Index priezviskoIndex = new DBObjectDefinition_Index { Name = "Priezvisko", Type = SQLIndexType.Index };
 			priezviskoIndex.AddColumn(new DBObject_IndexColumn { ColumnDefinition = dt.GetColumn("PRIEZVISKO"), SortDirection = SQLColumnSortDirection.Ascending });
 			dt.AddIndex(priezviskoIndex);
 
