@@ -1069,7 +1069,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return (String) GetColumnValue("TarifnaSkupina");
+                 return ((Object)GetColumnValue("TarifnaSkupina")).ToStringValue();
                 
             }
             set
@@ -1853,14 +1853,12 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
 
 
-            // PRIEZVISKO is a nullable column. A SQL Server unique index treats NULL as a value,
-            // so only one row in the table may leave it NULL. The column is also char(100), and
-            // SQL Server ignores trailing spaces when comparing, so "ABC" and "ABC" followed by
-            // spaces count as duplicates.
+            // A non-unique lookup on PRIEZVISKO, so several rows may share a surname or leave it
+            // NULL.
             definitionIndex = new DBObjectDefinition_Index
             {
                 Name = "stocne2",
-                Type = SQLIndexType.Unique
+                Type = SQLIndexType.Index
             };
             definitionIndex.AddColumn(new DBObject_IndexColumn
             {
@@ -1879,7 +1877,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
             }
 
 
-            // The returned definition carries all its columns and both unique indexes, with their
+            // The returned definition carries all its columns and both indexes, with their
             // back-references set.
             return definitionTable;
         }
