@@ -537,59 +537,59 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         
         public string CmbTarifnaSkupina 
 		{
-			get { return (string)GetColumnValue("CmbTarifnaSkupina"); }
+			get { return GetColumnValue("CmbTarifnaSkupina").ToStringValue(); }
 			set { SetColumnValue("CmbTarifnaSkupina", value.ToValue()); }
 		}		
         
         /// <summary>
-        /// The bool properties cast the stored object directly, so they rely on the column holding
-        /// a boxed bool when read.
+        /// The bool properties read the stored object as a nullable bool, so a null column is
+        /// read as false.
         /// </summary>
         public bool ChkVFM 
 		{
-			get { return (bool)GetColumnValue("ChkVFM"); }
+			get { return GetColumnValue("ChkVFM") as bool? ?? false; }
 			set { SetColumnValue("ChkVFM", value); }
 		}		
         
         public bool ChkVFM1 
 		{
-			get { return (bool)GetColumnValue("ChkVFM1"); }
+			get { return GetColumnValue("ChkVFM1") as bool? ?? false; }
 			set { SetColumnValue("ChkVFM1", value); }
 		}		
         
         public bool ChkVFM2 
 		{
-			get { return (bool)GetColumnValue("ChkVFM2"); }
+			get { return GetColumnValue("ChkVFM2") as bool? ?? false; }
 			set { SetColumnValue("ChkVFM2", value); }
 		}		
         
         public bool ChkVFM3 
 		{
-			get { return (bool)GetColumnValue("ChkVFM3"); }
+			get { return GetColumnValue("ChkVFM3") as bool? ?? false; }
 			set { SetColumnValue("ChkVFM3", value); }
 		}		
         
         public bool ChkSFM 
 		{
-			get { return (bool)GetColumnValue("ChkSFM"); }
+			get { return GetColumnValue("ChkSFM") as bool? ?? false; }
 			set { SetColumnValue("ChkSFM", value); }
 		}		
         
         public bool ChkSFM1 
 		{
-			get { return (bool)GetColumnValue("ChkSFM1"); }
+			get { return GetColumnValue("ChkSFM1") as bool? ?? false; }
 			set { SetColumnValue("ChkSFM1", value); }
 		}		
         
         public bool ChkSFM2 
 		{
-			get { return (bool)GetColumnValue("ChkSFM2"); }
+			get { return GetColumnValue("ChkSFM2") as bool? ?? false; }
 			set { SetColumnValue("ChkSFM2", value); }
 		}		
         
         public bool ChkSFM3 
 		{
-			get { return (bool)GetColumnValue("ChkSFM3"); }
+			get { return GetColumnValue("ChkSFM3") as bool? ?? false; }
 			set { SetColumnValue("ChkSFM3", value); }
 		}		
         
