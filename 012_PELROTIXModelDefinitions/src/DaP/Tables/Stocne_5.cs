@@ -148,15 +148,15 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         public decimal? StocneFix1 { get { return GetColumnValue("StocneFix1").ToDecimalNullableValue(); } set { SetColumnValue("StocneFix1", value.NullableDecimalToDBValue()); } }
         public decimal? StocneFix2 { get { return GetColumnValue("StocneFix2").ToDecimalNullableValue(); } set { SetColumnValue("StocneFix2", value.NullableDecimalToDBValue()); } }
         public decimal? StocneFix3 { get { return GetColumnValue("StocneFix3").ToDecimalNullableValue(); } set { SetColumnValue("StocneFix3", value.NullableDecimalToDBValue()); } }
-        public string CmbTarifnaSkupina { get { return (string)GetColumnValue("CmbTarifnaSkupina"); } set { SetColumnValue("CmbTarifnaSkupina", value.ToValue()); } }
-        public bool ChkVFM { get { return (bool)GetColumnValue("ChkVFM"); } set { SetColumnValue("ChkVFM", value); } }
-        public bool ChkVFM1 { get { return (bool)GetColumnValue("ChkVFM1"); } set { SetColumnValue("ChkVFM1", value); } }
-        public bool ChkVFM2 { get { return (bool)GetColumnValue("ChkVFM2"); } set { SetColumnValue("ChkVFM2", value); } }
-        public bool ChkVFM3 { get { return (bool)GetColumnValue("ChkVFM3"); } set { SetColumnValue("ChkVFM3", value); } }
-        public bool ChkSFM { get { return (bool)GetColumnValue("ChkSFM"); } set { SetColumnValue("ChkSFM", value); } }
-        public bool ChkSFM1 { get { return (bool)GetColumnValue("ChkSFM1"); } set { SetColumnValue("ChkSFM1", value); } }
-        public bool ChkSFM2 { get { return (bool)GetColumnValue("ChkSFM2"); } set { SetColumnValue("ChkSFM2", value); } }
-        public bool ChkSFM3 { get { return (bool)GetColumnValue("ChkSFM3"); } set { SetColumnValue("ChkSFM3", value); } }
+        public string CmbTarifnaSkupina { get { return GetColumnValue("CmbTarifnaSkupina").ToStringValue(); } set { SetColumnValue("CmbTarifnaSkupina", value.ToValue()); } }
+        public bool ChkVFM { get { return (GetColumnValue("ChkVFM") as bool?) ?? false; } set { SetColumnValue("ChkVFM", value); } }
+        public bool ChkVFM1 { get { return (GetColumnValue("ChkVFM1") as bool?) ?? false; } set { SetColumnValue("ChkVFM1", value); } }
+        public bool ChkVFM2 { get { return (GetColumnValue("ChkVFM2") as bool?) ?? false; } set { SetColumnValue("ChkVFM2", value); } }
+        public bool ChkVFM3 { get { return (GetColumnValue("ChkVFM3") as bool?) ?? false; } set { SetColumnValue("ChkVFM3", value); } }
+        public bool ChkSFM { get { return (GetColumnValue("ChkSFM") as bool?) ?? false; } set { SetColumnValue("ChkSFM", value); } }
+        public bool ChkSFM1 { get { return (GetColumnValue("ChkSFM1") as bool?) ?? false; } set { SetColumnValue("ChkSFM1", value); } }
+        public bool ChkSFM2 { get { return (GetColumnValue("ChkSFM2") as bool?) ?? false; } set { SetColumnValue("ChkSFM2", value); } }
+        public bool ChkSFM3 { get { return (GetColumnValue("ChkSFM3") as bool?) ?? false; } set { SetColumnValue("ChkSFM3", value); } }
         /// <summary>
         /// Stocne_5 class constructor
         /// </summary>
@@ -328,7 +328,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
             index.Name = "stocne2";
             // stocne2 is built on PRIEZVISKO alone, in ascending order. PRIEZVISKO is a nullable
             // char(100) column.
-            index.Type = PELROTIX.SQL.MSSQL.SQLIndexType.Clustered;
+            index.Type = PELROTIX.SQL.MSSQL.SQLIndexType.NonClustered;
             index.AddColumn(new PELROTIX.SQL.MSSQL.DBObject_IndexColumn() { ColumnDefinition = model_def.GetColumn("PRIEZVISKO"), SortDirection = PELROTIX.SQL.MSSQL.SQLColumnSortDirection.ASC });
             model_def.AddIndex(index);
             // As with the columns, this loop runs after the last AddIndex, and an index added
