@@ -470,47 +470,47 @@ namespace PELROTIX.Model.Definitions.DaP.Tables {
 		/// trailing padding that the Char columns carry.
 		/// </summary>
 		public string CmbTarifnaSkupina { 		
-			get { return (string)GetColumnValue("CmbTarifnaSkupina"); }		
+			get { return GetColumnValue("CmbTarifnaSkupina").ToStringValue(); }		
 			set { SetColumnValue("CmbTarifnaSkupina", value.ToValue()); }
 		}
 		
 		public bool ChkVFM { 		
-			get { return (bool)GetColumnValue("ChkVFM"); }		
+			get { return (GetColumnValue("ChkVFM") as bool?) ?? false; }		
 			set { SetColumnValue("ChkVFM", value); }
 		}
 		
 		public bool ChkVFM1 { 		
-			get { return (bool)GetColumnValue("ChkVFM1"); }		
+			get { return (GetColumnValue("ChkVFM1") as bool?) ?? false; }		
 			set { SetColumnValue("ChkVFM1", value); }
 		}
 		
 		public bool ChkVFM2 { 		
-			get { return (bool)GetColumnValue("ChkVFM2"); }		
+			get { return (GetColumnValue("ChkVFM2") as bool?) ?? false; }		
 			set { SetColumnValue("ChkVFM2", value); }
 		}
 		
 		public bool ChkVFM3 { 		
-			get { return (bool)GetColumnValue("ChkVFM3"); }		
+			get { return (GetColumnValue("ChkVFM3") as bool?) ?? false; }		
 			set { SetColumnValue("ChkVFM3", value); }
 		}
 		
 		public bool ChkSFM { 		
-			get { return (bool)GetColumnValue("ChkSFM"); }		
+			get { return (GetColumnValue("ChkSFM") as bool?) ?? false; }		
 			set { SetColumnValue("ChkSFM", value); }
 		}
 		
 		public bool ChkSFM1 { 		
-			get { return (bool)GetColumnValue("ChkSFM1"); }		
+			get { return (GetColumnValue("ChkSFM1") as bool?) ?? false; }		
 			set { SetColumnValue("ChkSFM1", value); }
 		}
 		
 		public bool ChkSFM2 { 		
-			get { return (bool)GetColumnValue("ChkSFM2"); }		
+			get { return (GetColumnValue("ChkSFM2") as bool?) ?? false; }		
 			set { SetColumnValue("ChkSFM2", value); }
 		}
 		
 		public bool ChkSFM3 { 		
-			get { return (bool)GetColumnValue("ChkSFM3"); }		
+			get { return (GetColumnValue("ChkSFM3") as bool?) ?? false; }		
 			set { SetColumnValue("ChkSFM3", value); }
 		}
 		
@@ -554,12 +554,12 @@ namespace PELROTIX.Model.Definitions.DaP.Tables {
 		}
 		
 		public bool ChkPFM1 { 		
-			get { return (bool)GetColumnValue("ChkPFM1"); }		
+			get { return (GetColumnValue("ChkPFM1") as bool?) ?? false; }		
 			set { SetColumnValue("ChkPFM1", value); }
 		}
 		
 		public bool ChkPFM2 { 		
-			get { return (bool)GetColumnValue("ChkPFM2"); }		
+			get { return (GetColumnValue("ChkPFM2") as bool?) ?? false; }		
 			set { SetColumnValue("ChkPFM2", value); }
 		}
 
