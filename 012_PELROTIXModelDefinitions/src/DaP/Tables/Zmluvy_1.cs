@@ -615,7 +615,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
         	get
         	{
-        		return (decimal)GetColumnValue("InflaciaSuma");
+        		return GetColumnValue("InflaciaSuma").ToDecimalValue();
         	}
         	set
         	{
