@@ -345,6 +345,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 			this.p75 = 0.00m; // DECIMAL
 			this.pZakl = 0.00m; // DECIMAL
 			this.pPodn = 0.00m; // DECIMAL
+			this.pObyv = 0.00m; // DECIMAL
 			this.pPerc = 0.00m; // DECIMAL
 			this.param1 = 0.00m; // DECIMAL
 			this.param2 = 0.00m; // DECIMAL
