@@ -446,9 +446,9 @@ Name = "disksadzba", Type = System.Data.SqlDbType.Decimal, Size = 5
 			// defined only after every AddColumn above. A renamed column must be renamed in these
 			// index definitions as well.
 			DBObjectDefinition_Index idxDef;
-				// This index is unique on RODCIS alone, so at most one row may hold any given
-				// RODCIS value.
-				idxDef = new DBObjectDefinition_Index() { Name = "RODCIS", Type = SQLIndexType.ClusteredUnique };
+				// This index is a non-unique lookup on RODCIS alone, so several rows may hold the
+				// same RODCIS value.
+				idxDef = new DBObjectDefinition_Index() { Name = "RODCIS", Type = SQLIndexType.NonClustered };
 			idxDef.AddColumn(new DBObject_IndexColumn() { ColumnDefinition = tblDef.GetColumn("RODCIS"), SortDirection = SQLColumnSortDirection.Ascending });
 			tblDef.AddIndex(idxDef);
 			
