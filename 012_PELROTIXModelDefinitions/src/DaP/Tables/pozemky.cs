@@ -692,10 +692,11 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
             _index = new DBObjectDefinition_Index() { Name = "Pozemky1", Type = SQLIndexType.Unique };
             _index.AddColumn(new DBObject_IndexColumn() { ColumnDefinition = _definition.GetColumn("RODCIS"), SortDirection = SQLColumnSortDirection.Ascending });
             _definition.AddIndex(_index);
-            // Unique on PRIEZVISKO alone, separate from Pozemky1. Two rows may not share a
-            // PRIEZVISKO even when their RODCIS values differ.
+            // Unique on PRIEZVISKO together with RODCIS, separate from Pozemky1. Two rows may share
+            // a PRIEZVISKO when their RODCIS values differ.
             _index = new DBObjectDefinition_Index() { Name = "Pozemky2", Type = SQLIndexType.Unique };
             _index.AddColumn(new DBObject_IndexColumn() { ColumnDefinition = _definition.GetColumn("PRIEZVISKO"), SortDirection = SQLColumnSortDirection.Ascending });
+            _index.AddColumn(new DBObject_IndexColumn() { ColumnDefinition = _definition.GetColumn("RODCIS"), SortDirection = SQLColumnSortDirection.Ascending });
             _definition.AddIndex(_index);
 
             //Set ParentTable for each
