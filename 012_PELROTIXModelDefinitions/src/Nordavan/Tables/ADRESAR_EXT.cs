@@ -29,11 +29,11 @@ public string UIDescription_ID_ADR { get { return GetColumn("ID_ADR").UIDescript
 
 /// <summary>
 /// Unlike ADRESAR, these getters cast the raw value directly instead of using ToStringValue. A null
-/// value yields null, and a DBNull value throws InvalidCastException.
+/// or DBNull value yields null.
 /// </summary>
 public System.String EX_APP_EID
 {
-	get { return (string)GetColumnValue("EX_APP_EID"); }
+	get { return GetColumnValue("EX_APP_EID") as string; }
 	// Written through ToValue, not the ToDBValue used by ADRESAR, so both classes can store
 	// different values for the same input.
 	set { SetColumnValue("EX_APP_EID", value.ToValue()); }
@@ -43,7 +43,7 @@ public string UIDescription_EX_APP_EID { get { return GetColumn("EX_APP_EID").UI
 
 public System.String ID_UPVS
 {
-	get { return (string)GetColumnValue("ID_UPVS"); }
+	get { return GetColumnValue("ID_UPVS") as string; }
 	set { SetColumnValue("ID_UPVS", value.ToValue()); }
 } 
 public string UIHeader_ID_UPVS { get { return GetColumn("ID_UPVS").UIHeader; } }
@@ -51,7 +51,7 @@ public string UIDescription_ID_UPVS { get { return GetColumn("ID_UPVS").UIDescri
 
 public System.String ID_IISBA
 {
-	get { return (string)GetColumnValue("ID_IISBA"); }
+	get { return GetColumnValue("ID_IISBA") as string; }
 	set { SetColumnValue("ID_IISBA", value.ToValue()); }
 } 
 public string UIHeader_ID_IISBA { get { return GetColumn("ID_IISBA").UIHeader; } }
@@ -59,7 +59,7 @@ public string UIDescription_ID_IISBA { get { return GetColumn("ID_IISBA").UIDesc
 
 public System.String ID_CGIS
 {
-	get { return (string)GetColumnValue("ID_CGIS"); }
+	get { return GetColumnValue("ID_CGIS") as string; }
 	set { SetColumnValue("ID_CGIS", value.ToValue()); }
 } 
 public string UIHeader_ID_CGIS { get { return GetColumn("ID_CGIS").UIHeader; } }
