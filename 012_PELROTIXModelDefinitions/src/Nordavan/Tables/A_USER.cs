@@ -316,13 +316,13 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 
 			#region Columns
 				/// <summary>
-				/// Unlike the other string columns, this one is read by a direct cast and written
-				/// with ToValue instead of ToDBValue. The stored value must therefore be a string
-				/// or null; DBNull or any other type makes the cast throw InvalidCastException.
+				/// Unlike the other string columns, this one is written with ToValue instead of
+				/// ToDBValue. It is read with ToStringValue like the others, so a database null
+				/// is converted rather than cast.
 				/// </summary>
 				public string UZIVATEL
 				{
-					get => (string)GetColumnValue("UZIVATEL");
+					get => GetColumnValue("UZIVATEL").ToStringValue();
 					set => SetColumnValue("UZIVATEL", value.ToValue());
 				}
 				public string UIHeader_UZIVATEL
