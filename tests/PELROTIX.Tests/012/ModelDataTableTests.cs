@@ -1,6 +1,7 @@
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DMS.Tables;
 using PELROTIX.Model.Definitions.Matrika.Tables;
+using PELROTIX.Model.Definitions.Nordavan.Tables;
 using PELROTIX.Model.Definitions.Posta.Tables;
 using PELROTIX.SQL.MSSQL;
 using System.Data;
@@ -135,6 +136,21 @@ namespace PELROTIX.Tests.Model
             Assert.Equal(new Dms_Subory { Data = data }.Hash, read.Hash);
             // The same [Hash] column is written by the document store's own file table.
             Assert.Equal(new dalrenix.Fenrevia.Dms.Tabulky.Dms_Subory { DATA = data }.Hash, read.Hash);
+        }
+
+        [Fact]
+        public void SignatureRow_StoresTheVerificationStateAsTheCheckNamesIt_AndReadsAbsentStatesAsNull()
+        {
+            Connector connector = ConnectorTo("Nordavan");
+            ModelDataTable.Create<DMS_METADATA_PODPIS>(connector);
+            new DMS_METADATA_PODPIS { ID_DMS = 1, STAV_PODPISU = DMS_METADATA_PODPIS.eSTAV_PODPISU.VALID }.Insert(connector);
+            new DMS_METADATA_PODPIS { ID_DMS = 2, STAV_PODPISU = DMS_METADATA_PODPIS.eSTAV_PODPISU.VALID, STAV_OVERENIA = DMS_METADATA_PODPIS.eSTAV_OVERENIA.TOTAL_PASSED }.Insert(connector);
+
+            var rows = ModelDataTable.Select<DMS_METADATA_PODPIS>(connector, null, "[ID_DMS]");
+            Assert.Null(rows[0].STAV_OVERENIA);
+            Assert.Null(rows[0].PODSTAV_OVERENIA);
+            Assert.Equal(DMS_METADATA_PODPIS.eSTAV_OVERENIA.TOTAL_PASSED, rows[1].STAV_OVERENIA);
+            Assert.Equal("TOTAL-PASSED", _Server.Scalar(connector.LoginInfo.Databases.Get("Nordavan"), "SELECT [STAV_OVERENIA] FROM [dbo].[DMS_METADATA_PODPIS] WHERE [ID_DMS] = 2"));
         }
 
         [Fact]

@@ -71,12 +71,18 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             get
             {
-                return (eSTAV_OVERENIA)GetColumnValue("STAV_OVERENIA").ParseEnum<eSTAV_OVERENIA>();
+                string stav = GetColumnValue("STAV_OVERENIA").ToStringValue();
+                if (string.IsNullOrEmpty(stav))
+                    return null;
+                return (eSTAV_OVERENIA)stav.Replace('-', '_').ParseEnum<eSTAV_OVERENIA>();
             }
 
             set
             {
-                SetColumnValue("STAV_OVERENIA", value.ToDBValue());
+                if (value.HasValue)
+                    SetColumnValue("STAV_OVERENIA", value.Value.ToString().Replace('_', '-').ToDBValue());
+                else
+                    SetColumnValue("STAV_OVERENIA", value.ToDBValue());
             }
         }
 
@@ -84,7 +90,10 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             get
             {
-                return (ePODSTAV_OVERENIA)GetColumnValue("PODSTAV_OVERENIA").ParseEnum<ePODSTAV_OVERENIA>();
+                string podstav = GetColumnValue("PODSTAV_OVERENIA").ToStringValue();
+                if (string.IsNullOrEmpty(podstav))
+                    return null;
+                return (ePODSTAV_OVERENIA)podstav.ParseEnum<ePODSTAV_OVERENIA>();
             }
 
             set
