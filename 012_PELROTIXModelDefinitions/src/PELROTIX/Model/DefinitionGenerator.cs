@@ -296,9 +296,9 @@ namespace PELROTIX.Model
                 // INFORMATION_SCHEMA on the table name. The name is embedded as a literal, with
                 // single quotes doubled below.
                 lQuery.Query = string.Format("SELECT {0}.{1}.[name],{0}.{1}.[max_length],{0}.{1}.[precision],{0}.{1}.[scale],{0}.{1}.[collation_name],{0}.{1}.[is_identity],{0}.{1}.[is_ansi_padded],{0}.{1}.[is_computed],{0}.{1}.[is_nullable],{0}.{2}.[name] as [type],OBJECT_DEFINITION({0}.{1}.[default_object_id]) as default_value, " +
-                                                    "CASE WHEN [INFORMATION_SCHEMA].[TABLE_CONSTRAINTS].[CONSTRAINT_TYPE] = 'PRIMARY KEY' THEN CONVERT(bit, 1) ELSE CONVERT(bit, 0) END as [is_primary_key] " +
-                                                    "FROM {0}.{1} LEFT JOIN [INFORMATION_SCHEMA].[CONSTRAINT_COLUMN_USAGE] ON [INFORMATION_SCHEMA].[CONSTRAINT_COLUMN_USAGE].[TABLE_NAME] = '{3}' AND [INFORMATION_SCHEMA].[CONSTRAINT_COLUMN_USAGE].[COLUMN_NAME] = {0}.{1}.[name] " +
-                                                    "LEFT JOIN [INFORMATION_SCHEMA].[TABLE_CONSTRAINTS] ON [INFORMATION_SCHEMA].[TABLE_CONSTRAINTS].[CONSTRAINT_NAME] = [INFORMATION_SCHEMA].[CONSTRAINT_COLUMN_USAGE].[CONSTRAINT_NAME] " +
+                                                    "CASE WHEN EXISTS (SELECT 1 FROM [INFORMATION_SCHEMA].[CONSTRAINT_COLUMN_USAGE] INNER JOIN [INFORMATION_SCHEMA].[TABLE_CONSTRAINTS] ON [INFORMATION_SCHEMA].[TABLE_CONSTRAINTS].[CONSTRAINT_SCHEMA] = [INFORMATION_SCHEMA].[CONSTRAINT_COLUMN_USAGE].[CONSTRAINT_SCHEMA] AND [INFORMATION_SCHEMA].[TABLE_CONSTRAINTS].[CONSTRAINT_NAME] = [INFORMATION_SCHEMA].[CONSTRAINT_COLUMN_USAGE].[CONSTRAINT_NAME] " +
+                                                    "WHERE [INFORMATION_SCHEMA].[TABLE_CONSTRAINTS].[CONSTRAINT_TYPE] = 'PRIMARY KEY' AND [INFORMATION_SCHEMA].[CONSTRAINT_COLUMN_USAGE].[TABLE_SCHEMA] = OBJECT_SCHEMA_NAME(@Object_Id) AND [INFORMATION_SCHEMA].[CONSTRAINT_COLUMN_USAGE].[TABLE_NAME] = '{3}' AND [INFORMATION_SCHEMA].[CONSTRAINT_COLUMN_USAGE].[COLUMN_NAME] = {0}.{1}.[name]) THEN CONVERT(bit, 1) ELSE CONVERT(bit, 0) END as [is_primary_key] " +
+                                                    "FROM {0}.{1} " +
                                                     "JOIN {0}.{2} on {0}.{1}.[system_type_id] = {0}.{2}.[user_type_id] WHERE {0}.{1}.[OBJECT_ID] = @Object_Id",
                                                      Functions.QuoteName(connector, "sys"), Functions.QuoteName(connector, "columns"), Functions.QuoteName(connector, "types"), lResultDefinition.Name.Replace("'", "''"));
                 
@@ -347,7 +347,7 @@ namespace PELROTIX.Model
                 //generate identities
                 if (lResultDefinition.IdentityColumn != null)
                 {
-                    lQuery.Query = string.Format("SELECT IDENT_SEED('{0}') AS Seed, IDENT_INCR('{0}') AS Increment", lResultDefinition.Name.Replace("'", "''"));
+                    lQuery.Query = string.Format("SELECT IDENT_SEED('{0}') AS Seed, IDENT_INCR('{0}') AS Increment", tableName.Replace("'", "''"));
 
                     lResult = lQuery.Execute();
 
@@ -380,7 +380,7 @@ namespace PELROTIX.Model
                     // Index names lose the same four characters wherever they appear. For example,
                     // with suffix "2024", "IX_CIS2024_A" becomes "IX_CIS_A", so generated index
                     // names match the base table name.
-                    if (indexDefinition.Name.Contains(lYearAffixFormat))
+                    if (lResultDefinition.YearNameAffix && indexDefinition.Name.Contains(lYearAffixFormat))
                     {
                         indexDefinition.Name = indexDefinition.Name.Replace(lYearAffixFormat, string.Empty);
                     }
@@ -557,7 +557,7 @@ namespace PELROTIX.Model
             {
                 DBObjectDefinition_Table lTable = databaseDefinition.Tables[iTables];
 
-                if (lTable.YearNameAffix)
+                if (lTable.YearNameAffix && !dupTables.Contains(lTable))
                 {
                     for (int iTablesDup = databaseDefinition.Tables.Count - 1; iTablesDup >= 0; iTablesDup--)
                     {
@@ -1292,16 +1292,16 @@ namespace PELROTIX.Model
                 switch (tableDefinition.Columns[iColumns].Type)
                 {
                     case SqlDbType.Int:
-                        string.Format("oDC{0}:Value", tableDefinition.Columns[iColumns].Name);
+                        lValue = string.Format("oDC{0}:Value", tableDefinition.Columns[iColumns].Name);
                         break;
                     case SqlDbType.BigInt:
-                        string.Format("oDC{0}:Value", tableDefinition.Columns[iColumns].Name);
+                        lValue = string.Format("oDC{0}:Value", tableDefinition.Columns[iColumns].Name);
                         break;
                     case SqlDbType.TinyInt:
-                        string.Format("oDC{0}:Value", tableDefinition.Columns[iColumns].Name);
+                        lValue = string.Format("oDC{0}:Value", tableDefinition.Columns[iColumns].Name);
                         break;
                     case SqlDbType.Bit:
-                        string.Format("oDC{0}:Value", tableDefinition.Columns[iColumns].Name);
+                        lValue = string.Format("oDC{0}:Value", tableDefinition.Columns[iColumns].Name);
                         break;
                     case SqlDbType.Decimal:
                         lValue = string.Format("FloatToDecimal(oDC{0}:Value)", tableDefinition.Columns[iColumns].Name);
