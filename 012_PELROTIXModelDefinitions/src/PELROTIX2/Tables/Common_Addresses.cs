@@ -31,7 +31,7 @@ namespace PELROTIX.Model.Definitions.PELROTIX2.Tables
         /// </summary>
         public DateTime? TmstDeleted { get => GetColumnValue("TmstDeleted").ToDateTimeNullableValue(); set => SetColumnValue("TmstDeleted", value.NullableDateTimeToDBValue()); }
 
-        public string StreetName { get => GetColumnValue("StreetName").ToStringValue(); set => SetColumnValue("StreetName", value.ToDBValue()); }        
+        public string StreetName { get => GetColumnValue("StreetName").ToStringValue(); set => SetColumnValue("StreetName", value.ToValue()); }        
 
         /// <summary>
         /// Same order as the other record classes: attach the definition, reset columns from it,
@@ -135,6 +135,7 @@ namespace PELROTIX.Model.Definitions.PELROTIX2.Tables
                 Size = 50,
                 Nullable = false,
                 DefaultValue = "('')",
+                UseDefaultValueForNullInsert = true,
                 ParentTable = table
             });
             table.AddColumn(new DBObjectDefinition_Column
@@ -144,6 +145,7 @@ namespace PELROTIX.Model.Definitions.PELROTIX2.Tables
                 Size = 10,
                 Nullable = false,
                 DefaultValue = "('')",
+                UseDefaultValueForNullInsert = true,
                 ParentTable = table
             });
             table.AddColumn(new DBObjectDefinition_Column
@@ -153,6 +155,7 @@ namespace PELROTIX.Model.Definitions.PELROTIX2.Tables
                 Size = 10,
                 Nullable = false,
                 DefaultValue = "('')",
+                UseDefaultValueForNullInsert = true,
                 ParentTable = table
             });
             table.AddColumn(new DBObjectDefinition_Column
@@ -162,6 +165,7 @@ namespace PELROTIX.Model.Definitions.PELROTIX2.Tables
                 Size = 10,
                 Nullable = false,
                 DefaultValue = "('')",
+                UseDefaultValueForNullInsert = true,
                 ParentTable = table
             });
             table.AddColumn(new DBObjectDefinition_Column
@@ -171,6 +175,7 @@ namespace PELROTIX.Model.Definitions.PELROTIX2.Tables
                 Size = 10,
                 Nullable = false,
                 DefaultValue = "('')",
+                UseDefaultValueForNullInsert = true,
                 ParentTable = table
             });
             table.AddColumn(new DBObjectDefinition_Column
@@ -180,6 +185,7 @@ namespace PELROTIX.Model.Definitions.PELROTIX2.Tables
                 Size = 10,
                 Nullable = false,
                 DefaultValue = "('')",
+                UseDefaultValueForNullInsert = true,
                 ParentTable = table
             });
             return table;
