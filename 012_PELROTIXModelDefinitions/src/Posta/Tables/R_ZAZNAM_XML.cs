@@ -37,7 +37,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         {
             get
             {
-                return (string)GetColumnValue("id_zaznam");
+                return GetColumnValue("id_zaznam").ToStringValue();
             }
             set { SetColumnValue("id_zaznam", value.ToValue()); }
         }
