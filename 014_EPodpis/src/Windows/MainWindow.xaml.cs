@@ -166,7 +166,7 @@ namespace EPodpis.Windows
                 Log("Pripravujem DSigner ...");
                 Notify("Pripravujem DSigner ...");
 
-                // On a rebuild after a failed signing, the old signer is disposed first. A
+                // On a rebuild after a signing attempt, the old signer is disposed first. A
                 // non-zero dispose code aborts, leaving dSigner pointing at the old instance.
                 if (dSigner != null)
                 {
@@ -271,9 +271,11 @@ namespace EPodpis.Windows
                     if (tr.ErrorCode != (int)Error.Ok)
                     {
                         // Unknown with an empty message is treated as the user cancelling the
-                        // signing dialog, not as an error. The added objects stay in the signer.
+                        // signing dialog, not as an error. The signer is rebuilt so that the added
+                        // objects are not carried into the next attempt.
                         if (tr.ErrorCode == (int)Error.Unknown && string.IsNullOrEmpty(tr.ErrorMessage))
                         {
+                            CreateDSigner();
                             Log("Podpísanie bolo zrušené");
                             Notify("Podpísanie bolo zrušené");
                             return;
@@ -305,6 +307,7 @@ namespace EPodpis.Windows
                         {
                             if (tr.ErrorCode == (int)Error.Unknown && string.IsNullOrEmpty(tr.ErrorMessage))
                             {
+                                CreateDSigner();
                                 Log("Pridanie časovej pečiatky bolo zrušené");
                                 Notify("Pridanie časovej pečiatky bolo zrušené");
                                 return;
@@ -314,6 +317,10 @@ namespace EPodpis.Windows
                     }
 
                     Log("Uloženie podpísaného súboru ...");
+
+                    // The signed output is held in tr; the signer is rebuilt so that its objects
+                    // are not carried into the next signing, whether or not the file is saved.
+                    CreateDSigner();
 
                     string path = SaveSignedFile();
 
