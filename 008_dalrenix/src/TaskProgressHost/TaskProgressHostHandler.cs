@@ -111,13 +111,6 @@ namespace dalrenix.TaskProgressHost
         {
             MethodID mid = new MethodID(owner, Guid.Empty);
             Hide(mid);
-            lock (CanceledLock)
-            {
-                if (CanceledAction != null && ((OwnerObject)CanceledAction.Owner).Guid == mid.Guid)
-                {
-                    CanceledAction = null;
-                }
-            }
         }
 
         public void Close()

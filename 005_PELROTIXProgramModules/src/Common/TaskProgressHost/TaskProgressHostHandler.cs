@@ -160,14 +160,6 @@ namespace PELROTIX.ProgramModules.Common.TaskProgressHost
             MethodID m = new MethodID(owner, Guid.Empty);
 
             Hide(m);
-
-            lock (CanceledLock)
-            {
-                if (CanceledAction != null && (CanceledAction.Owner as OwnerObject)?.Guid == m.Guid)
-                {
-                    CanceledAction = null;
-                }
-            }
         }
 
         /// <summary>
