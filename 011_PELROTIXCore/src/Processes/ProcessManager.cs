@@ -87,22 +87,7 @@ namespace PELROTIX.Core.Processes
             // Process names exclude the extension; matching by name is not case sensitive.
             foreach (var process in Process.GetProcessesByName(processFileNameWithoutExentionLowerCase))
             {
-                // MainModule throws for processes of another bitness or user; those are skipped.
-                // StartsWith also matches processes in subdirectories.
-                string moduleFileName;
-                try
-                {
-                    moduleFileName = process.MainModule.FileName;
-                }
-                catch (Win32Exception)
-                {
-                    continue;
-                }
-                catch (InvalidOperationException)
-                {
-                    continue;
-                }
-                if (moduleFileName.StartsWith(directoryPath, StringComparison.InvariantCultureIgnoreCase))
+                if (IsStartedFrom(process, directoryPath))
                 {
                     isRunning = true;
                     break;
@@ -125,20 +110,7 @@ namespace PELROTIX.Core.Processes
                 string processFileNameWithoutExentionLowerCase = Path.GetFileNameWithoutExtension(fullPaths[i]).ToLower();
                 foreach (var process in Process.GetProcessesByName(processFileNameWithoutExentionLowerCase))
                 {
-                    string moduleFileName;
-                    try
-                    {
-                        moduleFileName = process.MainModule.FileName;
-                    }
-                    catch (Win32Exception)
-                    {
-                        continue;
-                    }
-                    catch (InvalidOperationException)
-                    {
-                        continue;
-                    }
-                    if (moduleFileName.StartsWith(directoryPath, StringComparison.InvariantCultureIgnoreCase))
+                    if (IsStartedFrom(process, directoryPath))
                     {
                         // Counts every matching process, so two instances of one program count as
                         // 2.
@@ -147,6 +119,27 @@ namespace PELROTIX.Core.Processes
                 }
             }
             return numberOfRunningApps;
+        }
+
+        /// <summary>
+        /// True if the process's file lies in the directory; StartsWith also matches processes in
+        /// subdirectories. MainModule throws for processes of another bitness or user; those are
+        /// skipped.
+        /// </summary>
+        private static bool IsStartedFrom(Process process, string directoryPath)
+        {
+            try
+            {
+                return process.MainModule.FileName.StartsWith(directoryPath, StringComparison.InvariantCultureIgnoreCase);
+            }
+            catch (Win32Exception)
+            {
+                return false;
+            }
+            catch (InvalidOperationException)
+            {
+                return false;
+            }
         }
     }
 }
