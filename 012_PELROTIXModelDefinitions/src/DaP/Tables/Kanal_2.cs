@@ -152,14 +152,14 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public decimal? StocneFix1 { get { return GetColumnValue("StocneFix1").ToDecimalNullableValue(); } set { SetColumnValue("StocneFix1", value.NullableDecimalToDBValue()); } }		// decimal(12-2), AllowNull
 		public decimal? StocneFix2 { get { return GetColumnValue("StocneFix2").ToDecimalNullableValue(); } set { SetColumnValue("StocneFix2", value.NullableDecimalToDBValue()); } }		// decimal(12-2), AllowNull
 		public decimal? StocneFix3 { get { return GetColumnValue("StocneFix3").ToDecimalNullableValue(); } set { SetColumnValue("StocneFix3", value.NullableDecimalToDBValue()); } }		// decimal(12-2), AllowNull
-		public bool ChkVFM { get { return (GetColumnValue("ChkVFM") as bool?) ?? false; } set { SetColumnValue("ChkVFM", value); } }		// bit, AllowNull
-		public bool ChkVFM1 { get { return (GetColumnValue("ChkVFM1") as bool?) ?? false; } set { SetColumnValue("ChkVFM1", value); } }		// bit, AllowNull
-		public bool ChkVFM2 { get { return (GetColumnValue("ChkVFM2") as bool?) ?? false; } set { SetColumnValue("ChkVFM2", value); } }		// bit, AllowNull
-		public bool ChkVFM3 { get { return (GetColumnValue("ChkVFM3") as bool?) ?? false; } set { SetColumnValue("ChkVFM3", value); } }		// bit, AllowNull
-		public bool ChkSFM { get { return (GetColumnValue("ChkSFM") as bool?) ?? false; } set { SetColumnValue("ChkSFM", value); } }		// bit, AllowNull
-		public bool ChkSFM1 { get { return (GetColumnValue("ChkSFM1") as bool?) ?? false; } set { SetColumnValue("ChkSFM1", value); } }		// bit, AllowNull
-		public bool ChkSFM2 { get { return (GetColumnValue("ChkSFM2") as bool?) ?? false; } set { SetColumnValue("ChkSFM2", value); } }		// bit, AllowNull
-		public bool ChkSFM3 { get { return (GetColumnValue("ChkSFM3") as bool?) ?? false; } set { SetColumnValue("ChkSFM3", value); } }		// bit, AllowNull
+		public bool ChkVFM { get { return GetColumnValue("ChkVFM").ToBoolValue(); } set { SetColumnValue("ChkVFM", value); } }		// bit, AllowNull
+		public bool ChkVFM1 { get { return GetColumnValue("ChkVFM1").ToBoolValue(); } set { SetColumnValue("ChkVFM1", value); } }		// bit, AllowNull
+		public bool ChkVFM2 { get { return GetColumnValue("ChkVFM2").ToBoolValue(); } set { SetColumnValue("ChkVFM2", value); } }		// bit, AllowNull
+		public bool ChkVFM3 { get { return GetColumnValue("ChkVFM3").ToBoolValue(); } set { SetColumnValue("ChkVFM3", value); } }		// bit, AllowNull
+		public bool ChkSFM { get { return GetColumnValue("ChkSFM").ToBoolValue(); } set { SetColumnValue("ChkSFM", value); } }		// bit, AllowNull
+		public bool ChkSFM1 { get { return GetColumnValue("ChkSFM1").ToBoolValue(); } set { SetColumnValue("ChkSFM1", value); } }		// bit, AllowNull
+		public bool ChkSFM2 { get { return GetColumnValue("ChkSFM2").ToBoolValue(); } set { SetColumnValue("ChkSFM2", value); } }		// bit, AllowNull
+		public bool ChkSFM3 { get { return GetColumnValue("ChkSFM3").ToBoolValue(); } set { SetColumnValue("ChkSFM3", value); } }		// bit, AllowNull
 		public string DatPauOd1 { get { return GetColumnValue("DatPauOd1").ToStringValue(); } set { SetColumnValue("DatPauOd1", value.ToDBValue()); } }		// char(10), AllowNull
 		public string DatPauDo1 { get { return GetColumnValue("DatPauDo1").ToStringValue(); } set { SetColumnValue("DatPauDo1", value.ToDBValue()); } }		// char(10), AllowNull
 		public decimal? PauFix1 { get { return GetColumnValue("PauFix1").ToDecimalNullableValue(); } set { SetColumnValue("PauFix1", value.NullableDecimalToDBValue()); } }		// decimal(12-2), AllowNull

@@ -55,10 +55,10 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         public System.Decimal pdan2023 { get { return (System.Decimal)GetColumnValue("pdan2023"); } set { SetColumnValue("pdan2023", value); } }
         public System.Decimal doplatok2023 { get { return (System.Decimal)GetColumnValue("doplatok2023"); } set { SetColumnValue("doplatok2023", value); } }
         public System.Decimal poplatok1 { get { return (System.Decimal)GetColumnValue("poplatok1"); } set { SetColumnValue("poplatok1", value); } }
-        public System.Decimal PoplManipul { get { return (GetColumnValue("PoplManipul") as System.Decimal?).GetValueOrDefault(); } set { SetColumnValue("PoplManipul", value); } }
-        public System.Decimal SadzbaManipul { get { return (GetColumnValue("SadzbaManipul") as System.Decimal?).GetValueOrDefault(); } set { SetColumnValue("SadzbaManipul", value); } }
-        public System.Decimal VyuctSadzbaKg { get { return (GetColumnValue("VyuctSadzbaKg") as System.Decimal?).GetValueOrDefault(); } set { SetColumnValue("VyuctSadzbaKg", value); } }
-        public System.Boolean PreddavokMan { get { return (GetColumnValue("PreddavokMan") as System.Boolean?).GetValueOrDefault(); } set { SetColumnValue("PreddavokMan", value); } }
+        public System.Decimal PoplManipul { get { return GetColumnValue("PoplManipul").ToDecimalValue(); } set { SetColumnValue("PoplManipul", value); } }
+        public System.Decimal SadzbaManipul { get { return GetColumnValue("SadzbaManipul").ToDecimalValue(); } set { SetColumnValue("SadzbaManipul", value); } }
+        public System.Decimal VyuctSadzbaKg { get { return GetColumnValue("VyuctSadzbaKg").ToDecimalValue(); } set { SetColumnValue("VyuctSadzbaKg", value); } }
+        public System.Boolean PreddavokMan { get { return GetColumnValue("PreddavokMan").ToBoolValue(); } set { SetColumnValue("PreddavokMan", value); } }
         #endregion
 
         #region Constructor

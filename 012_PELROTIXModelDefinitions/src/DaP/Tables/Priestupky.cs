@@ -356,7 +356,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		}
 		public bool ChkPokZnizUpl
 		{
-			get { return GetColumnValue("ChkPokZnizUpl") as bool? ?? false; }
+			get { return GetColumnValue("ChkPokZnizUpl").ToBoolValue(); }
 			set { SetColumnValue("ChkPokZnizUpl", value); }
 		}
 		public string PokutaOverKod

@@ -149,14 +149,14 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         public decimal? StocneFix2 { get { return GetColumnValue("StocneFix2").ToDecimalNullableValue(); } set { SetColumnValue("StocneFix2", value.NullableDecimalToDBValue()); } }
         public decimal? StocneFix3 { get { return GetColumnValue("StocneFix3").ToDecimalNullableValue(); } set { SetColumnValue("StocneFix3", value.NullableDecimalToDBValue()); } }
         public string CmbTarifnaSkupina { get { return GetColumnValue("CmbTarifnaSkupina").ToStringValue(); } set { SetColumnValue("CmbTarifnaSkupina", value.ToValue()); } }
-        public bool ChkVFM { get { return (GetColumnValue("ChkVFM") as bool?) ?? false; } set { SetColumnValue("ChkVFM", value); } }
-        public bool ChkVFM1 { get { return (GetColumnValue("ChkVFM1") as bool?) ?? false; } set { SetColumnValue("ChkVFM1", value); } }
-        public bool ChkVFM2 { get { return (GetColumnValue("ChkVFM2") as bool?) ?? false; } set { SetColumnValue("ChkVFM2", value); } }
-        public bool ChkVFM3 { get { return (GetColumnValue("ChkVFM3") as bool?) ?? false; } set { SetColumnValue("ChkVFM3", value); } }
-        public bool ChkSFM { get { return (GetColumnValue("ChkSFM") as bool?) ?? false; } set { SetColumnValue("ChkSFM", value); } }
-        public bool ChkSFM1 { get { return (GetColumnValue("ChkSFM1") as bool?) ?? false; } set { SetColumnValue("ChkSFM1", value); } }
-        public bool ChkSFM2 { get { return (GetColumnValue("ChkSFM2") as bool?) ?? false; } set { SetColumnValue("ChkSFM2", value); } }
-        public bool ChkSFM3 { get { return (GetColumnValue("ChkSFM3") as bool?) ?? false; } set { SetColumnValue("ChkSFM3", value); } }
+        public bool ChkVFM { get { return GetColumnValue("ChkVFM").ToBoolValue(); } set { SetColumnValue("ChkVFM", value); } }
+        public bool ChkVFM1 { get { return GetColumnValue("ChkVFM1").ToBoolValue(); } set { SetColumnValue("ChkVFM1", value); } }
+        public bool ChkVFM2 { get { return GetColumnValue("ChkVFM2").ToBoolValue(); } set { SetColumnValue("ChkVFM2", value); } }
+        public bool ChkVFM3 { get { return GetColumnValue("ChkVFM3").ToBoolValue(); } set { SetColumnValue("ChkVFM3", value); } }
+        public bool ChkSFM { get { return GetColumnValue("ChkSFM").ToBoolValue(); } set { SetColumnValue("ChkSFM", value); } }
+        public bool ChkSFM1 { get { return GetColumnValue("ChkSFM1").ToBoolValue(); } set { SetColumnValue("ChkSFM1", value); } }
+        public bool ChkSFM2 { get { return GetColumnValue("ChkSFM2").ToBoolValue(); } set { SetColumnValue("ChkSFM2", value); } }
+        public bool ChkSFM3 { get { return GetColumnValue("ChkSFM3").ToBoolValue(); } set { SetColumnValue("ChkSFM3", value); } }
         /// <summary>
         /// Stocne_5 class constructor
         /// </summary>

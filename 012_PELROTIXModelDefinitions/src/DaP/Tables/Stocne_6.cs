@@ -475,42 +475,42 @@ namespace PELROTIX.Model.Definitions.DaP.Tables {
 		}
 		
 		public bool ChkVFM { 		
-			get { return (GetColumnValue("ChkVFM") as bool?) ?? false; }		
+			get { return GetColumnValue("ChkVFM").ToBoolValue(); }		
 			set { SetColumnValue("ChkVFM", value); }
 		}
 		
 		public bool ChkVFM1 { 		
-			get { return (GetColumnValue("ChkVFM1") as bool?) ?? false; }		
+			get { return GetColumnValue("ChkVFM1").ToBoolValue(); }		
 			set { SetColumnValue("ChkVFM1", value); }
 		}
 		
 		public bool ChkVFM2 { 		
-			get { return (GetColumnValue("ChkVFM2") as bool?) ?? false; }		
+			get { return GetColumnValue("ChkVFM2").ToBoolValue(); }		
 			set { SetColumnValue("ChkVFM2", value); }
 		}
 		
 		public bool ChkVFM3 { 		
-			get { return (GetColumnValue("ChkVFM3") as bool?) ?? false; }		
+			get { return GetColumnValue("ChkVFM3").ToBoolValue(); }		
 			set { SetColumnValue("ChkVFM3", value); }
 		}
 		
 		public bool ChkSFM { 		
-			get { return (GetColumnValue("ChkSFM") as bool?) ?? false; }		
+			get { return GetColumnValue("ChkSFM").ToBoolValue(); }		
 			set { SetColumnValue("ChkSFM", value); }
 		}
 		
 		public bool ChkSFM1 { 		
-			get { return (GetColumnValue("ChkSFM1") as bool?) ?? false; }		
+			get { return GetColumnValue("ChkSFM1").ToBoolValue(); }		
 			set { SetColumnValue("ChkSFM1", value); }
 		}
 		
 		public bool ChkSFM2 { 		
-			get { return (GetColumnValue("ChkSFM2") as bool?) ?? false; }		
+			get { return GetColumnValue("ChkSFM2").ToBoolValue(); }		
 			set { SetColumnValue("ChkSFM2", value); }
 		}
 		
 		public bool ChkSFM3 { 		
-			get { return (GetColumnValue("ChkSFM3") as bool?) ?? false; }		
+			get { return GetColumnValue("ChkSFM3").ToBoolValue(); }		
 			set { SetColumnValue("ChkSFM3", value); }
 		}
 		
@@ -554,12 +554,12 @@ namespace PELROTIX.Model.Definitions.DaP.Tables {
 		}
 		
 		public bool ChkPFM1 { 		
-			get { return (GetColumnValue("ChkPFM1") as bool?) ?? false; }		
+			get { return GetColumnValue("ChkPFM1").ToBoolValue(); }		
 			set { SetColumnValue("ChkPFM1", value); }
 		}
 		
 		public bool ChkPFM2 { 		
-			get { return (GetColumnValue("ChkPFM2") as bool?) ?? false; }		
+			get { return GetColumnValue("ChkPFM2").ToBoolValue(); }		
 			set { SetColumnValue("ChkPFM2", value); }
 		}
 
