@@ -21,10 +21,8 @@ namespace PELROTIX.Tests.Model
         [Fact]
         public void YearTables_AreCreatedUnderTheirYearName_WithTheClassesOwnColumns()
         {
-            string db = _Server.CreateDatabase("DaP");
-            var login = new LoginInfo { Server = _Server.Server, UserName = "tl", UserPwd = "x", AdminName = "sa", AdminPwd = "x" };
-            login.Databases.Add("DaP", db);
-            var connector = new Connector(login);
+            Connector connector = NewDaP();
+            string db = connector.LoginInfo.Databases.Get("DaP");
             int year = Configuration.Instance.ActiveYear;
 
             ModelDataTable.Create<Kanal_2>(connector);
