@@ -137,6 +137,9 @@ namespace PELROTIX.Integracie.EGovSystems.Norrelin
             if (string.IsNullOrWhiteSpace(requestUri))
                 throw new ArgumentException("Hodnota parametra nesmie byť prázdna.", nameof(requestUri));
 
+            // Sending (on .NET Framework) and disposing a request dispose its content, so each
+            // attempt sends its own copy of the buffered body.
+            byte[] body = content == null ? null : await content.ReadAsByteArrayAsync();
             // A 401 response triggers exactly one re-login and resend. A second 401 falls through
             // to the error path.
             bool retry = false;
@@ -144,9 +147,7 @@ namespace PELROTIX.Integracie.EGovSystems.Norrelin
             {
                 await EnsureAuthenticationTokenAsync(retry);
 
-                // On a retry the same HttpContent instance is sent again. Disposing the request
-                // here also disposes that content.
-                using (var request = new HttpRequestMessage(method, requestUri) { Content = content })
+                using (var request = new HttpRequestMessage(method, requestUri) { Content = body == null ? null : new ByteArrayContent(body) { Headers = { ContentType = content.Headers.ContentType } } })
                 using (var client = CreateClient())
                 using (var response = await client.SendAsync(request))
                 {
