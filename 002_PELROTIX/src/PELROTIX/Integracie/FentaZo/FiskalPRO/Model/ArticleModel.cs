@@ -774,12 +774,12 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model
                     hashCode = hashCode * 59 + ChrTabId2.GetHashCode();
                     if (ChrTabName2 != null)
                     hashCode = hashCode * 59 + ChrTabName2.GetHashCode();
-                    // Barcodes, Prices and Paired contribute the list object's own GetHashCode,
-                    // not a combination of their items.
+                    // Barcodes, Prices and Paired contribute a combination of their items' hash
+                    // codes, in order.
                     if (Barcodes != null)
-                    hashCode = hashCode * 59 + Barcodes.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(Barcodes);
                     if (Prices != null)
-                    hashCode = hashCode * 59 + Prices.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(Prices);
                     if (HotKey != null)
                     hashCode = hashCode * 59 + HotKey.GetHashCode();
                     if (TypeRefId != null)
@@ -860,7 +860,7 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model
                     // Active is always folded in. The bool hash differs for true and false.
                     hashCode = hashCode * 59 + Active.GetHashCode();
                     if (Paired != null)
-                    hashCode = hashCode * 59 + Paired.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(Paired);
                     if (AccountCode != null)
                     hashCode = hashCode * 59 + AccountCode.GetHashCode();
                     if (ExternalUId != null)
@@ -869,6 +869,17 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model
                 // key or stored in a HashSet, changing any property afterwards makes it impossible
                 // to find again.
                 return hashCode;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 17;
+                foreach (var item in list)
+                    h = h * 59 + (item == null ? 0 : item.GetHashCode());
+                return h;
             }
         }
 
