@@ -124,10 +124,10 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model {
                     hash = hash * 59 + Code.GetHashCode();
                     if (Message != null)
                     hash = hash * 59 + Message.GetHashCode();
-                    // The list adds its reference hash, not its contents, so two instances that
-                    // are equal can hash differently.
+                    // The list adds a combination of its items' hash codes, in order.
                     if (PairingErrors != null)
-                    hash = hash * 59 + PairingErrors.GetHashCode();
+                    foreach (var item in PairingErrors)
+                    hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                 return hash;
             }
         }

@@ -129,9 +129,11 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model
                 // + its hash.
                 int hash = 41;
                 if (Ids != null)
-                    hash = hash * 59 + Ids.GetHashCode();
+                    foreach (var item in Ids)
+                        hash = hash * 59 + item.GetHashCode();
                 if (ArticlePrices != null)
-                    hash = hash * 59 + ArticlePrices.GetHashCode();
+                    foreach (var item in ArticlePrices)
+                        hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                 if (DeleteAllExisting != null)
                     hash = hash * 59 + DeleteAllExisting.GetHashCode();
                 return hash;

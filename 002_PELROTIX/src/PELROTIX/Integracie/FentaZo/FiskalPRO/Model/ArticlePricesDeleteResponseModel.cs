@@ -113,7 +113,8 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model
                 int hash = 41;
                 hash = hash * 59 + ResultCode.GetHashCode();
                 if (Errors != null)
-                    hash = hash * 59 + Errors.GetHashCode();
+                    foreach (var item in Errors)
+                        hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                 return hash;
             }
         }

@@ -658,12 +658,10 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model
                 if (AccountCode != null)
                     hashCode = hashCode * 59 + AccountCode.GetHashCode();
                 hashCode = hashCode * 59 + SetType.GetHashCode();
-                // List.GetHashCode is reference-based, so two objects whose Levels lists hold
-                // equal items in separate list instances are equal under Equals but usually get
-                // different hash codes; such objects do not behave as equal keys in a dictionary
-                // or hash set.
+                // Levels adds a combination of its items' hash codes, in order.
                 if (Levels != null)
-                    hashCode = hashCode * 59 + Levels.GetHashCode();
+                    foreach (var item in Levels)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (ExternalUId != null)
                     hashCode = hashCode * 59 + ExternalUId.GetHashCode();
                 return hashCode;

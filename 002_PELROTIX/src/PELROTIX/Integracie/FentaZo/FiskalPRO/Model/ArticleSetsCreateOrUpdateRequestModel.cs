@@ -124,10 +124,10 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model
                 hashCode = hashCode * 59 + ListId.GetHashCode();
                 if (DeleteAllExisting != null)
                     hashCode = hashCode * 59 + DeleteAllExisting.GetHashCode();
-                // The list contributes its reference hash, so requests that are equal by content
-                // can still hash differently when they hold separate list instances.
+                // The list contributes a combination of its items' hash codes, in order.
                 if (ArticleSets != null)
-                    hashCode = hashCode * 59 + ArticleSets.GetHashCode();
+                    foreach (var item in ArticleSets)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -102,10 +102,10 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model
             {
                 int hashCode = 41;
                 hashCode = hashCode * 59 + ResultCode.GetHashCode();
-                // Uses the list's reference hash, so replies with equal content but separate
-                // Errors lists usually hash differently.
+                // Errors contributes a combination of its items' hash codes, in order.
                 if (Errors != null)
-                    hashCode = hashCode * 59 + Errors.GetHashCode();
+                    foreach (var item in Errors)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

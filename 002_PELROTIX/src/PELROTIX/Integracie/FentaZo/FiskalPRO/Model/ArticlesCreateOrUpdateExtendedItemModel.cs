@@ -718,7 +718,8 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model {
                     if (DeleteExistingBarcodes != null)
                     hash = hash * 59 + DeleteExistingBarcodes.GetHashCode();
                     if (Barcodes != null)
-                    hash = hash * 59 + Barcodes.GetHashCode();
+                    foreach (var item in Barcodes)
+                    hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                     if (ShortArticle != null)
                     hash = hash * 59 + ShortArticle.GetHashCode();
                     if (MatchCode != null)
@@ -738,7 +739,8 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model {
                     if (DeleteExistingPrices != null)
                     hash = hash * 59 + DeleteExistingPrices.GetHashCode();
                     if (Prices != null)
-                    hash = hash * 59 + Prices.GetHashCode();
+                    foreach (var item in Prices)
+                    hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                     // Non-nullable members are always mixed in, even at their default of 0 or
                     // false, so every hash includes these steps.
                     hash = hash * 59 + MeasureUnitId.GetHashCode();
@@ -785,7 +787,8 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model {
                     if (PrintOrderPrinterId != null)
                     hash = hash * 59 + PrintOrderPrinterId.GetHashCode();
                     if (PairedArticles != null)
-                    hash = hash * 59 + PairedArticles.GetHashCode();
+                    foreach (var item in PairedArticles)
+                    hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                     if (PheValue != null)
                     hash = hash * 59 + PheValue.GetHashCode();
                     if (SerialNumberEnabled != null)

@@ -114,10 +114,10 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model
                     hashCode = hashCode * 59 + ListId.GetHashCode();
                 if (DeleteAllExisting != null)
                     hashCode = hashCode * 59 + DeleteAllExisting.GetHashCode();
-                // Hashes the list by reference, while Equals compares contents; two requests with
-                // separate but equal lists can be equal yet get different hash codes.
+                // Hashes the list's items in order, as Equals compares contents.
                 if (Articles != null)
-                    hashCode = hashCode * 59 + Articles.GetHashCode();
+                    foreach (var item in Articles)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

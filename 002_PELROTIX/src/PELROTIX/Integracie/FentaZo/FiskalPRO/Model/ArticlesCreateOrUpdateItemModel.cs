@@ -755,9 +755,10 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model {
           if (PrintOrderPrinterId != null)
           hash = hash * 59 + PrintOrderPrinterId.GetHashCode();
         
-          // The list is hashed with List's own GetHashCode, not over its elements.
+          // The list is hashed over its elements, in order.
           if (PairedArticles != null)
-          hash = hash * 59 + PairedArticles.GetHashCode();
+          foreach (var item in PairedArticles)
+          hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
         
           if (SerialNumberEnabled != null)
           hash = hash * 59 + SerialNumberEnabled.GetHashCode();

@@ -126,9 +126,10 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model {
           if (DeleteAllExisting != null)
           hash = hash * 59 + DeleteAllExisting.GetHashCode();
         
-          // The list contributes its own GetHashCode, not a combination of its items.
+          // The list contributes a combination of its items' hash codes, in order.
           if (Articles != null)
-          hash = hash * 59 + Articles.GetHashCode();
+          foreach (var article in Articles)
+          hash = hash * 59 + (article != null ? article.GetHashCode() : 0);
         
         return hash;
       }

@@ -147,10 +147,10 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model
                 hashCode = hashCode * 59 + Count.GetHashCode();
                 if (NewTimeStamp != null)
                     hashCode = hashCode * 59 + NewTimeStamp.GetHashCode();
-                // Uses the list's reference hash, so equal-content replies with separate Articles
-                // lists usually hash differently.
+                // Articles contributes a combination of its items' hash codes, in order.
                 if (Articles != null)
-                    hashCode = hashCode * 59 + Articles.GetHashCode();
+                    foreach (var item in Articles)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -116,7 +116,8 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model
                 // even though it is left out of the JSON.
                 hashCode = hashCode * 59 + ResultCode.GetHashCode();
                 if (Errors != null)
-                    hashCode = hashCode * 59 + Errors.GetHashCode();
+                    foreach (var item in Errors)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }
