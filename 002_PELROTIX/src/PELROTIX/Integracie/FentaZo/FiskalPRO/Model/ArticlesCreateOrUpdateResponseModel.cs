@@ -107,7 +107,8 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model {
         
           // A null Errors list leaves the hash at 41 * 59 + ResultCode hash.
           if (Errors != null)
-          hash = hash * 59 + Errors.GetHashCode();
+            foreach (var error in Errors)
+              hash = hash * 59 + (error == null ? 0 : error.GetHashCode());
         
         return hash;
       }
