@@ -588,19 +588,30 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO.Model
                    hashCode = hashCode * 59 + CreatedDate.GetHashCode();
                 if (LastUpdatedDate != null)
                    hashCode = hashCode * 59 + LastUpdatedDate.GetHashCode();
-                // The lists contribute List<T>.GetHashCode, which is the reference-based hash of
-                // the list instance and does not depend on its elements.
+                // The lists contribute a hash built from their elements in order, matching the
+                // SequenceEqual comparison used in Equals.
                 if (Pairing != null)
-                   hashCode = hashCode * 59 + Pairing.GetHashCode();
+                   hashCode = hashCode * 59 + ListHash(Pairing);
                 if (Payments != null)
-                   hashCode = hashCode * 59 + Payments.GetHashCode();
+                   hashCode = hashCode * 59 + ListHash(Payments);
                 if (Discounts != null)
-                   hashCode = hashCode * 59 + Discounts.GetHashCode();
+                   hashCode = hashCode * 59 + ListHash(Discounts);
                 if (Items != null)
-                   hashCode = hashCode * 59 + Items.GetHashCode();
+                   hashCode = hashCode * 59 + ListHash(Items);
                 if (Files != null)
-                   hashCode = hashCode * 59 + Files.GetHashCode();
+                   hashCode = hashCode * 59 + ListHash(Files);
                 return hashCode;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (var item in list)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
