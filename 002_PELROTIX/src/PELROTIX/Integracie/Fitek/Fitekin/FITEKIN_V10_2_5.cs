@@ -586,13 +586,13 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
         /// <remarks/>
         public string GetTotalAmount(string format)
         {
-            return TotalAmount.ToString(format);
+            return TotalAmount.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <remarks/>
         public bool SetTotalAmount(string value)
         {
-            if (string.IsNullOrWhiteSpace(value) || !decimal.TryParse(value, out var parsed))
+            if (string.IsNullOrWhiteSpace(value) || !decimal.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var parsed))
                 return false;
 
             TotalAmount = parsed;

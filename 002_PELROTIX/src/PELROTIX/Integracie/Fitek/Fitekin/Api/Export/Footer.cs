@@ -19,7 +19,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
         /// <returns>TotalAmount as string</returns>
         public string GetTotalAmount(string format)
         {
-            return TotalAmount.ToString(format);
+            return TotalAmount.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
                 return false;
             }
 
-            if (!double.TryParse(value, out double tmpVal))
+            if (!double.TryParse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double tmpVal))
             {
                 return false;
             }
