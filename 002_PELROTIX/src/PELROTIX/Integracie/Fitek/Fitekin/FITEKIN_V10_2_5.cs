@@ -149,13 +149,13 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
         /// <remarks/>
         public string GetGroupAmount(string format)
         {
-            return GroupAmount.ToString(format);
+            return GroupAmount.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <remarks/>
         public bool SetGroupAmount(string value)
         {
-            if (string.IsNullOrWhiteSpace(value) || !decimal.TryParse(value, out var parsed))
+            if (string.IsNullOrWhiteSpace(value) || !decimal.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var parsed))
                 return false;
 
             GroupAmount = parsed;
@@ -165,13 +165,13 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
         /// <remarks/>
         public string GetGroupSum(string format)
         {
-            return GroupSum.ToString(format);
+            return GroupSum.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <remarks/>
         public bool SetGroupSum(string value)
         {
-            if (string.IsNullOrWhiteSpace(value) || !decimal.TryParse(value, out var parsed))
+            if (string.IsNullOrWhiteSpace(value) || !decimal.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var parsed))
                 return false;
 
             GroupSum = parsed;
@@ -225,13 +225,13 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
         /// <remarks/>
         public string GetGroupTotal(string format)
         {
-            return GroupTotal.ToString(format);
+            return GroupTotal.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <remarks/>
         public bool SetGroupTotal(string value)
         {
-            if (string.IsNullOrWhiteSpace(value) || !decimal.TryParse(value, out var parsed))
+            if (string.IsNullOrWhiteSpace(value) || !decimal.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var parsed))
                 return false;
 
             GroupTotal = parsed;

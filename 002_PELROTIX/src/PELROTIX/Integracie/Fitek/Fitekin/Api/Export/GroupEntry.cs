@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Globalization;
 using Newtonsoft.Json;
 
 namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
@@ -31,7 +32,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
         /// <returns>GroupAmount as string</returns>
         public string GetGroupAmount(string format)
         {
-            return GroupAmount.ToString(format);
+            return GroupAmount.ToString(format, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -45,7 +46,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
                 return false;
             }
 
-            if (!double.TryParse(value, out double tmpVal))
+            if (!double.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double tmpVal))
             {
                 return false;
             }
@@ -66,7 +67,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
         /// <returns>GroupSum as string</returns>
         public string GetGroupSum(string format)
         {
-            return GroupSum.ToString(format);
+            return GroupSum.ToString(format, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -80,7 +81,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
                 return false;
             }
 
-            if (!double.TryParse(value, out double tmpVal))
+            if (!double.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double tmpVal))
             {
                 return false;
             }
@@ -113,7 +114,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
         /// <returns>GroupTotal as string</returns>
         public string GetGroupTotal(string format)
         {
-            return GroupTotal.ToString(format);
+            return GroupTotal.ToString(format, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -127,7 +128,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
                 return false;
             }
 
-            if (!double.TryParse(value, out double tmpVal))
+            if (!double.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double tmpVal))
             {
                 return false;
             }

@@ -640,7 +640,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
 
         public string GetGroupAmount(string format)
         {
-            return GroupAmount.ToString(format);
+            return GroupAmount.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         public bool SetGroupAmount(string value)
@@ -648,7 +648,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
             if (string.IsNullOrWhiteSpace(value))
                 return false;
 
-            if (!double.TryParse(value, out var tmp))
+            if (!double.TryParse(value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out var tmp))
                 return false;
 
             GroupAmount = tmp;
@@ -668,7 +668,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
 
         public string GetGroupSum(string format)
         {
-            return GroupSum.ToString(format);
+            return GroupSum.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         public bool SetGroupSum(string value)
@@ -676,7 +676,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
             if (string.IsNullOrWhiteSpace(value))
                 return false;
 
-            if (!double.TryParse(value, out var tmp))
+            if (!double.TryParse(value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out var tmp))
                 return false;
 
             GroupSum = tmp;
@@ -708,7 +708,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
 
         public string GetGroupTotal(string format)
         {
-            return GroupTotal.ToString(format);
+            return GroupTotal.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         public bool SetGroupTotal(string value)
@@ -716,7 +716,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
             if (string.IsNullOrWhiteSpace(value))
                 return false;
 
-            if (!double.TryParse(value, out var tmp))
+            if (!double.TryParse(value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out var tmp))
                 return false;
 
             GroupTotal = tmp;
