@@ -40,7 +40,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
         /// <summary>
         /// Optional. For identifying the invoice to update. Can be the InternalInvoiceId in PELROTIX (unless it&#39;s an ESS import) or the GUID from the user&#39;s system that has been assigned when the invoice was imported to iDokument.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("internalInvoiceId", Required = Newtonsoft.Json.Required.Always)]
+        [Newtonsoft.Json.JsonProperty("internalInvoiceId", Required = Newtonsoft.Json.Required.Default)]
         [System.ComponentModel.DataAnnotations.RegularExpression("^-?(?:0|[1-9]\\d*)$")]
         public int? InternalInvoiceId { get; set; }
 
@@ -75,7 +75,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
         /// <summary>
         /// Optional. For identifying the invoice to update. Can be the InternalInvoiceGuid in PELROTIX (unless it&#39;s an ESS import) or the GUID from the user&#39;s system that has been assigned when the invoice was imported to iDokument.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("internalInvoiceGuid", Required = Newtonsoft.Json.Required.Always)]
+        [Newtonsoft.Json.JsonProperty("internalInvoiceGuid", Required = Newtonsoft.Json.Required.Default)]
         public System.Nullable<System.Guid> InternalInvoiceGuid { get; set; }
     
         /// <summary>
