@@ -255,6 +255,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
                 return false;
 
             ItemSum = convertedValue;
+            ItemSumSpecified = true;
             return true;
         }
 
@@ -309,6 +310,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
                 return false;
 
             ItemTotal = convertedValue;
+            ItemTotalSpecified = true;
             return true;
         }
     }

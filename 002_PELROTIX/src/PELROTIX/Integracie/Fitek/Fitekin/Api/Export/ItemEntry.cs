@@ -43,6 +43,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
 
 
             ItemSum = parsedValue;
+            ItemSumSpecified = true;
             return true;
         }
 
@@ -78,6 +79,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
 
 
             ItemTotal = parsedValue;
+            ItemTotalSpecified = true;
             return true;
         }
 

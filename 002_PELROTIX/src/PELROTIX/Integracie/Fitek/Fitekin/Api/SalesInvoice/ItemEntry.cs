@@ -28,6 +28,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
                 return false;
 
             ItemSum = result;
+            ItemSumSpecified = true;
             return true;
         }
 
@@ -55,6 +56,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
                 return false;
 
             ItemTotal = result;
+            ItemTotalSpecified = true;
             return true;
         }
 
