@@ -347,6 +347,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
                 return false;
 
             ItemAmount = convertedValue;
+            ItemAmountSpecified = true;
             return true;
         }
 
@@ -363,6 +364,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
                 return false;
 
             ItemPrice = convertedValue;
+            ItemPriceSpecified = true;
             return true;
         }
     }

@@ -44,6 +44,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
 
 
             ItemAmount = parsedValue;
+            ItemAmountSpecified = true;
             return true;
         }
 
@@ -73,6 +74,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
 
 
             ItemPrice = parsedValue;
+            ItemPriceSpecified = true;
             return true;
         }
 

@@ -22,6 +22,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
                 return false;
 
             ItemAmount = result;
+            ItemAmountSpecified = true;
             return true;
         }
 
@@ -43,6 +44,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
                 return false;
 
             ItemPrice = result;
+            ItemPriceSpecified = true;
             return true;
         }
 
