@@ -560,7 +560,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
         /// <remarks/>
         public bool SetPaymentTotalSum(string value)
         {
-            if (string.IsNullOrWhiteSpace(value) || !decimal.TryParse(value, out var parsed))
+            if (string.IsNullOrWhiteSpace(value) || !decimal.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var parsed))
                 return false;
 
             PaymentTotalSum = parsed;

@@ -73,7 +73,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
             }
 
             double parsedValue;
-            if (!double.TryParse(value, out parsedValue))
+            if (!double.TryParse(value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out parsedValue))
             {
                 return false;
             }

@@ -33,7 +33,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
             if (string.IsNullOrWhiteSpace(value))
                 return false;
 
-            if (!double.TryParse(value, out var result))
+            if (!double.TryParse(value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out var result))
                 return false;
 
             PaymentTotalSum = result;
