@@ -679,6 +679,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
             }
 
             this.SumBeforeVAT = number;
+            this.SumBeforeVATSpecified = true;
 
             return true;
         }
@@ -751,6 +752,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
             }
 
             this.SumAfterVAT = number;
+            this.SumAfterVATSpecified = true;
 
             return true;
         }

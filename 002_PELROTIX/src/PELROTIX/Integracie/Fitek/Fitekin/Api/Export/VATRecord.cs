@@ -52,6 +52,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
                 if (double.TryParse(value, out result))
                 {
                     SumBeforeVAT = result;
+                    SumBeforeVATSpecified = true;
                     return true;
                 }
                 else
@@ -177,6 +178,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
                 if (double.TryParse(value, out result))
                 {
                     SumAfterVAT = result;
+                    SumAfterVATSpecified = true;
                     return true;
                 }
                 else

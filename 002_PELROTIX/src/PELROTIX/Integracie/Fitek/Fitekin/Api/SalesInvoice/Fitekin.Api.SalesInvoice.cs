@@ -500,6 +500,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice {
             }
             if (!double.TryParse(value, out var parsed)) return false;
             this.SumBeforeVAT = parsed;
+            this.SumBeforeVATSpecified = true;
             return true;
         }
 
@@ -543,6 +544,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice {
             }
             if (!double.TryParse(value, out var parsed)) return false;
             this.SumAfterVAT = parsed;
+            this.SumAfterVATSpecified = true;
             return true;
         }
 
