@@ -470,6 +470,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
             }
 
             this.Sum = number;
+            this.SumSpecified = true;
 
             return true;
         }

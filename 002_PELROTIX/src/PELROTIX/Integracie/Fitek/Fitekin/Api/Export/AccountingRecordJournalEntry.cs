@@ -35,6 +35,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
                 return false;
 
             Sum = number;
+            SumSpecified = true;
             return true;
         }
 

@@ -46,6 +46,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
 	            return false;
 	        
 	        Sum = result;
+	        SumSpecified = true;
 	        return true;
 	    }
 	    
