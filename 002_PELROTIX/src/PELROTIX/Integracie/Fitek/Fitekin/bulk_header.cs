@@ -936,7 +936,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
                 return false;
             }
 
-            bool parse = decimal.TryParse(value, out decimal number);
+            bool parse = decimal.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decimal number);
 
             if (!parse)
             {
@@ -944,6 +944,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
             }
 
             this.AddRate = number;
+            this.AddRateSpecified = true;
 
             return true;
         }

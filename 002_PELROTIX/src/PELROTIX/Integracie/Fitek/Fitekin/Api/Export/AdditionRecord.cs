@@ -18,13 +18,15 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
 			if (string.IsNullOrWhiteSpace(value))
 			{
 				this.AddRate = null;
+				this.AddRateSpecified = false;
 				return true;
 			}
 
-			bool success = System.Double.TryParse(value, out var parsed);
+			bool success = System.Double.TryParse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var parsed);
 			if (!success) return false;
 
 			this.AddRate = parsed;
+			this.AddRateSpecified = true;
 			return true;
 		}
 

@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Globalization;
 using PELROTIX.TypeExtensions;
 using System.Linq.Expressions;
 
@@ -26,7 +27,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
         /// <summary>
         /// Sets the <see cref="AddRate"/> property by parsing the value in the next manner:
         /// <see langword="null"/> or empty string disables the field;
-        /// any value that can be converted to its <see cref="System.Double" /> equivalent using <see cref="double.TryParse(string,out double)" /> is successfully converted;
+        /// any value that can be converted to its <see cref="System.Double" /> equivalent using <see cref="double.TryParse(string,NumberStyles,IFormatProvider,out double)" /> with the invariant culture is successfully converted;
         /// otherwise, <see langword="false" /> is returned.
         /// </summary>
         /// <param name="value">String value of <see cref="AddRate"/> in desired format.</param>
@@ -39,13 +40,15 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.SalesInvoice
 	        if (string.IsNullOrWhiteSpace(value))
 	        {
 	            AddRate = null;
+	            AddRateSpecified = false;
 	            return true;
 	        }
 	    
-	        if (!double.TryParse(value, out var result))
+	        if (!double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out var result))
 	            return false;
 	        
 	        AddRate = result;
+	        AddRateSpecified = true;
 	        return true;
 	    }
 	    
