@@ -178,6 +178,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime cDate
         {
             get
