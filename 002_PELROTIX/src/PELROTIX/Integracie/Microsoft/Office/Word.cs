@@ -233,24 +233,16 @@ namespace PELROTIX.Integracie.Microsoft.Office
 		}
 
 		/// <summary>
-		/// Despite the name, Execute is called with a replace mode, so Replacement text left from
-		/// an earlier call may still be applied.
+		/// Execute is called with no replacement, so Replacement text left from an earlier call
+		/// is not applied. all is not used.
 		/// </summary>
 		public bool Text_Find(string find, bool all)
 		{
 			bool ret = false;
 			if (word != null && document != null)
 			{
-				int replaceType;
-				if (all)
-				{
-					// Values of WdReplace passed as int.
-					replaceType = 2;//wdReplaceAll = 2
-				}
-				else
-				{
-					replaceType = 1;//wdReplaceOne = 1
-				}
+				// Values of WdReplace passed as int.
+				int replaceType = 0;//wdReplaceNone = 0
 
 				word.Selection.Find.ClearFormatting();
 				word.Selection.Find.Text = find;
@@ -301,8 +293,7 @@ namespace PELROTIX.Integracie.Microsoft.Office
 				range.Find.ClearFormatting();
 				range.Find.Replacement.ClearFormatting();
 				range.Find.Forward = true;
-				range.Find.Execute(find);
-
+				if (range.Find.Execute(find))
 				{
 					_Word.Range r1 = document.Range(range.Start, range.End);
 					_Word.Range r2 = document.Range(range.End, range.End);
