@@ -130,8 +130,8 @@ namespace PELROTIX.TypeExtensions
 
         public static string ToDefaultJSONDateTimeString(this DateTime sender)
         {
-            // Appends a literal Z without converting to UTC. Local times are mislabelled.
-            return $"{sender.ToString("yyyy-MM-ddTHH:mm:ss.fffZ")}";
+            // Appends a literal Z. Local times are converted to UTC first; other kinds are emitted as they are.
+            return $"{(sender.Kind == DateTimeKind.Local ? sender.ToUniversalTime() : sender).ToString("yyyy-MM-ddTHH:mm:ss.fffZ")}";
 
         }
 
