@@ -78,7 +78,7 @@ namespace PELROTIX.TypeExtensions
                 }
             }
 
-            string result = value.ToString("0,0." + decimalsPrefix).Replace("\u00A0", ".");
+            string result = value.ToString("#,0." + decimalsPrefix).Replace("\u00A0", ".");
 
             if (leftPadding != null)
                 result = result.PadLeft((int)leftPadding);
