@@ -6,17 +6,17 @@ namespace PELROTIX.TypeExtensions
     {
         public static decimal RoundMoneyDown(this double value)
         {
-            // Flooring happens in double before the decimal cast, so binary error can show
-            // through. 0.29*100 gives 28.999…, which floors to 0.28.
-            return (decimal)Math.Floor(value * 100) / 100 + 0.00M;
+            // Flooring happens in decimal after the cast, so binary error of a double product
+            // does not show through. 0.29 floors to 0.29.
+            return Math.Floor((decimal)value * 100) / 100 + 0.00M;
         }
 
         public static decimal RoundMoneyToZero(this double value)
         {
             if (value > 0)
-                return (decimal)Math.Floor(value * 100) / 100 + 0.00M;
+                return Math.Floor((decimal)value * 100) / 100 + 0.00M;
             else
-                return (decimal)Math.Ceiling(value * 100) / 100 + 0.00M;
+                return Math.Ceiling((decimal)value * 100) / 100 + 0.00M;
         }
     }
 }
