@@ -266,7 +266,9 @@ namespace PELROTIX.TypeExtensions
 
                     if (oneNumber != string.Empty && Convert.ToInt32(oneNumber) != 0)
                     {
-                        res += order_of_ten[Convert.ToInt32(oneNumber)] + order_of_ten_suffix[Convert.ToInt32(oneNumber)];
+                        res += (i == 1 || i == 3) && Convert.ToInt32(oneNumber) == 2 ? "dve"
+                            : (i == 3 && Convert.ToInt32(oneNumber) == 1 ? "jedna"
+                            : order_of_ten[Convert.ToInt32(oneNumber)] + order_of_ten_suffix[Convert.ToInt32(oneNumber)]);
                     }
 
                     // The group index i picks the scale word. Groups that are all zero are
@@ -334,7 +336,8 @@ namespace PELROTIX.TypeExtensions
         }
 
         /// <summary>
-        /// Splits sender into divisor parts. Each part is the rounded average, and the last part
+        /// Splits sender into divisor parts. Each part is the rounded average (the truncated one when
+        /// rounding would leave the last part negative), and the last part
         /// takes the remainder. 10 split by 3 gives {3,3,4}. 11 split by 3 gives {4,4,3}. A divisor
         /// of 0 or less returns {sender}.
         /// </summary>
@@ -346,6 +349,8 @@ namespace PELROTIX.TypeExtensions
             int[] result = new int[divisor];
 
             int averageQuadrant = (int)Math.Round((double)sender / (double)divisor, 0);
+            if (sender >= 0 && divisor > 1 && averageQuadrant * (divisor - 1) > sender)
+                averageQuadrant = sender / divisor;
 
             for (int i = 0; i < result.Length; i++)
             {
