@@ -11,7 +11,7 @@ namespace PELROTIX.TypeExtensions
         /// <summary>
         /// A zero-byte Read with a temporary ReadTimeout blocks until data arrives or the timeout
         /// passes. A timeout throws IOException here, because this read has no catch. The earlier
-        /// ReadTimeout is restored only if the read returns.
+        /// ReadTimeout is restored whether or not the read returns.
         /// </summary>
         public static void WaitForData(this NetworkStream stream, TimeSpan? timeout)
         {
@@ -20,8 +20,14 @@ namespace PELROTIX.TypeExtensions
 
             int defaultReadTimeout = stream.ReadTimeout;
             stream.ReadTimeout = (int)timeout.Value.TotalMilliseconds;
-            stream.Read(new Byte[] { }, 0, 0);
-            stream.ReadTimeout = defaultReadTimeout;
+            try
+            {
+                stream.Read(new Byte[] { }, 0, 0);
+            }
+            finally
+            {
+                stream.ReadTimeout = defaultReadTimeout;
+            }
         }
 
 
@@ -40,7 +46,14 @@ namespace PELROTIX.TypeExtensions
             networkStream.ReadTimeout = (int?)readTimeout?.TotalMilliseconds ?? networkStream.ReadTimeout;
 
             //Počkaj na niečo, ak je zadaný čas
-            networkStream.WaitForData(startTimeout);
+            try
+            {
+                networkStream.WaitForData(startTimeout);
+            }
+            catch (IOException ex) when (ex.InnerException is SocketException sockEx && sockEx.SocketErrorCode == SocketError.TimedOut)
+            {
+                return new byte[0];
+            }
 
             List<byte> bytesReaded = new List<byte>();
 
