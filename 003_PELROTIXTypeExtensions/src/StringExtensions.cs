@@ -535,8 +535,10 @@ namespace PELROTIX.TypeExtensions
             if (String.IsNullOrWhiteSpace(sender))
                 return String.Empty;
 
-            // When startString is missing, IndexOf returns -1, so the search starts at
-            // startString.Length - 1.
+            // When startString is missing, the result is empty.
+            if (sender.IndexOf(startString) < 0)
+                return String.Empty;
+
             int _AnswerStartIndex = sender.IndexOf(startString) + startString.Length;
 
             if (sender.Length <= _AnswerStartIndex)
