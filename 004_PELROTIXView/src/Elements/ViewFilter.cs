@@ -54,7 +54,7 @@ namespace PELROTIX.View.Elements
         {
             IsEventSystemDisabled = true;
 
-            Items = new ObservableCollection<ViewFilterItem>();
+            Items = new FilterItemCollection(OnItemPropertyChanged);
 
             IsEventSystemDisabled = false;
         }
@@ -216,6 +216,29 @@ namespace PELROTIX.View.Elements
         {
             Items.Clear();
             Items = null;
+        }
+
+        /// <summary>
+        /// Detaches the item handler from every condition before the list is cleared, since the
+        /// Reset notice carries no old items.
+        /// </summary>
+        private class FilterItemCollection : ObservableCollection<ViewFilterItem>
+        {
+            private readonly PropertyChangedEventHandler _handler;
+
+            public FilterItemCollection(PropertyChangedEventHandler handler)
+            {
+                _handler = handler;
+            }
+
+            protected override void ClearItems()
+            {
+                for (int i = 0; i < Count; i++)
+                {
+                    this[i].PropertyChanged -= _handler;
+                }
+                base.ClearItems();
+            }
         }
 
         /// <summary>

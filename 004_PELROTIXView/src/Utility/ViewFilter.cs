@@ -118,14 +118,14 @@ namespace PELROTIX.View.Utility
             // Events are muted while the first collection is assigned, so building a filter never
             // makes listeners refresh.
             IsEventSystemDisabled = true;
-            Items = new ObservableCollection<ViewFilterItem>();
+            Items = new FilterItemCollection(OnItemPropertyChanged);
             IsEventSystemDisabled = false;
         }
 
         /// <summary>
         /// Removed items are unhooked and added items hooked so that only conditions still in the
-        /// list trigger a refresh. After a Clear() the removed items are not listed in e.OldItems,
-        /// so they keep their handler.
+        /// list trigger a refresh. A Clear() lists no e.OldItems, so the list itself detaches the
+        /// cleared items.
         /// </summary>
         private void OnFilterItemsChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -172,6 +172,29 @@ namespace PELROTIX.View.Utility
             // A second Dispose throws because Items is already null.
             Items.Clear();
             Items = null;
+        }
+
+        /// <summary>
+        /// Detaches the item handler from every condition before the list is cleared, since the
+        /// Reset notice carries no old items.
+        /// </summary>
+        private class FilterItemCollection : ObservableCollection<ViewFilterItem>
+        {
+            private readonly PropertyChangedEventHandler _handler;
+
+            public FilterItemCollection(PropertyChangedEventHandler handler)
+            {
+                _handler = handler;
+            }
+
+            protected override void ClearItems()
+            {
+                for (int i = 0; i < Count; i++)
+                {
+                    this[i].PropertyChanged -= _handler;
+                }
+                base.ClearItems();
+            }
         }
 
         private void InvokeEvent(EventStack eventStack)
