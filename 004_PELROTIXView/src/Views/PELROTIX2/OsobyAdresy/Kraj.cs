@@ -208,8 +208,8 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
 			return false;
 		}
 		/// <summary>
-		/// This save only commits the query and resets Changed to false, with no insert or update
-		/// of the row here. Any exception rolls back and is rethrown.
+		/// Inserts a new row or updates a changed one, commits the query and resets Changed to
+		/// false. Any exception rolls back and is rethrown.
 		/// </summary>
 		public override PELROTIX.Core.ClassStructure.ObjectSaveData Save()
 		{
@@ -218,6 +218,14 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
 
 			try
 			{
+				if (IsNew())
+				{
+					ModelTable_Ciselnik_Kraje.Insert();
+				}
+				else if (Changed)
+				{
+					ModelTable_Ciselnik_Kraje.Update();
+				}
 				query.Commit(caller);
 
 				Changed = false;

@@ -255,7 +255,7 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
         }
 
         /// <summary>
-        /// Only commits the transaction; nothing is inserted or updated here, yet the result still
+        /// Inserts a new row or updates a changed one and commits the transaction; the result
         /// reports Modified and Changed is cleared.
         /// </summary>
         public override ObjectSaveData Save()
@@ -265,6 +265,14 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
 
             try
             {
+                if (IsNew())
+                {
+                    ModelTable_Ciselnik_Staty.Insert();
+                }
+                else if (Changed)
+                {
+                    ModelTable_Ciselnik_Staty.Update();
+                }
                 query.Commit(queryCallerId);
 
                 this.Changed = false;
