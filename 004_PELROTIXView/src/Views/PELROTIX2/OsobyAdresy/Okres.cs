@@ -188,6 +188,14 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
                 // Changed is cleared only once the commit has succeeded. If it throws, the
                 // rollback runs, the view stays marked as changed, and the exception reaches the
                 // caller.
+                if (IsNew())
+                {
+                    ModelTable_Ciselnik_Okresy.Insert();
+                }
+                else if (Changed)
+                {
+                    ModelTable_Ciselnik_Okresy.Update();
+                }
                 query.Commit(callerID);
                 Changed = false;
                 // The result always reports Update, even when IsNew is true.
