@@ -713,6 +713,15 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
 			SQLQuery Query = Connector.DefaultConnector.GetQuery(QueryCallerID);
 			try
 			{
+				if (IsNew())
+				{
+					ModelTable_Zoznam_Osoby.Insert();
+				}
+				else if (Changed)
+				{
+					ModelTable_Zoznam_Osoby.Update();
+				}
+
 				//Commit, actual save operation is performed in current query transaction which must be commited
 				Query.Commit(QueryCallerID);
 
