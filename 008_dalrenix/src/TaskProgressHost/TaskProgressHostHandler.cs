@@ -140,11 +140,12 @@ namespace dalrenix.TaskProgressHost
         {
             while (true)
             {
-                if (TaskProgressHostProcess != null)
+                Process process = TaskProgressHostProcess;
+                if (process != null)
                 {
-                    if (!TaskProgressHostProcess.HasExited)
+                    if (!process.HasExited)
                     {
-                        string data = TaskProgressHostProcess.StandardOutput.ReadLine();
+                        string data = process.StandardOutput.ReadLine();
                         ProcessConsoleData(data);
                     }
                 }

@@ -201,12 +201,13 @@ namespace PELROTIX.ProgramModules.Common.TaskProgressHost
         {
             while (true)
             {
-                if (TaskProgressHostProcess != null)
+                System.Diagnostics.Process process = TaskProgressHostProcess;
+                if (process != null)
                 {
-                    if (!TaskProgressHostProcess.HasExited)
+                    if (!process.HasExited)
                     {
                         string data = null;
-                        data = TaskProgressHostProcess.StandardOutput.ReadLine();
+                        data = process.StandardOutput.ReadLine();
                         ProcessConsoleData(data);
                     }
                 }
