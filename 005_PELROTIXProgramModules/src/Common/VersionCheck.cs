@@ -79,6 +79,7 @@ namespace PELROTIX.ProgramModules.Common
             MethodID methodID = MethodCallTracing.GetMethodNameWithID(this);
             MethodCallLogging.LogEntry(LogEntryType.BeginOfMethod, methodID);
 
+            bool updateReady = true;
             if (StartupArguments.ContainsKey("-modulename") && StartupArguments.ContainsKey("-moduleversion"))
             {
                 MethodCallLogging.LogEntry(methodID, $"Start version check.");
@@ -89,10 +90,10 @@ namespace PELROTIX.ProgramModules.Common
                 {
                     downloadFilePath = StartupArguments["-downloadfilepath"];
                 }
-                CheckVersion(module, version, downloadFilePath);
+                updateReady = CheckVersion(module, version, downloadFilePath);
             }
 
-            if (StartupArguments.ContainsKey("-downloadfilepath") && StartupArguments.ContainsKey("-updatedirectory"))
+            if (updateReady && StartupArguments.ContainsKey("-downloadfilepath") && StartupArguments.ContainsKey("-updatedirectory"))
             {
                 MethodCallLogging.LogEntry(methodID, $"Start update.");
                 string downloadFilePath = StartupArguments["-downloadfilepath"];
