@@ -530,10 +530,9 @@ namespace PELROTIX.ProgramModules.Data.Finance
 
         /// <summary>
         /// Returns the first entry in the chosen table whose range contains the given day. An entry
-        /// with To null matches any day on or after its From. The comparison uses the full
-        /// DateTime, so a time of day on the argument matters: 10.04.2007 14:00 is still before To
-        /// 24.04.2007 00:00 and matches. But 24.04.2007 14:00 is later than that To, so it skips to
-        /// the next entry, which starts 25.04.2007 and does not contain it.
+        /// with To null matches any day on or after its From. The To comparison uses only the date
+        /// part of the argument, so a time of day does not matter: 10.04.2007 14:00 and
+        /// 24.04.2007 14:00 both match the entry whose To is 24.04.2007.
         /// </summary>
         public InterestRate GetInterestRate(DateTime from, InterestRates.Group group)
         {
@@ -549,7 +548,7 @@ namespace PELROTIX.ProgramModules.Data.Finance
                             // To counts as having no upper bound. For example, day 15.05.2009
                             // matches the entry 13.05.2009–12.04.2011, value 1.0, because no
                             // earlier entry reaches that far.
-                            if (this.ECB[i].From <= from && !(this.ECB[i].To.HasValue && this.ECB[i].To.Value < from))
+                            if (this.ECB[i].From <= from && !(this.ECB[i].To.HasValue && this.ECB[i].To.Value < from.Date))
                             {
                                 // Returns the stored object itself, not a copy. Any property a
                                 // caller sets on it stays for every later lookup on this instance.
@@ -566,7 +565,7 @@ namespace PELROTIX.ProgramModules.Data.Finance
                     {
                         for (int i = 0; i < this.AntiMon.Length; i++)
                         {
-                            if (this.AntiMon[i].From <= from && !(this.AntiMon[i].To.HasValue && this.AntiMon[i].To.Value < from))
+                            if (this.AntiMon[i].From <= from && !(this.AntiMon[i].To.HasValue && this.AntiMon[i].To.Value < from.Date))
                             {
                                 return this.AntiMon[i];
                             }
