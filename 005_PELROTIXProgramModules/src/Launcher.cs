@@ -83,13 +83,16 @@ namespace PELROTIX.ProgramModules
 
         private void CheckBox_KeyDown(object sender, KeyEventArgs e)
         {
-            // The check box toggles only when focus actually moved, so any key that moves focus
-            // also flips the box.
-            MoveToNextUIElement(e);
-            if (e.Handled)
+            // Enter moves focus to the next control; the check box toggles only when focus
+            // actually moved.
+            if (e.Key == Key.Return)
             {
-                CheckBox o = (CheckBox)sender;
-                o.IsChecked = !(o.IsChecked);
+                MoveToNextUIElement(e);
+                if (e.Handled)
+                {
+                    CheckBox o = (CheckBox)sender;
+                    o.IsChecked = !(o.IsChecked);
+                }
             }
         }
 
