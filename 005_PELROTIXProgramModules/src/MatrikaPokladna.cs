@@ -1523,7 +1523,7 @@ namespace PELROTIX.ProgramModules
 						// the scope chosen by the CislovanieDokladuPodla* parameters. For example,
 						// if the largest number in the selected year and cash desk is 41, the new
 						// receipt gets 42.
-						int cisloDokladu = (int)query.Execute().Rows[0].Columns[0].Value + 1;
+						int cisloDokladu = (query.Execute().Rows[0].Columns[0].Value as int? ?? 0) + 1;
 
 						String cisloDokladuDo_Query = String.Format("SELECT max([{0}]) as [cislo_dokladu_do] FROM [{1}].[{2}].[{3}] WHERE 1 = 1",
 							matrika_pok.DefinitionTable_Base_Static.GetColumn("cislo_dokladu_do").Name,
@@ -1537,9 +1537,9 @@ namespace PELROTIX.ProgramModules
 						{
 							Column = matrika_pok.DefinitionTable_Base_Static.GetColumn("rok");
 
-							cisloDokladuDo_Query += String.Format(" AND [{0}] = @{0}",
+							cisloDokladuDo_Query += String.Format(" AND [{0}] = @{0}_do",
 								Column.Name);
-							query.Parameters.Add(Column.Name, Column.Type).Value =
+							query.Parameters.Add(Column.Name + "_do", Column.Type).Value =
 								((Matrika_Rok)((ContentMatrikaPokladna)MainWindow.WindowContentControl).CmbYears.SelectedItem).Rok;
 						}
 
@@ -1547,9 +1547,9 @@ namespace PELROTIX.ProgramModules
 						{
 							Column = matrika_pok.DefinitionTable_Base_Static.GetColumn("id_pokladna");
 
-							cisloDokladuDo_Query += String.Format(" AND [{0}] = @{0}",
+							cisloDokladuDo_Query += String.Format(" AND [{0}] = @{0}_do",
 								Column.Name);
-							query.Parameters.Add(Column.Name, Column.Type).Value =
+							query.Parameters.Add(Column.Name + "_do", Column.Type).Value =
 								((Matrika_Pokladna)((ContentMatrikaPokladna)MainWindow.WindowContentControl).CmbCashrs.SelectedItem).Id;
 						}
 
@@ -1557,9 +1557,9 @@ namespace PELROTIX.ProgramModules
 						{
 							Column = matrika_pok.DefinitionTable_Base_Static.GetColumn("id_skupina");
 
-							cisloDokladuDo_Query += String.Format(" AND [{0}] = @{0}",
+							cisloDokladuDo_Query += String.Format(" AND [{0}] = @{0}_do",
 								Column.Name);
-							query.Parameters.Add(Column.Name, Column.Type).Value =
+							query.Parameters.Add(Column.Name + "_do", Column.Type).Value =
 								((Matrika_Skupina)((ContentMatrikaPokladna)MainWindow.WindowContentControl).CmbGroups.SelectedItem).Id;
 						}
 
@@ -1567,9 +1567,9 @@ namespace PELROTIX.ProgramModules
 						{
 							Column = matrika_pok.DefinitionTable_Base_Static.GetColumn("id_kniha");
 
-							cisloDokladuDo_Query += String.Format(" AND [{0}] = @{0}",
+							cisloDokladuDo_Query += String.Format(" AND [{0}] = @{0}_do",
 								Column.Name);
-							query.Parameters.Add(Column.Name, Column.Type).Value =
+							query.Parameters.Add(Column.Name + "_do", Column.Type).Value =
 								((Matrika_Kniha)((ContentMatrikaPokladna)MainWindow.WindowContentControl).CmbBooks.SelectedItem).Id;
 						}
 
@@ -1577,9 +1577,9 @@ namespace PELROTIX.ProgramModules
 						{
 							Column = matrika_pok.DefinitionTable_Base_Static.GetColumn("id_auser_prijal");
 
-							cisloDokladuDo_Query += String.Format(" AND [{0}] = @{0}",
+							cisloDokladuDo_Query += String.Format(" AND [{0}] = @{0}_do",
 								Column.Name);
-							query.Parameters.Add(Column.Name, Column.Type).Value =
+							query.Parameters.Add(Column.Name + "_do", Column.Type).Value =
 								((A_User_Base)Configuration.Instance.User.Data).Uzivatel;
 						}
 
@@ -1590,7 +1590,7 @@ namespace PELROTIX.ProgramModules
 						// within the scope chosen by the CislovanieDokladuOdPodla* parameters.
 						// This query runs on the same query object as the receipt-number query, so
 						// the parameters added for that query are still present.
-						int cisloDokladuDo = (int)query.Execute().Rows[0].Columns[0].Value + 1;
+						int cisloDokladuDo = (query.Execute().Rows[0].Columns[0].Value as int? ?? 0) + 1;
 
 						// The numbers are assigned inside the same transaction as the save, so a
 						// failed save rolls the numbering back as well.
@@ -2019,7 +2019,7 @@ namespace PELROTIX.ProgramModules
 					Matrika_Pok item = yToSort[I];
 
 					String Prijate_Od = String.Empty;
-					if (this.GetBaseParameterValue("PouziAdresar").ToBoolLocalized())
+					if (this.GetBaseParameterValue("PouziAdresar").ToBoolLocalized() && item.Id_Adresar.HasValue)
 					{
 						ADRESAR ADRESAR = ModelDataTable.SelectSingle<ADRESAR>(String.Format("[{0}] = {1}", ADRESAR.DefinitionTable_Base_Static.GetColumn("ID_ADR").Name, item.Id_Adresar.Value));
 						Prijate_Od = PELROTIX1_Accounting.ConstructAdresarFormattedDescription(ADRESAR);
