@@ -290,7 +290,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             try
             {
                 // Obtain the highest ID_ADR and increment it for the new address
-                query.Query = $"SELECT MAX([{nameof(ADRESAR.ID_ADR)}]) + 1 as [{nameof(ADRESAR.ID_ADR)}] from [{SQLDBConnector.LoginInfo.Databases.Get("nordavan")}].[DBO].[{nameof(ADRESAR)}]";
+                query.Query = $"SELECT MAX([{nameof(ADRESAR.ID_ADR)}]) + 1 as [{nameof(ADRESAR.ID_ADR)}] from [{SQLDBConnector.LoginInfo.Databases.Get("nordavan")}].[DBO].[{nameof(ADRESAR)}] WITH (UPDLOCK, HOLDLOCK)";
                 ResultSet_Table result = query.Execute();
                 // An empty table gives NULL for MAX + 1, so the first address gets 1.
                 adresar.ID_ADR = result.Rows[0].Columns[0].Value as int? ?? 1;
