@@ -200,7 +200,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Classes.Common
             }
         }
 
-        private CustomExtensionProperties _customExtensionProperties;
+        private CustomExtensionProperties _customExtensionProperties = new CustomExtensionProperties();
         private string _mimeType;
         private string _eGovMessageClass;
     }
