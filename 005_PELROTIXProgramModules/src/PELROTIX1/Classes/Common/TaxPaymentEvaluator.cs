@@ -110,13 +110,13 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Classes.Common
                     {
                         // For example, an installment of 100 and a payment of 30 leave 70, and the
                         // next payment is tried. A payment of 120 leaves -20, meaning an
-                        // overpayment, but the extra 20 is not carried over to the next
+                        // overpayment, and the extra 20 stays on the payment for the next
                         // installment.
                         decimal amountRest = Installments[installmentIndex].Amount - Payments[paymentIndex].Amount;
                         if (amountRest <= 0)
                         {
-                            Installments[installmentIndex].Amount = Installments[installmentIndex].Amount - Payments[paymentIndex].Amount;
-                            Payments[paymentIndex].Amount = 0;
+                            Installments[installmentIndex].Amount = 0;
+                            Payments[paymentIndex].Amount = -amountRest;
                             break;
                         }
                         else
