@@ -647,11 +647,10 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                         {
                             year = year + 1900;
                         }
-                        else if (year + 2000 < currentYear)
+                        else if (year + 2000 <= currentYear)
                         {
-                            // The comparison is strict, so a yy equal to the current two-digit
-                            // year fails here and in the branch above. That makes the whole number
-                            // invalid.
+                            // The comparison includes the current year, so a yy equal to the
+                            // current two-digit year maps to the 2000s here.
                             year = year + 2000;
                         }
                         else
@@ -1456,8 +1455,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 using (BinaryWriter writer = new BinaryWriter(stream))
                 {
                     // Raw bytes take priority. Otherwise a Base64 string is decoded. Any other
-                    // text goes through BinaryWriter.Write(string), which writes a length prefix
-                    // before the UTF-8 bytes.
+                    // text is written as its UTF-8 bytes.
                     if (file.Data != null)
                     {
                         writer.Write(file.Data);
@@ -1468,7 +1466,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                     }
                     else
                     {
-                        writer.Write(file.Data_String);
+                        writer.Write(System.Text.Encoding.UTF8.GetBytes(file.Data_String));
                     }
                 }
             }
