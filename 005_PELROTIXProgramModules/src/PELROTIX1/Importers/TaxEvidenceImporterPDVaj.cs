@@ -74,13 +74,13 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Importers
                     var r13Uzivatel = values[7];
                     var r13Vlastnik = values[6];
                     decimal r13Vla = 0.0m;
-                    decimal.TryParse(r13Uzivatel, out r13Vla);
+                    decimal.TryParse(r13Vlastnik, out r13Vla);
                     decimal r13Uzi = 0.0m;
-                    decimal.TryParse(r13Vlastnik, out r13Uzi);
+                    decimal.TryParse(r13Uzivatel, out r13Uzi);
                     var isUze = false;
                     decimal r13;
                     // Column 8 equal to "U" marks the taxpayer as user; any other value is treated
-                    // as owner. Note that r13Uzi is parsed from column 6 and r13Vla from column 7.
+                    // as owner. Note that r13Uzi is parsed from column 7 and r13Vla from column 6.
                     if (values[8] == "U")
                     {
                         isUze = true;
