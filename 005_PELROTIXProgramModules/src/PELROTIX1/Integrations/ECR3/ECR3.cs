@@ -908,9 +908,9 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
                 else
                 {
                     // When the dialog closes without a choice, for example on timeout, the second
-                    // listed value is sent as the abort choice. This assumes the list has at least
-                    // two entries.
-                    requestIR.Data.SetFieldValue(FieldCode_Values, buttons[1]); // Simulate abort operation button click.
+                    // listed value is sent as the abort choice. A list with one entry sends that
+                    // entry.
+                    requestIR.Data.SetFieldValue(FieldCode_Values, buttons[Math.Min(1, buttons.Length - 1)]); // Simulate abort operation button click.
                 }
                 var responseCom = Send(networkStream, requestIR, true, 5);
                 HandleException(responseCom);
@@ -921,10 +921,15 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
                 }
                 else
                 {
-                    // The follow-up stream is read with the input response as the request. Its
-                    // results still fill the same response, and any further input request is seen
-                    // by the caller through response.InputRequest.
-                    HandleCommunicationStream(networkStream, requestIR, response);
+                    // The follow-up stream is read with the original request. Its results still
+                    // fill the same response, and any further input request is answered here in
+                    // turn.
+                    response.InputRequest = false;
+                    var nextCom = HandleCommunicationStream(networkStream, request, response);
+                    if (response.InputRequest)
+                    {
+                        HandleInputRequest(networkStream, request, nextCom, response);
+                    }
                 }
             }
         }
@@ -1014,9 +1019,10 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
         /// </summary>
         public bool TestConnection()
         {
-            var networkStream = InitConnection();
+            NetworkStream networkStream = null;
             try
             {
+                networkStream = InitConnection();
                 bool flag = false;
                 // Send throws on NAK or on no reply. The catch turns that into false.
                 var responseCom1 = ECR3ComMessage.Deserialize(Send(networkStream, new byte[] { ENQ }, false, null));
