@@ -96,7 +96,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
             // The checks compare characters with the codes 2 and 3, which match STX and ETX.
             if (dataString.Length > 53 && dataString[0] == 2 && dataString[dataString.Length - 2] == 3)
             {
-                result.LRC = Convert.ToByte(dataString[dataString.Length - 1]);
+                result.LRC = data[data.Length - 1];
                 String headerString = dataString.Substring(1, ECR3Header.HeaderLength);
                 result.Header = ECR3Header.Deserialize(headerString);
                 // This length test uses the raw byte count while the substrings below use the
