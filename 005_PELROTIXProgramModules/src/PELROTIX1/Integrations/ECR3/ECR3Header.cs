@@ -35,13 +35,13 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
 
         public String Serialize()
         {
-            // Name, command and subcommand are truncated but not padded, so shorter values move
-            // every later field and break the 53-character layout.
+            // Name, command and subcommand are truncated and padded, so every later field keeps
+            // its place in the 53-character layout.
             return string.Format("{0}{1}{2}{3}{4}{5}{6}{7}{8}",
-                this.ProtocolName.Truncate(4),
+                this.ProtocolName.Truncate(4).PadRight(4),
                 this.ProtocolVersion.ToStringZeroPadded(2),
-                this.Command.Truncate(1),
-                this.SubCommand.Truncate(2),
+                this.Command.Truncate(1).PadRight(1),
+                this.SubCommand.Truncate(2).PadRight(2),
                 this.SourceID.Truncate(16).PadRight(16),
                 this.DestinationID.Truncate(16).PadRight(16),
                 this.SessionID.ToStringZeroPadded(4),
