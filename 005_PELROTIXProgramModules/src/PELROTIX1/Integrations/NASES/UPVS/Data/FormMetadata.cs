@@ -68,6 +68,10 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data
         {
             get
             {
+                if (PackageFile != null && !string.IsNullOrWhiteSpace(MetaXsd))
+                {
+                    return GetDigestValue(new StreamReader(new MemoryStream(Convert.FromBase64String(MetaXsd))).ReadToEnd());
+                }
                 return GetDigestValue(MetaXsd);
             }
         }
