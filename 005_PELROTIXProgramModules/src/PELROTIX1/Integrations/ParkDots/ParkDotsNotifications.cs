@@ -346,9 +346,20 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ParkDots
 
                     if (result_Table.RowCount > 0)
                     {
-                        // The row is loaded from the stored values and written straight back. None
-                        // of the fields in the update event are applied to it here.
+                        // The row is loaded from the stored values, the fields carried by the
+                        // update event are applied to it, and it is written back.
                         tax_Data.FillColumnsData(result_Table.FirstRow);
+
+                        tax_Data.SetValue(ulicap_Column.Name, resultData.AddressType == AddressType.Street ? resultData.Address : "");
+                        tax_Data.SetValue(datpriest_Column.Name, resultData.Created_Date.ToString("dd.MM.yyyy"));
+                        tax_Data.SetValue(cas_Column.Name, resultData.Created_Date.ToString("HH:mm:ss"));
+                        tax_Data.SetValue(spz_Column.Name, resultData.Subject);
+                        tax_Data.SetValue(vozidlo_Column.Name, resultData.VehicleDescription);
+                        tax_Data.SetValue(Zona_Column.Name, resultData.Zone);
+                        tax_Data.SetValue(VozidloFarba_Column.Name, resultData.VehicleColor);
+                        tax_Data.SetValue(Inspektor_Column.Name, resultData.Inspector);
+                        tax_Data.SetValue(PokutaOverKod_Column.Name, resultData.ViolationVerificationCode);
+                        tax_Data.SetValue(SupCisP_Column.Name, resultData.AddressType == AddressType.LandParcel ? resultData.Address : "");
 
                         query.Query = tax_Data.GetUpdateString();
                         query.Execute();
