@@ -84,7 +84,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.WAMA
                                 "[{0}].[{1}].[{2}] [odp] LEFT JOIN [{0}].[{1}].[{8}] [ep] " +
                                     "ON [ep].[{9}] = [odp].[{12}] " +
                             "WHERE " +
-                                "(RTrim([{7}]) + '/' + RTrim([{5}]) = @{5} OR [{5}] = @{5} OR [{7}] = @{5})",
+                                "[odp].[{4}] = @{4} AND (RTrim([{7}]) + '/' + RTrim([{5}]) = @{5} OR [{5}] = @{5} OR [{7}] = @{5})",
                             SQLDBConnector.LoginInfo.Databases.Get("DaP"), "dbo", tableSuffix,
                             NadobaCip_Column.NameOrAlias, NadobaUlica_Column.NameOrAlias, NadobaOrC_Column.NameOrAlias, NadobaOrC_2_Column.NameOrAlias, NadobaSupC_Column.NameOrAlias,
                             EVIDPOPL_Column.NameOrAlias, RODCIS_Column.NameOrAlias, MENO_Column.NameOrAlias, priezvisko_Column.NameOrAlias, RODCIS_Column.NameOrAlias);
@@ -93,7 +93,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.WAMA
                         // Example: SELECT tmst FROM ... WHERE tmst = @tmst
                         // _Column.Name - It represents Name of column in target table. Which is used, if we want set new value to this column.
                         query.Parameters.Add(Odpady_4.DefinitionTable_Base_Static.GetColumn(NadobaUlica_Column.NameOrAlias), rowValues[1].TrimNullable());
-                        // The parameter for orC is the only one the WHERE clause references. The
+                        // Of the house-number parameters, the WHERE clause references only orC. The
                         // supC parameter is bound to the same cell value.
                         query.Parameters.Add(Odpady_4.DefinitionTable_Base_Static.GetColumn(NadobaOrC_Column.NameOrAlias), rowValues[2].TrimNullable());
                         query.Parameters.Add(Odpady_4.DefinitionTable_Base_Static.GetColumn(NadobaSupC_Column.NameOrAlias), rowValues[2].TrimNullable());
@@ -116,8 +116,9 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.WAMA
                                     // bin whose owner matches gets the chip. If several bins at
                                     // the address share that owner, the later ones are not
                                     // touched.
-                                    if (rowValues[13].TrimNullable().RemoveAccent().ToLower() == ((string)result_Table.Rows[i].GetColumnValue("EP_Meno1")).RemoveAccent().ToLower() ||
-                                        rowValues[13].TrimNullable().RemoveAccent().ToLower() == ((string)result_Table.Rows[i].GetColumnValue("EP_Meno2")).RemoveAccent().ToLower())
+                                    if (result_Table.Rows[i].GetColumnValue("EP_Meno1") is string && result_Table.Rows[i].GetColumnValue("EP_Meno2") is string &&
+                                        (rowValues[13].TrimNullable().RemoveAccent().ToLower() == ((string)result_Table.Rows[i].GetColumnValue("EP_Meno1")).RemoveAccent().ToLower() ||
+                                        rowValues[13].TrimNullable().RemoveAccent().ToLower() == ((string)result_Table.Rows[i].GetColumnValue("EP_Meno2")).RemoveAccent().ToLower()))
                                     {
                                         HelperSQLRow updateRow = ModelDataTable.GetHelperSQLTableValueRowStatic<Odpady_4>();
                                         updateRow.DatabaseName = SQLDBConnector.LoginInfo.Databases.Get("DaP");
