@@ -1090,8 +1090,9 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             {
                 DateTime now = DateTime.Now;
 
-                // datum_zaznamu receives the seconds-precision time string and cas the
-                // minute-precision one.
+                // datum_zaznamu receives the date string and cas the minute-precision time
+                // string.
+                string nowDate = now.ToString("dd.MM.yyyy", Configuration.Localisation_CI);
                 string nowTime = now.ToString("HH:mm", Configuration.Localisation_CI);
                 string nowExactTime = now.ToString("HH:mm:ss", Configuration.Localisation_CI);
 
@@ -1106,7 +1107,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                     ZAZNAM_POZNAMKA = updateReason.ReplaceIfEmpty("Zmena"),
                     cas = nowTime,
                     login = userProfile.Profile.ID_ZAM,
-                    datum_zaznamu = nowExactTime
+                    datum_zaznamu = nowDate
                 };
 
                 taskWorkflowEntry.Insert(SQLDBConnector);
