@@ -88,10 +88,11 @@ namespace PELROTIX.ProgramModules.PELROTIX1.ServiceClients
 			System.ServiceModel.EndpointAddress endpoint1 = new EndpointAddress(messagesClientUri);
             System.ServiceModel.EndpointAddress endpoint2 = new EndpointAddress(UPVSClientUri);
             BasicHttpBinding binding = new BasicHttpBinding();
-            // The transport only carries credentials: HTTP Basic authentication with no
-            // message-level security. The user name and password come from SetAuthCredentials,
-            // which must run after CreateClient because it dereferences both clients.
-            binding.Security.Mode = BasicHttpSecurityMode.TransportCredentialOnly;
+            // An https address secures the transport; a plain http address only carries the
+            // credentials. Either way HTTP Basic authentication with no message-level security.
+            // The user name and password come from SetAuthCredentials, which must run after
+            // CreateClient because it dereferences both clients.
+            binding.Security.Mode = uri.StartsWith("https:", StringComparison.OrdinalIgnoreCase) ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.TransportCredentialOnly;
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Basic;
             // 167772160 bytes is 160 × 1024 × 1024, i.e. 160 MiB. The message size, string length
             // and array length are raised together so that large Base64 form content and PDF
