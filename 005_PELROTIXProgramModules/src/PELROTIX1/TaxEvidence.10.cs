@@ -418,6 +418,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 List<pristup> pristupItems = new List<pristup>();
                 List<cispristup> cispristupItems = new List<cispristup>();
 
+                kodyItems.Add(taxEvidendeUserInfo.Kod);
+
                 for (int i = 0; i < taxEvidendeUserInfo.AccessibleItems.Count; i++)
                 {
                     sqlParameters.Clear();
@@ -604,7 +606,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 }
                 else
                 {
-                    AddUser(userInfo);
+                    AddUser(content);
                     ObjectDisposal.Dispose(kodyUser);
                 }
 
