@@ -61,6 +61,9 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
 			kody kodyitem = ModelDataTable.SelectSingle<kody>(SQLDBConnector, filter, filterParams);
 
+			if (kodyitem == null)
+				return;
+
             // A code flagged chkDZN is offered as the property evidence ("02"), named by its own
             // rozdel, without looking at pristup.
             if (kodyitem.chkDZN.ToBoolJALBERIOLegacy3())
@@ -492,7 +495,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 				
 				// The result depends on the first row in DatumPrenosuPocStav order, and only on
 				// whether that row's date is set.
-				isTransfered = resultData.DatumPrenosuPocStav != null;
+				isTransfered = resultData != null && resultData.DatumPrenosuPocStav != null;
 			}
 			catch
 			{
@@ -547,7 +550,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
 				sqlQuery.Commit(queryCallerID);
 				
-				isTransfered = resultData.DatumPrenosuPredpis != null;
+				isTransfered = resultData != null && resultData.DatumPrenosuPredpis != null;
 			}
 			catch
 			{
