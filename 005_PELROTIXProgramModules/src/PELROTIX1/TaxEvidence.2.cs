@@ -255,12 +255,12 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 				// ksText1 stays empty unless KS is "02". In that case it repeats ksText and is
 				// stored in kspopl1.
 				string ksText1 = string.Empty;
-				if (arrear.KS == "02")
+				if (arrear.KS.TrimNullable() == "02")
 				{
-					ksText = this.GetPropertyArrearTypeDistinction(arrear.typ);
+					ksText = this.GetPropertyArrearTypeDistinction(arrear.typ.TrimNullable());
 					ksText1 = ksText;
 
-					int idmcasti = this.GetPropertyArrearTypeDistinction2(arrear.typ);
+					int idmcasti = this.GetPropertyArrearTypeDistinction2(arrear.typ.TrimNullable());
 				}
 				else
 				{
