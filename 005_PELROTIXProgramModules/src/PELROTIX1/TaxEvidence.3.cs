@@ -115,12 +115,14 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 {
                     // Each attempt asks for the lowest free number and checks it again before
                     // inserting, waiting one second after a collision. If all 15 attempts collide,
-                    // the loop ends without inserting the EVIDPOPL row.
+                    // an exception is thrown and the transaction is rolled back.
                     for (int retry = 0; retry < 15; ++retry) // Retry prevents simultaneous insert conflicts between clients.
                     {
                         taxPayerPerson.Evidpopl.RODCIS = GetNextTaxPayerID();
                         if (this.ExistsTaxPayerID(taxPayerPerson.Evidpopl.RODCIS))
                         {
+                            if (retry == 14)
+                                throw new PELROTIXException("Nebolo možné prideliť číslo poplatníka.");
                             System.Threading.Thread.Sleep(1000);
                         }
                         else
@@ -237,7 +239,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 query.Query =
                     $"SELECT top 1 [{EVIDPOPL.EVIDPOPL_RODCIS.ColumnName}] " +
                     $"FROM [{SQLDBConnector.LoginInfo.Databases.Get("DaP")}].[dbo].[EVIDPOPL] " +
-                    $"WHERE [{EVIDPOPL.EVIDPOPL_RODCIS.ColumnName}] > @{EVIDPOPL.EVIDPOPL_RODCIS.ColumnName} AND [{EVIDPOPL.EVIDPOPL_RODCIS.ColumnName}] <= {MaxRodcis}";
+                    $"WHERE [{EVIDPOPL.EVIDPOPL_RODCIS.ColumnName}] > @{EVIDPOPL.EVIDPOPL_RODCIS.ColumnName} AND [{EVIDPOPL.EVIDPOPL_RODCIS.ColumnName}] <= {MaxRodcis} " +
+                    $"ORDER BY [{EVIDPOPL.EVIDPOPL_RODCIS.ColumnName}]";
                 query.Parameters.Add(EVIDPOPL.DefinitionTable_Base_Static.GetColumn(EVIDPOPL.EVIDPOPL_RODCIS.ColumnName), taxPayerID);
 
                 var resultSetTable = query.Execute();
