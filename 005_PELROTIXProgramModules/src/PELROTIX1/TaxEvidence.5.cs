@@ -172,9 +172,9 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                             t_Document.sumauhr += t_Payments[t_J].SUMA;
                         }
 
-                        // sumazost is reduced by the full paid total on every run, so its result
-                        // depends on what the stored value was before this run.
-                        t_Document.sumazost -= t_Document.sumauhr;
+                        // sumazost is rebuilt from the notice amount and the full paid total on
+                        // every run, so it does not depend on the stored value before this run.
+                        t_Document.sumazost = t_Document.sumadokl - t_Document.sumauhr;
 
                         // The paid total is saved before evaluation, so it is stored even when the
                         // notice stays due.
@@ -231,6 +231,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                             t_Identifier = t_DocumentInstallments[t_J].KS;
                         }
 
+                        bool t_AllGroupsPaid = true;
+
                         for (int t_J = 0; t_J < t_TaxPaymentEvaluatorList.Count; t_J++)
                         {
                             t_TaxPaymentEvaluatorList[t_J].EvaluateDueDates();
@@ -239,6 +241,11 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                             {
 
                                 case TaxPaymentEvaluatorResult.Paid:
+
+                                    if (t_J < t_TaxPaymentEvaluatorList.Count - 1 || !t_AllGroupsPaid)
+                                    {
+                                        break;
+                                    }
 
                                     MethodCallLogging.LogEntry(MethodName, string.Format("{0} - {1}/{2}/{3} - uhradený", t_Document.RODCIS, t_Document.A_ROK, t_Document.KS.TrimNullable(), t_Document.rodcis1));
 
@@ -271,6 +278,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                                 default:
 
                                     MethodCallLogging.LogEntry(MethodName, string.Format("{0} - {1}/{2}/{3} - v splatnosti", t_Document.RODCIS, t_Document.A_ROK, t_Document.KS.TrimNullable(), t_Document.rodcis1));
+
+                                    t_AllGroupsPaid = false;
 
                                     break;
                             }
