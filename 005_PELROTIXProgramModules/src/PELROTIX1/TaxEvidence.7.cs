@@ -102,7 +102,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
 						if (notPaidOnly)
 						{
-							query.Query += String.Format(" AND [{0}] > 0", "SUMA");
+							query.Query += String.Format(" AND [{0}] > 0", "splzvysok");
 						}
 
 						query.Query += String.Format(" ORDER BY [{0}]", "POV_RODCIS");
@@ -854,10 +854,10 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 		/// </summary>
 		public void FillLandParcelIDs(string year)
 		{
-			// The string argument is not used: this overload always processes the tables for the
-			// server-independent current local year, so a caller passing another year still gets
-			// the current year's tables.
-			FillLandParcelIDs(DateTime.Now.Year);
+			// The string argument selects the year's tables; a value that is not a number falls
+			// back to the current local year.
+			int parsedYear;
+			FillLandParcelIDs(int.TryParse(year, out parsedYear) ? parsedYear : DateTime.Now.Year);
 		}
 		#endregion
 
