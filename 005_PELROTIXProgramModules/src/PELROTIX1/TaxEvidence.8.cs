@@ -168,7 +168,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 "([{3}] IS NULL OR [{3}] = '{10}') AND " +
                 "([{4}] IS NULL OR [{4}] LIKE '%<{11}>%') AND " +
                 "Convert(DateTime, [{5}], 103) <= Convert(DateTime, GetDate(), 103) AND ([{6}] = '' OR " +
-                "Convert(DateTime, [{6}], 103) >= Convert(DateTime, GetDate(), 103)) " +
+                "Convert(DateTime, [{6}], 103) >= Convert(DateTime, Convert(VarChar(10), GetDate(), 103), 103)) " +
                 "ORDER BY [{6}], " +
                 "[{0}] DESC, " +
                 "[{1}] DESC, " +
@@ -208,7 +208,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 "([{3}] IS NULL OR [{3}] = '{10}') AND " +
                 "([{4}] IS NULL OR [{4}] LIKE '%<{11}>%') AND " +
                 "Convert(DateTime, [{5}], 103) <= Convert(DateTime, GetDate(), 103) AND ([{6}] = '' OR " +
-                "Convert(DateTime, [{6}], 103) >= Convert(DateTime, GetDate(), 103)) " +
+                "Convert(DateTime, [{6}], 103) >= Convert(DateTime, Convert(VarChar(10), GetDate(), 103), 103)) " +
                 "ORDER BY [{6}], " +
                 "[{0}] DESC, " +
                 "[{1}] DESC, " +
