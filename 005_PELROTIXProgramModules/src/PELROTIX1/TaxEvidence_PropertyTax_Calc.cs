@@ -82,8 +82,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1 {
                 DateTime.TryParse(taxRecord.dat_osl_od, out dateFrom);
                 if (DateTime.TryParse(taxRecord.DAT_OSLOB, out dateTo)) {
                     if (dateFrom > date || dateTo < date) {
-                        taxRecord.R17a = 0;
-                        taxRecord.R17b = 0;
+                        taxRecord.R16a = 0;
+                        taxRecord.R16b = 0;
                     }
                 }
                 //prepočet podielu na byt
@@ -289,7 +289,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1 {
                     } else {
                         taxRecord.R20 = 1 - Math.Floor(taxRecord.R17 / taxRecord.R16 * 100) / 100;
                         if (taxRecord.R20 == 1) {
-                            taxRecord.R20 = 1;
+                            taxRecord.R20 = 0;
                         }
 
                     }
