@@ -93,6 +93,9 @@ namespace PELROTIX.ProgramModules.PELROTIX2
 
         private void CheckBox_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
+            if (e.Key != Key.Return)
+                return;
+
             MoveToNextUIElement(e);
 
             if (e.Handled)
