@@ -857,8 +857,12 @@ namespace PELROTIX.ProgramModules.PELROTIX2.OsobyAdresy
                         // to have at least one row under its OsobaID.
                         item.OsobaIDVerzia = resultTable.Rows[0].Columns[0].Value.ToInt32Value();
 
-                        // The earlier versions are not touched here, so their deletion time stays
-                        // as it was.
+                        // The version this item was loaded from is closed before the next
+                        // version is inserted.
+                        ((Osoba)saveResult.OriginalObject).VymazaneCas = Functions.GetServerTime();
+                        ((Osoba)saveResult.OriginalObject).VymazaneUzivatelID = (int?)Authentication.CurrentUser.UzivatelID;
+
+                        ((Osoba)saveResult.OriginalObject).ModelTable_Zoznam_Osoby.Update();
                         item.ModelTable_Zoznam_Osoby.Insert();
 
                         saveResult.SaveType = ObjectSaveResultType.New;
