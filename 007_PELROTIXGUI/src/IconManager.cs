@@ -72,7 +72,7 @@ namespace PELROTIX.GUI
         private static void LoadIcons()
         {
             _icons = new Dictionary<IconName, ImageSource>();
-            var fileUri = new Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Graphics\\Icons\\fenrevia.ico"), UriKind.Relative);
+            var fileUri = new Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Graphics\\Icons\\fenrevia.ico"), UriKind.Absolute);
             if (File.Exists(fileUri.OriginalString))
                 _icons.Add(IconName.Application, BitmapFrame.Create(fileUri));
         }
