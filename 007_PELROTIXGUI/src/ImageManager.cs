@@ -77,7 +77,7 @@ namespace PELROTIX.GUI
             try
             {
                 _images = new Dictionary<ImageName, ImageSource>();
-                _images.Add(ImageName.Logo, BitmapFrame.Create(new Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Graphics/Logos/logo.png"), UriKind.Relative)));
+                _images.Add(ImageName.Logo, BitmapFrame.Create(new Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Graphics/Logos/logo.png"), UriKind.Absolute)));
             }
             catch
             {
