@@ -91,6 +91,8 @@ namespace PELROTIX.GUI
                 CloseWindow();
                 Window = null;
             }
+            ClearActions();
+            Owner = null;
         }
 
         public static bool TryClose()
@@ -139,8 +141,9 @@ namespace PELROTIX.GUI
             Window = WindowFactory.Construct_TaskProgressWindow1();
             ProgressContent = ((Layout1)Window.WindowContentControl).Layout_Grid_1 as TaskProgress1;
 
-            Window.ShowDialog();
-            Window.Activate();
+            BaseWindow window = Window;
+            window.ShowDialog();
+            window.Activate();
         }
 
         private static void CloseWindow()

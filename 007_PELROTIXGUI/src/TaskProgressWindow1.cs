@@ -81,6 +81,8 @@ namespace PELROTIX.GUI
                 Window.Dispatcher.Invoke(() => Window.Close());
                 Window = null;
             }
+            ClearActions();
+            Owner = null;
         }
 
         #endregion
