@@ -109,7 +109,7 @@ namespace PELROTIX.GUI.Windows.Contents
                     if (t)
                     {
                         EventStack eventStack = new EventStack();
-                        eventStack.AddItem(this, EventType.ValueCreated, _EditItem);
+                        eventStack.AddItem(this, EventType.ValueCreated, _ViewItem);
                         InvokeEvent(eventStack);
                     }
                     else
