@@ -665,6 +665,10 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
 
                     if (columnMap != null)
                     {
+                        if (ColumnMap != null)
+                        {
+                            Browser.Columns.Clear();
+                        }
                         SetColumns(columnMap);
 
                         (DetailControl as SimpleDetail)?.GenerateViewItemUIFields(ItemsType);
@@ -768,6 +772,11 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
                     if (((IView)BrowserDataContext.EditItem).IsNew() || ((IView)BrowserDataContext.EditItem).Changed)
                     {
                         SaveItem();
+
+                        if (BrowserDataContext.EditItem != null)
+                        {
+                            Return();
+                        }
                     }
                     else
                     {
