@@ -209,8 +209,8 @@ namespace PELROTIX.GUI.Windows.Contents
                 if (Items is System.Collections.IList)
                 {
                     System.Collections.IList l = Items as System.Collections.IList;
-                    l.GetType().GetGenericArguments();
-                    return l.GetType().GetGenericArguments()[0];
+                    Type[] genericArguments = l.GetType().GetGenericArguments();
+                    return genericArguments.Length > 0 ? genericArguments[0] : null;
                 }
                 return null;
             }

@@ -243,7 +243,8 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
                 // IList.
                 if (this.Items is IList)
                 {
-                    return this.Items.GetType().GetGenericArguments()[0];
+                    Type[] genericArguments = this.Items.GetType().GetGenericArguments();
+                    return genericArguments.Length > 0 ? genericArguments[0] : null;
                 }
                 else
                     return null;
@@ -444,6 +445,8 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
                 if (this._ReadOnly != value)
                 {
                     this._ReadOnly = value;
+
+                    SetDetailViewItem();
 
                     NotifyPropertyChanged();
                     NotifyPropertyChanged("NotReadOnly");
