@@ -425,13 +425,27 @@ namespace PELROTIX.GUI.Windows.Contents.Modules.Matrika
 
         private void OnEventInvoked(EventStack e)
         {
-            // Only the years filter's "RefreshFilter" action re-runs its view; a filter change on
-            // the other lists is only passed upward.
-            if (e.Last.Sender == YearsViewFilter && e.Last.EventType == EventType.DataModified)
+            // A filter's "RefreshFilter" action re-runs the view that belongs to that filter.
+            if (e.Last.EventType == EventType.DataModified)
             {
                 if (e.Last.Args is EventStackCustomActionArgs e1 && e1.Action.Cast<string>() == "RefreshFilter")
                 {
-                    YearsView.View.Refresh();
+                    if (e.Last.Sender == YearsViewFilter)
+                    {
+                        YearsView.View.Refresh();
+                    }
+                    else if (e.Last.Sender == CashrsViewFilter)
+                    {
+                        CashrsView.View.Refresh();
+                    }
+                    else if (e.Last.Sender == GroupsViewFilter)
+                    {
+                        GroupsView.View.Refresh();
+                    }
+                    else if (e.Last.Sender == BooksViewFilter)
+                    {
+                        BooksView.View.Refresh();
+                    }
                 }
             }
             // Every event is passed on with this object added as its newest sender, keeping the
