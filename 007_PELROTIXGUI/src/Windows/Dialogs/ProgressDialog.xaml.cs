@@ -50,6 +50,7 @@ namespace PELROTIX.GUI.Windows.Dialogs
                     // While the task runs, every close attempt is cancelled. The user is asked
                     // with the worker paused, Yes requests cancellation, and Resume lets the
                     // worker reach its cancellation check.
+                    bool asking = false, closePending = false;
                     CancelEventHandler closing = (s, e) =>
                     {
                         if (!task.IsCompleted)
@@ -57,9 +58,15 @@ namespace PELROTIX.GUI.Windows.Dialogs
                             if (!context.Token.IsCancellationRequested)
                             {
                                 context.Stop();
+                                asking = true;
                                 if (MessageBox.Show(question ?? "Naozaj chceš operáciu ukončiť?", progress.Title, MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
                                     context.Cancel();
+                                asking = false;
                                 context.Resume();
+                                // A completion that arrived while the question was shown closes
+                                // the dialog once this closing attempt has ended.
+                                if (closePending)
+                                    progress.Dispatcher.BeginInvoke(new Action(progress.Close));
                             }
                             e.Cancel = true;
                         }
@@ -84,7 +91,10 @@ namespace PELROTIX.GUI.Windows.Dialogs
                         {
                             // The task has completed by now, so the closing handler lets this
                             // close through.
-                            progress.Close();
+                            if (asking)
+                                closePending = true;
+                            else
+                                progress.Close();
                         }
                     };
                     try
