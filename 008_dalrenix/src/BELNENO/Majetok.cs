@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Globalization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using PELROTIX.Integracie.BELNENO.ServiceModel.Majetok;
@@ -567,11 +568,15 @@ namespace dalrenix.BELNENO
             /// </summary>
             public Response SetFrom(String value, String format)
             {
+                DateTime parsed;
+                if (DateTime.TryParseExact(value, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed)) From = parsed;
                 return Helpers.Instance.StringToDateTime(value, format);
             }
 
             public Response SetTo(String value, String format)
             {
+                DateTime parsed;
+                if (DateTime.TryParseExact(value, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed)) To = parsed;
                 return Helpers.Instance.StringToDateTime(value, format);
             }
         }
@@ -585,11 +590,15 @@ namespace dalrenix.BELNENO
             
             public Response SetFrom(String value, String format)
             {
+                DateTime parsed;
+                if (DateTime.TryParseExact(value, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed)) From = parsed;
                 return Helpers.Instance.StringToDateTime(value, format);
             }
 
             public Response SetTo(String value, String format)
             {
+                DateTime parsed;
+                if (DateTime.TryParseExact(value, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed)) To = parsed;
                 return Helpers.Instance.StringToDateTime(value, format);
             }
         }
@@ -602,11 +611,15 @@ namespace dalrenix.BELNENO
                         
             public Response SetFrom(String value, String format)
             {
+                DateTime parsed;
+                if (DateTime.TryParseExact(value, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed)) From = parsed;
                 return Helpers.Instance.StringToDateTime(value, format);
             }
 
             public Response SetTo(String value, String format)
             {
+                DateTime parsed;
+                if (DateTime.TryParseExact(value, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed)) To = parsed;
                 return Helpers.Instance.StringToDateTime(value, format);
             }
         }
@@ -619,11 +632,15 @@ namespace dalrenix.BELNENO
                      
             public Response SetFrom(String value, String format)
             {
+                DateTime parsed;
+                if (DateTime.TryParseExact(value, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed)) From = parsed;
                 return Helpers.Instance.StringToDateTime(value, format);
             }
 
             public Response SetTo(String value, String format)
             {
+                DateTime parsed;
+                if (DateTime.TryParseExact(value, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed)) To = parsed;
                 return Helpers.Instance.StringToDateTime(value, format);
             }
         }
