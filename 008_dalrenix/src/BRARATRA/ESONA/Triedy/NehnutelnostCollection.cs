@@ -10,7 +10,7 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
     public class NehnutelnostCollection
     {
         /// <summary>
-        /// Set only by the parameterless constructor, a fresh GUID string per collection, so each
+        /// Set by both constructors, a fresh GUID string per collection, so each
         /// message gets its own ID.
         /// </summary>
         private string _idMessage;
@@ -37,10 +37,11 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
 
         /// <summary>
         /// Keeps the caller's list by reference, so later changes on either side are shared;
-        /// IDMessage stays null with this constructor, and a null list is accepted.
+        /// a null list is accepted.
         /// </summary>
         public NehnutelnostCollection(List<Nehnutelnost> nehnutelnosti)
         {
+            this._idMessage = System.Guid.NewGuid().ToString();
             this._nehnutelnosti = nehnutelnosti;
         }
 
@@ -141,16 +142,16 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
 
         public NehnutelnostCollection_Test()
         {
-            // As in the production class, only this constructor assigns IDMessage.
             this._idMessage = System.Guid.NewGuid().ToString();
             this._nehnutelnosti = new List<Nehnutelnost_Test>();
         }
 
         /// <summary>
-        /// The passed list is shared, not copied, and IDMessage remains null.
+        /// The passed list is shared, not copied.
         /// </summary>
         public NehnutelnostCollection_Test(List<Nehnutelnost_Test> nehnutelnosti)
         {
+            this._idMessage = System.Guid.NewGuid().ToString();
             this._nehnutelnosti = nehnutelnosti;
         }
 

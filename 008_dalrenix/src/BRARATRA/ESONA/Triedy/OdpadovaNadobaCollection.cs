@@ -31,6 +31,7 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
         /// </summary>
         public OdpadovaNadobaCollection(List<OdpadovaNadoba> nadoby)
         {
+            this._idMessage = Guid.NewGuid().ToString();
             this._nadoby = nadoby;
         }
 

@@ -24,11 +24,11 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
         }
 
         /// <summary>
-        /// The list is stored as passed, not copied, and _idMessage stays null, so IDMessage
-        /// returns null for collections built here.
+        /// The list is stored as passed, not copied.
         /// </summary>
         public SubjektCollection(List<Subjekt> subjects)
         {
+            _idMessage = System.Guid.NewGuid().ToString();
             _subjects = subjects;
         }
 
