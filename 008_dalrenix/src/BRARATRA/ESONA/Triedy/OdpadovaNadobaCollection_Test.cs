@@ -32,6 +32,7 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
         /// </summary>
         public OdpadovaNadobaCollection_Test(List<OdpadovaNadoba_Test> nadoby)
         {
+            _idMessage = Guid.NewGuid().ToString();
             this._nadoby = nadoby;
         }
 

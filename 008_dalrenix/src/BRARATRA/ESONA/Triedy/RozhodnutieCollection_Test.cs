@@ -46,6 +46,7 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
 		/// </summary>
 		public RozhodnutieCollection_Test(List<Rozhodnutie_Test> rozhodnutia)
 		{
+			this._idMessage = Guid.NewGuid().ToString();
 			this._rozhodnutia = rozhodnutia;
 		}
 		#endregion CONSTRUCTOR

@@ -24,11 +24,11 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
         }
 
         /// <summary>
-        /// The list is stored as passed, not copied, and _idMessage stays null, so IDMessage
-        /// returns null here.
+        /// The list is stored as passed, not copied.
         /// </summary>
         public SubjektCollection_Test(List<Subjekt_Test> subjects)
         {
+            _idMessage = System.Guid.NewGuid().ToString();
             _subjects = subjects;
         }
 
