@@ -121,11 +121,11 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
             vysledok.platnost = rozhodnutie.Platnost.HasValue ? rozhodnutie.Platnost.Value : false;
             vysledok.datumZaciatkuPlatnosti = rozhodnutie.DatumZaciatkuPlatnosti.HasValue ? rozhodnutie.DatumZaciatkuPlatnosti.Value.ToString("dd.MM.yyyy") : string.Empty;
             vysledok.datumKoncaPlatnosti = rozhodnutie.DatumKoncaPlatnosti.HasValue ? rozhodnutie.DatumKoncaPlatnosti.Value.ToString("dd.MM.yyyy") : string.Empty;
-            // hh is the 12-hour clock with no AM/PM marker, so afternoon times lose their half-day
+            // HH is the 24-hour clock, so afternoon times keep their half-day
             // in the round trip.
-            vysledok.vytvorilDatumACas = rozhodnutie.VytvorilDatumACas.HasValue ? rozhodnutie.VytvorilDatumACas.Value.ToString("dd.MM.yyyy hh:mm:ss") : string.Empty;
+            vysledok.vytvorilDatumACas = rozhodnutie.VytvorilDatumACas.HasValue ? rozhodnutie.VytvorilDatumACas.Value.ToString("dd.MM.yyyy HH:mm:ss") : string.Empty;
             vysledok.vytvorilPouzivatel = rozhodnutie.VytvorilPouzivatel;
-            vysledok.zmenilDatumACas = rozhodnutie.ZmenilDatumACas.HasValue ? rozhodnutie.ZmenilDatumACas.Value.ToString("dd.MM.yyyy hh:mm:ss") : string.Empty;
+            vysledok.zmenilDatumACas = rozhodnutie.ZmenilDatumACas.HasValue ? rozhodnutie.ZmenilDatumACas.Value.ToString("dd.MM.yyyy HH:mm:ss") : string.Empty;
             vysledok.zmenilPouzivatel = rozhodnutie.ZmenilPouzivatel;
             vysledok.poznamka = rozhodnutie.Poznamka;
             return vysledok;
