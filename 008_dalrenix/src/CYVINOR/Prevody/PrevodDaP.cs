@@ -805,9 +805,9 @@ namespace dalrenix.CYVINOR.Prevody
                 int rodcis = 99999;
                 string priezvisko = "Neznámy";
 
-                // The taxpayer is matched by either ID. The unused one is an empty string, so the
-                // query also matches any Evidpopl row whose rc is empty.
-                ObservableCollection<Evidpopl> evidpopl = Evidpopl.SelectAll_Collection(string.Format("rc = '{0}' or rc = '{1}'", EscapeSql(nedopl.ico), EscapeSql(nedopl.rc)));
+                // The taxpayer is matched by whichever ID is filled in. The unused one is an
+                // empty string and takes no part in the query.
+                ObservableCollection<Evidpopl> evidpopl = Evidpopl.SelectAll_Collection(string.Format("rc = '{0}'", EscapeSql(String.IsNullOrEmpty(nedopl.ico) ? nedopl.rc : nedopl.ico)));
                 if (evidpopl.Count > 0)
                 {
                     rodcis = evidpopl[0].rodcis;
@@ -1395,7 +1395,7 @@ namespace dalrenix.CYVINOR.Prevody
                 int rodcis = 99999;
                 string priezvisko = "Neznámy";
 
-                ObservableCollection<Evidpopl> evidpopl = Evidpopl.SelectAll_Collection(string.Format("rc = '{0}' or rc = '{1}'", EscapeSql(nedopl.ico), EscapeSql(nedopl.rc)));
+                ObservableCollection<Evidpopl> evidpopl = Evidpopl.SelectAll_Collection(string.Format("rc = '{0}'", EscapeSql(String.IsNullOrEmpty(nedopl.ico) ? nedopl.rc : nedopl.ico)));
                 if (evidpopl.Count > 0)
                 {
                     rodcis = evidpopl[0].rodcis;
