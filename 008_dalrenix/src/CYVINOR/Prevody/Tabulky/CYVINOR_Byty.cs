@@ -174,14 +174,14 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
         {
             SqlParameters parameters = new SqlParameters();
 
-            parameters.Add("rcico", System.Data.SqlDbType.VarChar).Value = rcico;
-            parameters.Add("nazov", System.Data.SqlDbType.VarChar).Value = nazov;
-            parameters.Add("parcela", System.Data.SqlDbType.VarChar).Value = parcela;
-            parameters.Add("parcelac1", System.Data.SqlDbType.VarChar).Value = parcelac1;
-            parameters.Add("parcelac2", System.Data.SqlDbType.VarChar).Value = parcelac2;
-            parameters.Add("parcelac3", System.Data.SqlDbType.VarChar).Value = parcelac3;
-            parameters.Add("csup", System.Data.SqlDbType.VarChar).Value = cSup;
-            parameters.Add("cbyt", System.Data.SqlDbType.VarChar).Value = cByt;
+            parameters.Add("rcico", System.Data.SqlDbType.VarChar).Value = (object)rcico ?? System.DBNull.Value;
+            parameters.Add("nazov", System.Data.SqlDbType.VarChar).Value = (object)nazov ?? System.DBNull.Value;
+            parameters.Add("parcela", System.Data.SqlDbType.VarChar).Value = (object)parcela ?? System.DBNull.Value;
+            parameters.Add("parcelac1", System.Data.SqlDbType.VarChar).Value = (object)parcelac1 ?? System.DBNull.Value;
+            parameters.Add("parcelac2", System.Data.SqlDbType.VarChar).Value = (object)parcelac2 ?? System.DBNull.Value;
+            parameters.Add("parcelac3", System.Data.SqlDbType.VarChar).Value = (object)parcelac3 ?? System.DBNull.Value;
+            parameters.Add("csup", System.Data.SqlDbType.VarChar).Value = (object)cSup ?? System.DBNull.Value;
+            parameters.Add("cbyt", System.Data.SqlDbType.VarChar).Value = (object)cByt ?? System.DBNull.Value;
             parameters.Add("vymera", System.Data.SqlDbType.Decimal).Value = vymera;
             parameters.Add("vymeraosl", System.Data.SqlDbType.Decimal).Value = vymeraOsl;
             parameters.Add("danzaklad", System.Data.SqlDbType.Decimal).Value = danZaklad;
@@ -342,6 +342,8 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
         {
             char[] CharList = { '/' };
             string[] Parsed = parcela.Split(CharList);
+            parcelac1 = "";
+            parcelac2 = "";
 
             if (Parsed.Length == 1) //Cislo parcely bez dalsieho deleniaca
             {

@@ -58,14 +58,14 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
         {
             SqlParameters l_params = new SqlParameters();
 
-            l_params.Add("rcico", SqlDbType.VarChar).Value = rcico;
-            l_params.Add("nazov", SqlDbType.VarChar).Value = nazov;
-            l_params.Add("parcela", SqlDbType.VarChar).Value = parcela;
-            l_params.Add("parcelac1", SqlDbType.VarChar).Value = parcelac1;
-            l_params.Add("parcelac2", SqlDbType.VarChar).Value = parcelac2;
-            l_params.Add("parcelac3", SqlDbType.VarChar).Value = parcelac3;
-            l_params.Add("druh", SqlDbType.VarChar).Value = druh;
-            l_params.Add("csup", SqlDbType.VarChar).Value = cSup;
+            l_params.Add("rcico", SqlDbType.VarChar).Value = (object)rcico ?? DBNull.Value;
+            l_params.Add("nazov", SqlDbType.VarChar).Value = (object)nazov ?? DBNull.Value;
+            l_params.Add("parcela", SqlDbType.VarChar).Value = (object)parcela ?? DBNull.Value;
+            l_params.Add("parcelac1", SqlDbType.VarChar).Value = (object)parcelac1 ?? DBNull.Value;
+            l_params.Add("parcelac2", SqlDbType.VarChar).Value = (object)parcelac2 ?? DBNull.Value;
+            l_params.Add("parcelac3", SqlDbType.VarChar).Value = (object)parcelac3 ?? DBNull.Value;
+            l_params.Add("druh", SqlDbType.VarChar).Value = (object)druh ?? DBNull.Value;
+            l_params.Add("csup", SqlDbType.VarChar).Value = (object)cSup ?? DBNull.Value;
             l_params.Add("vymera", SqlDbType.Decimal).Value = vymera;
             l_params.Add("vymeraosl", SqlDbType.Decimal).Value = vymeraOsl;
             l_params.Add("danzaklad", SqlDbType.Decimal).Value = danZaklad;
@@ -244,6 +244,8 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
             // split detail parcely
             char[] delimiter = { '/' };
             string[] split = this.parcela.Split(delimiter);
+            this.parcelac1 = "";
+            this.parcelac2 = "";
 
             // rozpoznávanie, koľko bolo získaných hodnôt
             if (split.Length == 1)
