@@ -56,8 +56,8 @@ namespace dalrenix.Cryptography.Signatures.CAdES
   public class ASICManifest_CAdES_SigReference
   {
     /// <summary>
-    /// These attributes are namespace-qualified, so unqualified URI or MimeType attributes on
-    /// SigReference are not read.
+    /// Their namespace is the serializer's default namespace given in Deserialize, so they are
+    /// read unqualified: URI and MimeType on SigReference carry no namespace prefix.
     /// </summary>
     [XmlAttribute("URI", Namespace = "http://uri.etsi.org/02918/v1.2.1#")]
     public string URI { get; set; }
