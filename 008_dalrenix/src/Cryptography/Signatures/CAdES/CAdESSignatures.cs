@@ -43,13 +43,13 @@ namespace dalrenix.Cryptography.Signatures.CAdES
             if (casovaPeciatkaBlob != null)
             {
                 tsTokenCMS = new SignedCms();
-                // The timestamp token is a CMS structure of its own, and its signing time lies in
-                // the signed attributes of its first signer.
+                // The timestamp token is a CMS structure of its own, and its time lies in the
+                // signing-time attribute of its first signer or in the TSTInfo content.
                 tsTokenCMS.Decode(casovaPeciatkaBlob);
             }
             // DatumCasovejPeciatky stays null when no timestamp is present, and ToSignatureInfo
             // then shows an empty string.
-            obj.DatumCasovejPeciatky = tsTokenCMS == null ? null : obj.GetSignedAttribute<DateTime?>(tsTokenCMS.SignerInfos[0].SignedAttributes, "1.2.840.113549.1.9.5", "SigningTime"); //OID  SigningTime
+            obj.DatumCasovejPeciatky = tsTokenCMS == null ? null : (obj.GetSignedAttribute<DateTime?>(tsTokenCMS.SignerInfos[0].SignedAttributes, "1.2.840.113549.1.9.5", "SigningTime") ?? GetTimestampTime(tsTokenCMS)); //OID  SigningTime
 
             SignatureInfo si = new SignatureInfo();
             si.datumcasovejpeciatky = obj.DatumCasovejPeciatky?.ToLocalTime().ToString("dd.MM.yyyy HH:mm:ss");
@@ -105,6 +105,19 @@ namespace dalrenix.Cryptography.Signatures.CAdES
             catch
             {
                 throw;
+            }
+        }
+
+        private static DateTime? GetTimestampTime(SignedCms token)
+        {
+            // The token's content is its RFC 3161 TSTInfo; genTime is the timestamp time.
+            try
+            {
+                return Org.BouncyCastle.Asn1.Tsp.TstInfo.GetInstance(Org.BouncyCastle.Asn1.Asn1Object.FromByteArray(token.ContentInfo.Content)).GenTime.ToDateTime();
+            }
+            catch (Exception)
+            {
+                return null;
             }
         }
 
