@@ -86,9 +86,9 @@ namespace PELROTIX.TypeExtensions
                 PropertySplitPath propertySplitPath = new PropertySplitPath();
                 propertySplitPath.CurrentPropertyName = currentProperty;
                 propertySplitPath.NextPropertyName = nextProperty;
-                // Replace removes every occurrence of "Current.", not just the leading one.
-                // "A.B.A.C" becomes "B.C". When there is no separator the path stays unchanged.
-                propertySplitPath.PropertyValuePath = propertyValuePath.Replace($"{currentProperty}{PropertyValuePathSeparator[0].ToString()}", "");
+                // Only the leading "Current." is removed: "A.B.A.C" becomes "B.A.C". When there
+                // is no separator the path stays unchanged.
+                propertySplitPath.PropertyValuePath = parsedPath.Length > 1 ? propertyValuePath.Substring(currentProperty.Length + 1) : propertyValuePath;
 
                 return propertySplitPath;
             }
@@ -123,8 +123,8 @@ namespace PELROTIX.TypeExtensions
                 XmlSplitPath xmlSplitPath = new XmlSplitPath();
                 xmlSplitPath.CurrentXmlElementName = currentXmlElement;
                 xmlSplitPath.NextXmlElementName = nextXmlElement;
-                // Every occurrence of "Current:" is removed, wherever it appears in the path.
-                xmlSplitPath.XmlValuePath = xmlValuePath.Replace($"{currentXmlElement}{XmlValuePathSeparator[0].ToString()}", "");
+                // Only the leading "Current:" is removed from the path.
+                xmlSplitPath.XmlValuePath = parsedPath.Length > 1 ? xmlValuePath.Substring(currentXmlElement.Length + 1) : xmlValuePath;
 
                 return xmlSplitPath;
             }

@@ -45,14 +45,14 @@ namespace dalrenix.Extensions
 					nextXmlElementName = splitString[1];
 				}
 
-				// Example: "A:B:C" gives Current "A", Next "B", remaining path "B:C". Replace
-				// removes every "A:" in the path, not only the leading one.
+				// Example: "A:B:C" gives Current "A", Next "B", remaining path "B:C". Only the
+				// leading "A:" is removed from the path.
 				return new SplitPath
 				{
 					CurrentXmlElementName = currentXmlElementName,
 					NextXmlElementName = nextXmlElementName,
-					XmlValuePath = xmlValuePath.Replace(string.Format("{0}{1}", 
-						currentXmlElementName, XmlValuePathSeparator[0]), ""),
+					XmlValuePath = splitString.Length > 1 ?
+						xmlValuePath.Substring(currentXmlElementName.Length + 1) : xmlValuePath,
 				};
 			}
 			catch
