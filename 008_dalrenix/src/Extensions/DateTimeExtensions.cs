@@ -36,13 +36,13 @@ namespace dalrenix.Extensions
 		}
 
 		/// <summary>
-		/// Konvertuje dátum na reťazec v tvare yyyyMMddhhmmss.
+		/// Konvertuje dátum na reťazec v tvare yyyyMMddHHmmss.
 		/// </summary>
 		/// <returns></returns>
 		public static string ToTimeStampString(this DateTime sender)
 		{
-			// "hh" is the 12-hour clock without AM/PM, so 01:00 and 13:00 give the same stamp.
-			return sender.ToString("yyyyMMddhhmmss");
+			// "HH" is the 24-hour clock, so 01:00 and 13:00 give different stamps.
+			return sender.ToString("yyyyMMddHHmmss");
 		}
 	}
 }
