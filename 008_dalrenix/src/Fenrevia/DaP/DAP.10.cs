@@ -91,6 +91,8 @@ namespace dalrenix.Fenrevia.DaP
                 param.Add(cispristup.DefinitionTable_Base_Static.GetColumn("KSYMBOL"), ks);
             }
             cispristup pristup = ModelDataTable.SelectSingle<cispristup>(where, param, null);
+            try
+            {
 
             SQLQuery qryZoz2 = Connector.DefaultConnector.GetQuery(sqlCaller);
 
@@ -151,7 +153,7 @@ namespace dalrenix.Fenrevia.DaP
                         break;
 
                     case "7":
-                        where = string.Format("[{0}] = @{0} AND [{1}] = @{1} AND [{2}] = @{2} AND [{3}] = @{3} AND [{4}] = @{4}", NazovStlpcaA_ROKDefault, NazovStlpcaKSDefault, "ks1", NazovStlpcaRodcisDefault, "POV_RODCIS");
+                        where = string.Format("[{0}] = @{0} AND [{1}] = @{1} AND [{2}] = @{2} AND [{3}] = @{3} AND [{4}] = @{4}", NazovStlpcaA_ROKDefault, NazovStlpcaKSDefault, "ks1", NazovStlpcaRodcisDefault, "rodcis1");
 
                         param = new SQLParameters();
                         param.Add(urok1.DefinitionTable_Base_Static.GetColumn(NazovStlpcaA_ROKDefault), rok.ToString());
@@ -258,9 +260,16 @@ namespace dalrenix.Fenrevia.DaP
                 }
             }
 
-            // The access record is released on every path, including when no target assessment is
-            // found.
-            pristup.Dispose();
+            }
+            finally
+            {
+                // The access record is released on every path, including when no target assessment is
+                // found.
+                if (pristup != null)
+                {
+                    pristup.Dispose();
+                }
+            }
 
             return rozsah;
         }
