@@ -313,7 +313,7 @@ public partial class DaP : PELROTIXModule
 		  private int IXVILIX_Registratura_VratEmployeeID(string kod)
 		  {
 		    Konzola.WriteBeginningLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VratEmployeeID()"));
-		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", (object) "Kod", (object) EscapeSqlText(this.Uzivatel)), (string) null);
+		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", (object) "Kod", (object) EscapeSqlText(kod)), (string) null);
 		    if (regUsers == null)
 		      throw new Exception(string.Format("Kód \"{0}\" nemá záznam EmployeeID v užívateľských ID.", (object) kod));
 		    int employeeId = regUsers.EmployeeID;
