@@ -255,13 +255,16 @@ namespace dalrenix.Fenrevia.DaP
             IXVILIX_RegistraturaNastavIDZakaznika();
             EVIDPOPL evidpopl = ModelDataTable.SelectSingle<EVIDPOPL>(string.Format("[{0}] = {1}", NazovStlpcaRodcisDefault, rodcis));
 
-            // The selected record is passed straight on; if no row matches the RODCIS, this goes
-            // on with a null record.
-            IXVILIX_Registratura_ZiskajIDUPVS_Priamo(evidpopl, false);
+            // The selected record is passed straight on; if no row matches the RODCIS, nothing
+            // is done.
+            if (evidpopl != null)
+            {
+                IXVILIX_Registratura_ZiskajIDUPVS_Priamo(evidpopl, false);
 
-            // It is written to the database only when the lookup changed a field, so records with
-            // no match cause no update.
-            if (evidpopl.Changed) { evidpopl.Update(); }
+                // It is written to the database only when the lookup changed a field, so records with
+                // no match cause no update.
+                if (evidpopl.Changed) { evidpopl.Update(); }
+            }
 
             Konzola.WriteEndLine(methodName);
         }
