@@ -86,15 +86,15 @@ namespace dalrenix.Fenrevia.DaP
                 form.Recipient.PhysicalPersonData.PersonData.PhysicalPerson.PersonName.FamilyName = adresatUlica.adresat_priezvisko;
                 form.Recipient.PhysicalPersonData.PersonData.PhysicalPerson.PersonName.GivenName = adresatUlica.adresat_meno;
                 codelistItem = codelistCountries.GetItem( "703" );
-                form.Recipient.CorporateBodyData.PersonData.PhysicalAddress.Country.Codelist.CodelistCode = codelistCountries.CodelistCode;
-                form.Recipient.CorporateBodyData.PersonData.PhysicalAddress.Country.Codelist.CodelistItem.ItemCode = codelistItem.ItemCode;
-                form.Recipient.CorporateBodyData.PersonData.PhysicalAddress.Country.Codelist.CodelistItem.ItemName.Language = codelistItem.ItemNameSK.language;
-                form.Recipient.CorporateBodyData.PersonData.PhysicalAddress.Country.Codelist.CodelistItem.ItemName.Text = codelistItem.ItemNameSK.Value;
-                form.Recipient.CorporateBodyData.PersonData.PhysicalAddress.Municipality.NonCodelistData = adresatUlica.mesto;
-                form.Recipient.CorporateBodyData.PersonData.PhysicalAddress.StreetName = adresatUlica.nazov;
-                form.Recipient.CorporateBodyData.PersonData.PhysicalAddress.BuildingNumber = adresatUlica.or_cislo;
-                form.Recipient.CorporateBodyData.PersonData.PhysicalAddress.PropertyRegistrationNumber = adresatUlica.sup_cislo.ToString();
-                form.Recipient.CorporateBodyData.PersonData.PhysicalAddress.DeliveryAddress.PostalCode = adresatUlica.psc;
+                form.Recipient.PhysicalPersonData.PersonData.PhysicalAddress.Country.Codelist.CodelistCode = codelistCountries.CodelistCode;
+                form.Recipient.PhysicalPersonData.PersonData.PhysicalAddress.Country.Codelist.CodelistItem.ItemCode = codelistItem.ItemCode;
+                form.Recipient.PhysicalPersonData.PersonData.PhysicalAddress.Country.Codelist.CodelistItem.ItemName.Language = codelistItem.ItemNameSK.language;
+                form.Recipient.PhysicalPersonData.PersonData.PhysicalAddress.Country.Codelist.CodelistItem.ItemName.Text = codelistItem.ItemNameSK.Value;
+                form.Recipient.PhysicalPersonData.PersonData.PhysicalAddress.Municipality.NonCodelistData = adresatUlica.mesto;
+                form.Recipient.PhysicalPersonData.PersonData.PhysicalAddress.StreetName = adresatUlica.nazov;
+                form.Recipient.PhysicalPersonData.PersonData.PhysicalAddress.BuildingNumber = adresatUlica.or_cislo;
+                form.Recipient.PhysicalPersonData.PersonData.PhysicalAddress.PropertyRegistrationNumber = adresatUlica.sup_cislo.ToString();
+                form.Recipient.PhysicalPersonData.PersonData.PhysicalAddress.DeliveryAddress.PostalCode = adresatUlica.psc;
             }
 
             form.Handled.SolveLine = registraturnyZaznam.Vybavuje.priezvisko.TrimNullable();
