@@ -87,11 +87,9 @@ namespace dalrenix.Fenrevia.DaP
                 throw new Exception(@"Nemožno párovať preplatky a nedoplatky rôznych poplatníkov.");
             }
             
-            // && binds tighter than ||. If the overpayment's KS is not KSDzN, it must equal the
-            // arrears' KS. If both are KSDzN, their typ must also match, because one KS covers
-            // several fee types.
-            if (preplatok.KS != KSDzN && 
-                preplatok.KS != nedoplatok.KS ||
+            // && binds tighter than ||. The overpayment's KS must equal the arrears' KS. If both
+            // are KSDzN, their typ must also match, because one KS covers several fee types.
+            if (preplatok.KS != nedoplatok.KS ||
                 (
                     preplatok.KS == KSDzN &&
                     nedoplatok.KS == KSDzN &&
