@@ -125,6 +125,7 @@ namespace dalrenix.Fenrevia.DaP
                 // This builds 0 with a scale of 2 (0.00), so the logged assessment total shows two
                 // decimal places even when no rows are added.
                 Decimal celkovyPredpis = new Decimal(0, 0, 0, false, 2);
+                bool doklad0Zapocitany = false;
 
             
                 for (int y = 0; y < resultSet.RowCount; y++)
@@ -174,12 +175,13 @@ namespace dalrenix.Fenrevia.DaP
                                 break;
                         }
 
-                        // Assessment rows whose second identifier is 4 or lower also match
-                        // documents stored with rodcis2 = 0. For example, a row with identifier 3
-                        // accepts documents with rodcis2 equal to 0 or 3. Higher identifiers must
-                        // match exactly.
-                        if ((Int32)resultSet.Rows[y].GetColumnValue(NazovStlpcaRodcis1Default) <= 4)
+                        // The first assessment row whose second identifier is 4 or lower also
+                        // matches documents stored with rodcis2 = 0, so each such document is
+                        // counted once. For example, a row with identifier 3 accepts documents with
+                        // rodcis2 equal to 0 or 3. Other rows must match exactly.
+                        if (!doklad0Zapocitany && (Int32)resultSet.Rows[y].GetColumnValue(NazovStlpcaRodcis1Default) <= 4)
                         {
+                            doklad0Zapocitany = true;
                             podmienkaOverenia = String.Format("([{0}] = 0 OR [{0}] = @{0})",
                                                               "rodcis2");
                         }
