@@ -439,9 +439,9 @@ namespace dalrenix.Fenrevia.DaP
                     contact[3] = Base64.DecodeStringFromBase64String(contact[3]);
                 }
                 
-                // Without a sixth field the sixth flag stays true, so only a value given in the
-                // parameter can turn it off.
-                bool tlsVypnuty = true;
+                // Without a sixth field the flag stays false, so TLS stays on unless a value given
+                // in the parameter turns it off.
+                bool tlsVypnuty = false;
                 if (contact.Length >= 6)
                 {
                     tlsVypnuty = contact[5].ToBoolLocalized();
