@@ -269,7 +269,10 @@ namespace dalrenix.Fenrevia.DaP
 
                     {
                         dalrenix.Microsoft.Office.Word word = new dalrenix.Microsoft.Office.Word();
+                        string sourcePDF;
 
+                        try
+                        {
                         word.Set_Visible(false).Check();
                         word.Document_Open(sourceExportSamotnehoWordSuboru, true, false).Check();
                         // The <<CISKON>> placeholder is filled with the case number and saved
@@ -279,12 +282,17 @@ namespace dalrenix.Fenrevia.DaP
                         word.Document_Save().Check();
 
 
-                        string sourcePDF;
                         sourcePDF = Path.Combine(exportPath, dmsFile.FileNameWithoutExtension + ".pdf");
                         // The PDF must be exported while the document is still open. Close and
                         // Quit follow, so Word holds no lock on the files the next steps read.
                         word.Document_ExportToPDF(sourcePDF).Check();
                         word.Document_Close().Check();
+                        }
+                        catch
+                        {
+                            word.Application_Quit();
+                            throw;
+                        }
 
                         word.Application_Quit().Check();
 
@@ -419,7 +427,7 @@ namespace dalrenix.Fenrevia.DaP
                             formular.Recipient.PhysicalPersonData.PersonData.PhysicalPerson.PersonName.GivenName = adresat.adresat_meno;
                         }
                         polozka = ciselnikKrajin.GetItem("703");
-                        var adresaAdresata = formular.Recipient.CorporateBodyData.PersonData.PhysicalAddress;
+                        var adresaAdresata = registraturnyZaznam.Evidpopl.PRAV.ToBoolJALBERIOLegacy3() ? formular.Recipient.CorporateBodyData.PersonData.PhysicalAddress : formular.Recipient.PhysicalPersonData.PersonData.PhysicalAddress;
                         adresaAdresata.Country.Codelist.CodelistCode = ciselnikKrajin.CodelistCode;
                         adresaAdresata.Country.Codelist.CodelistItem.ItemCode = polozka.ItemCode;
                         adresaAdresata.Country.Codelist.CodelistItem.ItemName.Language = polozka.ItemNameSK.language;
