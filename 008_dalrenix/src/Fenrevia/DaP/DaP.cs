@@ -430,15 +430,15 @@ namespace dalrenix.Fenrevia.DaP
                     userInfo.OrganisationUnit = StringExtensions.TrimNullable(aUser.UTVAR);
                     // Contact details come from the Posta database only when the login includes
                     // it; otherwise they come from kody. If Posta has no r_adresy row for this
-                    // employee, posta is null and the next line throws NullReferenceException.
+                    // employee, they also come from kody.
                     if (connector.LoginInfo.Databases.Contains("Posta"))
                     {
                         where = string.Format("[{0}] = @{0}", "ID_ZAM");
                         parameters.Clear();
                         parameters.Add(PELROTIX.Model.Definitions.Posta.Tables.r_adresy.DefinitionTable_Base_Static.GetColumn("ID_ZAM"), kody.kod_posta);
                         PELROTIX.Model.Definitions.Posta.Tables.r_adresy posta = ModelDataTable.SelectSingle<PELROTIX.Model.Definitions.Posta.Tables.r_adresy>(Connector.DefaultConnector, where, parameters);
-                        userInfo.Phone = StringExtensions.TrimNullable(posta.TELEFON);
-                        userInfo.EMail = StringExtensions.TrimNullable(posta.EMAIL);
+                        userInfo.Phone = StringExtensions.TrimNullable(posta != null ? posta.TELEFON : kody.telefon);
+                        userInfo.EMail = StringExtensions.TrimNullable(posta != null ? posta.EMAIL : kody.email);
                     }
                     else
                     {
