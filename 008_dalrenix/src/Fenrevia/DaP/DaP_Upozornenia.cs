@@ -88,7 +88,7 @@ namespace dalrenix.Fenrevia.DaP
                     + $" AND [{NazovStlpcaRodcisDefault}] = {tabulkaTemp}.[{NazovStlpcaRodcisDefault}]"
                     + $" AND [{NazovStlpcaRodcis1Default}] = {tabulkaTemp}.[{"POV_RODCIS"}]) = 0";
 
-                parameters.Add(parametreRozdeleniQuery, SqlDbType.Char, dapInfo.Rozdel.ToString());
+                parameters.Add(parametreRozdeleniQuery, SqlDbType.Char, dapInfo.Rozdel.ToStringZeroPadded(2));
             }
             else
             {
@@ -179,7 +179,7 @@ namespace dalrenix.Fenrevia.DaP
                     + $" AND [{NazovStlpcaRodcisDefault}] = {tabulkaTemp}.[{NazovStlpcaRodcisDefault}]"
                     + $" AND [{NazovStlpcaRodcis1Default}] = {tabulkaTemp}.[{dovRodcis1Col}]) = 0";
 
-                parameters.Add(parametreRozdeleniQuery, SqlDbType.Char, dapInfo.Rozdel.ToString());
+                parameters.Add(parametreRozdeleniQuery, SqlDbType.Char, dapInfo.Rozdel.ToStringZeroPadded(2));
                 parameters.Add("DOVPREDPIS_KS_DZN", SqlDbType.Char, ks_dzn);
                 parameters.Add("DOVPREDPIS_KS1_DZN", SqlDbType.Int, dapInfo.Rozdel);
             }
@@ -257,7 +257,7 @@ namespace dalrenix.Fenrevia.DaP
                     + $" AND [{NazovStlpcaRodcisDefault}] = {tabulkaTemp}.[{NazovStlpcaRodcisDefault}]"
                     + $" AND [{NazovStlpcaRodcis1Default}] = {tabulkaTemp}.[{uPoRodcis1Col}]) = 0";
 
-                parameters.Add(parametreRozdeleniQuery, SqlDbType.Char, dapInfo.Rozdel.ToString());
+                parameters.Add(parametreRozdeleniQuery, SqlDbType.Char, dapInfo.Rozdel.ToStringZeroPadded(2));
                 parameters.Add("UROK_KS_DZN", SqlDbType.Char, ks_dzn);
                 parameters.Add("UROK_KS1_DZN", SqlDbType.Int, dapInfo.Rozdel);
             }
@@ -325,7 +325,7 @@ namespace dalrenix.Fenrevia.DaP
                     + $" AND [{NazovStlpcaRodcisDefault}] = {tabulkaTemp}.[{NazovStlpcaRodcisDefault}]"
                     + $" AND [{NazovStlpcaRodcis1Default}] = {tabulkaTemp}.[{pPoRodcis1Col}]) = 0";
 
-                parameters.Add(parametreRozdeleniQuery, SqlDbType.Char, dapInfo.Rozdel.ToString());
+                parameters.Add(parametreRozdeleniQuery, SqlDbType.Char, dapInfo.Rozdel.ToStringZeroPadded(2));
                 parameters.Add("POKUTY_KS_DZN", SqlDbType.Char, ks_dzn);
                 parameters.Add("POKUTY_KS1_DZN", SqlDbType.Int, dapInfo.Rozdel);
             }
@@ -395,7 +395,7 @@ namespace dalrenix.Fenrevia.DaP
                     + $" AND [{NazovStlpcaRodcis1Default}] = {tabulkaTemp}.[{nedoplRodcis1Col}]) = 0";
 
                 parameters.Add("typ", SqlDbType.Char, dapInfo.NedoplRozdel);
-                parameters.Add(parametreRozdeleniQuery, SqlDbType.Char, dapInfo.Rozdel);
+                parameters.Add(parametreRozdeleniQuery, SqlDbType.Char, dapInfo.Rozdel.ToStringZeroPadded(2));
                 parameters.Add("NEDOPL_KS_DZN", SqlDbType.Char, ks_dzn);
                 parameters.Add("NEDOPL_KS1_DZN", SqlDbType.Int, dapInfo.Rozdel);
             }
