@@ -186,8 +186,8 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
             // not read back into this object.
             string query = String.Format(
                         "SET @tmst = convert(char,CURRENT_TIMESTAMP,113); INSERT INTO [{0}].[dbo].[{1}] " +
-                        "VALUES (@tmst, @program, @pristup, @popis, @meno, @format, @ksymbol, @datum_su, @spis, @blokuj, @predpis, @a_rok, "+
-                        "@pes, @aup, @aun, @kspopl1)",
+                        "([tmst], [program], [pristup], [popis], [meno], [format], [ksymbol], [datum_su], [spis], [blokuj], [predpis], [a_rok]) " +
+                        "VALUES (@tmst, @program, @pristup, @popis, @meno, @format, @ksymbol, @datum_su, @spis, @blokuj, @predpis, @a_rok)",
                         PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 
             using (SqlConnection mssql = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
