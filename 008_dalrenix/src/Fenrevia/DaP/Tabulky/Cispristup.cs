@@ -34,62 +34,62 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
         { get { return tmst; } set {
                 // The setters compare by value, so assigning an equal string or number raises no
                 // event and does not set changed.
-                if ( value != tmst) { tmst = value; NotifyPropertyChanged("tmst"); } } }
+                if ( value != tmst) { tmst = value; NotifyPropertyChanged("Tmst"); } } }
         
         private System.String program;
         public System.String Program
         { get { return program; } set {
-                if ( value != program) { program = value; NotifyPropertyChanged("program"); } } }
+                if ( value != program) { program = value; NotifyPropertyChanged("Program"); } } }
         
         private System.String pristup;
         public System.String Pristup
         { get { return pristup; } set {
-                if ( value != pristup) { pristup = value; NotifyPropertyChanged("pristup"); } } }
+                if ( value != pristup) { pristup = value; NotifyPropertyChanged("Pristup"); } } }
         
         private System.String popis;
         public System.String Popis
         { get { return popis; } set {
-                if ( value != popis) { popis = value; NotifyPropertyChanged("popis"); } } }
+                if ( value != popis) { popis = value; NotifyPropertyChanged("Popis"); } } }
         
         private System.String meno;
         public System.String Meno
         { get { return meno; } set {
-                if ( value != meno) { meno = value; NotifyPropertyChanged("meno"); } } }
+                if ( value != meno) { meno = value; NotifyPropertyChanged("Meno"); } } }
         
         private System.String format;
         public System.String Format
         { get { return format; } set {
-                if ( value != format) { format = value; NotifyPropertyChanged("format"); } } }
+                if ( value != format) { format = value; NotifyPropertyChanged("Format"); } } }
         
         private System.String ksymbol;
         public System.String Ksymbol
         { get { return ksymbol; } set {
-                if ( value != ksymbol) { ksymbol = value; NotifyPropertyChanged("ksymbol"); } } }
+                if ( value != ksymbol) { ksymbol = value; NotifyPropertyChanged("Ksymbol"); } } }
         
         private System.String datum_su;
         public System.String Datum_SU
         { get { return datum_su; } set {
-                if ( value != datum_su) { datum_su = value; NotifyPropertyChanged("datum_su"); } } }
+                if ( value != datum_su) { datum_su = value; NotifyPropertyChanged("Datum_SU"); } } }
         
         private System.Int32 spis;
         public System.Int32 Spis
         { get { return spis; } set {
-                if ( value != spis) { spis = value; NotifyPropertyChanged("spis"); } } }
+                if ( value != spis) { spis = value; NotifyPropertyChanged("Spis"); } } }
 
         private System.String blokuj;
         public System.String Blokuj
         { get { return blokuj; } set {
-                if ( value != blokuj) { blokuj = value; NotifyPropertyChanged("blokuj"); } } }
+                if ( value != blokuj) { blokuj = value; NotifyPropertyChanged("Blokuj"); } } }
 
         private System.String predpis;
         public System.String Predpis
         { get { return predpis; } set {
-                if ( value != predpis) { predpis = value; NotifyPropertyChanged("predpis"); } } }
+                if ( value != predpis) { predpis = value; NotifyPropertyChanged("Predpis"); } } }
 
         private System.String a_rok;
         public System.String A_Rok
         { get { return a_rok; } set {
-                if (value != a_rok) { a_rok = value; NotifyPropertyChanged("a_rok"); } } }
+                if (value != a_rok) { a_rok = value; NotifyPropertyChanged("A_Rok"); } } }
         #endregion
 
         #region PropertyChanged
@@ -97,8 +97,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// The event carries the lowercase column name, not the property name, so bindings
-        /// listening by property name will not match.
+        /// The event carries the property name, so bindings listening by property name see it.
         /// </summary>
         private void NotifyPropertyChanged(String propertyName)
         {

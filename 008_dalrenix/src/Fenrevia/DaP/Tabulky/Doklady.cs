@@ -19,32 +19,32 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 
         private string tmst;
         /// <summary>
-        /// Change notifications use the lower-case field name, not the property name, so bindings
-        /// that listen for "Tmst" will not see them.
+        /// Change notifications use the property name, so bindings
+        /// that listen for "Tmst" see them.
         /// </summary>
-        public string Tmst {get { return tmst; } set { if (value != tmst) { tmst = value; NotifyPropertyChanged("tmst"); } }}
+        public string Tmst {get { return tmst; } set { if (value != tmst) { tmst = value; NotifyPropertyChanged("Tmst"); } }}
         private int spis;
-        public int Spis {get { return spis; } set { if (value != spis) { spis = value; NotifyPropertyChanged("spis"); } }}
+        public int Spis {get { return spis; } set { if (value != spis) { spis = value; NotifyPropertyChanged("Spis"); } }}
         private string program;
-        public string Program {get { return program; } set { if (value != program) { program = value; NotifyPropertyChanged("program"); } }}
+        public string Program {get { return program; } set { if (value != program) { program = value; NotifyPropertyChanged("Program"); } }}
         private string pristup;
-        public string Pristup {get { return pristup; } set { if (value != pristup) { pristup = value; NotifyPropertyChanged("pristup"); } }}
+        public string Pristup {get { return pristup; } set { if (value != pristup) { pristup = value; NotifyPropertyChanged("Pristup"); } }}
         private string popis;
-        public string Popis {get { return popis; } set { if (value != popis) { popis = value; NotifyPropertyChanged("popis"); } }}
+        public string Popis {get { return popis; } set { if (value != popis) { popis = value; NotifyPropertyChanged("Popis"); } }}
         private string meno;
-        public string Meno {get { return meno; } set { if (value != meno) { meno = value; NotifyPropertyChanged("meno"); } }}
+        public string Meno {get { return meno; } set { if (value != meno) { meno = value; NotifyPropertyChanged("Meno"); } }}
         private string format;
-        public string Format {get { return format; } set { if (value != format) { format = value; NotifyPropertyChanged("format"); } }}
+        public string Format {get { return format; } set { if (value != format) { format = value; NotifyPropertyChanged("Format"); } }}
         private string ksymbol;
-        public string Ksymbol {get { return ksymbol; } set { if (value != ksymbol) { ksymbol = value; NotifyPropertyChanged("ksymbol"); } }}
+        public string Ksymbol {get { return ksymbol; } set { if (value != ksymbol) { ksymbol = value; NotifyPropertyChanged("Ksymbol"); } }}
         private string datum_su;
-        public string Datum_SU {get { return datum_su; } set { if (value != datum_su) { datum_su = value; NotifyPropertyChanged("datum_su"); } }}
+        public string Datum_SU {get { return datum_su; } set { if (value != datum_su) { datum_su = value; NotifyPropertyChanged("Datum_SU"); } }}
         private string blokuj;
-        public string Blokuj {get { return blokuj; } set { if (value != blokuj) { blokuj = value; NotifyPropertyChanged("blokuj"); } }}
+        public string Blokuj {get { return blokuj; } set { if (value != blokuj) { blokuj = value; NotifyPropertyChanged("Blokuj"); } }}
         private string predpis;
-        public string Predpis {get { return predpis; } set { if (value != predpis) { predpis = value; NotifyPropertyChanged("predpis"); } }}
+        public string Predpis {get { return predpis; } set { if (value != predpis) { predpis = value; NotifyPropertyChanged("Predpis"); } }}
         private string a_rok;
-        public string A_Rok {get { return a_rok; } set { if (value != a_rok) { a_rok = value; NotifyPropertyChanged("a_rok"); } }}
+        public string A_Rok {get { return a_rok; } set { if (value != a_rok) { a_rok = value; NotifyPropertyChanged("A_Rok"); } }}
 
 		public event PropertyChangedEventHandler PropertyChanged;
 

@@ -42,7 +42,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.id)
                 {
                     this.id = value;
-                    this.NotifyPropertyChanged("id");
+                    this.NotifyPropertyChanged("ID");
                 }
             }
         }
@@ -58,7 +58,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.datuhr)
                 {
                     this.datuhr = value;
-                    this.NotifyPropertyChanged("datuhr");
+                    this.NotifyPropertyChanged("Datuhr");
                 }
             }
         }
@@ -74,7 +74,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.datprev)
                 {
                     this.datprev = value;
-                    this.NotifyPropertyChanged("datprev");
+                    this.NotifyPropertyChanged("Datprev");
                 }
             }
         }
@@ -90,7 +90,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.evc)
                 {
                     this.evc = value;
-                    this.NotifyPropertyChanged("evc");
+                    this.NotifyPropertyChanged("EVC");
                 }
             }
         }
@@ -106,7 +106,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.varsym)
                 {
                     this.varsym = value;
-                    this.NotifyPropertyChanged("varsym");
+                    this.NotifyPropertyChanged("Varsym");
                 }
             }
         }
@@ -122,7 +122,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.ks)
                 {
                     this.ks = value;
-                    this.NotifyPropertyChanged("ks");
+                    this.NotifyPropertyChanged("KS");
                 }
             }
         }
@@ -140,7 +140,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.suma)
                 {
                     this.suma = value;
-                    this.NotifyPropertyChanged("suma");
+                    this.NotifyPropertyChanged("Suma");
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.ico)
                 {
                     this.ico = value;
-                    this.NotifyPropertyChanged("ico");
+                    this.NotifyPropertyChanged("ICO");
                 }
             }
         }
@@ -172,7 +172,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.podnik)
                 {
                     this.podnik = value;
-                    this.NotifyPropertyChanged("podnik");
+                    this.NotifyPropertyChanged("Podnik");
                 }
             }
         }
@@ -188,7 +188,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.popis)
                 {
                     this.popis = value;
-                    this.NotifyPropertyChanged("popis");
+                    this.NotifyPropertyChanged("Popis");
                 }
             }
         }
@@ -204,7 +204,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.prav)
                 {
                     this.prav = value;
-                    this.NotifyPropertyChanged("prav");
+                    this.NotifyPropertyChanged("Prav");
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.idpredp)
                 {
                     this.idpredp = value;
-                    this.NotifyPropertyChanged("idpredp");
+                    this.NotifyPropertyChanged("IDPredp");
                 }
             }
         }
@@ -236,7 +236,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.stav)
                 {
                     this.stav = value;
-                    this.NotifyPropertyChanged("stav");
+                    this.NotifyPropertyChanged("Stav");
                 }
             }
         }
@@ -252,7 +252,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.okruh)
                 {
                     this.okruh = value;
-                    this.NotifyPropertyChanged("okruh");
+                    this.NotifyPropertyChanged("Okruh");
                 }
             }
         }
@@ -268,7 +268,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.dd)
                 {
                     this.dd = value;
-                    this.NotifyPropertyChanged("dd");
+                    this.NotifyPropertyChanged("DD");
                 }
             }
         }
@@ -284,7 +284,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.druh)
                 {
                     this.druh = value;
-                    this.NotifyPropertyChanged("druh");
+                    this.NotifyPropertyChanged("Druh");
                 }
             }
         }
@@ -300,7 +300,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.rodcis)
                 {
                     this.rodcis = value;
-                    this.NotifyPropertyChanged("rodcis");
+                    this.NotifyPropertyChanged("Rodcis");
                 }
             }
         }
@@ -316,7 +316,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.idparuj)
                 {
                     this.idparuj = value;
-                    this.NotifyPropertyChanged("idparuj");
+                    this.NotifyPropertyChanged("IDParuj");
                 }
             }
         }
@@ -332,7 +332,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.rodcis1)
                 {
                     this.rodcis1 = value;
-                    this.NotifyPropertyChanged("rodcis1");
+                    this.NotifyPropertyChanged("Rodcis1");
                 }
             }
         }
@@ -348,7 +348,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.byty)
                 {
                     this.byty = value;
-                    this.NotifyPropertyChanged("byty");
+                    this.NotifyPropertyChanged("Byty");
                 }
             }
         }
@@ -364,7 +364,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.stavby)
                 {
                     this.stavby = value;
-                    this.NotifyPropertyChanged("stavby");
+                    this.NotifyPropertyChanged("Stavby");
                 }
             }
         }
@@ -380,7 +380,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.pozemky)
                 {
                     this.pozemky = value;
-                    this.NotifyPropertyChanged("pozemky");
+                    this.NotifyPropertyChanged("Pozemky");
                 }
             }
         }
@@ -396,7 +396,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.kspopl)
                 {
                     this.kspopl = value;
-                    this.NotifyPropertyChanged("kspopl");
+                    this.NotifyPropertyChanged("KSPopl");
                 }
             }
         }
@@ -412,7 +412,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.idbadc)
                 {
                     this.idbadc = value;
-                    this.NotifyPropertyChanged("idbadc");
+                    this.NotifyPropertyChanged("IDBADC");
                 }
             }
         }
@@ -428,7 +428,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.pes)
                 {
                     this.pes = value;
-                    this.NotifyPropertyChanged("pes");
+                    this.NotifyPropertyChanged("Pes");
                 }
             }
         }
@@ -444,7 +444,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.aup)
                 {
                     this.aup = value;
-                    this.NotifyPropertyChanged("aup");
+                    this.NotifyPropertyChanged("Aup");
                 }
             }
         }
@@ -460,7 +460,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.aun)
                 {
                     this.aun = value;
-                    this.NotifyPropertyChanged("aun");
+                    this.NotifyPropertyChanged("Aun");
                 }
             }
         }
@@ -476,7 +476,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != this.kspopl1)
                 {
                     this.kspopl1 = value;
-                    this.NotifyPropertyChanged("kspopl1");
+                    this.NotifyPropertyChanged("KSPopl1");
                 }
             }
         }
@@ -489,8 +489,8 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// The name raised is the lowercase field name, such as "id", not the property name, such
-        /// as "ID". Listeners must compare against these lowercase strings.
+        /// The name raised is the property name, such as "ID", so bindings listening by property
+        /// name see it.
         /// </summary>
         private void NotifyPropertyChanged(String propertyName)
         {
