@@ -465,7 +465,8 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 
             string query = string.Format(
 "SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); " +
-"INSERT INTO [{0}].[dbo].[{1}] VALUES (@tmst, @rodcis, @priezv, @meno, @titul, @ulica, @obec, @psc, @nazov, @statt, @telefon, @fax, @ulicap, @obecp, @pscp, @nazovp, @statp, @telefp, @faxp, @pen_ust, @ucet, @nskb, @pozn, @rc, @prav, @a_rok, @priezvisko, @ico, @priezv_bez_abc, @chkdp, @foico, @fofirma, @pravna_forma, @postav_k_po, @pov_rodcis, @id_mcasti, @datum_podania, @pom_ind, @chkdp2006, @dic, @ico_dph, @faktadresa, @idgovis, @idca, @rcmanzel, @chkztp, @datplatztp)", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+"INSERT INTO [{0}].[dbo].[{1}] VALUES (@tmst, @rodcis, @priezv, @meno, @titul, @ulica, @obec, @psc, @nazov, @statt, @telefon, @fax, @ulicap, @obecp, @pscp, @nazovp, @statp, @telefp, @faxp, @pen_ust, @ucet, @nskb, @pozn, @rc, @prav, @a_rok, @priezvisko, @ico, @priezv_bez_abc, @chkdp, @foico, @fofirma, @pravna_forma, @postav_k_po, @pov_rodcis, @id_mcasti, @datum_podania, @pom_ind, @chkdp2006, @dic, @ico_dph, @faktadresa, @idgovis, @idca, @rcmanzel, @chkztp, @datplatztp); " +
+"SELECT CAST(SCOPE_IDENTITY() AS INT) AS [id], @tmst AS [tmst]", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 
             using (SqlConnection sql = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
             using (SqlCommand cmd = new SqlCommand(query, sql))
