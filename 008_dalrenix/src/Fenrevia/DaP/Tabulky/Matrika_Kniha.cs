@@ -56,7 +56,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 				if (value != this.id)
 				{
 					this.id = value;
-					this.NotifyPropertyChanged("id");
+					this.NotifyPropertyChanged("ID");
 				}
 			}
 		}
@@ -74,7 +74,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 				if (value != this.tmst_insert)
 				{
 					this.tmst_insert = value;
-					this.NotifyPropertyChanged("tmst_insert");
+					this.NotifyPropertyChanged("Tmst_Insert");
 				}
 			}
 		}
@@ -92,7 +92,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 				if (value != this.tmst_update_last)
 				{
 					this.tmst_update_last = value;
-					this.NotifyPropertyChanged("tmst_update_last");
+					this.NotifyPropertyChanged("Tmst_Update_Last");
 				}
 			}
 		}
@@ -110,7 +110,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 				if (value != this.id_skupina)
 				{
 					this.id_skupina = value;
-					this.NotifyPropertyChanged("id_skupina");
+					this.NotifyPropertyChanged("ID_Skupina");
 				}
 			}
 		}
@@ -128,7 +128,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 				if (value != this.znacka)
 				{
 					this.znacka = value;
-					this.NotifyPropertyChanged("znacka");
+					this.NotifyPropertyChanged("Znacka");
 				}
 			}
 		}
@@ -172,8 +172,8 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 			SqlParameters @params = new SqlParameters();
 
 			@params.Add("id", SqlDbType.Int).Value = this.id;
-			@params.Add("tmst_insert", SqlDbType.DateTime).Value = this.tmst_insert;
-			@params.Add("tmst_update_last", SqlDbType.DateTime).Value = this.tmst_update_last;
+			@params.Add("tmst_insert", SqlDbType.DateTime).Value = this.tmst_insert == default(DateTime) ? (object) DBNull.Value : this.tmst_insert;
+			@params.Add("tmst_update_last", SqlDbType.DateTime).Value = this.tmst_update_last == default(DateTime) ? (object) DBNull.Value : this.tmst_update_last;
 			@params.Add("id_skupina", SqlDbType.Int).Value = this.ID_Skupina;
 			@params.Add("znacka", SqlDbType.VarChar).Value = this.znacka.ToValue();
 
@@ -228,6 +228,9 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 			{
 				SqlParameters @params = GetSqlParameters();
 				cmd.Parameters.AddRange(@params.ToArray());
+
+				cmd.Parameters["tmst_insert"].Direction = ParameterDirection.InputOutput;
+				cmd.Parameters["tmst_update_last"].Direction = ParameterDirection.InputOutput;
 
 				conn.Open();
 				Konzola.WriteLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Kniha.Insert()", "Zápis záznamu do tabuľky {0}", table_name);
@@ -339,6 +342,8 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 			{
 				SqlParameters @params = GetSqlParameters();
 				cmd.Parameters.AddRange(@params.ToArray());
+
+				cmd.Parameters["tmst_update_last"].Direction = ParameterDirection.InputOutput;
 
 				conn.Open();
 				Konzola.WriteLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Kniha.Update()", "Zmena záznamu v tabuľke {0}: ID {1}", table_name, this.id);

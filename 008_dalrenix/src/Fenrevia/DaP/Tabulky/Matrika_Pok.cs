@@ -846,6 +846,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 //Ziskame parametre
                 Sql.SqlParameters sqlParameters = GetSqlParameters();
                 objComm.Parameters.AddRange(sqlParameters.ToArray());
+                objComm.Parameters["tmst_update_last"].Direction = ParameterDirection.InputOutput;
 
                 //Otvorime connection
                 objConn.Open();

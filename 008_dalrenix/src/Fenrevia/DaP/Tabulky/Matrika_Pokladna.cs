@@ -200,6 +200,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 				{
 					SqlParameters p = GetSqlParameters();
 					cmd.Parameters.AddRange(p.ToArray());
+					cmd.Parameters["tmst_update_last"].Direction = ParameterDirection.InputOutput;
 					MyConnection.Open();
 					Konzola.WriteLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pokladna.Update()", "Zmena záznamu v tabuľke {0}: ID {1}", new object[] { table_name, id });
 					if (cmd.ExecuteNonQuery() == 0)

@@ -236,6 +236,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
             {
                 SqlParameters par = GetSqlParameters();
                 cmd.Parameters.AddRange(par.ToArray());
+                cmd.Parameters["tmst_update_last"].Direction = ParameterDirection.InputOutput;
 
                 conn.Open();
                 Konzola.WriteLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Skupina.Update()", "Zmena záznamu v tabuľke {0}: ID {1}", table_name, id);
