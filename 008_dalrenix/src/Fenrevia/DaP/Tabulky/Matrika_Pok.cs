@@ -593,6 +593,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                             Tmst_Insert = (DateTime)objRdr["tmst_insert"],
                             Tmst_Update_Last = (DateTime)objRdr["tmst_update_last"],
                             Cislo_Dokladu = (Int32)objRdr["cislo_dokladu"],
+                            Cislo_Dokladu_Uct = (Int32)objRdr["cislo_dokladu_uct"],
                             Cislo_Dokladu_Od = (Int32)objRdr["cislo_dokladu_od"],
                             Cislo_Dokladu_Do = (Int32)objRdr["cislo_dokladu_do"],
                             Rok = (Int32)objRdr["rok"]
@@ -601,6 +602,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                         matrika_Pok.ID_Pokladna = (Int32)objRdr["id_pokladna"];
                         matrika_Pok.ID_Kniha = (Int32)objRdr["id_kniha"];
                         matrika_Pok.ID_Adresar = (Int32)objRdr["id_adresar"];
+                        matrika_Pok.ID_Prijal = (Int32)objRdr["id_prijal"];
                         matrika_Pok.ID_AUser_Prijal = objRdr["id_auser_prijal"].ToString().Trim();
                         matrika_Pok.ID_Skupina = (int)objRdr["id_skupina"];
                         matrika_Pok.Davka = (int)objRdr["davka"];
