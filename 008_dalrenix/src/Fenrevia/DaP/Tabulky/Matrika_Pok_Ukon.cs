@@ -30,19 +30,19 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 		public static string db_group { get { return "Matrika"; } }
 
 		// Vlastne properties
-		public int ID { get { return id; } set { if (value != id) { id = value; this.NotifyPropertyChanged("id"); } } }
-		public DateTime Tmst_Insert { get { return tmst_insert; } set { if (value != tmst_insert) { tmst_insert = value; this.NotifyPropertyChanged("tmst_insert"); } } }
-		public DateTime Tmst_Update_Last { get { return tmst_update_last; } set { if (value != tmst_update_last) { tmst_update_last = value; this.NotifyPropertyChanged("tmst_update_last"); } } }
-		public int ID_Matrika_Pok { get { return id_matrika_pok; } set { if (value != id_matrika_pok) { id_matrika_pok = value; this.NotifyPropertyChanged("id_matrika_pok"); } } }
-		public int ID_Ukon { get { return id_ukon; } set { if (value != id_ukon) { id_ukon = value; this.NotifyPropertyChanged("id_ukon"); } } }
-		public string Ukon { get { return ukon; } set { if (value != ukon) { ukon = value; this.NotifyPropertyChanged("ukon"); } } }
-		public int Poc_Ukonov { get { return poc_ukonov; } set { if (value != poc_ukonov) { poc_ukonov = value; this.NotifyPropertyChanged("poc_ukonov"); } } }
-		public decimal Sadzba { get { return sadzba; } set { if (value != sadzba) { sadzba = value; this.NotifyPropertyChanged("sadzba"); } } }
-		public bool M_Sadzba { get { return m_sadzba; } set { if (value != m_sadzba) { m_sadzba = value; this.NotifyPropertyChanged("m_sadzba"); } } }
-		public decimal Suma { get { return suma; } set { if (value != suma) { suma = value; this.NotifyPropertyChanged("suma"); } } }
+		public int ID { get { return id; } set { if (value != id) { id = value; this.NotifyPropertyChanged("ID"); } } }
+		public DateTime Tmst_Insert { get { return tmst_insert; } set { if (value != tmst_insert) { tmst_insert = value; this.NotifyPropertyChanged("Tmst_Insert"); } } }
+		public DateTime Tmst_Update_Last { get { return tmst_update_last; } set { if (value != tmst_update_last) { tmst_update_last = value; this.NotifyPropertyChanged("Tmst_Update_Last"); } } }
+		public int ID_Matrika_Pok { get { return id_matrika_pok; } set { if (value != id_matrika_pok) { id_matrika_pok = value; this.NotifyPropertyChanged("ID_Matrika_Pok"); } } }
+		public int ID_Ukon { get { return id_ukon; } set { if (value != id_ukon) { id_ukon = value; this.NotifyPropertyChanged("ID_Ukon"); } } }
+		public string Ukon { get { return ukon; } set { if (value != ukon) { ukon = value; this.NotifyPropertyChanged("Ukon"); } } }
+		public int Poc_Ukonov { get { return poc_ukonov; } set { if (value != poc_ukonov) { poc_ukonov = value; this.NotifyPropertyChanged("Poc_Ukonov"); } } }
+		public decimal Sadzba { get { return sadzba; } set { if (value != sadzba) { sadzba = value; this.NotifyPropertyChanged("Sadzba"); } } }
+		public bool M_Sadzba { get { return m_sadzba; } set { if (value != m_sadzba) { m_sadzba = value; this.NotifyPropertyChanged("M_Sadzba"); } } }
+		public decimal Suma { get { return suma; } set { if (value != suma) { suma = value; this.NotifyPropertyChanged("Suma"); } } }
 
-		public bool Changed { get { return changed; } set { if (value != changed) { changed = value; this.NotifyPropertyChanged("changed"); } } }
-		public bool Deleted { get { return deleted; } set { if (value != deleted) { deleted = value; this.NotifyPropertyChanged("deleted"); } } }
+		public bool Changed { get { return changed; } set { if (value != changed) { changed = value; this.NotifyPropertyChanged("Changed"); } } }
+		public bool Deleted { get { return deleted; } set { if (value != deleted) { deleted = value; this.NotifyPropertyChanged("Deleted"); } } }
 		public event PropertyChangedEventHandler PropertyChanged;
 
 		private void NotifyPropertyChanged(String propertyName)
@@ -133,6 +133,10 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 					SqlParameters p = GetSqlParameters();
 					cmd.Parameters.AddRange(p.ToArray());
 					MyConnection.Open();
+					cmd.Parameters["tmst_insert"].Direction = ParameterDirection.InputOutput;
+					cmd.Parameters["tmst_insert"].Value = DBNull.Value;
+					cmd.Parameters["tmst_update_last"].Direction = ParameterDirection.InputOutput;
+					cmd.Parameters["tmst_update_last"].Value = DBNull.Value;
 					Konzola.WriteLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pok_Ukon.Insert()", "Zápis záznamu do tabuľky {0}", new object[] { table_name });
 					if (cmd.ExecuteNonQuery() == 0) throw new Exception(string.Format("Chyba pri zápise do tabuľky {0}.", table_name));
 					Tmst_Insert = (DateTime)cmd.Parameters["tmst_insert"].Value;
