@@ -539,6 +539,10 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 //Ziskame parametre
                 Sql.SqlParameters sqlParameters = GetSqlParameters();
                 objComm.Parameters.AddRange(sqlParameters.ToArray());
+                objComm.Parameters["tmst_insert"].Value = DBNull.Value;
+                objComm.Parameters["tmst_insert"].Direction = ParameterDirection.InputOutput;
+                objComm.Parameters["tmst_update_last"].Value = DBNull.Value;
+                objComm.Parameters["tmst_update_last"].Direction = ParameterDirection.InputOutput;
 
                 //Otvorime connection
                 objConn.Open();

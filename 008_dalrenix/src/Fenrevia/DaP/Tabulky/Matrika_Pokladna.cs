@@ -95,6 +95,10 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 				{
 					SqlParameters p = GetSqlParameters();
 					cmd.Parameters.AddRange(p.ToArray());
+					cmd.Parameters["tmst_insert"].Value = DBNull.Value;
+					cmd.Parameters["tmst_insert"].Direction = ParameterDirection.InputOutput;
+					cmd.Parameters["tmst_update_last"].Value = DBNull.Value;
+					cmd.Parameters["tmst_update_last"].Direction = ParameterDirection.InputOutput;
 					MyConnection.Open();
 					Konzola.WriteLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pokladna.Insert()", "Zápis záznamu do tabuľky {0}", new object[] { table_name });
 					ID = (int)(decimal)cmd.ExecuteScalar();
