@@ -69,7 +69,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != id)
                 {
                     id = value;
-                    NotifyPropertyChanged("id");
+                    NotifyPropertyChanged("ID");
                 }
             }
         }
@@ -85,7 +85,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != tmst_insert)
                 {
                     tmst_insert = value;
-                    NotifyPropertyChanged("tmst_insert");
+                    NotifyPropertyChanged("Tmst_Insert");
                 }
             }
         }
@@ -101,7 +101,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != tmst_update_last)
                 {
                     tmst_update_last = value;
-                    NotifyPropertyChanged("tmst_update_last");
+                    NotifyPropertyChanged("Tmst_Update_Last");
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != cislo_dokladu)
                 {
                     cislo_dokladu = value;
-                    NotifyPropertyChanged("cislo_dokladu");
+                    NotifyPropertyChanged("Cislo_Dokladu");
                 }
             }
         }
@@ -133,7 +133,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != cislo_dokladu_uct)
                 {
                     cislo_dokladu_uct = value;
-                    NotifyPropertyChanged("cislo_dokladu_uct");
+                    NotifyPropertyChanged("Cislo_Dokladu_Uct");
                 }
             }
         }
@@ -149,7 +149,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != cislo_dokladu_od)
                 {
                     cislo_dokladu_od = value;
-                    NotifyPropertyChanged("cislo_dokladu_od");
+                    NotifyPropertyChanged("Cislo_Dokladu_Od");
                 }
             }
         }
@@ -165,7 +165,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != cislo_dokladu_do)
                 {
                     cislo_dokladu_do = value;
-                    NotifyPropertyChanged("cislo_dokladu_do");
+                    NotifyPropertyChanged("Cislo_Dokladu_Do");
                 }
             }
         }
@@ -181,7 +181,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != rok)
                 {
                     rok = value;
-                    NotifyPropertyChanged("rok");
+                    NotifyPropertyChanged("Rok");
                 }
             }
         }
@@ -197,7 +197,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != datum)
                 {
                     datum = value;
-                    NotifyPropertyChanged("datum");
+                    NotifyPropertyChanged("Datum");
                 }
             }
         }
@@ -213,7 +213,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != id_pokladna)
                 {
                     id_pokladna = value;
-                    NotifyPropertyChanged("id_pokladna");
+                    NotifyPropertyChanged("ID_Pokladna");
                 }
             }
         }
@@ -229,7 +229,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != pokladna)
                 {
                     pokladna = value;
-                    NotifyPropertyChanged("pokladna");
+                    NotifyPropertyChanged("Pokladna");
                 }
             }
         }
@@ -245,7 +245,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != id_kniha)
                 {
                     id_kniha = value;
-                    NotifyPropertyChanged("id_kniha");
+                    NotifyPropertyChanged("ID_Kniha");
                 }
             }
         }
@@ -261,7 +261,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != kniha)
                 {
                     kniha = value;
-                    NotifyPropertyChanged("kniha");
+                    NotifyPropertyChanged("Kniha");
                 }
             }
         }
@@ -277,7 +277,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != id_adresar)
                 {
                     id_adresar = value;
-                    NotifyPropertyChanged("id_adresar");
+                    NotifyPropertyChanged("ID_Adresar");
                 }
             }
         }
@@ -293,7 +293,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != adresar_ident)
                 {
                     adresar_ident = value;
-                    NotifyPropertyChanged("adresar_ident");
+                    NotifyPropertyChanged("Adresar_Ident");
                 }
             }
         }
@@ -309,7 +309,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != prijate_od)
                 {
                     prijate_od = value;
-                    NotifyPropertyChanged("prijate_od");
+                    NotifyPropertyChanged("Prijate_Od");
                 }
             }
         }
@@ -325,7 +325,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != id_prijal)
                 {
                     id_prijal = value;
-                    NotifyPropertyChanged("id_prijal");
+                    NotifyPropertyChanged("ID_Prijal");
                 }
             }
         }
@@ -341,7 +341,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != id_auser_prijal)
                 {
                     id_auser_prijal = value;
-                    NotifyPropertyChanged("id_auser_prijal");
+                    NotifyPropertyChanged("ID_AUser_Prijal");
                 }
             }
         }
@@ -357,7 +357,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != prijal)
                 {
                     prijal = value;
-                    NotifyPropertyChanged("prijal");
+                    NotifyPropertyChanged("Prijal");
                 }
             }
         }
@@ -373,7 +373,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != id_skupina)
                 {
                     id_skupina = value;
-                    NotifyPropertyChanged("id_skupina");
+                    NotifyPropertyChanged("ID_Skupina");
                 }
             }
         }
@@ -389,7 +389,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != davka)
                 {
                     davka = value;
-                    NotifyPropertyChanged("davka");
+                    NotifyPropertyChanged("Davka");
                 }
             }
         }
@@ -405,7 +405,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != poznamka)
                 {
                     poznamka = value;
-                    NotifyPropertyChanged("poznamka");
+                    NotifyPropertyChanged("Poznamka");
                 }
             }
         }
@@ -421,7 +421,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != suma)
                 {
                     suma = value;
-                    NotifyPropertyChanged("suma");
+                    NotifyPropertyChanged("Suma");
                 }
             }
         }

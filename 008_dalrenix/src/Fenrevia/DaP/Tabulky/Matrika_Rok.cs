@@ -31,7 +31,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != id)
                 {
                     id = value;
-                    NotifyPropertyChanged("id");
+                    NotifyPropertyChanged("ID");
                 }
             }
         }
@@ -44,7 +44,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != rok)
                 {
                     rok = value;
-                    NotifyPropertyChanged("rok");
+                    NotifyPropertyChanged("Rok");
                 }
             }
         }

@@ -32,7 +32,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != id)
                 {
                     id = value;
-                    NotifyPropertyChanged("id");
+                    NotifyPropertyChanged("ID");
                 }
             }
         }
@@ -45,7 +45,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != tmst_insert)
                 {
                     tmst_insert = value;
-                    NotifyPropertyChanged("tmst_insert");
+                    NotifyPropertyChanged("Tmst_Insert");
                 }
             }
         }
@@ -58,7 +58,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != tmst_update_last)
                 {
                     tmst_update_last = value;
-                    NotifyPropertyChanged("tmst_update_last");
+                    NotifyPropertyChanged("Tmst_Update_Last");
                 }
             }
         }
@@ -71,7 +71,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != popis)
                 {
                     popis = value;
-                    NotifyPropertyChanged("popis");
+                    NotifyPropertyChanged("Popis");
                 }
             }
         }
@@ -151,6 +151,10 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
             {
                 SqlParameters par = GetSqlParameters();
                 cmd.Parameters.AddRange(par.ToArray());
+                cmd.Parameters["tmst_insert"].Direction = ParameterDirection.InputOutput;
+                cmd.Parameters["tmst_insert"].Value = DBNull.Value;
+                cmd.Parameters["tmst_update_last"].Direction = ParameterDirection.InputOutput;
+                cmd.Parameters["tmst_update_last"].Value = DBNull.Value;
 
                 conn.Open();
                 Konzola.WriteLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Skupina.Insert()", "Zápis záznamu do tabuľky {0}", table_name);
@@ -184,7 +188,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                         t.ID = (int)dr["id"];
                         t.Tmst_Insert = (DateTime)dr["tmst_insert"];
                         t.Tmst_Update_Last = (DateTime)dr["tmst_update_last"];
-                        t.Popis = (string)dr["popis"];
+                        t.Popis = dr["popis"] as string;
                         Konzola.WriteEndLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Skupina.Select(int)");
                         return t;
                     }

@@ -32,7 +32,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != id)
                 {
                     id = value;
-                    NotifyPropertyChanged("id");
+                    NotifyPropertyChanged("ID");
                 }
             }
         }
@@ -45,7 +45,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != popis)
                 {
                     popis = value;
-                    NotifyPropertyChanged("popis");
+                    NotifyPropertyChanged("Popis");
                 }
             }
         }
@@ -58,7 +58,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if(value != sadzba)
                 {
                     sadzba = value;
-                    NotifyPropertyChanged("sadzba");
+                    NotifyPropertyChanged("Sadzba");
                 }
             }
         }
@@ -70,7 +70,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                 if (value != vyradeny)
                 {
                     vyradeny = value;
-                    NotifyPropertyChanged("vyradeny");
+                    NotifyPropertyChanged("Vyradeny");
                 }
             }
         }
@@ -142,7 +142,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                     {
                         Matrika_Ukon t = new Matrika_Ukon();
                         t.ID = (int)dr["id"];
-                        t.Popis = (string)dr["popis"];
+                        t.Popis = dr["popis"] as string;
                         t.Sadzba = (decimal)dr["sadzba"];
                         t.Vyradeny = (bool)dr["vyradeny"];
                         Konzola.WriteEndLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Ukon.Select(int)");

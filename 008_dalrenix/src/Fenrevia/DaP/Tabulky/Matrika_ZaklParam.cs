@@ -128,7 +128,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky {
                             x.Tmst_Update_Last = (DateTime)Result["tmst_update_last"];
                             x.Kod = (string)Result["kod"];
                             x.Hodnota = (string)Result["hodnota"];
-                            x.Popis = (string)Result["popis"];
+                            x.Popis = Result["popis"] as string;
                             Konzola.WriteEndLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_ZaklParam.Select(int)");
                             return x;
                         }
@@ -154,7 +154,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky {
                                 Tmst_Update_Last = (DateTime)Result["tmst_update_last"],
                                 Kod = (string)Result["kod"],
                                 Hodnota = (string)Result["hodnota"],
-                                Popis = (string)Result["popis"]
+                                Popis = Result["popis"] as string
                             });
                         }
                         Konzola.WriteEndLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_ZaklParam.SelectAll_Collection()");
