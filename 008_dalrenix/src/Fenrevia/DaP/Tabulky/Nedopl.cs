@@ -112,7 +112,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky {
 
         internal void Insert() {
             Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Nedopl.Insert()");
-            string sql = string.Format("SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); SET @rodcis1 = (SELECT isnull(max([rodcis1]),-1) + 1 from [{0}].[dbo].[{1}] where [rodcis] = @rodcis); INSERT INTO [{0}].[dbo].[{1}] VALUES (@tmst, @rodcis, @priezv, @ks, @prav, @nedopl, @rok, @popis, @a_rok, @priezvisko, @zvysok, @rodcis1, @povnedopl, @ulava, @datvyrub, @preplatok, @uhrady, @rodcis2, @datstorno, @pov_rodcis, @id_mcasti, @dovod, @doklad, @typ, @druh, @byty, @stavby, @pozemky, @pozn, @pes, @aup, @aun, @datpar, @sumaexekucie)", Sql.PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+            string sql = string.Format("SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); SET @rodcis1 = (SELECT isnull(max([rodcis1]),-1) + 1 from [{0}].[dbo].[{1}] where [rodcis] = @rodcis); INSERT INTO [{0}].[dbo].[{1}] VALUES (@tmst, @rodcis, @priezv, @ks, @prav, @nedopl, @rok, @popis, @a_rok, @priezvisko, @zvysok, @rodcis1, @povnedopl, @ulava, @datvyrub, @preplatok, @uhrady, @rodcis2, @datstorno, @pov_rodcis, @id_mcasti, @dovod, @doklad, @typ, @druh, @byty, @stavby, @pozemky, @pozn, @pes, @aup, @aun, @datpar, @sumaexekucie); SELECT @tmst AS [tmst]", Sql.PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
             using (SqlConnection conn = new SqlConnection(Sql.PrihlasovacieUdaje.ConnectionString)) {
                 using (SqlCommand cmd = new SqlCommand(sql, conn)) {
                     Sql.SqlParameters sqlp = GetSqlParameters();
