@@ -174,9 +174,10 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
             Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Odpady.Insert()");
             // The key is the server's current time rendered in style 113 (day mon year
             // hh:mi:ss:mmm) and truncated to 24 characters, so it only differs between rows down
-            // to the milliseconds it keeps; two inserts into the same yearly table within that
-            // resolution produce the same tmst.
-            StringBuilder pCmdText = new StringBuilder("SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); ");
+            // to the milliseconds it keeps; while that value is already taken in the yearly table
+            // it is generated again, inside a transaction that holds the key range.
+            StringBuilder pCmdText = new StringBuilder("SET XACT_ABORT ON; BEGIN TRANSACTION; SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); ");
+            pCmdText.AppendFormat("WHILE EXISTS (SELECT 1 FROM [{0}].[dbo].[{1}] WITH (UPDLOCK, HOLDLOCK) WHERE [tmst] = @tmst) SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); ", PrihlasovacieUdaje.Databazy.Vrat(Odpady.db_group), Odpady.table_name + year);
             // The table name uses the year field set by the constructor; with the parameterless
             // constructor year is empty and the statement targets a table named only "Odpady".
             pCmdText.AppendFormat("INSERT INTO [{0}].[dbo].[{1}] ", PrihlasovacieUdaje.Databazy.Vrat(Odpady.db_group), Odpady.table_name + year);
@@ -187,7 +188,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
             // Selecting the row back by @tmst returns the generated key as a result set; without
             // this SELECT the reader would have no row and tmst would keep whatever value it had
             // before the call.
-            pCmdText.AppendFormat("SELECT [tmst] FROM [{0}].[dbo].[{1}] where [tmst] = @tmst;", PrihlasovacieUdaje.Databazy.Vrat(Odpady.db_group), Odpady.table_name + year);
+            pCmdText.AppendFormat("COMMIT TRANSACTION; SELECT [tmst] FROM [{0}].[dbo].[{1}] where [tmst] = @tmst;", PrihlasovacieUdaje.Databazy.Vrat(Odpady.db_group), Odpady.table_name + year);
 
             using (System.Data.SqlClient.SqlConnection pCon = new System.Data.SqlClient.SqlConnection(dalrenix.Fenrevia.Sql.PrihlasovacieUdaje.ConnectionString))
             {
