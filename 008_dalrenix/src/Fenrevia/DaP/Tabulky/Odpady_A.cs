@@ -176,10 +176,10 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
         public void Insert()
         {
             Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Odpady_A.Insert()");
-            // As in Odpady, the key is the server time in style 113 cut to 24 characters, so two
-            // inserts into the same yearly table within its millisecond resolution end up with the
-            // same tmst and cannot be told apart by Delete.
-            StringBuilder pCmdText = new StringBuilder("SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); ");
+            // As in Odpady, the key is the server time in style 113 cut to 24 characters; while that
+            // value is already present in the yearly table, the server time is read again.
+            StringBuilder pCmdText = new StringBuilder("BEGIN TRAN; SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); ");
+            pCmdText.AppendFormat("WHILE EXISTS (SELECT 1 FROM [{0}].[dbo].[{1}] WITH (UPDLOCK, HOLDLOCK) WHERE [tmst] = @tmst) SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); ", PrihlasovacieUdaje.Databazy.Vrat(Odpady_A.db_group), Odpady_A.table_name + year);
             // With the parameterless constructor year is empty and the target is the table named
             // "Odpady" without a year.
             pCmdText.AppendFormat("INSERT INTO [{0}].[dbo].[{1}] ", PrihlasovacieUdaje.Databazy.Vrat(Odpady_A.db_group), Odpady_A.table_name + year);
@@ -187,6 +187,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
             // order, which differs from the Odpady variant (poceta and pocetb replace pocetdni,
             // and the household and fee fields replace meno1 to meno5).
             pCmdText.Append("VALUES (@tmst, @rodcis, @priezv, @ks, @prav, @rodcis1, @a_rok, @ulica, @pocet, @typ_odpad, @sadzba, @p_dan, @uhrp_dan, @zvysp_dan, @pokuty, @uhrpok, @zvyspok, @spolu, @priezvisko, @pozn, @datvyst, @lozkokap, @mnozstvo, @od1, @do1, @povpopl, @ulava, @datstorno, @sadzba1, @poceta, @pocetb, @druhnadoby, @korekcia, @stolicky, @poplnadoba, @poplatok, @popluloz, @druh, @supcis, @cbytu);");
+            pCmdText.Append("COMMIT TRAN; ");
             // Reading the row back by @tmst is the only way the generated key reaches this object;
             // removing this SELECT leaves the reader empty and tmst unchanged.
             pCmdText.AppendFormat("SELECT [tmst] FROM [{0}].[dbo].[{1}] where [tmst] = @tmst;", PrihlasovacieUdaje.Databazy.Vrat(Odpady_A.db_group), Odpady_A.table_name + year);
