@@ -186,9 +186,8 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
             sql_pars.Add("r14", SqlDbType.Decimal).Value = r14;
             sql_pars.Add("r15", SqlDbType.Decimal).Value = r15;
             sql_pars.Add("r16", SqlDbType.Decimal).Value = r16;
-            // r17 is a decimal property but is sent as Int, so any fractional part depends on the
-            // parameter conversion rather than the column.
-            sql_pars.Add("r17", SqlDbType.Int).Value = r17;
+            // r17 is a decimal property and is sent as Decimal, like the other r columns.
+            sql_pars.Add("r17", SqlDbType.Decimal).Value = r17;
             sql_pars.Add("r18", SqlDbType.Decimal).Value = r18;
             sql_pars.Add("r19", SqlDbType.Decimal).Value = r19;
             sql_pars.Add("r20", SqlDbType.Decimal).Value = r20;
