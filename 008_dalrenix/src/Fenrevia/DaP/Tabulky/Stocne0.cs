@@ -245,7 +245,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 						using (SqlCommand cm = new SqlCommand(sql, cn))
 						{
 								cn.Open();
-								using (SqlDataReader reader = cm.ExecuteReader(CommandBehavior.SingleRow))
+								using (SqlDataReader reader = cm.ExecuteReader())
 								{
 										Konzola.WriteLine($@"{Tabulky.Stocne.Namespace}.Select(int, string)", "Výber záznamov z tabuľky {0}{1}", table_name, year);
 										ObservableCollection<Stocne0> tbl = new ObservableCollection<Stocne0>();
