@@ -251,7 +251,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 										ObservableCollection<Stocne0> tbl = new ObservableCollection<Stocne0>();
 										while (reader.Read())
 										{
-												Stocne0 obj = new Stocne0()
+												Stocne0 obj = new Stocne0(year)
 												{
 														tmst = reader["tmst"].ToString().Trim(),
 														rodcis = (int)reader["rodcis"],

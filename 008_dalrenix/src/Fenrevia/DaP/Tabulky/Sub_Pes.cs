@@ -241,10 +241,9 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                     Konzola.WriteLine("dalrenix.Fenrevia.DaP.Tabulky.Sub_Pes.Select(string, SqlConnection, string)", "Výber záznamu z tabuľky {1}: {0}", id, table_name + p_year);
                     while (sqlDataReader.Read())
                     {
-                        // The parameterless constructor leaves year empty, so the returned object
-                        // does not carry p_year. Its Insert and Update use the table name without
-                        // a year suffix unless year is set.
-                        Sub_Pes tmp = new Sub_Pes();
+                        // The returned object carries p_year, so its Insert and Update use the
+                        // same per-year table it was read from.
+                        Sub_Pes tmp = new Sub_Pes(p_year);
 
                         // These direct casts need non-null values of the exact CLR type. A NULL or
                         // differently typed column throws InvalidCastException.

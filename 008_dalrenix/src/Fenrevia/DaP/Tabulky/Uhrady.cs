@@ -683,7 +683,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                         {
                             // Fields are set directly rather than through the properties, so
                             // loading raises no PropertyChanged events and leaves changed false.
-                            r_record = new Uhrady();
+                            r_record = new Uhrady(p_year);
 
                             // ToString on a DBNull gives an empty string, so NULL text columns
                             // load as "" rather than null. Trim strips the padding that
