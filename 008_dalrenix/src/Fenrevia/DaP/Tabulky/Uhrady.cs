@@ -814,7 +814,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
             // The parameter @id is used both in SET and in WHERE, so the key column is rewritten
             // with its own value. The row is found by the current ID, and ID cannot be changed
             // through this method.
-            String r_query = String.Format(@"UPDATE [{0}].[dbo].[{1}] SET [id] = @id, [datuhr] = @datuhr, [datprev] = @datprev, [evc] = @evc, [varsym] = @varsym, [ks] = @ks, [suma] = @suma, [ico] = @ico, [podnik] = @podnik, [popis] = @popis, [prav] = @prav, [idpredp] = @idpredp, [stav] = @stav, [okruh] = @okruh, [dd] = @dd, [druh] = @druh, [rodcis] = @rodcis, [idparuj] = @idparuj, [rodcis1] = @rodcis1, [byty] = @byty, [stavby] = @stavby, [pozemky] = @pozemky, [kspopl] = @kspopl, [idbadc] = @idbadc, [pes] = @pes, [aup] = @aup, [aun] = @aun, [kspopl1] = @kspopl1 WHERE [id] = @id", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+            String r_query = String.Format(@"UPDATE [{0}].[dbo].[{1}] SET [id] = @id, [datuhr] = @datuhr, [datprev] = @datprev, [evc] = @evc, [varsym] = @varsym, [ks] = @ks, [suma] = @suma, [ico] = @ico, [podnik] = @podnik, [popis] = @popis, [prav] = @prav, [idpredp] = @idpredp, [stav] = @stav, [okruh] = @okruh, [dd] = @dd, [druh] = @druh, [rodcis] = @rodcis, [idparuj] = @idparuj, [rodcis1] = @rodcis1, [byty] = @byty, [stavby] = @stavby, [pozemky] = @pozemky, [kspopl] = @kspopl, [idbadc] = @idbadc, [pes] = @pes, [aup] = @aup, [aun] = @aun, [kspopl1] = @kspopl1 WHERE [id] = @id", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name + year);
             using (SqlConnection r_connection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
             {
                 using (SqlCommand r_cmd = new SqlCommand(r_query, r_connection))
