@@ -521,7 +521,7 @@ namespace dalrenix.Fenrevia.Dms
                     int countID = 0;
                     if (!int.TryParse(dms_Metadata.CESTA_FS, out countID))
                         throw new Exception(string.Format("Súbor ID DMS_METADATA: {0} nemá nastavené správne ID súboru: {1}", dms_Metadata.ID, dms_Metadata.CESTA_FS));
-                    Dms_Subory dms_file = Dms_Subory.Select(Convert.ToInt32(dms_Metadata.CESTA_FS));
+                    Dms_Subory dms_file = Dms_Subory.Select(Convert.ToInt32(dms_Metadata.CESTA_FS), dms_Metadata_Ext != null ? dms_Metadata_Ext.DbDmsSuffix : "");
                     file.FileName = dms_Metadata.SUBOR_FS;
                     file.Data = dms_file.DATA;
                     if(dms_Metadata_Ext != null)
@@ -728,16 +728,18 @@ namespace dalrenix.Fenrevia.Dms
 
                             Konzola.WriteLine("dalrenix.Fenrevia.Dms.Dms.ZapisSubor(DMSFile subor)", "Zápis súboru: {0}", pathDMS);
                             // An existing file with the same name is left untouched. The new
-                            // metadata row then points at that older file, and the bytes are not
-                            // written. The file write is not part of the database transaction.
-                            if(!File.Exists(pathDMS))
+                            // file is stored under a unique name, which SUBOR_FS then records.
+                            // The file write is not part of the database transaction.
+                            if(File.Exists(pathDMS))
                             {
-                                using(FileStream filestream = new FileStream(pathDMS, FileMode.CreateNew, FileAccess.Write))
+                                subor.metadata.SUBOR_FS = string.Format("{0}_{1}{2}", Path.GetFileNameWithoutExtension(subor.metadata.SUBOR_FS), Guid.NewGuid().ToString("N"), Path.GetExtension(subor.metadata.SUBOR_FS));
+                                pathDMS = KombinujCestuVPriecinku(subor.metadata.CESTA_FS, subor.metadata.SUBOR_FS);
+                            }
+                            using(FileStream filestream = new FileStream(pathDMS, FileMode.CreateNew, FileAccess.Write))
+                            {
+                                using(var writer = new BinaryWriter(filestream))
                                 {
-                                    using(var writer = new BinaryWriter(filestream))
-                                    {
-                                        writer.Write(subor.Data);
-                                    }
+                                    writer.Write(subor.Data);
                                 }
                             }
 
@@ -1157,14 +1159,16 @@ namespace dalrenix.Fenrevia.Dms
                             dms_Metadata.CESTA_FS = pathDMS;
                             pathDMS = KombinujCestuVPriecinku(pathDMS, fileName);
                             Konzola.WriteLine("dalrenix.Fenrevia.Dms.Dms.ZapisSuborSMetadata(Dms_Metadata dms_Metadata, string fileName, byte[] data, string id_podanie, string id_priloha, string p_dms_sql)", "Zápis súboru: {0}", pathDMS);
-                            if(!File.Exists(pathDMS))
+                            if(File.Exists(pathDMS))
                             {
-                                using(FileStream filestream = new FileStream(pathDMS, FileMode.CreateNew, FileAccess.Write))
+                                fileName = string.Format("{0}_{1}{2}", Path.GetFileNameWithoutExtension(fileName), Guid.NewGuid().ToString("N"), Path.GetExtension(fileName));
+                                pathDMS = KombinujCestuVPriecinku(dms_Metadata.CESTA_FS, fileName);
+                            }
+                            using(FileStream filestream = new FileStream(pathDMS, FileMode.CreateNew, FileAccess.Write))
+                            {
+                                using(var writer = new BinaryWriter(filestream))
                                 {
-                                    using(var writer = new BinaryWriter(filestream))
-                                    {
-                                        writer.Write(data);
-                                    }
+                                    writer.Write(data);
                                 }
                             }
                         }
@@ -1288,14 +1292,16 @@ namespace dalrenix.Fenrevia.Dms
                             dms_Metadata.CESTA_FS = pathDMS;
                             pathDMS = KombinujCestuVPriecinku(pathDMS, dms_Metadata.SUBOR_FS);
                             Konzola.WriteLine("dalrenix.Fenrevia.Dms.Dms.ZapisSuborSMetadataSExt(Dms_Metadata dms_Metadata, Dms_Metadata_Ext dms_Metadata_Ext, byte[] data, string p_dms_sql)", "Zápis súboru: {0}", pathDMS);
-                            if(!File.Exists(pathDMS))
+                            if(File.Exists(pathDMS))
                             {
-                                using(FileStream filestream = new FileStream(pathDMS, FileMode.CreateNew, FileAccess.Write))
+                                dms_Metadata.SUBOR_FS = string.Format("{0}_{1}{2}", Path.GetFileNameWithoutExtension(dms_Metadata.SUBOR_FS), Guid.NewGuid().ToString("N"), Path.GetExtension(dms_Metadata.SUBOR_FS));
+                                pathDMS = KombinujCestuVPriecinku(dms_Metadata.CESTA_FS, dms_Metadata.SUBOR_FS);
+                            }
+                            using(FileStream filestream = new FileStream(pathDMS, FileMode.CreateNew, FileAccess.Write))
+                            {
+                                using(var writer = new BinaryWriter(filestream))
                                 {
-                                    using(var writer = new BinaryWriter(filestream))
-                                    {
-                                        writer.Write(data);
-                                    }
+                                    writer.Write(data);
                                 }
                             }
                         }
@@ -1546,9 +1552,9 @@ namespace dalrenix.Fenrevia.Dms
                     }
                     else if(string.Equals(dms.TYP_ULOZ, "F", StringComparison.OrdinalIgnoreCase))
                     {
-                        // For "F", CESTA_FS holds the folder, so this call receives the folder
-                        // path and not folder plus file name.
-                        Response r = TFile.Instance.File_Delete(dms.CESTA_FS);
+                        // For "F", CESTA_FS holds the folder, so the full file path combining
+                        // folder and file name is passed.
+                        Response r = TFile.Instance.File_Delete(dms.FilePath);
                         if (r.ErrorCode == 0)
                         {
                             Dms_Metadata_Ext.Delete(id_dms_metadata);
@@ -2104,7 +2110,7 @@ namespace dalrenix.Fenrevia.Dms
                 Paramsam dms_sql = Fenrevia.Instance.VratParamsam("Dms_sql");
                 Dms_Metadata dms_Metadata = Dms_Metadata.Select(id_dms_metadata);
                 Dms_Metadata_Ext dms_Metadata_Ext = Dms_Metadata_Ext.Select(dms_Metadata.ID);
-                if(dms_sql != null && dms_sql.HODNOTA.Equals("Ano", StringComparison.OrdinalIgnoreCase))
+                if(dms_sql != null && dms_sql.HODNOTA.Equals("Ano", StringComparison.OrdinalIgnoreCase) && string.Equals(dms_Metadata.TYP_ULOZ, "S", StringComparison.OrdinalIgnoreCase))
                 {
                     Konzola.WriteLine("dalrenix.Fenrevia.Dms.Dms.UpravSubor(int id, string fileName, byte[] data)", "Spôsob uloženia súboru: SQL");
                     Dms_Subory dms_subor = new Dms_Subory();
