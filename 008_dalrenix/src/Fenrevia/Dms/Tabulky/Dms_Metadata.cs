@@ -262,8 +262,8 @@ namespace dalrenix.Fenrevia.Dms.Tabulky
             p.Add("vznik", SqlDbType.VarChar).Value = VZNIK.ToValue().Truncate(40);
             p.Add("druh", SqlDbType.VarChar).Value = DRUH.ToValue().Truncate(40);
             p.Add("typ", SqlDbType.VarChar).Value = TYP.ToValue().Truncate(50);
-            p.Add("nazov", SqlDbType.VarChar).Value = NAZOV.Truncate(40);
-            p.Add("popis", SqlDbType.VarChar).Value = POPIS.Truncate(60);
+            p.Add("nazov", SqlDbType.VarChar).Value = NAZOV.Truncate(160);
+            p.Add("popis", SqlDbType.VarChar).Value = POPIS.Truncate(130);
             p.Add("evc", SqlDbType.VarChar).Value = EVC.ToValue().Truncate(20);
             p.Add("typ_uloz", SqlDbType.VarChar).Value = TYP_ULOZ.ToValue().Truncate(1);
             p.Add("subor_fs", SqlDbType.VarChar).Value = SUBOR_FS.ToValue().Truncate(255);
@@ -755,7 +755,7 @@ namespace dalrenix.Fenrevia.Dms.Tabulky
             {
                 // An ID_EXT_APP of null never matches, because "= NULL" is not true in SQL, and
                 // the result is then empty.
-                s.Parameters.Add("id_ext_app", SqlDbType.VarChar).Value = id_ext_app;
+                s.Parameters.Add("id_ext_app", SqlDbType.VarChar).Value = id_ext_app ?? (object)DBNull.Value;
                 // @druh is added even when program is null or empty. That works only because the
                 // query does not reference @druh in that case. A null value on a parameter the
                 // query does use would fail as a missing parameter.
