@@ -385,11 +385,11 @@ namespace dalrenix.Fenrevia.Dms.Tabulky
                                 Dms_Subory dbRecord = new Dms_Subory();
                                 dbRecord.ID = (int)dr["id"];
                                 dbRecord.ROWGUID = (Guid)dr["rowguid"];
-                                dbRecord.SUBOR = (String)dr["subor"];
+                                dbRecord.SUBOR = dr["subor"] as String;
                                 // Assigning DATA recomputes the size and hash from the content.
                                 // The two lines after it then replace them with the stored values,
                                 // so the record shows what the database holds.
-                                dbRecord.DATA = (Byte[])dr["data"];
+                                dbRecord.DATA = dr["data"] as Byte[];
                                 dbRecord.Size = dr["size"].ToInt64NullableValue();
                                 dbRecord.Hash = dr["hash"].ToByteArrayNullableValue();
                                 Konzola.WriteEndLine("dalrenix.Fenrevia.Dms.Tabulky.Dms_Subory.Select(int)");
@@ -430,8 +430,8 @@ namespace dalrenix.Fenrevia.Dms.Tabulky
                                 Dms_Subory dbRecord = new Dms_Subory();
                                 dbRecord.ID = (int)dr["id"];
                                 dbRecord.ROWGUID = (Guid)dr["rowguid"];
-                                dbRecord.SUBOR = (String)dr["subor"];
-                                dbRecord.DATA = (Byte[])dr["data"];
+                                dbRecord.SUBOR = dr["subor"] as String;
+                                dbRecord.DATA = dr["data"] as Byte[];
                                 dbRecord.Size = dr["size"].ToInt64NullableValue();
                                 dbRecord.Hash = dr["hash"].ToByteArrayNullableValue();
                                 Konzola.WriteEndLine("dalrenix.Fenrevia.Dms.Tabulky.Dms_Subory.Select(int)");
