@@ -36,7 +36,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => titul_pred;
 						
 			set
-			{ if (value != this.titul_pred) { this.titul_pred = value; NotifyPropertyChanged("titul_pred"); } }
+			{ if (value != this.titul_pred) { this.titul_pred = value; NotifyPropertyChanged("Titul_Pred"); } }
 		}
 
 		public string Priezvisko
@@ -44,7 +44,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => priezvisko;
 						
 			set
-			{ if (value != this.priezvisko) { this.priezvisko = value; NotifyPropertyChanged("priezvisko"); } }
+			{ if (value != this.priezvisko) { this.priezvisko = value; NotifyPropertyChanged("Priezvisko"); } }
 		}
 
 		public string Meno
@@ -52,7 +52,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => meno;
 						
 			set
-			{ if (value != this.meno) { this.meno = value; NotifyPropertyChanged("meno"); } }
+			{ if (value != this.meno) { this.meno = value; NotifyPropertyChanged("Meno"); } }
 		}
 
 		public string Titul_Za
@@ -60,7 +60,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => titul_za;
 						
 			set
-			{ if (value != this.titul_za) { this.titul_za = value; NotifyPropertyChanged("titul_za"); } }
+			{ if (value != this.titul_za) { this.titul_za = value; NotifyPropertyChanged("Titul_Za"); } }
 		}
 
 		public string Povod_Meno
@@ -68,7 +68,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => povod_meno;
 						
 			set
-			{ if (value != this.povod_meno) { this.povod_meno = value; NotifyPropertyChanged("povod_meno"); } }
+			{ if (value != this.povod_meno) { this.povod_meno = value; NotifyPropertyChanged("Povod_Meno"); } }
 		}
 
 		public string Rodcis
@@ -76,7 +76,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => rodcis;
 						
 			set
-			{ if (value != this.rodcis) { this.rodcis = value; NotifyPropertyChanged("rodcis"); } }
+			{ if (value != this.rodcis) { this.rodcis = value; NotifyPropertyChanged("Rodcis"); } }
 		}
 
 		public string Pov_Povolanie
@@ -84,7 +84,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => pov_povolanie;
 						
 			set
-			{ if (value != this.pov_povolanie) { this.pov_povolanie = value; NotifyPropertyChanged("pov_povolanie"); } }
+			{ if (value != this.pov_povolanie) { this.pov_povolanie = value; NotifyPropertyChanged("Pov_Povolanie"); } }
 		}
 
 		public string Zamestnavatel
@@ -92,7 +92,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => zamestnavatel;
 						
 			set
-			{ if (value != this.zamestnavatel) { this.zamestnavatel = value; NotifyPropertyChanged("zamestnavatel"); } }
+			{ if (value != this.zamestnavatel) { this.zamestnavatel = value; NotifyPropertyChanged("Zamestnavatel"); } }
 		}
 
 		public string Datum_Nar
@@ -100,7 +100,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => datum_nar;
 						
 			set
-			{ if (value != this.datum_nar) { this.datum_nar = value; NotifyPropertyChanged("datum_nar"); } }
+			{ if (value != this.datum_nar) { this.datum_nar = value; NotifyPropertyChanged("Datum_Nar"); } }
 		}
 
 		public string Miesto_Nar
@@ -108,7 +108,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => miesto_nar;
 						
 			set
-			{ if (value != this.miesto_nar) { this.miesto_nar = value; NotifyPropertyChanged("miesto_nar"); } }
+			{ if (value != this.miesto_nar) { this.miesto_nar = value; NotifyPropertyChanged("Miesto_Nar"); } }
 		}
 
 		public string Okres_Nar
@@ -116,7 +116,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => okres_nar;
 						
 			set
-			{ if (value != this.okres_nar) { this.okres_nar = value; NotifyPropertyChanged("okres_nar"); } }
+			{ if (value != this.okres_nar) { this.okres_nar = value; NotifyPropertyChanged("Okres_Nar"); } }
 		}
 
 		public string Op_Cislo
@@ -124,7 +124,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => op_cislo;
 						
 			set
-			{ if (value != this.op_cislo) { this.op_cislo = value; NotifyPropertyChanged("op_cislo"); } }
+			{ if (value != this.op_cislo) { this.op_cislo = value; NotifyPropertyChanged("Op_Cislo"); } }
 		}
 
 		public string Op_Vydal
@@ -132,7 +132,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => op_vydal;
 						
 			set
-			{ if (value != this.op_vydal) { this.op_vydal = value; NotifyPropertyChanged("op_vydal"); } }
+			{ if (value != this.op_vydal) { this.op_vydal = value; NotifyPropertyChanged("Op_Vydal"); } }
 		}
 
 		public string Pobyt
@@ -140,7 +140,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => pobyt;
 						
 			set
-			{ if (value != this.pobyt) { this.pobyt = value; NotifyPropertyChanged("pobyt"); } }
+			{ if (value != this.pobyt) { this.pobyt = value; NotifyPropertyChanged("Pobyt"); } }
 		}
 
 		public int Trv_Id_Ulica
@@ -148,7 +148,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => trv_id_ulica;
 						
 			set
-			{ if (value != this.trv_id_ulica) { this.trv_id_ulica = value; NotifyPropertyChanged("trv_id_ulica"); } }
+			{ if (value != this.trv_id_ulica) { this.trv_id_ulica = value; NotifyPropertyChanged("Trv_Id_Ulica"); } }
 		}
 
 		public int Prech_Id_Ulica
@@ -156,7 +156,7 @@ namespace dalrenix.Fenrevia.Evidobyv.Tabulky
 			get => prech_id_ulica;
 						
 			set
-			{ if (value != this.prech_id_ulica) { this.prech_id_ulica = value; NotifyPropertyChanged("prech_id_ulica"); } }
+			{ if (value != this.prech_id_ulica) { this.prech_id_ulica = value; NotifyPropertyChanged("Prech_Id_Ulica"); } }
 		}
 		
 		public int Adresa_Id
