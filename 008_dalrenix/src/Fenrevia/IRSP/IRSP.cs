@@ -134,6 +134,9 @@ namespace dalrenix.Fenrevia.IRSP
                 registryClient.ClientCredentials.UserName.UserName = userName;
                 registryClient.ClientCredentials.UserName.Password = password;
 
+                registersClient.ClientCredentials.UserName.UserName = userName;
+                registersClient.ClientCredentials.UserName.Password = password;
+
                 return new Response($"dalrenix.Fenrevia.IRSP.NastavPrihlasovacieUdaje(string userName, string password): Prihlasovacie údaje boli nastavené.");
             }
             catch (Exception ex)
