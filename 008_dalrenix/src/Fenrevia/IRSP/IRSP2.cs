@@ -1567,7 +1567,7 @@ namespace dalrenix.Fenrevia.IRSP
                 obj.Encoding = "XML";
                 obj.Id = "";
                 obj.IsSigned = false;
-                obj.MimeType = @"application\x-eform-xml";
+                obj.MimeType = @"application/x-eform-xml";
                 obj.Name = "";
 
                 msgCont.Objects.Add(obj);
