@@ -8,6 +8,8 @@ namespace dalrenix.Fenrevia.Registratura.ISEA
     /// </summary>
     public class ElektronickyPodpis : System.Collections.Generic.List<Podpis>, System.Xml.Serialization.IXmlSerializable
     {
+        private static System.Xml.Serialization.XmlSerializer podpisSerializer;
+
         public System.Xml.Schema.XmlSchema GetSchema()
         {
             return null;
@@ -27,8 +29,8 @@ namespace dalrenix.Fenrevia.Registratura.ISEA
                 root.Namespace = "http://www.minv.sk/isea/doc/zod/";
 
                 // XmlSerializer instances built with a custom root are not cached by the
-                // framework, so each call generates a new serializer assembly.
-                System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(Podpis), root);
+                // framework, so the instance is kept in a static field and reused.
+                System.Xml.Serialization.XmlSerializer xmlSerializer = podpisSerializer ?? (podpisSerializer = new System.Xml.Serialization.XmlSerializer(typeof(Podpis), root));
 
                 foreach (Podpis podpis in this)
                 {
@@ -113,6 +115,8 @@ namespace dalrenix.Fenrevia.Registratura.ISEA
     /// </summary>
     public class Prepojenia : System.Collections.Generic.List<Prepojenie>, System.Xml.Serialization.IXmlSerializable
     {
+        private static System.Xml.Serialization.XmlSerializer prepojenieSerializer;
+
         public System.Xml.Schema.XmlSchema GetSchema()
         {
             return null;
@@ -131,7 +135,7 @@ namespace dalrenix.Fenrevia.Registratura.ISEA
                 root.ElementName = "prepojenie";
                 root.Namespace = "http://www.minv.sk/isea/doc/zod/";
 
-                System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(Prepojenie), root);
+                System.Xml.Serialization.XmlSerializer xmlSerializer = prepojenieSerializer ?? (prepojenieSerializer = new System.Xml.Serialization.XmlSerializer(typeof(Prepojenie), root));
 
                 foreach (Prepojenie prepojenie in this)
                 {
