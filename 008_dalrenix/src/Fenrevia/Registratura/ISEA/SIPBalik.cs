@@ -149,7 +149,7 @@ namespace dalrenix.Fenrevia.Registratura.ISEA
                         // otherwise ParseExact throws and the whole load aborts.
                         spis.DatumUzavretia = DateTime.ParseExact(datumUzavretiaSpis, "dd.MM.yyyy", CultureInfo.InvariantCulture);
 
-                        if ((int)sdr["OBMEDZENIE_PRISTUPU_SPIS"] == 1)
+                        if ((sdr["OBMEDZENIE_PRISTUPU_SPIS"] as int?) == 1)
                         {
                           spis.ObmedzeniePristupu = Spis.ObmedzeniePristupuTyp.ObmedzenyPristup;
                         }
@@ -299,7 +299,7 @@ namespace dalrenix.Fenrevia.Registratura.ISEA
                         string datumUzavretiaSpis = ((string)sdr["DATUM_UZAVRETIA_SPIS"]).Trim();
                         spis.DatumUzavretia = DateTime.ParseExact(datumUzavretiaSpis, "dd.MM.yyyy", CultureInfo.InvariantCulture);
 
-                        if ((int)sdr["OBMEDZENIE_PRISTUPU_SPIS"] == 1)
+                        if ((sdr["OBMEDZENIE_PRISTUPU_SPIS"] as int?) == 1)
                         {
                           spis.ObmedzeniePristupu = Spis.ObmedzeniePristupuTyp.ObmedzenyPristup;
                         }
