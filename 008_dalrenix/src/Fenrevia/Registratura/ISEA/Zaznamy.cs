@@ -10,6 +10,9 @@ namespace dalrenix.Fenrevia.Registratura.ISEA
   /// </summary>
   public class Zaznamy : List<Zaznam>, IXmlSerializable
   {
+    private static readonly XmlSerializer ZaznamSerializer = new XmlSerializer(typeof(Zaznam),
+      new XmlRootAttribute() { ElementName = "zaznam", Namespace = "http://www.minv.sk/isea/doc/zod/" });
+
     public XmlSchema GetSchema()
     {
       return null;
@@ -25,11 +28,9 @@ namespace dalrenix.Fenrevia.Registratura.ISEA
     {
       writer.WriteAttributeString("pocet", Count.ToString());
 
-      // Each record gets its own zaznam root in the schema namespace; a new serializer is built on
-      // every call.
-      XmlRootAttribute rootAttribute = new XmlRootAttribute() { ElementName = "zaznam", Namespace = "http://www.minv.sk/isea/doc/zod/" };
-
-      XmlSerializer serializer = new XmlSerializer(typeof(Zaznam), rootAttribute);
+      // Each record gets its own zaznam root in the schema namespace; the serializer is built once
+      // and shared.
+      XmlSerializer serializer = ZaznamSerializer;
 
       foreach (Zaznam z in this)
       {
