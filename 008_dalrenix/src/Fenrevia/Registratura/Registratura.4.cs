@@ -333,7 +333,7 @@ namespace dalrenix.Fenrevia.Registratura
             PELROTIX.Core.MethodCallLogging.LogEntry(methodName, "Zistenie príloh záznamu.");
             // rovnopis doubles as the "only marked for sending" filter, and that filter still
             // applies only to outgoing records.
-            int[] ids = Vrat_Zoznam_ID_Priloh_Pre_Zaznam(id_zaznam, rovnopis);
+            int[] ids = Vrat_Zoznam_ID_Priloh_Pre_Zaznam(r_zaznam, rovnopis);
 
             // No attachments is an error, and the message says whether the filter for sending was
             // the cause.
