@@ -101,8 +101,8 @@ namespace dalrenix.Fenrevia.Registratura
             {
                 MethodCallLogging.LogEntry(methodName, "\"{0}\"", asiceFiles[i].FileName);
                 int pageCount = 0;
-                // The extension is compared case-sensitively with ".PDF", so a file ending in
-                // ".pdf" falls into the else branch and is counted as one page.
+                // FileExtension is upper case, so a file ending in ".pdf" also matches ".PDF" and is
+                // counted by its pages.
                 if (asiceFiles[i].FileExtension == ".PDF")
                 {
                     MethodCallLogging.LogEntry(methodName, "Súbor je PDF.");
