@@ -362,6 +362,7 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
                     reader.Close();
                     return item;
                 }
+                reader.Close();
                 return null;
             }
             catch
@@ -406,6 +407,7 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
                     reader.Close();
                     return item;
                 }
+                reader.Close();
                 return null;
             }
             catch
