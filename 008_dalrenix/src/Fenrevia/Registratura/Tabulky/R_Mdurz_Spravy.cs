@@ -369,9 +369,9 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
                     item.Id_Sprava = (Guid)reader["id_sprava"];
                     item.Id_Referencia = reader["id_referencia"] as Guid?;
                     item.Id_Vlakno = reader["id_vlakno"] as Guid?;
-                    // Trieda uses a hard cast, so a NULL in the trieda column throws here. A null
+                    // Trieda uses an as cast, so a NULL in the trieda column becomes null here. A null
                     // Trieda is still accepted on write, where it becomes NULL through ToDBValue.
-                    item.Trieda = (string)reader["trieda"];
+                    item.Trieda = reader["trieda"] as string;
                     item.Predmet = reader["predmet"] as string;
 
                     Konzola.WriteEndLine("dalrenix.Fenrevia.Registratura.Tabulky.R_Mdurz_Spravy.Select(Guid)");
@@ -379,6 +379,7 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
                     reader.Close();
                     return item;
                 }
+                reader.Close();
                 return null;
             }
             catch
@@ -416,7 +417,7 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
                     item.Id_Sprava = (Guid)reader["id_sprava"];
                     item.Id_Referencia = reader["id_referencia"] as Guid?;
                     item.Id_Vlakno = reader["id_vlakno"] as Guid?;
-                    item.Trieda = (string)reader["trieda"];
+                    item.Trieda = reader["trieda"] as string;
                     item.Predmet = reader["predmet"] as string;
 
                     result.Add(item);
