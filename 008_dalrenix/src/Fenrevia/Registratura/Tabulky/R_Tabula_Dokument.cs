@@ -186,7 +186,7 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
                             // The batch's second statement returns the identity just created in
                             // this scope, and this line copies it back onto the object, so a later
                             // Update() targets the new row.
-                            Id_Dokument = (int) reader["Id_Dokument"];
+                            Id_Dokument = Convert.ToInt32(reader["Id_Dokument"]);
                         }
 
                         // Zaznamenaj koniec metody do konzoly (bude fungovať len ak je spustená v debug mode)
@@ -357,7 +357,6 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
             var sql = string.Format(
                 "UPDATE [{0}].[dbo].[{1}] " +
                 "SET " +
-                "[Id_Dokument] = @Id_Dokument, " +
                 "[Id_Cuet] = @Id_Cuet, " +
                 "[Id_Posta] = @Id_Posta, " +
                 "[Id_Autor] = @Id_Autor, " +
