@@ -700,7 +700,7 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
                     " r.nazov = a.NAZFIR1 " +
                     "FROM [{0}].[dbo].[{1}] r " +
                     "INNER JOIN [{2}].[dbo].[{3}] a ON RTRIM(r.[PRIDELENE_KOMU]) = CONVERT(VARCHAR, a.[id_adr]) " +
-                    "INNER JOIN [{4}].[dbo].[{5}] k ON CONVERT(INT, RTRIM(r.[odoslane_kto])) * {6} = k.[kiri] " +
+                    "INNER JOIN [{4}].[dbo].[{5}] k ON CONVERT(INT, RTRIM(r.[PRIDELENE_KOMU])) * {6} = k.[kiri] " +
                     "WHERE r.[id_zaznam] = @id_zaznam",
                PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name, PrihlasovacieUdaje.Databazy.Vrat(Adresar.db_group), Adresar.table_name,
                PrihlasovacieUdaje.Databazy.Vrat(Kirt.db_group), Kirt.table_name, 3
@@ -1145,9 +1145,9 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
                     using (SqlCommand sqlCommand1 = new SqlCommand(sqlCommand, sqlConnection))
                     {
                         sqlCommand1.Parameters.Add("id_zaznam", SqlDbType.VarChar).Value = id_zaznam.ToValue();
-                        // No Truncate here, unlike the 30-character cap used for druh_media in
+                        // Same 30-character cap as used for druh_media in
                         // GetSqlParameters.
-                        sqlCommand1.Parameters.Add("druh_media", SqlDbType.VarChar).Value = chyba.ToValue();
+                        sqlCommand1.Parameters.Add("druh_media", SqlDbType.VarChar).Value = chyba.ToValue().Truncate(30);
 
                         sqlConnection.Open();
 
