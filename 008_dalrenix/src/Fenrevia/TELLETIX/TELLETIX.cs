@@ -1006,9 +1006,10 @@ namespace dalrenix.Fenrevia.TELLETIX
                 MnozinaObjektov[] objectsSets = new MnozinaObjektov[1];
                 objectsSets[0] = new MnozinaObjektov();
 
-                // The array is sized by the count of unsigned files but indexed by position in the
-                // whole array, so positions of signed files stay null in it.
+                // The array is sized by the count of unsigned files and filled in order by a
+                // separate index, so signed files take no slot in it.
                 ObjektNaPodpis[] objectsToSign = new ObjektNaPodpis[fileArray.PocetNepodpisanych];
+                int objectIndex = 0;
 
                 for (int i = 0; i < fileArray.Pocet; ++i)
                 {
@@ -1072,7 +1073,8 @@ namespace dalrenix.Fenrevia.TELLETIX
                         oNaP.DataObjektuB64 = file.Data_BASE64;
                         oNaP.Identifikator = fileIdentificator;
 
-                        objectsToSign[i] = oNaP;
+                        objectsToSign[objectIndex] = oNaP;
+                        ++objectIndex;
                     }
                 }
 
