@@ -94,8 +94,8 @@ namespace dalrenix.Fenrevia.Tabulky
                 }
 
                 /// <summary>
-                /// Set only from NotifyPropertyChanged, so it becomes true only when at least one
-                /// PropertyChanged handler is attached.
+                /// Set by NotifyPropertyChanged whenever a property value changes, whether or not a
+                /// PropertyChanged handler is attached; Select clears it after loading the row.
                 /// </summary>
                 public bool changed { get; set; }
 
@@ -108,10 +108,9 @@ namespace dalrenix.Fenrevia.Tabulky
                         if (PropertyChanged != null)
                         {
                                 PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
-                                // Without a subscriber the early exit above leaves changed
-                                // untouched.
-                                changed = true; // This bool flag is used when deciding what operation to use to remove/save this object in the DB.
                         }
+                        // The flag is set whether or not a subscriber is attached.
+                        changed = true; // This bool flag is used when deciding what operation to use to remove/save this object in the DB.
                 }
 
                 public A_Pristup()
@@ -196,6 +195,7 @@ namespace dalrenix.Fenrevia.Tabulky
                                                         user.Kod = dataReader["kod"].ToString().Trim();
                                                         user.Funkcia = dataReader["funkcia"].ToString().Trim();
                                                         user.Pov = dataReader["pov"].ToString().Trim();
+                                                        user.changed = false;
 
                                                         Konzola.WriteEndLine("dalrenix.Fenrevia.Tabulky.A_Pristup.Select(string)");
                                                         return user;
