@@ -257,7 +257,7 @@ namespace dalrenix.Fenrevia
             SQLQuery query = Connector.DefaultConnector.GetQuery(queryCallerID);
             try
             {
-                query.Query = String.Format("SELECT ISNULL(MAX([{0}]), 0) + 1 AS [{0}] FROM [{1}].[dbo].[{2}]",
+                query.Query = String.Format("SELECT ISNULL(MAX([{0}]), 0) + 1 AS [{0}] FROM [{1}].[dbo].[{2}] WITH (UPDLOCK, HOLDLOCK)",
                     nameof(ADRESAR.ID_ADR), Connector.DefaultConnector.LoginInfo.Databases.Get("Nordavan"), nameof(ADRESAR));
                 ResultSet_Table maxID = query.Execute();
                 adresarData.ADRESAR.ID_ADR = maxID.Rows[0].Columns[0].Value.ToInt32Value();

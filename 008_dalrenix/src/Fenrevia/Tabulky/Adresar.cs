@@ -193,10 +193,10 @@ namespace dalrenix.Fenrevia.Tabulky
             RozdelNazfir();
 
             string query =
-                string.Format(@"SET @id_adr = (select MAX([id_adr]) + 1 from [{0}].[dbo].[{1}]); " +
+                string.Format(@"SET XACT_ABORT ON; BEGIN TRAN; SET @id_adr = (select ISNULL(MAX([id_adr]), 0) + 1 from [{0}].[dbo].[{1}] WITH (UPDLOCK, HOLDLOCK)); " +
                     "INSERT INTO [{0}].[dbo].[{1}] " +
                     "VALUES (@id_adr, @druh, @typ, @t_z, @t_obcan, @t_popl, @skupina, @nazfir1, @nazfir2, @ulica, @pscmes, @priezvisko, @meno, @predch_priezv, @rodcis, @dat_nar, @titul_pred, @titul_za, @ulica_bc, @cislo_or, @cislo_su, @cislo_orz, @psc, @mesto, @ulica_bc1, @cislo_or1, @cislo_su1, @cislo_orz1, @psc1, @mesto1, @adr_postova, @ico_org, @dico, @danico, @konatel, @fax, @tel, @email, @pozn, @b_ucet, @b_sidlo, @b_kod, @sidlo_du, @zprogramu, @doplnil, @ukoncena, @rabat, @vyber, @dap_rodcis, @dap_rodcis2, @ico, @rozne); " +
-                    "SELECT [id_adr] from [{0}].[dbo].[{1}] as [id_adr] where [id_adr] = @id_adr;",
+                    "COMMIT TRAN; SELECT [id_adr] from [{0}].[dbo].[{1}] as [id_adr] where [id_adr] = @id_adr;",
                     PrihlasovacieUdaje.Databazy.Vrat(db_group),
                     table_name);
 
