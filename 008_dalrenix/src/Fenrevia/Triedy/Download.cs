@@ -27,6 +27,7 @@ namespace dalrenix.Fenrevia.Triedy
         public Download(string modul, string cesta)
         {
             InitializeComponent();
+            this.FormClosing += new FormClosingEventHandler(Download_FormClosing);
 
             file = cesta;
             webClient = new WebClient();
