@@ -301,7 +301,7 @@ namespace dalrenix.Fenrevia.Ucto.Tabulky
             pars.Add("skutocnost", SqlDbType.Decimal).Value = this.skutocnost;
             pars.Add("rs", SqlDbType.Decimal).Value = this.rs;
             pars.Add("ru", SqlDbType.Decimal).Value = this.ru;
-            pars.Add("org", SqlDbType.VarChar).Value = this.org;
+            pars.Add("org", SqlDbType.VarChar).Value = this.org.ToValue();
 
             return pars;
         }
@@ -347,6 +347,7 @@ namespace dalrenix.Fenrevia.Ucto.Tabulky
 
                     command.Parameters.AddRange(pars.ToArray());
                     conn.Open();
+                    command.ExecuteNonQuery();
                     Konzola.WriteEndLine("dalrenix.Fenrevia.Ucto.Tabulky.Rozpklik.Insert()");
                 }
             }
