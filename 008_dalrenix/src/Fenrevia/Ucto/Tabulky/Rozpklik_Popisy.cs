@@ -260,7 +260,7 @@ namespace dalrenix.Fenrevia.Ucto.Tabulky
             parameters.Add("prog3", SqlDbType.VarChar).Value = prog3.ToValue();
             parameters.Add("popis", SqlDbType.VarChar).Value = popis.ToValue();
             parameters.Add("komentar_prog", SqlDbType.VarChar).Value = komentar_prog.ToValue();
-            parameters.Add("org", SqlDbType.VarChar).Value = org;
+            parameters.Add("org", SqlDbType.VarChar).Value = org.ToValue();
             return parameters;
         }
         
