@@ -34,7 +34,7 @@ namespace dalrenix.General.BaseClasses
 
 		public int Count()
 		{
-			return GenericList.Count;
+			return GenericList == null ? 0 : GenericList.Count;
 		}
 
 		public void Add(object item)
