@@ -102,10 +102,15 @@ namespace dalrenix.General.BaseClasses
 				if (!BlockNotify && PropertyChanged != null)
 				{
 					PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
-					Changed = true;
-					if (EntryState_e != EnumBase.EntryState.Added)
+					if (propertyName != _n_entryState
+					 && propertyName != _n_entryState_e
+					 && propertyName != _n_entryState_s)
 					{
-						EntryState_e = EnumBase.EntryState.Changed;
+						Changed = true;
+						if (EntryState_e != EnumBase.EntryState.Added)
+						{
+							EntryState_e = EnumBase.EntryState.Changed;
+						}
 					}
 				}
 				// Any property except the entry state forms sets Changed, even when notification
