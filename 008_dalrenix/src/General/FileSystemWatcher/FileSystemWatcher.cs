@@ -102,7 +102,13 @@ namespace dalrenix.General.FileSystemWatcher
 				}
 				finally
 				{
-					result.Watcher.EnableRaisingEvents = true;
+					try
+					{
+						result.Watcher.EnableRaisingEvents = true;
+					}
+					catch (ObjectDisposedException)
+					{
+					}
 				}
 			};
 			result.Watcher.Renamed += (sender, e) =>
@@ -128,7 +134,13 @@ namespace dalrenix.General.FileSystemWatcher
 				}
 				finally
 				{
-					result.Watcher.EnableRaisingEvents = true;
+					try
+					{
+						result.Watcher.EnableRaisingEvents = true;
+					}
+					catch (ObjectDisposedException)
+					{
+					}
 				}
 			};
 			// Watching starts before the editor opens so an early save is not missed.
