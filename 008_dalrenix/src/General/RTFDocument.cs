@@ -120,6 +120,7 @@ namespace dalrenix.General
                 rtfStringStream.Index++;
             }
 
+            this.TextParts = rtfStringStream.TextParts;
         }
 
         string ReadTag(RTFParserStreamText rtfStringStream)
@@ -140,10 +141,14 @@ namespace dalrenix.General
                     rtfStringStream.Index--;
                     break;
                 }
-                else if (c == ' ')
+                else if (c == ' ' || c == '\r' || c == '\n')
                 {
-                    // The space that ends a control word belongs to the tag. It is consumed and
-                    // never reaches the text.
+                    // The space or line break that ends a control word belongs to the tag. It is
+                    // consumed and never reaches the text.
+                    if (c == '\r' && rtfStringStream.Index + 1 < rtfStringStream.StreamText.Length && rtfStringStream.StreamText[rtfStringStream.Index + 1] == '\n')
+                    {
+                        rtfStringStream.Index++;
+                    }
                     break;
                 }
                 else
