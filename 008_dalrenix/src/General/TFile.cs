@@ -428,7 +428,7 @@ namespace dalrenix.General
 						}
 						else
 						{
-							binaryWriter.Write(file.Result_String);
+							binaryWriter.Write(file.Result_String.ToCharArray());
 						}
 					}
 				}
@@ -464,7 +464,7 @@ namespace dalrenix.General
 						}
 						else
 						{
-							binaryWriter.Write(file.Data_String);
+							binaryWriter.Write(file.Data_String.ToCharArray());
 						}
 					}
 				}
@@ -666,7 +666,7 @@ namespace dalrenix.General
 						{
 							try
 							{
-								isReady = !acrobatProcess.HasExited && acrobatProcess.Threads.Count > 0;
+								isReady = acrobatProcess.HasExited || acrobatProcess.Threads.Count > 0;
 							}
 							catch (SystemException ex)
 							{
@@ -692,6 +692,7 @@ namespace dalrenix.General
 					bool isOk = false;
 					while (!isOk && !process.HasExited)
 					{
+						Thread.Sleep(500);
 						isOk = true;
 						process.Refresh();
 						if (!process.HasExited)
