@@ -141,8 +141,10 @@ namespace dalrenix.General
             try
             {
                 StringBuilder sb = new StringBuilder();
-                // Each 8192-byte chunk is decoded on its own before it is appended.
+                // Each 8192-byte chunk is decoded through one decoder, so a character split across
+                // chunks is kept whole.
                 byte[] buffer = new byte[8192];
+                Decoder decoder = (encoding ?? Encoding.ASCII).GetDecoder();
                 string temp = null;
                 int count = 0;
                 do
@@ -151,7 +153,9 @@ namespace dalrenix.General
                     if (count != 0)
                     {
                         // There could be more efficient way to convert bytes to string
-                        temp = (encoding ?? Encoding.ASCII).GetString(buffer, 0, count);
+                        char[] chars = new char[decoder.GetCharCount(buffer, 0, count)];
+                        int charCount = decoder.GetChars(buffer, 0, count, chars, 0);
+                        temp = new string(chars, 0, charCount);
                         sb.Append(temp);
                     }
                 } while (count > 0);
@@ -311,8 +315,13 @@ namespace dalrenix.General
         private void RTFToXSLT_ProcessParagraphs(FlowDocument pDocument, TextPart pText)
         {
             int i = 0;
-            foreach (Paragraph para in pDocument.Blocks)
+            foreach (Block block in pDocument.Blocks)
             {
+                Paragraph para = block as Paragraph;
+                if (para == null)
+                {
+                    continue;
+                }
                 // <br/> goes only between paragraphs, never after the last one, so splitting on
                 // <br/> gives back one line per paragraph.
                 if (i > 0)
