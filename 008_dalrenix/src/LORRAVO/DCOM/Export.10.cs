@@ -498,16 +498,18 @@ namespace dalrenix.LORRAVO.DCOM
             for (int i = 0; i < dcom_Mapovanie_Cispristup.Count; i++)
             {
                 // This pass works only on what the combined pass above did not take. If the same
-                // code and year appear twice in dcom_Mapovanie_Cispristup, the same attachments
-                // are matched again, and their ids start again from _1.
+                // code and year appear twice in dcom_Mapovanie_Cispristup, each entry writes only
+                // its own attachments, numbered on across all attachments of that code and year.
                 List<DCOMPriznPril> dcomPriznPril = VratPriznPril(DCOMPriznPrilZoznam, new List<string>() { dcom_Mapovanie_Cispristup[i].Cispristup_Pristup }, dcom_Mapovanie_Cispristup[i].Cispristup_Rok);
-                // The order number is a byte and restarts at 1 for each mapping. It feeds both
+                // The order number is a byte and restarts at 1 for each code and year. It feeds both
                 // Poradie and the id suffix, so with one attachment it is 1, and with three it is
                 // 1, 2 and 3.
                 byte poradie = 0;
                 for (int j = 0; j < dcomPriznPril.Count; j++)
                 {
                     poradie++;
+                    if (!object.ReferenceEquals(dcomPriznPril[j].DCOM_Mapovanie_Cispristup, dcom_Mapovanie_Cispristup[i]))
+                        continue;
                     string sPriznanieId = string.Format("Priznanie_{0}_{1}_{2}", dcom_Mapovanie_Cispristup[i].Cispristup_Rok, dcom_Mapovanie_Cispristup[i].Cispristup_Pristup, osoba.Evidpopl_Rodcis);
                     PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_Sadzby sadzba = NajdiPrvuDCOMSadzbu(dcomPriznPril[j].DCOM_Mapovanie_Cispristup);
                    
