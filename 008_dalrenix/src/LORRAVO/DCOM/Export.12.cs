@@ -575,9 +575,9 @@ namespace dalrenix.LORRAVO.DCOM
                     priznPrilVlastnik.PredpisPoradie = (int)row.GetColumnValue("RODCIS1");
                 }
                 //Obmedzene na 99, inak nemoze byt priznanie akceptovane
-                if (priznPrilVlastnik.PredpisPoradie > 100)
+                if (priznPrilVlastnik.PredpisPoradie > 99)
                 {
-                    // Per the note above, values over 100 are clamped to 99 so the return is
+                    // Per the note above, values over 99 are clamped to 99 so the return is
                     // accepted.
                     priznPrilVlastnik.PredpisPoradie = 99;
                 }

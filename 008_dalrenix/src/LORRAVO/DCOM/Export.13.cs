@@ -95,9 +95,8 @@ namespace dalrenix.LORRAVO.DCOM
             if (row.HasColumn("RODCIS1"))
                 priloha.PredpisPoradie = (int)row.GetColumnValue("RODCIS1");
 
-            // Only values above 100 are reduced, and they become 99. A value of exactly 100 is
-            // kept as it is.
-            if (priloha.PredpisPoradie > 100)
+            // Values above 99 are reduced to 99.
+            if (priloha.PredpisPoradie > 99)
                 priloha.PredpisPoradie = 99;
 
             prilohy.Add(priloha); 
