@@ -345,10 +345,10 @@ namespace dalrenix.LORRAVO.DCOM
                     if (Osoby[i].RodneCislo.Length == 10 &&
                         Osoby[i].RodneCislo.Substring(9, 1) == "0")
                     {
-                        // Takes the two characters at positions 1 and 2. With the year 2024, teraz
+                        // Takes the two characters at positions 0 and 1. With the year 2024, teraz
                         // is 24, so a value from 24 to 53 triggers the cut. The outcome depends on
                         // the run date.
-                        Int16 rok = Osoby[i].RodneCislo.Substring(1,2).ConvertToInt16Value();
+                        Int16 rok = Osoby[i].RodneCislo.Substring(0,2).ConvertToInt16Value();
                         Int16 teraz = DateTime.Now.Year.ToString().Substring(2,2).ConvertToInt16Value();
                         if ((rok >= teraz && rok < 54) ||
                             !Fenrevia.Fenrevia.Instance.JePlatneRodneCislo(Osoby[i].RodneCislo))
