@@ -399,6 +399,7 @@ namespace dalrenix.LORRAVO.DCOM
                 // Biznis validácia
                 if (pes.PohlaviePsa == 1)
                 {
+                    pocetPsy++;
                     pocetPsy_moznoPodat++;
                 }
                 else
