@@ -238,7 +238,7 @@ namespace dalrenix.LORRAVO.DCOM
 			for (int j = 0; j < observableCollection.Count; j++)
 			{
 				// The rate lookup takes only the access code, not the year. An access that appears
-				// in several years therefore yields the same rate rows once per year.
+				// in several years yields the same rate rows once per year; each code is kept once.
 				List<DCOM_Mapovanie_Sadzby> observableCollection2 = NajdiDistinctDCOMSadzby(observableCollection[j].Cispristup_Pristup);
 				for (int k = 0; k < observableCollection2.Count; k++)
 				{
@@ -255,7 +255,10 @@ namespace dalrenix.LORRAVO.DCOM
 						Odsek = observableCollection2[k].DCOMOdsek,
 						Popis = observableCollection2[k].KoefPopis
 					};
-					list2.Add(item);
+					if (!list2.Any(x => x.C_KodOds_Id == item.C_KodOds_Id))
+					{
+						list2.Add(item);
+					}
 				}
 				ObjectDisposal.Dispose(observableCollection2);
 			}
