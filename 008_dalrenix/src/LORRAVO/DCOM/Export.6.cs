@@ -422,11 +422,11 @@ namespace dalrenix.LORRAVO.DCOM
                             // numbers and numbers with another last digit pass unchanged.
                             if (RodneCislo.Substring(9, 1) == "0")
                             {
-                                short RCRok = RodneCislo.Substring(1, 2).ConvertToInt16Value();
+                                short RCRok = RodneCislo.Substring(0, 2).ConvertToInt16Value();
                                 short RCTerajsiRok = DateTime.Now.Year.ToString().Substring(2, 2).ConvertToInt16Value();
 
                                 // The last digit is dropped when the two characters at positions
-                                // 1-2, read as a year, fall between the current two-digit year and
+                                // 0-1, read as a year, fall between the current two-digit year and
                                 // 53, or when the validator rejects the ten-digit form. The result
                                 // is then nine digits long.
                                 if ((RCRok >= RCTerajsiRok && RCRok < 54) || Fenrevia.Fenrevia.Instance.JePlatneRodneCislo(RodneCislo) == false)
