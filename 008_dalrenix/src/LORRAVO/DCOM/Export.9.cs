@@ -192,6 +192,7 @@ namespace dalrenix.LORRAVO.DCOM
                 qry.Query += String.Format("DELETE from [{0}].[{1}].[{2}] WHERE [{4}] NOT IN (SELECT [{5}] from [{0}].[{1}].[{3}])", Connector.LoginInfo.Databases[PELROTIX.Model.DatabaseGlobals.DatabaseKeys.DaP], "dbo", PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_Priznania.DefinitionTable_Base_Static.Name, PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_PriznaniaPrilohy.DefinitionTable_Base_Static.Name, PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_PriznaniaPrilohy.Columns_Base_Static.D_Prizn_Id, PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_Priznania.Columns_Base_Static.D_Prizn_Id);
 
                 qry.Execute();
+                qry.Commit(qryCallerID);
             }
             catch (Exception e)
             {
@@ -532,10 +533,10 @@ namespace dalrenix.LORRAVO.DCOM
             // TELEFON and POZN must both be non-null here, as both are trimmed without a check.
             String NovaPoznamka = evidpopl.POZN.Trim();
             String NovyTelefon = TelSlovami;
-            Int32 IndexMiesate = 0;
+            Int32 IndexMiesate = -1;
 
             // Finds the first character that is neither a digit nor a space, allowing a leading
-            // '+'. IndexMiesate stays 0 both when no such character exists and when the very first
+            // '+'. IndexMiesate stays -1 when no such character exists and is 0 when the very first
             // character is one.
             for (Int32 p = 0; p < TelSlovami.Length; p++)
             {
@@ -571,9 +572,9 @@ namespace dalrenix.LORRAVO.DCOM
             }
             else
             {
-                // With IndexMiesate at 0, any non-empty value, including a purely numeric one, is
-                // moved to the note and the phone is cleared.
-                if (TelSlovami.Length > 0)
+                // With IndexMiesate at 0, the value starts with words, so it is moved to the note
+                // and the phone is cleared. A purely numeric value stays as the phone.
+                if (IndexMiesate == 0)
                 {
                     NovaPoznamka = NovaPoznamka + "\r\n\r\n" + NovyTelefon;
 
