@@ -145,10 +145,11 @@ namespace dalrenix.LORRAVO.DCOM
                     varSymbol_rok.Add(key);
 
                     cVarSym.Add(vs);
+                }
                     // A batch is written when it reaches MaxDavkaCiselnikyOstatne items, or when
-                    // the last result row is reached. This check runs only for rows that pass the
-                    // duplicate test above.
-                    if (cVarSym.Count >= this.MaxDavkaCiselnikyOstatne || i == resultSetPredpisy.RowCount - 1)
+                    // the last result row is reached. This check runs for every row, and an empty
+                    // list at the last row is not written.
+                    if (cVarSym.Count >= this.MaxDavkaCiselnikyOstatne || (i == resultSetPredpisy.RowCount - 1 && cVarSym.Count > 0))
                     {
                         MigracnaDavkaCiselnikyOstatne migracnaDavka = new MigracnaDavkaCiselnikyOstatne()
                         {
@@ -175,7 +176,6 @@ namespace dalrenix.LORRAVO.DCOM
                         // batch's array has already been copied out with ToArray.
                         cVarSym = new List<C_VarSym>();
                     }
-                }
             };
 
             PELROTIX.Core.ObjectDisposal.Dispose(resultSetPredpisy);
