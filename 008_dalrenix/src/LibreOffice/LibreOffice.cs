@@ -42,7 +42,10 @@ namespace dalrenix.LibreOffice
             string Content = "";
 
             // A trailing backslash is ensured because the URLs below join path and name by plain
-            // concatenation. A null or empty path is left as it is, so the name alone is used.
+            // concatenation. A null or empty path is replaced by the working directory, unless the
+            // name is a full path.
+            if (String.IsNullOrEmpty(filePathStr) && !Path.IsPathRooted(fileName)) filePathStr = Directory.GetCurrentDirectory();
+            if (String.IsNullOrEmpty(savePathStr) && !Path.IsPathRooted(saveFileName)) savePathStr = Directory.GetCurrentDirectory();
             if (filePathStr != null && filePathStr != "" && filePathStr.EndsWith("\\") == false)
             {
                 filePathStr = filePathStr + "\\";
@@ -188,6 +191,8 @@ namespace dalrenix.LibreOffice
             string Column = "";
             string Content = "";
 
+            if (String.IsNullOrEmpty(filePathStr) && !Path.IsPathRooted(fileName)) filePathStr = Directory.GetCurrentDirectory();
+            if (String.IsNullOrEmpty(savePathStr) && !Path.IsPathRooted(saveFileName)) savePathStr = Directory.GetCurrentDirectory();
             if (filePathStr != null && filePathStr != "" && filePathStr.EndsWith("\\") == false)
             {
                 filePathStr = filePathStr + "\\";
@@ -324,7 +329,7 @@ namespace dalrenix.LibreOffice
                     if (plist1.Length > 0)
                     {
                         for (int i = 0; i < plist1.Length; i++)
-                            plist1[i].Close();
+                            plist1[i].Kill();
                     }
                 }
                 else if (oDesktop != null)
