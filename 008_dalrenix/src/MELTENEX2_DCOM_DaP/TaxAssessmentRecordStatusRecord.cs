@@ -86,7 +86,7 @@ namespace dalrenix.MELTENEX2_DCOM_DaP {
         [System.Xml.Serialization.XmlIgnore]
         public string IdPolozky {
             get { return taxAssessmentItemID?.ToString() ?? string.Empty; }
-            set { taxAssessmentItemID = long.Parse(value); }
+            set { taxAssessmentItemID = long.Parse(value); taxAssessmentItemIDSpecified = true; }
         }
 
         [System.Xml.Serialization.XmlIgnore]
