@@ -1338,9 +1338,10 @@ namespace dalrenix.Melnenor.Belneno
                 {
                     string number = ((string)section.GetColumnValue(nameof(SectionTable.UTVAR))).Trim();
 
-                    if (!sectionsLookup.ContainsKey(number))
+                    string centerNumber = ((string)section.GetColumnValue(nameof(SectionTable.HS))).Trim();
+
+                    if (!sectionsLookup.ContainsKey(centerNumber + "." + number))
                     {
-                        string centerNumber = ((string)section.GetColumnValue(nameof(SectionTable.HS))).Trim();
 
                         string name = (section.GetColumnValue(nameof(SectionTable.NAZSTR)) as string)?.Trim();
 
@@ -1354,7 +1355,7 @@ namespace dalrenix.Melnenor.Belneno
 
                         string syncMessage = isSyncable ? null : center?.SyncMessage ?? "Neznáme nadradené fyzické umiestnenie";
 
-                        sectionsLookup.Add(number,
+                        sectionsLookup.Add(localId,
                                            new Location
                                            {
                                                CenterNumber = centerNumber,
@@ -1415,11 +1416,12 @@ namespace dalrenix.Melnenor.Belneno
                 {
                     string number = ((string)room.GetColumnValue(nameof(RoomTable.MIEST))).Trim();
 
-                    if (!roomsLookup.ContainsKey(number))
-                    {
-                        string centerNumber = ((string)room.GetColumnValue(nameof(RoomTable.HS))).Trim();
+                    string centerNumber = ((string)room.GetColumnValue(nameof(RoomTable.HS))).Trim();
 
-                        string sectionNumber = ((string)room.GetColumnValue(nameof(RoomTable.UTVAR))).Trim();
+                    string sectionNumber = ((string)room.GetColumnValue(nameof(RoomTable.UTVAR))).Trim();
+
+                    if (!roomsLookup.ContainsKey(centerNumber + "." + sectionNumber + "." + number))
+                    {
 
                         string name = (room.GetColumnValue(nameof(RoomTable.POPISMIEST)) as string)?.Trim();
 
@@ -1427,13 +1429,13 @@ namespace dalrenix.Melnenor.Belneno
 
                         string localId = centerNumber + "." + sectionNumber + "." + number;
 
-                        string parentLookupNumber = sectionNumber;
+                        string parentLookupNumber = centerNumber + "." + sectionNumber;
 
                         bool isSyncable = sectionsLookup.TryGetValue(parentLookupNumber, out Location section) && section.IsSyncable;
 
                         string syncMessage = isSyncable ? null : section?.SyncMessage ?? "Neznáme nadradené fyzické umiestnenie";
 
-                        roomsLookup.Add(number,
+                        roomsLookup.Add(localId,
                                         new Location
                                         {
                                             CenterNumber = centerNumber,
