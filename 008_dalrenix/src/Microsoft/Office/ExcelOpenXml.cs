@@ -27,10 +27,10 @@ namespace dalrenix.Microsoft.Office
         /// </summary>
         private Stylesheet Stylesheet => new Stylesheet()
         {
-            Borders = new Borders(DefaultBorder),
-            CellFormats = new CellFormats(DefaultCellFormat, DecimalCellFormat, DateCellFormat),
-            Fills = new Fills(DefaultFill),
-            Fonts = new Fonts(DefaultFont)
+            Borders = new Borders((Border)DefaultBorder.CloneNode(true)),
+            CellFormats = new CellFormats((CellFormat)DefaultCellFormat.CloneNode(true), (CellFormat)DecimalCellFormat.CloneNode(true), (CellFormat)DateCellFormat.CloneNode(true)),
+            Fills = new Fills((Fill)DefaultFill.CloneNode(true)),
+            Fonts = new Fonts((Font)DefaultFont.CloneNode(true))
         };
 
         public Response ExportSqlTable(string query, string fileName)
