@@ -24,6 +24,7 @@ namespace Microsoft.Office.Interop.Word
     public enum WdStoryType { wdMainTextStory = 1 }
     public enum WdOrientation { wdOrientPortrait = 0, wdOrientLandscape = 1 }
     public enum WdFindWrap { wdFindStop = 0, wdFindContinue = 1, wdFindAsk = 2 }
+    public enum WdReplace { wdReplaceNone = 0, wdReplaceOne = 1, wdReplaceAll = 2 }
 
     /// <summary>As in the real assembly, Application's members come from _Application (so Application.Application can exist).</summary>
     public class _Application

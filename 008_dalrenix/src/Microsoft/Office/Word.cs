@@ -331,7 +331,7 @@ namespace dalrenix.Microsoft.Office
                     this.word.Selection.Find.Text = find;
                     this.word.Selection.Find.Forward = true;
 
-                    retVal = this.word.Selection.Find.Execute(ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref wrap, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing);
+                    retVal = this.word.Selection.Find.Execute(ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref wrap, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing);
                 }
 
                 return new Response(retVal);
@@ -363,7 +363,9 @@ namespace dalrenix.Microsoft.Office
                     this.word.Selection.Find.Forward = true;
                     this.word.Selection.Find.Replacement.Text = replace;
 
-                    retVal = this.word.Selection.Find.Execute(ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref wrap, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing);
+                    object replaceMode = all ? (int)WdReplace.wdReplaceAll : (int)WdReplace.wdReplaceOne;
+
+                    retVal = this.word.Selection.Find.Execute(ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing, ref wrap, ref _refMissing, ref _refMissing, ref replaceMode, ref _refMissing, ref _refMissing, ref _refMissing, ref _refMissing);
                 }
 
                 return new Response(retVal);
