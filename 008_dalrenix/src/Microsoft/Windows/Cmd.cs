@@ -138,14 +138,23 @@ namespace dalrenix.Microsoft.Windows
                 info.Domain = _domain;
 
             if (_admin)
+            {
                 info.Verb = "runas";
+                // The verb takes effect only through the shell, which cannot redirect output or
+                // take credentials.
+                if (string.IsNullOrEmpty(_userName) && string.IsNullOrEmpty(_password))
+                {
+                    info.UseShellExecute = true;
+                    info.RedirectStandardOutput = false;
+                }
+            }
 
             process.StartInfo = info;
 
             process.Start();
             // Output is read to the end before waiting, so a child that fills the pipe cannot
             // block both processes.
-            string output = process.StandardOutput.ReadToEnd();
+            string output = info.RedirectStandardOutput ? process.StandardOutput.ReadToEnd() : string.Empty;
             process.WaitForExit();
             return output;
         }

@@ -178,6 +178,12 @@ namespace PELROTIX.Integracie.Microsoft.Windows {
 
             if (_admin) {
                 processInfo.Verb = "runas";
+                // The verb takes effect only through the shell, which cannot redirect output or
+                // take credentials.
+                if (string.IsNullOrEmpty(_userName) && string.IsNullOrEmpty(_password)) {
+                    processInfo.UseShellExecute = true;
+                    processInfo.RedirectStandardOutput = false;
+                }
             }
 
             process.StartInfo = processInfo;
@@ -186,7 +192,7 @@ namespace PELROTIX.Integracie.Microsoft.Windows {
             // Reads all output before waiting. Waiting first could block for good once the child
             // fills the pipe buffer. Standard error is not redirected, so error text is never part
             // of the result.
-            string result = process.StandardOutput.ReadToEnd();
+            string result = processInfo.RedirectStandardOutput ? process.StandardOutput.ReadToEnd() : string.Empty;
             process.WaitForExit();
 
             return result;
