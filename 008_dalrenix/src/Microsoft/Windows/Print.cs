@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using dalrenix.ResponseHandling;
@@ -9,7 +10,7 @@ namespace dalrenix.Microsoft.Windows
     {
         private PrintDocument _printProcessor;
         /// <summary>
-        /// The document is created on first use and subscribes to EndPrint. The setter unsubscribes
+        /// The document is created on first use and subscribes to EndPrint and PrintPage. The setter unsubscribes
         /// the old document before swapping, so assigning null lets the next call build a fresh,
         /// hooked document.
         /// </summary>
@@ -22,6 +23,7 @@ namespace dalrenix.Microsoft.Windows
                     _printProcessor = new PrintDocument();
                     _printProcessor.PrinterSettings = new PrinterSettings();
                     _printProcessor.EndPrint += OnEndPrint;
+                    _printProcessor.PrintPage += OnPrintPage;
                 }
                 return _printProcessor;
             }
@@ -30,10 +32,16 @@ namespace dalrenix.Microsoft.Windows
                 if (this._printProcessor != value)
                 {
                     if (_printProcessor != null)
+                    {
                         _printProcessor.EndPrint -= OnEndPrint;
+                        _printProcessor.PrintPage -= OnPrintPage;
+                    }
                     _printProcessor = value;
                     if (_printProcessor != null)
+                    {
                         _printProcessor.EndPrint += OnEndPrint;
+                        _printProcessor.PrintPage += OnPrintPage;
+                    }
                 }
             }
 
@@ -58,7 +66,9 @@ namespace dalrenix.Microsoft.Windows
                 PrintProcessor.PrinterSettings.PrintFileName = destinationFilePath;
                 // Reset before printing so the loop below waits only for this job's EndPrint.
                 PrintCompleted = false;
-                PrintProcessor.Print();
+                _sourceReader = new StreamReader(sourceFilePath);
+                try { PrintProcessor.Print(); }
+                finally { _sourceReader.Dispose(); }
                 while (!PrintCompleted) ;
                 // Disposing and clearing the document means each call starts with default printer
                 // settings.
@@ -88,7 +98,9 @@ namespace dalrenix.Microsoft.Windows
                 PrintProcessor.PrinterSettings.PrintFileName = destinationFilePath;
                 PrintCompleted = false;
                 // This returns right after Print, without waiting on PrintCompleted.
-                PrintProcessor.Print();
+                _sourceReader = new StreamReader(sourceFilePath);
+                try { PrintProcessor.Print(); }
+                finally { _sourceReader.Dispose(); }
                 PrintProcessor.Dispose();
                 PrintProcessor = null;
 
@@ -101,6 +113,22 @@ namespace dalrenix.Microsoft.Windows
         }
 
         private bool PrintCompleted;
+
+        private StreamReader _sourceReader;
+
+        private void OnPrintPage(object sender, PrintPageEventArgs e)
+        {
+            Font font = SystemFonts.DefaultFont;
+            float lineHeight = font.GetHeight(e.Graphics);
+            float y = e.MarginBounds.Top;
+            string line;
+            while (y + lineHeight <= e.MarginBounds.Bottom && (line = _sourceReader.ReadLine()) != null)
+            {
+                e.Graphics.DrawString(line, font, Brushes.Black, e.MarginBounds.Left, y);
+                y += lineHeight;
+            }
+            e.HasMorePages = _sourceReader.Peek() >= 0;
+        }
 
         private void OnEndPrint(object sender, PrintEventArgs e)
         {
