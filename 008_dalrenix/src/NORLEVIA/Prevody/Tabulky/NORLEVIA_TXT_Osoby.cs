@@ -39,8 +39,8 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 		public string fax { get; set; }
 		public string ucet { get; set; }
 		public string rcico { get {return (prav == ".F.") ? rc : ico; } }
-		public string foico { get { return (prav == ".F." && !string.IsNullOrWhiteSpace(ico.Trim())) ? ico : string.Empty; } }
-		public string prav { get { return (string.IsNullOrWhiteSpace(rc.Trim())) ? ((!string.IsNullOrWhiteSpace(ico.Trim())) ? ".T." : ".F.") : ".F."; } }
+		public string foico { get { return (prav == ".F." && !string.IsNullOrWhiteSpace(ico)) ? ico : string.Empty; } }
+		public string prav { get { return (string.IsNullOrWhiteSpace(rc)) ? ((!string.IsNullOrWhiteSpace(ico)) ? ".T." : ".F.") : ".F."; } }
 		public string pforma { get { return (prav == ".F.") ? meno : string.Empty; } }
 		public NORLEVIA_TXT_Osoby() { }
 		private SqlParameters GetSqlParameters()

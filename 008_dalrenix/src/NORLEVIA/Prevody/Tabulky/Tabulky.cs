@@ -440,14 +440,14 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 
         public string foico
         {
-            get { if (prav == ".F." && !String.IsNullOrWhiteSpace(ico.Trim())) { return ico; } else { return String.Empty; } }
+            get { if (prav == ".F." && !String.IsNullOrWhiteSpace(ico)) { return ico; } else { return String.Empty; } }
         }
 
         public string prav
         {
             get{
-                if (String.IsNullOrWhiteSpace(rc.Trim()))
-                { if (!String.IsNullOrWhiteSpace(ico.Trim())) { return ".T."; } else { return ".F."; } }
+                if (String.IsNullOrWhiteSpace(rc))
+                { if (!String.IsNullOrWhiteSpace(ico)) { return ".T."; } else { return ".F."; } }
                 else { return ".F."; }
             }
         }
