@@ -166,7 +166,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                             identity.identityID = oRead["identityid"].ToString().Trim();
                             identity.url = oRead["url"].ToString().Trim();
                             identity.displayName = oRead["displayname"].ToString().Trim();
-                            identity.identityType = (int)oRead["identitytype"];
+                            identity.identityType = Convert.ToInt32(oRead["identitytype"]);
                             identity.allowDeliver = (bool)oRead["allowdeliver"];
 
                             Konzola.WriteEndLine("dalrenix.Nases.UPVS.Connector.Tabulky.Identity.Select(string)");

@@ -435,9 +435,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                             returnRow.skTalk = rdr["sktalk"].ToString().Trim();
                             returnRow.created = (DateTime)rdr["created"];
                             returnRow.pchanged = (DateTime)rdr["changed"];
-                            // The direct cast to int requires the column to come back as an Int32.
-                            // A smallint column arrives as Int16 and this unboxing cast throws.
-                            returnRow.statusID = (int)rdr["statusid"];
+                            returnRow.statusID = Convert.ToInt32(rdr["statusid"]);
                             returnRow.messageType = rdr["messagetype"].ToString().Trim();
                             returnRow.messageSubject = rdr["messagesubject"].ToString().Trim();
                             returnRow.isSigned = (bool)rdr["issigned"];

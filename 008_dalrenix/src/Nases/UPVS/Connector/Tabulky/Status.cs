@@ -110,7 +110,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                         // Fields are set directly, so loading raises no events and leaves changed
                         // false.
                         Status o = new Status();
-                        o.id = (int)reader["id"];
+                        o.id = Convert.ToInt32(reader["id"]);
                         // The name is trimmed on read; DBNull becomes an empty string.
                         o.name = reader["name"].ToString().Trim();
 
