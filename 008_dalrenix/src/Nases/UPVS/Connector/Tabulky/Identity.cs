@@ -24,9 +24,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.id)
                 {
                     this.id = value;
-                    // The name passed to the event is the field name, not the property name, so a
-                    // binding listening for "IdentityID" will not see the change.
-                    NotifyPropertyChanged("id");
+                    NotifyPropertyChanged("ID");
                 }
             }
         }
@@ -40,7 +38,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.identityID)
                 {
                     this.identityID = value;
-                    NotifyPropertyChanged("identityID");
+                    NotifyPropertyChanged("IdentityID");
                 }
             }
         }
@@ -54,7 +52,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.url)
                 {
                     this.url = value;
-                    NotifyPropertyChanged("url");
+                    NotifyPropertyChanged("Url");
                 }
             }
         }
@@ -68,7 +66,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.displayName)
                 {
                     this.displayName = value;
-                    NotifyPropertyChanged("displayName");
+                    NotifyPropertyChanged("DisplayName");
                 }
             }
         }
@@ -82,7 +80,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.identityType)
                 {
                     this.identityType = value;
-                    NotifyPropertyChanged("identityType");
+                    NotifyPropertyChanged("IdentityType");
                 }
             }
         }
@@ -96,7 +94,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.allowDeliver)
                 {
                     this.allowDeliver = value;
-                    NotifyPropertyChanged("allowDeliver");
+                    NotifyPropertyChanged("AllowDeliver");
                 }
             }
         }

@@ -27,7 +27,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.id)
                 {
                     this.id = value;
-                    NotifyPropertyChanged("id");
+                    NotifyPropertyChanged("ID");
                 }
             }
         }
@@ -41,7 +41,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.timestamp)
                 {
                     this.timestamp = value;
-                    NotifyPropertyChanged("timestamp");
+                    NotifyPropertyChanged("Timestamp");
                 }
             }
         }
@@ -55,7 +55,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.messageID)
                 {
                     this.messageID = value;
-                    NotifyPropertyChanged("messageID");
+                    NotifyPropertyChanged("MessageID");
                 }
             }
         }
@@ -69,7 +69,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.messageType)
                 {
                     this.messageType = value;
-                    NotifyPropertyChanged("messageType");
+                    NotifyPropertyChanged("MessageType");
                 }
             }
         }
@@ -83,7 +83,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.recordID)
                 {
                     this.recordID = value;
-                    NotifyPropertyChanged("recordID");
+                    NotifyPropertyChanged("RecordID");
                 }
             }
         }
@@ -97,7 +97,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.applicationID)
                 {
                     this.applicationID = value;
-                    NotifyPropertyChanged("applicationID");
+                    NotifyPropertyChanged("ApplicationID");
                 }
             }
         }

@@ -41,9 +41,9 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.id)
                 {
                     id = value;
-                    // The event carries the field name ("id"), not the property name ("ID"), so a
-                    // listener or binding matching on "ID" will not see it.
-                    NotifyPropertyChanged("id");
+                    // The event carries the property name ("ID"), so a listener or binding
+                    // matching on "ID" will see it.
+                    NotifyPropertyChanged("ID");
                 }
             }
         }
@@ -61,7 +61,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.senderID)
                 {
                     senderID = value;
-                    NotifyPropertyChanged("senderID");
+                    NotifyPropertyChanged("SenderID");
                 }
             }
         }
@@ -79,7 +79,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.messageID)
                 {
                     messageID = value;
-                    NotifyPropertyChanged("messageID");
+                    NotifyPropertyChanged("MessageID");
                 }
             }
         }
@@ -97,7 +97,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.idMessage)
                 {
                     idMessage = value;
-                    NotifyPropertyChanged("idMessage");
+                    NotifyPropertyChanged("IDMessage");
                 }
             }
         }
@@ -115,7 +115,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.pclass)
                 {
                     pclass = value;
-                    NotifyPropertyChanged("pclass");
+                    NotifyPropertyChanged("PClass");
                 }
             }
         }
@@ -133,7 +133,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.body)
                 {
                     body = value;
-                    NotifyPropertyChanged("body");
+                    NotifyPropertyChanged("Body");
                 }
             }
         }
@@ -151,7 +151,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.correlationID)
                 {
                     correlationID = value;
-                    NotifyPropertyChanged("correlationID");
+                    NotifyPropertyChanged("CorrelationID");
                 }
             }
         }
@@ -169,7 +169,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.skTalk)
                 {
                     skTalk = value;
-                    NotifyPropertyChanged("skTalk");
+                    NotifyPropertyChanged("SkTalk");
                 }
             }
         }
@@ -187,7 +187,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.title)
                 {
                     title = value;
-                    NotifyPropertyChanged("title");
+                    NotifyPropertyChanged("Title");
                 }
             }
         }
@@ -205,7 +205,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.delivered)
                 {
                     delivered = value;
-                    NotifyPropertyChanged("delivered");
+                    NotifyPropertyChanged("Delivered");
                 }
             }
         }
@@ -223,7 +223,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.downloaded)
                 {
                     downloaded = value;
-                    NotifyPropertyChanged("downloaded");
+                    NotifyPropertyChanged("Downloaded");
                 }
             }
         }
@@ -241,10 +241,9 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.pchanged)
                 {
                     pchanged = value;
-                    // Unlike the other setters this one reports the name "changed", which is also
-                    // the name of the change-flag property, so a listener cannot tell the two
-                    // apart by name.
-                    NotifyPropertyChanged("changed");
+                    // Like the other setters this one reports its property name, "PChanged",
+                    // which differs from the change-flag property "changed".
+                    NotifyPropertyChanged("PChanged");
                 }
             }
         }
@@ -262,7 +261,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.referenceID)
                 {
                     referenceID = value;
-                    NotifyPropertyChanged("referenceID");
+                    NotifyPropertyChanged("ReferenceID");
                 }
             }
         }

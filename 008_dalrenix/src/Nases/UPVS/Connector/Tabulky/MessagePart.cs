@@ -39,7 +39,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.id)
                 {
                     id = value;
-                    NotifyPropertyChanged("id");
+                    NotifyPropertyChanged("ID");
                 }
             }
         }
@@ -61,7 +61,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.messageID)
                 {
                     messageID = value;
-                    NotifyPropertyChanged("messageID");
+                    NotifyPropertyChanged("MessageID");
                 }
             }
         }
@@ -79,7 +79,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.pclass)
                 {
                     pclass = value;
-                    NotifyPropertyChanged("pclass");
+                    NotifyPropertyChanged("PClass");
                 }
             }
         }
@@ -97,7 +97,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.data)
                 {
                     data = value;
-                    NotifyPropertyChanged("data");
+                    NotifyPropertyChanged("Data");
                 }
             }
         }
@@ -115,7 +115,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.description)
                 {
                     description = value;
-                    NotifyPropertyChanged("description");
+                    NotifyPropertyChanged("Description");
                 }
             }
         }
@@ -133,7 +133,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.mimeType)
                 {
                     mimeType = value;
-                    NotifyPropertyChanged("mimeType");
+                    NotifyPropertyChanged("MimeType");
                 }
             }
         }
@@ -151,7 +151,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.name)
                 {
                     name = value;
-                    NotifyPropertyChanged("name");
+                    NotifyPropertyChanged("Name");
                 }
             }
         }
@@ -169,7 +169,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.partID)
                 {
                     partID = value;
-                    NotifyPropertyChanged("partID");
+                    NotifyPropertyChanged("PartID");
                 }
             }
         }

@@ -39,7 +39,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.id)
                 {
                     id = value;
-                    NotifyPropertyChanged("id");
+                    NotifyPropertyChanged("ID");
                 }
             }
         }
@@ -57,7 +57,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.recipientID)
                 {
                     recipientID = value;
-                    NotifyPropertyChanged("recipientID");
+                    NotifyPropertyChanged("RecipientID");
                 }
             }
         }
@@ -75,7 +75,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.pclass)
                 {
                     pclass = value;
-                    NotifyPropertyChanged("pclass");
+                    NotifyPropertyChanged("PClass");
                 }
             }
         }
@@ -93,7 +93,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.messageID)
                 {
                     messageID = value;
-                    NotifyPropertyChanged("messageID");
+                    NotifyPropertyChanged("MessageID");
                 }
             }
         }
@@ -111,7 +111,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.corelationID)
                 {
                     corelationID = value;
-                    NotifyPropertyChanged("corelationID");
+                    NotifyPropertyChanged("CorelationID");
                 }
             }
         }
@@ -129,7 +129,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.referenceID)
                 {
                     referenceID = value;
-                    NotifyPropertyChanged("referenceID");
+                    NotifyPropertyChanged("ReferenceID");
                 }
             }
         }
@@ -147,7 +147,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.pospID)
                 {
                     pospID = value;
-                    NotifyPropertyChanged("pospID");
+                    NotifyPropertyChanged("PospID");
                 }
             }
         }
@@ -165,7 +165,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.pospVersion)
                 {
                     pospVersion = value;
-                    NotifyPropertyChanged("pospVersion");
+                    NotifyPropertyChanged("PospVersion");
                 }
             }
         }
@@ -183,7 +183,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.body)
                 {
                     body = value;
-                    NotifyPropertyChanged("body");
+                    NotifyPropertyChanged("Body");
                 }
             }
         }
@@ -201,7 +201,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.skTalk)
                 {
                     skTalk = value;
-                    NotifyPropertyChanged("skTalk");
+                    NotifyPropertyChanged("SkTalk");
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.created)
                 {
                     created = value;
-                    NotifyPropertyChanged("created");
+                    NotifyPropertyChanged("Created");
                 }
             }
         }
@@ -237,7 +237,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.pchanged)
                 {
                     pchanged = value;
-                    NotifyPropertyChanged("pchanged");
+                    NotifyPropertyChanged("PChanged");
                 }
             }
         }
@@ -255,7 +255,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.statusID)
                 {
                     statusID = value;
-                    NotifyPropertyChanged("statusID");
+                    NotifyPropertyChanged("StatusID");
                 }
             }
         }
@@ -273,7 +273,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.messageType)
                 {
                     messageType = value;
-                    NotifyPropertyChanged("messageType");
+                    NotifyPropertyChanged("MessageType");
                 }
             }
         }
@@ -291,7 +291,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.messageSubject)
                 {
                     messageSubject = value;
-                    NotifyPropertyChanged("messageSubject");
+                    NotifyPropertyChanged("MessageSubject");
                 }
             }
         }
@@ -309,7 +309,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.isSigned)
                 {
                     isSigned = value;
-                    NotifyPropertyChanged("isSigned");
+                    NotifyPropertyChanged("IsSigned");
                 }
             }
         }
@@ -324,7 +324,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 if (value != this.isBase64)
                 {
                     isBase64 = value;
-                    NotifyPropertyChanged("isBase64");
+                    NotifyPropertyChanged("IsBase64");
                 }
             }
         }

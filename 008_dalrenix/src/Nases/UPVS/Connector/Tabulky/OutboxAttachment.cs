@@ -70,13 +70,13 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
         public int ID
         {
             get { return id; }
-            set { if (value != id) { id = value; NotifyPropertyChanged("id"); } }
+            set { if (value != id) { id = value; NotifyPropertyChanged("ID"); } }
         }
 
         public int OutboxID
         {
             get { return outboxID; }
-            set { if (value != outboxID) { outboxID = value; NotifyPropertyChanged("outboxid"); } }
+            set { if (value != outboxID) { outboxID = value; NotifyPropertyChanged("OutboxID"); } }
         }
 
         public byte[] Data
@@ -84,31 +84,31 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
             get { return data; }
             // Byte arrays compare by reference, so an equal copy still raises a change and an
             // in-place edit of the same array never does.
-            set { if (value != data) { data = value; NotifyPropertyChanged("data"); } }
+            set { if (value != data) { data = value; NotifyPropertyChanged("Data"); } }
         }
 
         public string Name
         {
             get { return name; }
-            set { if (value != name) { name = value; NotifyPropertyChanged("name"); } }
+            set { if (value != name) { name = value; NotifyPropertyChanged("Name"); } }
         }
 
         public string PClass
         {
             get { return pclass; }
-            set { if (value != pclass) { pclass = value; NotifyPropertyChanged("pclass"); } }
+            set { if (value != pclass) { pclass = value; NotifyPropertyChanged("PClass"); } }
         }
 
         public bool IsSigned
         {
             get { return isSigned; }
-            set { if (value != isSigned) { isSigned = value; NotifyPropertyChanged("issigned"); } }
+            set { if (value != isSigned) { isSigned = value; NotifyPropertyChanged("IsSigned"); } }
         }
 
         public string MimeType
         {
             get { return mimeType; }
-            set { if (value != mimeType) { mimeType = value; NotifyPropertyChanged("mimetype"); } }
+            set { if (value != mimeType) { mimeType = value; NotifyPropertyChanged("MimeType"); } }
         }
 
         /// <summary>

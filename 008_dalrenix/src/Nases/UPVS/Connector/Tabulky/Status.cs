@@ -55,13 +55,13 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
         public int ID
         {
             get { return id; }
-            set { if (value != id) { id = value; NotifyPropertyChanged("id"); } }
+            set { if (value != id) { id = value; NotifyPropertyChanged("ID"); } }
         }
 
         public string Name
         {
             get { return name; }
-            set { if (value != name) { name = value; NotifyPropertyChanged("name"); } }
+            set { if (value != name) { name = value; NotifyPropertyChanged("Name"); } }
         }
 
         /// <summary>
