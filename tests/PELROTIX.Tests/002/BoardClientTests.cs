@@ -4,6 +4,7 @@ using System.Net.Http;
 using PELROTIX.Integracie.Creawise.CalviVik;
 using PELROTIX.Integracie.Creawise.CalviVik.OfficialBoard;
 using PELROTIX.Integracie.EGovSystems.Norrelin;
+using PELROTIX.Integracie.EGovSystems.Norrelin.OfficeBoard;
 using Xunit;
 
 namespace PELROTIX.Tests.Integracie
@@ -69,6 +70,27 @@ namespace PELROTIX.Tests.Integracie
                 Assert.Contains("\"grant_type\":\"client_credentials\"", server.Requests[0].Body);
                 Assert.Equal(2, server.Requests.Count(r => r.Path == "/oauth/token.php"));
                 Assert.Equal("Bearer t1", server.Requests.Last().Headers["Authorization"]);
+            }
+        }
+
+        [Fact]
+        public void Norrelin_PublishesAfterALoginAgainOn401()
+        {
+            int publishCalls = 0;
+            using (var server = new LocalHttpServer(r =>
+                r.Path == "/oauth/token.php" ? new LocalHttpServer.Answer("{\"access_token\":\"t\",\"token_type\":\"Bearer\"}")
+                : ++publishCalls == 1 ? new LocalHttpServer.Answer("{\"message\":\"expired\"}", 401)
+                : new LocalHttpServer.Answer("{\"document_id\":7}")))
+            {
+                var client = new OfficeBoardClient { BaseAddress = server.URL, ClientId = "obec", ClientSecret = "tajne" };
+                var created = client.CreatePublicationRecordAsync(new CreatePublicationRecordRequest
+                {
+                    DocumentName = "Oznam",
+                    Attachments = { ("a.pdf", new byte[] { 1 }) }
+                }).Result;
+
+                Assert.Equal(7, created.DocumentId);
+                Assert.Contains("name=\"attachments[]\"", server.Requests.Last().Body);
             }
         }
 
