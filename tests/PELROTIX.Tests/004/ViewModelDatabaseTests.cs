@@ -3,8 +3,10 @@ using System.Collections.ObjectModel;
 using System.Data;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.Matrika.Tables;
+using PELROTIX.Model.Definitions.PELROTIX2.Tables;
 using PELROTIX.SQL.MSSQL;
 using PELROTIX.View.Views.Matrika;
+using PELROTIX.View.Views.PELROTIX2.OsobyAdresy;
 using Xunit;
 
 namespace PELROTIX.Tests.View
@@ -20,6 +22,7 @@ namespace PELROTIX.Tests.View
             string database = server.CreateDatabase("Matrika");
             LoginInfo login = new LoginInfo { Server = server.Server, UserName = "tl", UserPwd = "x", AdminName = "sa", AdminPwd = "x" };
             login.Databases.Add("Matrika", database);
+            login.Databases.Add("PELROTIX2", server.CreateDatabase("PELROTIX2"));
             Connector.DefaultConnector = new Connector(login);
             ModelDataTable.Create<matrika_pok>();
             ModelDataTable.Create<matrika_pok_ukon>();
@@ -83,6 +86,19 @@ namespace PELROTIX.Tests.View
 
             group.Delete();
             Assert.Equal(0, ModelDataTable.SelectCount<matrika_skupina>());
+        }
+
+        [Fact]
+        public void Okres_SavesAnEditedDistrict()
+        {
+            ModelDataTable.Create<Ciselnik_Okresy>();
+            new Ciselnik_Okresy { RowGUID = Guid.NewGuid(), VlozeneCas = DateTime.Now, OkresID = 101, KrajID = 1, Nazov = "Senec" }.Insert();
+
+            Okres district = new Okres(ModelDataTable.SelectSingle<Ciselnik_Okresy>("[OkresID] = @OkresID", Parameter("OkresID", 101), null));
+            district.Nazov = "Pezinok";
+            district.Save();
+
+            Assert.Equal("Pezinok", ModelDataTable.SelectSingle<Ciselnik_Okresy>("[OkresID] = @OkresID", Parameter("OkresID", 101), null).Nazov);
         }
     }
 }
