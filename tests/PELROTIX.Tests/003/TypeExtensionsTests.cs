@@ -13,6 +13,7 @@ namespace PELROTIX.Tests.TypeExtensions
         [InlineData(42, "štyridsaťdva")]
         [InlineData(123, "stodvadsaťtri")]
         [InlineData(1500, "jedentisícpäťsto")]
+        [InlineData(2000, "dvetisíc")]
         public void ToWords_WritesSlovakWords(int number, string words)
         {
             Assert.Equal("<" + words + ">", number.ToWords("<", ">"));
@@ -25,6 +26,13 @@ namespace PELROTIX.Tests.TypeExtensions
             Assert.Equal(1.23m, 1.239m.RoundMoneyDown());
             Assert.Equal(1.25m, 1.29m.RoundMoneyDownTo5Cents());
             Assert.Equal(-1.23m, (-1.239m).RoundMoneyToZero());
+        }
+
+        [Fact]
+        public void RoundMoney_KeepsAnExactDoubleAmount()
+        {
+            Assert.Equal(0.29m, 0.29.RoundMoneyDown());
+            Assert.Equal(-0.29m, (-0.29).RoundMoneyToZero());
         }
 
         [Fact]
