@@ -54,6 +54,14 @@ namespace PELROTIX.Tests.ProgramModules
                 Assert.Throws<Exception>(() => taxEvidence.GetInterestRate(TaxEvidence.InterestGroup.LatePayment, new DateTime(2000, 1, 1))).Message);
         }
 
+        [Fact]
+        public void LatePaymentInterest_WithATimeOfDay_OnTheLastDayOfARate()
+        {
+            // 11.06.2024 is the last day of the ECB rate 4.50; the next one starts 12.06.2024.
+            var rate = taxEvidence.GetInterestRate(TaxEvidence.InterestGroup.LatePayment, new DateTime(2024, 6, 11, 14, 0, 0));
+            Assert.Equal(4.50m, rate.ValueOriginal);
+        }
+
         private void Land(string tmst, string druh, decimal area, decimal exempt)
         {
             var land = new pozemky();
