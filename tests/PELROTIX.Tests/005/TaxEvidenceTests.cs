@@ -62,6 +62,19 @@ namespace PELROTIX.Tests.ProgramModules
             Assert.Equal(4.50m, rate.ValueOriginal);
         }
 
+        [Fact]
+        public void PaymentEvaluator_OneEarlyPaymentCoversTwoInstallments_IsPaid()
+        {
+            var evaluator = new TaxPaymentEvaluator() { ToDate = new DateTime(2024, 12, 1), PaymentGracePeriodDays = 15 };
+            evaluator.Installments.Add(new TaxInstallment() { Date = new DateTime(2024, 3, 31), Amount = 100m });
+            evaluator.Installments.Add(new TaxInstallment() { Date = new DateTime(2024, 9, 30), Amount = 100m });
+            evaluator.Payments.Add(new TaxPayment() { Date = new DateTime(2024, 3, 1), Amount = 200m });
+
+            evaluator.EvaluateDueDates();
+
+            Assert.Equal(TaxPaymentEvaluatorResult.Paid, evaluator.EvaluationResult);
+        }
+
         private void Land(string tmst, string druh, decimal area, decimal exempt)
         {
             var land = new pozemky();
