@@ -124,5 +124,35 @@ namespace PELROTIX.Tests.ProgramModules
             Assert.Contains("Oslobodená plocha je väčšia ako celková.", result.Messages);
             Assert.Equal(9.99m, ModelDataTable.SelectSingle<pozemky>(connector, "[tmst] = 'P2'").P_DAN);
         }
+
+        [Fact]
+        public void ApartmentTax_AnExpiredExemption_IsNotSubtracted()
+        {
+            TestTables.CreateWithoutIndexes<byt>(connector, "DaP");
+            ModelDataTable.Create<koef>(connector);
+            var rate = new koef();
+            rate.SetDefaultValues();
+            rate.tmst = "K1";
+            rate.A_ROK = year.ToString();
+            rate.skratka = TaxEvidence.AccessIDPropertyApartments;
+            rate.druh = "a";
+            rate.pZakl = 0.50m;
+            rate.Insert(connector);
+            var apartment = new byt();
+            apartment.SetDefaultValues();
+            apartment.tmst = "B1";
+            apartment.RODCIS = 42;
+            apartment.DRUH = "a  Byt";
+            apartment.R15a = 100m;
+            apartment.R16a = 40m;
+            apartment.DAT_OSLOB = "01.01.2000";
+            apartment.Insert(connector);
+
+            ProcessResult result = taxEvidence.PropertyTax_Calculate_Apartment(year, "B1", false);
+
+            // The exemption ended in 2000, so all 100 m2 are taxed: 100 x 0.50 = 50.00.
+            Assert.Empty(result.Messages);
+            Assert.Equal(50.00m, result.AmountCurrent);
+        }
     }
 }
