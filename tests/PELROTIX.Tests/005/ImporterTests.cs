@@ -90,6 +90,25 @@ namespace PELROTIX.Tests.ProgramModules
         }
 
         [Fact]
+        public void PDVaj_TakesTheOwnersAndTheUsersArea_FromTheirColumns()
+        {
+            File.WriteAllLines(file, new[]
+            {
+                "Parcela;Poradie;LV;Číslo KÚ;Kataster;Druh;Výmera vlastník;Výmera užívateľ;Vzťah",
+                "1520/4/1;1;77;812345;Horná Ves;Orná pôda;800;300;V",
+                "1521;2;77;812345;Horná Ves;Orná pôda;900;400;U",
+            }, Encoding.UTF8);
+
+            new TaxEvidenceImporterPDVaj().Import(file, 2024, 42, connector);
+
+            pozemky[] lands = Lands();
+            Assert.Equal(800m, lands[0].r13);
+            Assert.Equal(true.ToStringJALBERIOLegacy3(), lands[0].vlastnik);
+            Assert.Equal(400m, lands[1].r13);
+            Assert.Equal(true.ToStringJALBERIOLegacy3(), lands[1].uzivatel);
+        }
+
+        [Fact]
         public void BadLine_LeavesNothing()
         {
             File.WriteAllLines(file, new[]
