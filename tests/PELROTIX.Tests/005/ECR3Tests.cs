@@ -180,6 +180,19 @@ namespace PELROTIX.Tests.ProgramModules
         }
 
         [Fact]
+        public void TerminalMessage_WithAChecksumByteAbove127_IsRead()
+        {
+            // An XOR checksum over UTF-8 text often has its high bit set.
+            byte[] frame = Frame("2", "CP", 7, "D", "Vložte kartu");
+            frame[frame.Length - 1] = 0xC5;
+
+            ECR3ComMessage message = ECR3ComMessage.Deserialize2(frame);
+
+            Assert.Equal((byte)0xC5, message.LRC);
+            Assert.Equal("2", message.Header.Command);
+        }
+
+        [Fact]
         public void TestConnection_IsFalseWhenTheTerminalAnswersNak()
         {
             var thread = new Thread(() =>
