@@ -133,6 +133,16 @@ namespace PELROTIX.Tests.Dalrenix
             Response response = new ExcelOpenXml().ExportSqlTable(string.Format("SELECT * FROM [{0}].[dbo].[Neexistuje]", db), _path);
             Assert.NotEqual(0, response.ErrorCode);
         }
+
+        [Fact]
+        public void ExportSqlTable_ASecondExportOnTheSameInstanceIsWrittenToo()
+        {
+            ExcelOpenXml excel = new ExcelOpenXml();
+            string query = string.Format("SELECT [Meno] FROM [{0}].[dbo].[Platby]", db);
+            Assert.Equal(0, excel.ExportSqlTable(query, _path).ErrorCode);
+            Response response = excel.ExportSqlTable(query, _path);
+            Assert.True(response.ErrorCode == 0, response.ErrorMessage);
+        }
     }
 
     /// <summary>The HASP dongle check (SafeNet/Sentinel) through the dongle stand-in, which finds no key.</summary>
