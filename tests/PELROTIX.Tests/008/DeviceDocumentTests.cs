@@ -145,6 +145,22 @@ namespace PELROTIX.Tests.Dalrenix
         }
     }
 
+    /// <summary>TFile: a file written from a Response that holds plain text.</summary>
+    public class TFileTests : IDisposable
+    {
+        private readonly string _path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+
+        public void Dispose() { File.Delete(_path); }
+
+        [Fact]
+        public void Create_File_From_Response_WritesPlainTextAsItIs()
+        {
+            Response response = dalrenix.General.TFile.Instance.Create_File_From_Response(_path, new Response(0, null, "Zápisnica, 3. 3. 2026"));
+            Assert.True(response.ErrorCode == 0, response.ErrorMessage);
+            Assert.Equal("Zápisnica, 3. 3. 2026", File.ReadAllText(_path));
+        }
+    }
+
     /// <summary>The HASP dongle check (SafeNet/Sentinel) through the dongle stand-in, which finds no key.</summary>
     public class SentinelTests
     {
