@@ -106,6 +106,33 @@ namespace PELROTIX.Tests.Dalrenix
         }
 
         [Fact]
+        public void PersonsExport_KeepsATenDigitBirthNumberEndingInZero()
+        {
+            new SAMO { rok = "2024", ZAKAZNIK = "Horná Ves" }.Insert();
+            // Born on 15 July 1974: a valid ten-digit number whose last digit is 0 stays whole.
+            new EVIDPOPL { tmst = "t1", RODCIS = 1, PRAV = ".F.", RC = "740715/0080", MENO = "Ján", priezvisko = "Kováč", ULICA = "Hlavná 12", PSC = "81101", NAZOV = "Horná Ves" }.Insert();
+
+            NewExport().VykonajExportOsoby();
+
+            XElement fo = Assert.Single(XElement.Load(Path.Combine(output, "MigracnaDavkaOsobyFO_00001.xml")).Elements(Oso + "osoby"));
+            Assert.Equal("7407150080", (string)fo.Element(Oso + "rodneCislo"));
+        }
+
+        [Fact]
+        public void PersonsExport_KeepsANumericPhoneAsTheContact()
+        {
+            new SAMO { rok = "2024", ZAKAZNIK = "Horná Ves" }.Insert();
+            new EVIDPOPL { tmst = "t1", RODCIS = 1, PRAV = ".F.", RC = "855101/1236", MENO = "Eva", priezvisko = "Nováková", ULICA = "Hlavná 12", PSC = "81101", NAZOV = "Horná Ves", TELEFON = "0905 123 456" }.Insert();
+
+            NewExport().VykonajExportOsoby();
+
+            XElement fo = Assert.Single(XElement.Load(Path.Combine(output, "MigracnaDavkaOsobyFO_00001.xml")).Elements(Oso + "osoby"));
+            XElement kontakt = Assert.Single(fo.Elements(Oso + "kontaktneUdaje"));
+            Assert.Equal("TEL", (string)kontakt.Element(Oso + "typ"));
+            Assert.Equal("0905 123 456", (string)kontakt.Element(Oso + "hodnota"));
+        }
+
+        [Fact]
         public void FullExport_WithoutTheMunicipalityRecord_StopsAndRecordsTheError()
         {
             // SAMO (the municipality and its years) is empty: the full export stops at reading it, after the mapping tables
