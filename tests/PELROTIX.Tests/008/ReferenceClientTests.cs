@@ -252,6 +252,24 @@ namespace PELROTIX.Tests.Dalrenix
         }
 
         [Fact]
+        public void Esona_ADecisionReadAndSentBackKeepsItsAfternoonTimes()
+        {
+            // The decision's times travel as sk-SK text between the two conversions, as on a Slovak Windows.
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("sk-SK");
+            try
+            {
+                var prijate = new Esona.ClassRozhodnutie { VytvorilDatumACas = new System.DateTime(2024, 3, 5, 14, 30, 0), ZmenilDatumACas = new System.DateTime(2024, 3, 6, 16, 45, 10) };
+
+                Esona.ClassRozhodnutie odoslane = dalrenix.BRARATRA.ESONA.Triedy.Rozhodnutie.Preloz_ClassRozhodnutie_Z(prijate).Preloz_ClassRozhodnutie();
+
+                Assert.Equal(new System.DateTime(2024, 3, 5, 14, 30, 0), odoslane.VytvorilDatumACas);
+                Assert.Equal(new System.DateTime(2024, 3, 6, 16, 45, 10), odoslane.ZmenilDatumACas);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        [Fact]
         public void ESpis_CreatesTheDocumentAndReadsItsProfile()
         {
             const string ns = "http://nsess.public.cz/erms/v_01_01";
