@@ -104,5 +104,22 @@ namespace PELROTIX.Tests.Dalrenix
                 Assert.Matches("xsi:type=\"(\\w+):ReqSetTaxAssessmentsRecordStatusList\"><\\1:recordCount>1</\\1:recordCount><\\1:requestRecords><\\1:record>", server.Requests[1].Body);
             }
         }
+
+        [Fact]
+        public void DcomDanePoplatky_SendsTheItemIdSetThroughIdPolozky()
+        {
+            const string dap = "http://schemas.dcom.sk/integration/dap";
+            using (var server = new LocalHttpServer(r => Soap("<ResBase xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:d=\"" + dap + "\" xsi:type=\"d:ResOk\"/>")))
+            {
+                var client = new DaP.DanePoplatkyClient(new BasicHttpBinding(), new EndpointAddress(server.URL));
+                try
+                {
+                    client.setTaxAssessmentsRecordStatus(new DaP.ReqSetTaxAssessmentsRecordStatusList { recordCount = 1, requestRecords = new[] { new DaP.TaxAssessmentRecordStatusRecord { IdPolozky = "4711", JeZauctovana = true } } });
+                }
+                finally { client.Abort(); }
+
+                Assert.Matches("<(\\w+):record><\\1:taxAssessmentItemID>4711</\\1:taxAssessmentItemID><\\1:accounted>true</\\1:accounted></\\1:record>", server.Requests[0].Body);
+            }
+        }
     }
 }
