@@ -6,6 +6,8 @@ using dalrenix.Fenrevia.DaP.Triedy;
 using PrihlasovacieUdaje = dalrenix.Fenrevia.Sql.PrihlasovacieUdaje;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;
+using A_USER = PELROTIX.Model.Definitions.Nordavan.Tables.A_USER;
+using r_adresy = PELROTIX.Model.Definitions.Posta.Tables.r_adresy;
 using PELROTIX.SQL.MSSQL;
 using Xunit;
 
@@ -153,6 +155,41 @@ namespace PELROTIX.Tests.Dalrenix
             new DOVPREDPIS { A_ROK = "2025", KS = "02", RODCIS = 56, rodcis1 = 9, tmst = "b", PRAV = "2" }.Insert();
 
             Assert.Equal(5, DaP.Instance.DOVPREDPIS_VratNasledujuceRodcis1("2025", "02", 55));
+        }
+    }
+
+    /// <summary>
+    /// DaP user details (VratUzivatelskeUserInfo): name from the program's user, phone and e-mail from the mail room's
+    /// address book when the login has the Posta database.
+    /// </summary>
+    [Collection("Dalrenix008")]
+    public class DaPUserInfoTests : IDisposable
+    {
+        public DaPUserInfoTests(SqlStandIn server)
+        {
+            DalrenixDb.Use(server, server.CreateDatabase("Nordavan"), server.CreateDatabase("DaP"));
+            PrihlasovacieUdaje.Databazy.Pridaj("Posta", server.CreateDatabase("Posta"));
+            ModelDataTable.Create<kody>();
+            ModelDataTable.Create<A_USER>();
+            ModelDataTable.Create<r_adresy>();
+        }
+
+        public void Dispose()
+        {
+            PrihlasovacieUdaje.Databazy.Odstran("Posta");
+        }
+
+        [Fact]
+        public void EmployeeWithoutAMailRoomAddress_GetsThePhoneAndEMailOfTheCode()
+        {
+            new kody { KOD = "jn", kod_posta = "JNOVAK", priezvisko = "Novák", telefon = "02 1234", email = "jn@obec.sk" }.Insert();
+            new A_USER { UZIVATEL = "JNOVAK", UZIVATEL_MENO = "Ján", UZIVATEL_PRIEZV = "Novák" }.Insert();
+
+            var info = DaP.Instance.VratUzivatelskeUserInfo("jn");
+
+            Assert.Equal("Ján", info.Name);
+            Assert.Equal("02 1234", info.Phone);
+            Assert.Equal("jn@obec.sk", info.EMail);
         }
     }
 }
