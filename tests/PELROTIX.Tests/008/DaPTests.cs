@@ -192,4 +192,27 @@ namespace PELROTIX.Tests.Dalrenix
             Assert.Equal("jn@obec.sk", info.EMail);
         }
     }
+
+    /// <summary>
+    /// DaP offsetting of an overpayment against arrears of the same taxpayer (Nedoplatky_VzajomneSparovanie).
+    /// </summary>
+    [Collection("Dalrenix008")]
+    public class DaPOverpaymentTests
+    {
+        public DaPOverpaymentTests(SqlStandIn server)
+        {
+            DalrenixDb.Use(server, server.CreateDatabase("Nordavan"), server.CreateDatabase("DaP"));
+            ModelDataTable.Create<NEDOPL>();
+        }
+
+        [Fact]
+        public void PropertyTaxOverpayment_IsNotMovedToDogTaxArrears()
+        {
+            NEDOPL preplatok = new NEDOPL { tmst = "p1", A_ROK = "2025", RODCIS = 7, rodcis1 = 1, KS = "02", typ = "DZN", NEDOPL_property = -50.00m, zvysok = -50.00m };
+            NEDOPL nedoplatok = new NEDOPL { tmst = "n1", A_ROK = "2025", RODCIS = 7, rodcis1 = 2, KS = "31", NEDOPL_property = 30.00m, zvysok = 30.00m };
+
+            Exception ex = Assert.Throws<Exception>(() => DaP.Instance.Nedoplatky_VzajomneSparovanie(preplatok, nedoplatok));
+            Assert.Contains("rôznych poplatkov", ex.Message);
+        }
+    }
 }
