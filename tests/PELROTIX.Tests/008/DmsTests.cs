@@ -57,5 +57,76 @@ namespace PELROTIX.Tests.Dalrenix
             Assert.Equal("S", file.metadata.TYP_ULOZ);
             Assert.Equal("NOVAK", file.metadata.ZAR_UZIVATEL);
         }
+
+        [Fact]
+        public void TwoFilesOfOneNameKeptInFolders_EachKeepsItsOwnContent()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "dms-" + Guid.NewGuid().ToString("N"));
+            Dms dms = DmsInFolders(folder);
+            try
+            {
+                var ids = new System.Collections.Generic.List<int>();
+                foreach (string text in new[] { "Zmluva o dielo", "Dodatok k zmluve" })
+                {
+                    var file = new DMSFile { Data = System.Text.Encoding.UTF8.GetBytes(text) };
+                    file.metadata.VZNIK = Dms.MetadataVznikVlastny;
+                    file.metadata.DRUH = Dms.MetadataDruhPosta;
+                    file.metadata.TYP_ULOZ = "F";
+                    file.metadata.SUBOR_FS = "zmluva.txt";
+                    // Under Mono a TransactionScope raises after its commit, so the answer is not read: the file and its
+                    // rows are written.
+                    dms.ZapisSubor(file);
+                    ids.Add(file.metadata.ID);
+                }
+
+                Assert.Equal("Zmluva o dielo", System.Text.Encoding.UTF8.GetString(((DMSFile)dms.VratSuborSMetadata(ids[0]).Result).Data));
+                Assert.Equal("Dodatok k zmluve", System.Text.Encoding.UTF8.GetString(((DMSFile)dms.VratSuborSMetadata(ids[1]).Result).Data));
+            }
+            finally
+            {
+                if (Directory.Exists(folder))
+                    Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void ATitleOf160AndADescriptionOf130Characters_AreStoredWhole()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "dms-" + Guid.NewGuid().ToString("N"));
+            Dms dms = DmsInFolders(folder);
+            string title = new string('N', 160), description = new string('P', 130);
+            var metadata = new Dms_Metadata { VZNIK = Dms.MetadataVznikVlastny, DRUH = Dms.MetadataDruhPosta, NAZOV = title, POPIS = description };
+            try
+            {
+                var file = new DMSFile { Data = System.Text.Encoding.UTF8.GetBytes("Zmluva o dielo") };
+                file.metadata.SUBOR_FS = "zmluva.txt";
+                // Under Mono a TransactionScope raises after its commit, so the answer is not read: the rows are written.
+                dms.ZapisSuborSMetadata_DMSFile(metadata, file);
+
+                Dms_Metadata stored = ((DMSFile)dms.VratSuborSMetadata(metadata.ID).Result).metadata;
+                Assert.Equal(title, stored.NAZOV);
+                Assert.Equal(description, stored.POPIS);
+            }
+            finally
+            {
+                if (Directory.Exists(folder))
+                    Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>
+        /// A document store that keeps its files in folders under the given one (Dms_sql "Nie").
+        /// </summary>
+        private Dms DmsInFolders(string folder)
+        {
+            string nordavan = server.CreateDatabase("Nordavan");
+            DalrenixDb.Use(server, nordavan, server.CreateDatabase("DaP"));
+            ModelDataTable.Create<PARAMSAM>();
+            ModelDataTable.Create<DMS_METADATA>();
+            ModelDataTable.Create<DMS_METADATA_EXT>();
+            foreach (var param in new[] { new[] { "Dbdms_md", nordavan }, new[] { "Dms_sql", "Nie" }, new[] { "Cesta_dms", folder } })
+                server.Execute(nordavan, "INSERT INTO [PARAMSAM] ([KOD], [HODNOTA]) VALUES (@p0, @p1)", param[0], param[1]);
+            return new Dms("NOVAK");
+        }
     }
 }
