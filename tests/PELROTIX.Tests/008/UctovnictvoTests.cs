@@ -72,5 +72,17 @@ namespace PELROTIX.Tests.Dalrenix
             Assert.Equal("FENREVIA", kod.kod.Trim());
             Assert.Equal(".T.", kod.privileg);
         }
+
+        [Fact]
+        public void ABudgetClassificationRowWithoutOrg_IsInsertedAndReadBack()
+        {
+            ModelDataTable.Create<ROZPKLIK>();
+
+            new dalrenix.Fenrevia.Ucto.Tabulky.Rozpklik { Druh = "V", OD = "01", SK = "1", PT = "1", Pol1 = "610", Skutocnost = 1250.50m }.Insert();
+
+            var row = Assert.Single(dalrenix.Fenrevia.Ucto.Tabulky.Rozpklik.SelectAll_Collection(""));
+            Assert.Equal("610", row.Pol1.Trim());
+            Assert.Equal(1250.50m, row.Skutocnost);
+        }
     }
 }
