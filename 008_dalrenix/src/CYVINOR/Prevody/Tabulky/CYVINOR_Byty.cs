@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data.SqlClient;
 
 using dalrenix.Fenrevia.Sql;
+using PELROTIX.TypeExtensions;
 
 
 namespace dalrenix.CYVINOR.Prevody.Tabulky
@@ -174,14 +175,14 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
         {
             SqlParameters parameters = new SqlParameters();
 
-            parameters.Add("rcico", System.Data.SqlDbType.VarChar).Value = (object)rcico ?? System.DBNull.Value;
-            parameters.Add("nazov", System.Data.SqlDbType.VarChar).Value = (object)nazov ?? System.DBNull.Value;
-            parameters.Add("parcela", System.Data.SqlDbType.VarChar).Value = (object)parcela ?? System.DBNull.Value;
-            parameters.Add("parcelac1", System.Data.SqlDbType.VarChar).Value = (object)parcelac1 ?? System.DBNull.Value;
-            parameters.Add("parcelac2", System.Data.SqlDbType.VarChar).Value = (object)parcelac2 ?? System.DBNull.Value;
-            parameters.Add("parcelac3", System.Data.SqlDbType.VarChar).Value = (object)parcelac3 ?? System.DBNull.Value;
-            parameters.Add("csup", System.Data.SqlDbType.VarChar).Value = (object)cSup ?? System.DBNull.Value;
-            parameters.Add("cbyt", System.Data.SqlDbType.VarChar).Value = (object)cByt ?? System.DBNull.Value;
+            parameters.Add("rcico", System.Data.SqlDbType.VarChar).Value = rcico.ToDBValue();
+            parameters.Add("nazov", System.Data.SqlDbType.VarChar).Value = nazov.ToDBValue();
+            parameters.Add("parcela", System.Data.SqlDbType.VarChar).Value = parcela.ToDBValue();
+            parameters.Add("parcelac1", System.Data.SqlDbType.VarChar).Value = parcelac1.ToDBValue();
+            parameters.Add("parcelac2", System.Data.SqlDbType.VarChar).Value = parcelac2.ToDBValue();
+            parameters.Add("parcelac3", System.Data.SqlDbType.VarChar).Value = parcelac3.ToDBValue();
+            parameters.Add("csup", System.Data.SqlDbType.VarChar).Value = cSup.ToDBValue();
+            parameters.Add("cbyt", System.Data.SqlDbType.VarChar).Value = cByt.ToDBValue();
             parameters.Add("vymera", System.Data.SqlDbType.Decimal).Value = vymera;
             parameters.Add("vymeraosl", System.Data.SqlDbType.Decimal).Value = vymeraOsl;
             parameters.Add("danzaklad", System.Data.SqlDbType.Decimal).Value = danZaklad;

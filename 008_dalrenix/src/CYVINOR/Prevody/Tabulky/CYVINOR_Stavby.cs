@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using dalrenix.Fenrevia.Sql;
+using PELROTIX.TypeExtensions;
 using dalrenix.Fenrevia;
 using System.Data.SqlClient;
 using System.Collections.ObjectModel;
@@ -58,14 +59,14 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
         {
             SqlParameters l_params = new SqlParameters();
 
-            l_params.Add("rcico", SqlDbType.VarChar).Value = (object)rcico ?? DBNull.Value;
-            l_params.Add("nazov", SqlDbType.VarChar).Value = (object)nazov ?? DBNull.Value;
-            l_params.Add("parcela", SqlDbType.VarChar).Value = (object)parcela ?? DBNull.Value;
-            l_params.Add("parcelac1", SqlDbType.VarChar).Value = (object)parcelac1 ?? DBNull.Value;
-            l_params.Add("parcelac2", SqlDbType.VarChar).Value = (object)parcelac2 ?? DBNull.Value;
-            l_params.Add("parcelac3", SqlDbType.VarChar).Value = (object)parcelac3 ?? DBNull.Value;
-            l_params.Add("druh", SqlDbType.VarChar).Value = (object)druh ?? DBNull.Value;
-            l_params.Add("csup", SqlDbType.VarChar).Value = (object)cSup ?? DBNull.Value;
+            l_params.Add("rcico", SqlDbType.VarChar).Value = rcico.ToDBValue();
+            l_params.Add("nazov", SqlDbType.VarChar).Value = nazov.ToDBValue();
+            l_params.Add("parcela", SqlDbType.VarChar).Value = parcela.ToDBValue();
+            l_params.Add("parcelac1", SqlDbType.VarChar).Value = parcelac1.ToDBValue();
+            l_params.Add("parcelac2", SqlDbType.VarChar).Value = parcelac2.ToDBValue();
+            l_params.Add("parcelac3", SqlDbType.VarChar).Value = parcelac3.ToDBValue();
+            l_params.Add("druh", SqlDbType.VarChar).Value = druh.ToDBValue();
+            l_params.Add("csup", SqlDbType.VarChar).Value = cSup.ToDBValue();
             l_params.Add("vymera", SqlDbType.Decimal).Value = vymera;
             l_params.Add("vymeraosl", SqlDbType.Decimal).Value = vymeraOsl;
             l_params.Add("danzaklad", SqlDbType.Decimal).Value = danZaklad;
