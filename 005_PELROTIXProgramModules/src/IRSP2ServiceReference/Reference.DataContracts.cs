@@ -1,4 +1,4 @@
-// Data contracts of the IRSP 2.0 service (Upvs and Message endpoints) that Reference.cs and Reference.2.cs use and
+// Data contracts of the IRSP 2.0 service (Upvs and Message endpoints) that Reference.cs and Reference.ServiceContracts.cs use and
 // that were missing, written in their generated style from the calls in ServiceClients/IRSP2.cs (no WSDL in the tree).
 namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
     
