@@ -1,4 +1,4 @@
-// Contracts and the client of the TELLETIX "Connector" service that Reference.cs and Reference.2.cs lack, written in
+// Contracts and the client of the TELLETIX "Connector" service that Reference.cs and Reference.ServiceContract.cs lack, written in
 // their generated style from the calls in ServiceClients/TELLETIX.cs (no WSDL in the tree). The enums EIdentityType,
 // EeDeskStatus and ERequestAddressType are those of 008 src/TELLETIXServiceReference/Reference.4.cs (dalrenix namespace,
 // not built); SearchType is the one IRSP2ServiceReference has.
