@@ -2191,7 +2191,7 @@ namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
 
 // Written from 008's callers (Fenrevia/IRSP/IRSP2.cs, Fenrevia/TELLETIX/TELLETIX.cs), in the generated style: the signing
 // service's object sets, certificate choice and verification answer, the signed-data and PDF answers. IO3_Podpis and its nested types are
-// transcribed from 008's older copy (008 src/TELLETIXServiceReference/Reference.3.cs, out of the build).
+// transcribed from 008's older copy (008 src/TELLETIXServiceReference/Reference.Podpis.cs, out of the build).
 namespace PELROTIX.ProgramModules.IRSP2ServiceReference {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -1,6 +1,6 @@
 // Contracts and the client of the TELLETIX "Connector" service that Reference.cs and Reference.ServiceContract.cs lack, written in
 // their generated style from the calls in ServiceClients/TELLETIX.cs (no WSDL in the tree). The enums EIdentityType,
-// EeDeskStatus and ERequestAddressType are those of 008 src/TELLETIXServiceReference/Reference.4.cs (dalrenix namespace,
+// EeDeskStatus and ERequestAddressType are those of 008 src/TELLETIXServiceReference/Reference.EnumsConnector.cs (dalrenix namespace,
 // not built); SearchType is the one IRSP2ServiceReference has.
 namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
     
@@ -2779,7 +2779,7 @@ namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
 
 // Written from 008's callers (Fenrevia/IRSP/IRSP2.cs, Fenrevia/TELLETIX/TELLETIX.cs), in the generated style: the signing
 // service's object sets, certificate choice and verification answer, the time-stamp answer and the SKTalk envelope (header, message info, body). IO3_Podpis and its nested types are
-// transcribed from 008's older copy (008 src/TELLETIXServiceReference/Reference.3.cs, out of the build).
+// transcribed from 008's older copy (008 src/TELLETIXServiceReference/Reference.Podpis.cs, out of the build).
 namespace PELROTIX.ProgramModules.TELLETIXServiceReference {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
