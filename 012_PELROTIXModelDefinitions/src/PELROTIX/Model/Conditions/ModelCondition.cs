@@ -6,7 +6,7 @@ namespace PELROTIX.Model.Conditions
 {
     /// <summary>
     /// One column compared with a value ([Column] &gt;= 2020, [Column] = 'PES'), as a WHERE text (008 LORRAVO/DCOM
-    /// Export.7 passes it to ModelDataTable.Select). Text values are quoted with their quotes doubled, numbers and
+    /// Export.NacitajEvidencie passes it to ModelDataTable.Select). Text values are quoted with their quotes doubled, numbers and
     /// dates are written invariantly.
     /// </summary>
     public class ModelConditionValue

@@ -90,7 +90,7 @@ namespace PELROTIX.Integracie.LORRAVO.DCOM {
         
         OSO,
         
-        // Dog, municipal waste, waste and water codes of the export's assessments (008 LORRAVO/DCOM Export.13).
+        // Dog, municipal waste, waste and water codes of the export's assessments (008 LORRAVO/DCOM Export.NacitajVymer).
         PSA = 7,
         
         KO = 8,
