@@ -20,7 +20,7 @@ namespace dalrenix.Fenrevia
 {
     /// <summary>
     /// The library's facade singleton: parameters (PARAMSAM), the address book (ADRESAR), birth numbers, mail and the
-    /// modules (O_DaP, O_Registratura, ProgramModules). PELROTIX/PELROTIX.cs adds VratParamsam2.
+    /// modules (O_DaP, O_Registratura, ProgramModules). Fenrevia.Paramsam.cs adds VratParamsam2.
     /// </summary>
     public partial class Fenrevia
     {
