@@ -1,4 +1,4 @@
-// Written for the build (issue 9): the parts of the ESONA waste-system proxy that neither copy of the proxy holds
+// Written for the build: the parts of the ESONA waste-system proxy that neither copy of the proxy holds
 // (this copy: the test endpoint, https://services.esona.sk/ws/fenrevia/V2test) - the FenreviaWSSoap contract, the IdentificationReq SOAP header,
 // the ESONA_*Response messages, ClassSubjekt, NehnutelnostBytTyp, the DajResp* answers and the enums - in the style of the
 // generated siblings (Reference*.cs, FenreviaESONA.cs), from FenreviaWSSoapClient.cs and BRARATRA/ESONA (ESONA.cs and

@@ -1,4 +1,4 @@
-// Transcribed for the build (issue 9) from the production copy of this proxy (ESONAServiceReference), which holds these generated types
+// Transcribed for the build from the production copy of this proxy (ESONAServiceReference), which holds these generated types
 // and this copy had lost; the XML namespace is this endpoint's (https://services.esona.sk/ws/fenrevia/V2test), the rest as generated.
 namespace dalrenix.ESONAServiceReferenceTest {
     

@@ -1,4 +1,4 @@
-// Written for the build (issue 9): the lost parts of the publishing web service proxy (services.fenrevia.sk, ASMX) - the
+// Written for the build: the lost parts of the publishing web service proxy (services.fenrevia.sk, ASMX) - the
 // PublishingServiceSoap contract, the AuthenticationHeader SOAP header, the data types and the request/response messages
 // that Reference.cs does not hold - in the style of Reference.cs, from PublishingServiceSoapClient.cs and
 // Fenrevia/Zverejnovanie (which fills Order, Subject, File and the header). Contract, Invoice, Dog and Budget are passed

@@ -1,4 +1,4 @@
-// Written for the build (issue 9): the lost parts of the ICZ e-Spis proxy - the V_01_01PortAsyn contract, the message
+// Written for the build: the lost parts of the ICZ e-Spis proxy - the V_01_01PortAsyn contract, the message
 // contracts of the four ports, the request/response payloads, the Udalosti events and the shared t* types - in the style of
 // the generated siblings (ICZESpisServiceReference.cs, Reference*.cs, VOInfo.cs), from the clients and NORRODEX/ESpis.cs, with
 // the members those fill or read; types no caller fills or reads carry no members. Where the svcutil run numbered a payload

@@ -1,4 +1,4 @@
-// Written for the build (issue 9): the data contracts of the IRSP v1 proxy (Reference.cs, Reference.ServiceContracts.cs) that were lost,
+// Written for the build: the data contracts of the IRSP v1 proxy (Reference.cs, Reference.ServiceContracts.cs) that were lost,
 // in the svcutil DataContract style of Reference.ServiceContracts.cs, from their callers (Fenrevia/IRSP/IRSP.cs and Fenrevia/IRSP/Triedy),
 // with only the members those read or fill. IDType, SendType and PersonType are passed through from the scripting host by
 // name (Enum.Parse) and no caller names a member, so their members are not known and none is written.

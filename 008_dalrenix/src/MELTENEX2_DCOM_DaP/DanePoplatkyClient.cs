@@ -1,4 +1,4 @@
-// Written for the build (issue 9): the parts of the DCOM taxes-and-fees proxy (IDanePoplatky) that were lost -
+// Written for the build: the parts of the DCOM taxes-and-fees proxy (IDanePoplatky) that were lost -
 // request and result types, message contracts and the client - in the style of the sibling DCOM payments proxy
 // (MELTENEX2_DCOM_PLA: ReqBase, ReqBaseList, ResBaseList with resultRecords/record, PlatbyClient) and from
 // Reference.cs, Types.cs and Fenrevia/MELTENEX/DCOM.cs. Requests that no caller fills carry no fields.

@@ -1,4 +1,4 @@
-// Written for the build (issue 9): the lost message contracts, request/response types and the EPodFault detail of the
+// Written for the build: the lost message contracts, request/response types and the EPodFault detail of the
 // DCOM e-filing proxy (ePodatelna in Reference.cs), in the style of the sibling DCOM proxies (MELTENEX2_DCOM_PLA and _DaP),
 // from ePodatelnaClient.cs and Fenrevia/MELTENEX/DCOM.cs (which fills CaseFileRegistration and UpdateCaseFileRequest).
 // Types no caller reads or fills carry no members.

@@ -1,4 +1,4 @@
-// Written for the build (issue 9): the lost parts of the DCOM persons-and-addresses proxy (IOsobyAdresy in Reference.ServiceContracts.cs),
+// Written for the build: the lost parts of the DCOM persons-and-addresses proxy (IOsobyAdresy in Reference.ServiceContracts.cs),
 // in the svcutil DataContract style of Reference.cs/Reference.Persons.cs: the data contracts the generated types name and the
 // client Fenrevia/MELTENEX/DCOM.cs builds. Only AddressReq.ids is filled by a caller; the other contracts carry no members
 // of their own (what the service sends in them is kept in ExtensionData).

@@ -1,4 +1,4 @@
-// Written for the build (issue 9): the message contracts of the DCOM payments proxy (IPlatby, whose contract and enums
+// Written for the build: the message contracts of the DCOM payments proxy (IPlatby, whose contract and enums
 // stand in MELTENEX2_DCOM_OSA/Reference.ServiceContracts.cs) and ResOk, which ResBase names; in the style of the sibling DCOM
 // taxes-and-fees proxy (MELTENEX2_DCOM_DaP), from PlatbyClient.cs: each request and result travels bare under its type's name.
 namespace dalrenix.MELTENEX2_DCOM_PLA {

@@ -1,4 +1,4 @@
-// Written for the build (issue 9): the message contracts of OTPDataSoap that the generated proxy lost, in the style
+// Written for the build: the message contracts of OTPDataSoap that the generated proxy lost, in the style
 // of SetAgencyDataRequestBody.cs, from OTPDataSoapClient.cs: each operation sends {Operation}RequestBody as
 // <Operation> and reads {Operation}Result from <OperationResponse> (namespace http://bravotro.sk/).
 namespace dalrenix.OTPDataServiceReference {

@@ -1,4 +1,4 @@
-// Written for the build (issue 9): the lost data contracts, faults and the clients Fenrevia/Zverejnovanie builds (budgets,
+// Written for the build: the lost data contracts, faults and the clients Fenrevia/Zverejnovanie builds (budgets,
 // dogs, defaulters) of the publishing.fenrevia.sk proxy, whose service contracts stand in Reference.cs; in the svcutil
 // DataContract style of Budget.cs, from Zverejnovanie.cs (budget items and texts, defaulters and their arrears, dogs,
 // credentials). Contract, Invoice, Order and the two faults are read or filled by no caller, so they carry no members.

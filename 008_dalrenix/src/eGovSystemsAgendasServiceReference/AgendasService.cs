@@ -1,4 +1,4 @@
-// Written for the build (issue 9): the parts of the generated Agendas proxy that were lost - the service contract,
+// Written for the build: the parts of the generated Agendas proxy that were lost - the service contract,
 // the publishXMLData messages (credentials in the "authentication" header), credentials and serviceResult - in the
 // style of Reference.cs, from AgendasServiceClient.cs and eGovSystems/Zverejnovanie.cs.
 namespace dalrenix.eGovSystemsAgendasServiceReference {

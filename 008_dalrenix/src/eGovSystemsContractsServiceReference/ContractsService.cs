@@ -1,4 +1,4 @@
-// Written for the build (issue 9): the lost parts of the eGovSystems (Ars Nova) contracts register proxy - the service
+// Written for the build: the lost parts of the eGovSystems (Ars Nova) contracts register proxy - the service
 // contract, the messages (credentials in the "authentication" header), the operation wrappers, the contract, amendment,
 // invoice and order documents with their partner, file and update data, serviceResult and the enums - in the style of
 // updateTermination.cs and of the sibling Agendas proxy (AgendasService.cs), from ContractsServiceClient.cs and

@@ -15,7 +15,7 @@ using Espis = dalrenix.ICZESpisServiceReference;
 namespace PELROTIX.Tests.Dalrenix
 {
     /// <summary>
-    /// The 008 service references of issue 9 against a SOAP listener on 127.0.0.1 (the address is the client's
+    /// The 008 service references against a SOAP listener on 127.0.0.1 (the address is the client's
     /// constructor argument): the request each client builds and the answer it reads.
     /// </summary>
     public class ReferenceClientTests
