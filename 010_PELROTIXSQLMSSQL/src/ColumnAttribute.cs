@@ -48,7 +48,7 @@ namespace PELROTIX.SQL.MSSQL
           ColumnAttribute customAttribute = properties[i].GetCustomAttribute<ColumnAttribute>();
           if (customAttribute != null)
             return customAttribute;
-          throw new Exception(string.Format("Property '{0}' in type '{1}' does not have a defined '{2}'.", (object) propertyName, (object) type.Name, (object) "ColumnAttribute"));
+          throw new Exception(string.Format("Property '{0}' in type '{1}' does not have a defined '{2}'.", propertyName, type.Name, "ColumnAttribute"));
         }
       throw new MissingMemberException(type.Name, propertyName);
     }

@@ -172,14 +172,14 @@ namespace PELROTIX.SQL.MSSQL
       // separate statements.
       query.Query += query.Query.EndsWith(";") ? string.Empty : ";";
       if (!string.IsNullOrWhiteSpace(query.Database))
-        query.Query = string.Format("USE {0}; {1}", (object) QuoteDatabaseName(query.Database), (object) query.Query);
+        query.Query = string.Format("USE {0}; {1}", QuoteDatabaseName(query.Database), query.Query);
       if (LogSQLCommands)
       {
-        MethodID methodID = MethodCallTracing.GetMethodNameWithID((object) this);
-        MethodCallLogging.LogEntry(methodID, string.Format("{0}", (object) LoginInfo.ConfiguredParameters));
-        MethodCallLogging.LogEntry(methodID, string.Format("{0} {1}", (object) query.Query, (object) query.Parameters.ToString()));
+        MethodID methodID = MethodCallTracing.GetMethodNameWithID(this);
+        MethodCallLogging.LogEntry(methodID, string.Format("{0}", LoginInfo.ConfiguredParameters));
+        MethodCallLogging.LogEntry(methodID, string.Format("{0} {1}", query.Query, query.Parameters.ToString()));
       }
-      ResultSet_Table resultSetTable = (ResultSet_Table) null;
+      ResultSet_Table resultSetTable = null;
       // Non-transactional queries close the shared connection after running. Transactions run on
       // their own connections, so they are not affected.
       if (query.NonTransact)
@@ -199,7 +199,7 @@ namespace PELROTIX.SQL.MSSQL
               resultSetTable.AddRow();
               resultSetTable.Rows[0].AddColumn();
               resultSetTable.Rows[0].Columns[0].Name = "Result";
-              resultSetTable.Rows[0].Columns[0].Value = (object) num;
+              resultSetTable.Rows[0].Columns[0].Value = num;
               break;
             case ExecuteType.Reader:
               using (SqlDataReader reader = sqlCommand.ExecuteReader())
@@ -283,7 +283,7 @@ namespace PELROTIX.SQL.MSSQL
       if (query != this.CommandQuery)
         return;
       this.CommandQuery.Dispose();
-      this.CommandQuery = (SQLQuery) null;
+      this.CommandQuery = null;
     }
 
     /// <summary>
@@ -314,7 +314,7 @@ namespace PELROTIX.SQL.MSSQL
       if (query != this.CommandQuery)
         return;
       this.CommandQuery.Dispose();
-      this.CommandQuery = (SQLQuery) null;
+      this.CommandQuery = null;
     }
 
     public void OpenConnection(SqlConnection sqlConnection)
@@ -452,7 +452,7 @@ namespace PELROTIX.SQL.MSSQL
     /// </summary>
     private string CreateTransactionName()
     {
-      return string.Format("{0}_{1}", (object) DateTime.Now.ToString("yyyyMMddhhmmssfff"), (object) Guid.NewGuid().ToString("N").Substring(0, 13));
+      return string.Format("{0}_{1}", DateTime.Now.ToString("yyyyMMddhhmmssfff"), Guid.NewGuid().ToString("N").Substring(0, 13));
     }
 
     public static void AddConnector(Connector connector)
@@ -464,7 +464,7 @@ namespace PELROTIX.SQL.MSSQL
 
     public static Connector GetConnector(string id)
     {
-      return Connectors.Find((Predicate<Connector>) (o => o.ID == id));
+      return Connectors.Find(o => o.ID == id);
     }
 
     /// <summary>

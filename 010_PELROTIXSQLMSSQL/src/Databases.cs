@@ -27,16 +27,16 @@ namespace PELROTIX.SQL.MSSQL
     {
       get
       {
-        DatabaseItem databaseItem = Items.Find((Predicate<DatabaseItem>) (o => o.Group.Equals(group, StringComparison.OrdinalIgnoreCase)));
+        DatabaseItem databaseItem = Items.Find(o => o.Group.Equals(group, StringComparison.OrdinalIgnoreCase));
         if (databaseItem == null)
-          throw new Exception(string.Format("Database for group '{0}' is not defined.", (object) group));
+          throw new Exception(string.Format("Database for group '{0}' is not defined.", group));
         return databaseItem.Name;
       }
       set
       {
-        DatabaseItem databaseItem = Items.Find((Predicate<DatabaseItem>) (o => o.Group.Equals(group, StringComparison.OrdinalIgnoreCase)));
+        DatabaseItem databaseItem = Items.Find(o => o.Group.Equals(group, StringComparison.OrdinalIgnoreCase));
         if (databaseItem == null)
-          throw new Exception(string.Format("Database for group '{0}' is not defined.", (object) group));
+          throw new Exception(string.Format("Database for group '{0}' is not defined.", group));
         databaseItem.Name = value;
       }
     }
@@ -48,21 +48,21 @@ namespace PELROTIX.SQL.MSSQL
 
     public void Check(params string[] groups)
     {
-      string methodName = MethodCallTracing.GetMethodName((object) this);
-      MethodCallLogging.LogEntry(methodName, "Configured databases:\r\n{0}'.", new object[1]{ (object) GetAllConfiguredDatabasesToString() });
+      string methodName = MethodCallTracing.GetMethodName(this);
+      MethodCallLogging.LogEntry(methodName, "Configured databases:\r\n{0}'.", new object[1]{ GetAllConfiguredDatabasesToString() });
       foreach (string group in groups)
       {
         if (!Contains(group))
         {
-          MethodCallLogging.LogEntry(methodName, "SQL configuration does not contain database of group '{0}'.", new object[1]{ (object) group });
-          throw new Exception(string.Format("SQL configuration does not contain database of group '{0}'.", (object) group));
+          MethodCallLogging.LogEntry(methodName, "SQL configuration does not contain database of group '{0}'.", new object[1]{ group });
+          throw new Exception(string.Format("SQL configuration does not contain database of group '{0}'.", group));
         }
       }
     }
 
     public bool Contains(string group)
     {
-      return Items.Exists((Predicate<DatabaseItem>) (o => o.Group.Equals(group, StringComparison.OrdinalIgnoreCase)));
+      return Items.Exists(o => o.Group.Equals(group, StringComparison.OrdinalIgnoreCase));
     }
 
     public string Get(string group)
@@ -70,7 +70,7 @@ namespace PELROTIX.SQL.MSSQL
       if (Contains(group))
         return this[group];
       // Has the same meaning as the English message in Check, but is written in Slovak.
-      throw new Exception(string.Format("SQL nastavenia neobsahujú databázu skupiny '{0}'.", (object) group));
+      throw new Exception(string.Format("SQL nastavenia neobsahujú databázu skupiny '{0}'.", group));
     }
 
     /// <summary>
@@ -79,13 +79,13 @@ namespace PELROTIX.SQL.MSSQL
     /// </summary>
     public void Add(string group, string databaseName, int priority)
     {
-      string methodName = MethodCallTracing.GetMethodName((object) this);
+      string methodName = MethodCallTracing.GetMethodName(this);
       if (group == null || string.IsNullOrEmpty(group.Trim()) || databaseName == null || string.IsNullOrEmpty(databaseName.Trim()))
-        throw new Exception(string.Format("Skupina [{0}] ani hodnota [{1}] pridávanej databázy nesmie byť prázdna.", (object) group?.Trim(), (object) databaseName?.Trim()));
+        throw new Exception(string.Format("Skupina [{0}] ani hodnota [{1}] pridávanej databázy nesmie byť prázdna.", group?.Trim(), databaseName?.Trim()));
       if (Contains(group))
-        throw new Exception(string.Format("Databáza skupiny [{0}] už je zadefinovaná.", (object) group.Trim()));
+        throw new Exception(string.Format("Databáza skupiny [{0}] už je zadefinovaná.", group.Trim()));
       Items.Add(new DatabaseItem(group, databaseName, priority));
-      MethodCallLogging.LogEntry(methodName, "skupina: {0}, hodnota: {1}", new object[2]{ (object) group, (object) databaseName });
+      MethodCallLogging.LogEntry(methodName, "skupina: {0}, hodnota: {1}", new object[2]{ group, databaseName });
     }
 
     public void Add(string group, string databaseName)
@@ -102,7 +102,7 @@ namespace PELROTIX.SQL.MSSQL
     {
       // An unknown group gives a null from Find, and List.Remove(null) just returns false, so
       // nothing happens.
-      Items.Remove(Items.Find((Predicate<DatabaseItem>) (o => o.Group.Equals(group, StringComparison.OrdinalIgnoreCase))));
+      Items.Remove(Items.Find(o => o.Group.Equals(group, StringComparison.OrdinalIgnoreCase)));
     }
 
     public void Clear()
@@ -117,7 +117,7 @@ namespace PELROTIX.SQL.MSSQL
     /// </summary>
     public string GetWithHighestPriority()
     {
-      string str1 = (string) null;
+      string str1 = null;
       int num1 = 0;
       for (int index = 0; index < Items.Count; ++index)
       {
@@ -161,7 +161,7 @@ namespace PELROTIX.SQL.MSSQL
         {
           if (index > 0)
             str += ", ";
-          str += string.Format("{0} - {1}", (object) allGroups[index], (object) all[index]);
+          str += string.Format("{0} - {1}", allGroups[index], all[index]);
         }
       }
       return str;
