@@ -45,9 +45,9 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		/// The getter is an unboxing cast, so the stored object must be a boxed int exactly. A null
 		/// throws NullReferenceException. A boxed long, short or decimal, or DBNull.Value, throws
 		/// InvalidCastException. A column that becomes nullable or wider in the database needs the
-		/// property type changed as well. The (int) in the setter has no effect on an int argument.
+		/// property type changed as well.
 		/// </summary>
-		public int RODCIS { get { return (int)(GetColumnValue("RODCIS")); } set { SetColumnValue("RODCIS", (int)value); } }
+		public int RODCIS { get { return (int)(GetColumnValue("RODCIS")); } set { SetColumnValue("RODCIS", value); } }
 		public string UIHeader_RODCIS { get { return GetColumn("RODCIS").UIHeader; } }
 		public string UIDescription_RODCIS { get { return GetColumn("RODCIS").UIDescription; } }
 		
@@ -87,7 +87,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		/// Same unboxing rule as the int columns: only a boxed decimal reads back. A stored double,
 		/// an int or a null throws, and there is no fallback to zero.
 		/// </summary>
-		public decimal parcela { get { return (decimal)(GetColumnValue("parcela")); } set { SetColumnValue("parcela", (decimal)value); } }
+		public decimal parcela { get { return (decimal)(GetColumnValue("parcela")); } set { SetColumnValue("parcela", value); } }
 		public string UIHeader_parcela { get { return GetColumn("parcela").UIHeader; } }
 		public string UIDescription_parcela { get { return GetColumn("parcela").UIDescription; } }
 		
@@ -111,7 +111,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public string UIHeader_chkbezpodiel { get { return GetColumn("chkbezpodiel").UIHeader; } }
 		public string UIDescription_chkbezpodiel { get { return GetColumn("chkbezpodiel").UIDescription; } }
 		
-		public int SPOLUVL { get { return (int)(GetColumnValue("SPOLUVL")); } set { SetColumnValue("SPOLUVL", (int)value); } }
+		public int SPOLUVL { get { return (int)(GetColumnValue("SPOLUVL")); } set { SetColumnValue("SPOLUVL", value); } }
 		public string UIHeader_SPOLUVL { get { return GetColumn("SPOLUVL").UIHeader; } }
 		public string UIDescription_SPOLUVL { get { return GetColumn("SPOLUVL").UIDescription; } }
 		
@@ -131,43 +131,43 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public string UIHeader_cudz_ano { get { return GetColumn("cudz_ano").UIHeader; } }
 		public string UIDescription_cudz_ano { get { return GetColumn("cudz_ano").UIDescription; } }
 		
-		public decimal vymera { get { return (decimal)(GetColumnValue("vymera")); } set { SetColumnValue("vymera", (decimal)value); } }
+		public decimal vymera { get { return (decimal)(GetColumnValue("vymera")); } set { SetColumnValue("vymera", value); } }
 		public string UIHeader_vymera { get { return GetColumn("vymera").UIHeader; } }
 		public string UIDescription_vymera { get { return GetColumn("vymera").UIDescription; } }
 		
-		public decimal podlvymera { get { return (decimal)(GetColumnValue("podlvymera")); } set { SetColumnValue("podlvymera", (decimal)value); } }
+		public decimal podlvymera { get { return (decimal)(GetColumnValue("podlvymera")); } set { SetColumnValue("podlvymera", value); } }
 		public string UIHeader_podlvymera { get { return GetColumn("podlvymera").UIHeader; } }
 		public string UIDescription_podlvymera { get { return GetColumn("podlvymera").UIDescription; } }
 		
-		public decimal oslvymera { get { return (decimal)(GetColumnValue("oslvymera")); } set { SetColumnValue("oslvymera", (decimal)value); } }
+		public decimal oslvymera { get { return (decimal)(GetColumnValue("oslvymera")); } set { SetColumnValue("oslvymera", value); } }
 		public string UIHeader_oslvymera { get { return GetColumn("oslvymera").UIHeader; } }
 		public string UIDescription_oslvymera { get { return GetColumn("oslvymera").UIDescription; } }
 		
-		public decimal danvymera { get { return (decimal)(GetColumnValue("danvymera")); } set { SetColumnValue("danvymera", (decimal)value); } }
+		public decimal danvymera { get { return (decimal)(GetColumnValue("danvymera")); } set { SetColumnValue("danvymera", value); } }
 		public string UIHeader_danvymera { get { return GetColumn("danvymera").UIHeader; } }
 		public string UIDescription_danvymera { get { return GetColumn("danvymera").UIDescription; } }
 		
-		public decimal zakladdane { get { return (decimal)(GetColumnValue("zakladdane")); } set { SetColumnValue("zakladdane", (decimal)value); } }
+		public decimal zakladdane { get { return (decimal)(GetColumnValue("zakladdane")); } set { SetColumnValue("zakladdane", value); } }
 		public string UIHeader_zakladdane { get { return GetColumn("zakladdane").UIHeader; } }
 		public string UIDescription_zakladdane { get { return GetColumn("zakladdane").UIDescription; } }
 		
-		public decimal sadzba { get { return (decimal)(GetColumnValue("sadzba")); } set { SetColumnValue("sadzba", (decimal)value); } }
+		public decimal sadzba { get { return (decimal)(GetColumnValue("sadzba")); } set { SetColumnValue("sadzba", value); } }
 		public string UIHeader_sadzba { get { return GetColumn("sadzba").UIHeader; } }
 		public string UIDescription_sadzba { get { return GetColumn("sadzba").UIDescription; } }
 		
-		public decimal znizenie { get { return (decimal)(GetColumnValue("znizenie")); } set { SetColumnValue("znizenie", (decimal)value); } }
+		public decimal znizenie { get { return (decimal)(GetColumnValue("znizenie")); } set { SetColumnValue("znizenie", value); } }
 		public string UIHeader_znizenie { get { return GetColumn("znizenie").UIHeader; } }
 		public string UIDescription_znizenie { get { return GetColumn("znizenie").UIDescription; } }
 		
-		public decimal P_DAN { get { return (decimal)(GetColumnValue("P_DAN")); } set { SetColumnValue("P_DAN", (decimal)value); } }
+		public decimal P_DAN { get { return (decimal)(GetColumnValue("P_DAN")); } set { SetColumnValue("P_DAN", value); } }
 		public string UIHeader_P_DAN { get { return GetColumn("P_DAN").UIHeader; } }
 		public string UIDescription_P_DAN { get { return GetColumn("P_DAN").UIDescription; } }
 		
-		public int roknadobud { get { return (int)(GetColumnValue("roknadobud")); } set { SetColumnValue("roknadobud", (int)value); } }
+		public int roknadobud { get { return (int)(GetColumnValue("roknadobud")); } set { SetColumnValue("roknadobud", value); } }
 		public string UIHeader_roknadobud { get { return GetColumn("roknadobud").UIHeader; } }
 		public string UIDescription_roknadobud { get { return GetColumn("roknadobud").UIDescription; } }
 		
-		public int pocobjekt { get { return (int)(GetColumnValue("pocobjekt")); } set { SetColumnValue("pocobjekt", (int)value); } }
+		public int pocobjekt { get { return (int)(GetColumnValue("pocobjekt")); } set { SetColumnValue("pocobjekt", value); } }
 		public string UIHeader_pocobjekt { get { return GetColumn("pocobjekt").UIHeader; } }
 		public string UIDescription_pocobjekt { get { return GetColumn("pocobjekt").UIDescription; } }
 		
@@ -183,7 +183,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public string UIHeader_dat_osl_od { get { return GetColumn("dat_osl_od").UIHeader; } }
 		public string UIDescription_dat_osl_od { get { return GetColumn("dat_osl_od").UIDescription; } }
 		
-		public int osl_roky { get { return (int)(GetColumnValue("osl_roky")); } set { SetColumnValue("osl_roky", (int)value); } }
+		public int osl_roky { get { return (int)(GetColumnValue("osl_roky")); } set { SetColumnValue("osl_roky", value); } }
 		public string UIHeader_osl_roky { get { return GetColumn("osl_roky").UIHeader; } }
 		public string UIDescription_osl_roky { get { return GetColumn("osl_roky").UIDescription; } }
 		
@@ -191,7 +191,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public string UIHeader_DAT_OSLOB { get { return GetColumn("DAT_OSLOB").UIHeader; } }
 		public string UIDescription_DAT_OSLOB { get { return GetColumn("DAT_OSLOB").UIDescription; } }
 		
-		public int pocosl { get { return (int)(GetColumnValue("pocosl")); } set { SetColumnValue("pocosl", (int)value); } }
+		public int pocosl { get { return (int)(GetColumnValue("pocosl")); } set { SetColumnValue("pocosl", value); } }
 		public string UIHeader_pocosl { get { return GetColumn("pocosl").UIHeader; } }
 		public string UIDescription_pocosl { get { return GetColumn("pocosl").UIDescription; } }
 		
@@ -211,23 +211,23 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		/// This class enforces no range on the value. Any decimal, including a negative one, is
 		/// handed to SetColumnValue as given.
 		/// </summary>
-		public decimal perc_znizenie { get { return (decimal)(GetColumnValue("perc_znizenie")); } set { SetColumnValue("perc_znizenie", (decimal)value); } }
+		public decimal perc_znizenie { get { return (decimal)(GetColumnValue("perc_znizenie")); } set { SetColumnValue("perc_znizenie", value); } }
 		public string UIHeader_perc_znizenie { get { return GetColumn("perc_znizenie").UIHeader; } }
 		public string UIDescription_perc_znizenie { get { return GetColumn("perc_znizenie").UIDescription; } }
 		
-		public int lv { get { return (int)(GetColumnValue("lv")); } set { SetColumnValue("lv", (int)value); } }
+		public int lv { get { return (int)(GetColumnValue("lv")); } set { SetColumnValue("lv", value); } }
 		public string UIHeader_lv { get { return GetColumn("lv").UIHeader; } }
 		public string UIDescription_lv { get { return GetColumn("lv").UIDescription; } }
 		
-		public int el { get { return (int)(GetColumnValue("el")); } set { SetColumnValue("el", (int)value); } }
+		public int el { get { return (int)(GetColumnValue("el")); } set { SetColumnValue("el", value); } }
 		public string UIHeader_el { get { return GetColumn("el").UIHeader; } }
 		public string UIDescription_el { get { return GetColumn("el").UIDescription; } }
 		
-		public int podlazia { get { return (int)(GetColumnValue("podlazia")); } set { SetColumnValue("podlazia", (int)value); } }
+		public int podlazia { get { return (int)(GetColumnValue("podlazia")); } set { SetColumnValue("podlazia", value); } }
 		public string UIHeader_podlazia { get { return GetColumn("podlazia").UIHeader; } }
 		public string UIDescription_podlazia { get { return GetColumn("podlazia").UIDescription; } }
 		
-		public decimal priplatok { get { return (decimal)(GetColumnValue("priplatok")); } set { SetColumnValue("priplatok", (decimal)value); } }
+		public decimal priplatok { get { return (decimal)(GetColumnValue("priplatok")); } set { SetColumnValue("priplatok", value); } }
 		public string UIHeader_priplatok { get { return GetColumn("priplatok").UIHeader; } }
 		public string UIDescription_priplatok { get { return GetColumn("priplatok").UIDescription; } }
 		
@@ -235,11 +235,11 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public string UIHeader_free1 { get { return GetColumn("free1").UIHeader; } }
 		public string UIDescription_free1 { get { return GetColumn("free1").UIDescription; } }
 		
-		public decimal free2 { get { return (decimal)(GetColumnValue("free2")); } set { SetColumnValue("free2", (decimal)value); } }
+		public decimal free2 { get { return (decimal)(GetColumnValue("free2")); } set { SetColumnValue("free2", value); } }
 		public string UIHeader_free2 { get { return GetColumn("free2").UIHeader; } }
 		public string UIDescription_free2 { get { return GetColumn("free2").UIDescription; } }
 		
-		public decimal poda { get { return (decimal)(GetColumnValue("poda")); } set { SetColumnValue("poda", (decimal)value); } }
+		public decimal poda { get { return (decimal)(GetColumnValue("poda")); } set { SetColumnValue("poda", value); } }
 		public string UIHeader_poda { get { return GetColumn("poda").UIHeader; } }
 		public string UIDescription_poda { get { return GetColumn("poda").UIDescription; } }
 		

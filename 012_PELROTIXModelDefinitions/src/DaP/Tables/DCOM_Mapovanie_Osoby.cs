@@ -47,12 +47,12 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         /// </summary>
         public System.Int32 Evidpopl_Rodcis
         {
-            get { return ((object)GetColumnValue("Evidpopl_Rodcis")).ConvertToInt32Value(); }
+            get { return GetColumnValue("Evidpopl_Rodcis").ConvertToInt32Value(); }
             set { SetColumnValue("Evidpopl_Rodcis", value); }
         }
         public System.Int32 DCOM_Rodcis
         {
-            get { return ((object)GetColumnValue("DCOM_Rodcis")).ConvertToInt32Value(); }
+            get { return GetColumnValue("DCOM_Rodcis").ConvertToInt32Value(); }
             set { SetColumnValue("DCOM_Rodcis", value); }
         }
         /// <summary>
@@ -74,22 +74,22 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             // This column is nullable, so it goes through ToStringValue rather than a plain cast.
             // Casting DBNull to string throws InvalidCastException.
-            get { return ((object)GetColumnValue("Meno")).ToStringValue(); }
+            get { return GetColumnValue("Meno").ToStringValue(); }
             set { SetColumnValue("Meno", value.ToDBValue()); }
         }
         public System.String Priezvisko
         {
-            get { return ((object)GetColumnValue("Priezvisko")).ToStringValue(); }
+            get { return GetColumnValue("Priezvisko").ToStringValue(); }
             set { SetColumnValue("Priezvisko", value.ToDBValue()); }
         }
         public System.String ObchodneMeno
         {
-            get { return ((object)GetColumnValue("ObchodneMeno")).ToStringValue(); }
+            get { return GetColumnValue("ObchodneMeno").ToStringValue(); }
             set { SetColumnValue("ObchodneMeno", value.ToDBValue()); }
         }
         public System.String RodneCislo
         {
-            get { return ((object)GetColumnValue("RodneCislo")).ToStringValue(); }
+            get { return GetColumnValue("RodneCislo").ToStringValue(); }
             set { SetColumnValue("RodneCislo", value.ToDBValue()); }
         }
         /// <summary>
@@ -98,32 +98,32 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         /// </summary>
         public System.Nullable<System.DateTime> DatumNarodenia
         {
-            get { return ((object)GetColumnValue("DatumNarodenia")).ToDateTimeNullableValue(); }
+            get { return GetColumnValue("DatumNarodenia").ToDateTimeNullableValue(); }
             set { SetColumnValue("DatumNarodenia", value.NullableDateTimeToDBValue()); }
         }
         public System.String ICO
         {
-            get { return ((object)GetColumnValue("ICO")).ToStringValue(); }
+            get { return GetColumnValue("ICO").ToStringValue(); }
             set { SetColumnValue("ICO", value.ToDBValue()); }
         }
         public System.String DIC
         {
-            get { return ((object)GetColumnValue("DIC")).ToStringValue(); }
+            get { return GetColumnValue("DIC").ToStringValue(); }
             set { SetColumnValue("DIC", value.ToDBValue()); }
         }
         public System.String ICDPH
         {
-            get { return ((object)GetColumnValue("ICDPH")).ToStringValue(); }
+            get { return GetColumnValue("ICDPH").ToStringValue(); }
             set { SetColumnValue("ICDPH", value.ToDBValue()); }
         }
         public System.String TitulyPred
         {
-            get { return ((object)GetColumnValue("TitulyPred")).ToStringValue(); }
+            get { return GetColumnValue("TitulyPred").ToStringValue(); }
             set { SetColumnValue("TitulyPred", value.ToDBValue()); }
         }
         public System.String Poznamka
         {
-            get { return ((object)GetColumnValue("Poznamka")).ToStringValue(); }
+            get { return GetColumnValue("Poznamka").ToStringValue(); }
             set { SetColumnValue("Poznamka", value.ToDBValue()); }
         }
         public System.String PobytSidlo_AdresaId
@@ -137,22 +137,22 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         /// </summary>
         public System.DateTime PobytSidlo_PlatnosdOd
         {
-            get { return ((object)GetColumnValue("PobytSidlo_PlatnosdOd")).ToDateTimeValue(); }
+            get { return GetColumnValue("PobytSidlo_PlatnosdOd").ToDateTimeValue(); }
             set { SetColumnValue("PobytSidlo_PlatnosdOd", value); }
         }
         public System.String Telefon
         {
-            get { return ((object)GetColumnValue("Telefon")).ToStringValue(); }
+            get { return GetColumnValue("Telefon").ToStringValue(); }
             set { SetColumnValue("Telefon", value.ToDBValue()); }
         }
         public System.String Email
         {
-            get { return ((object)GetColumnValue("Email")).ToStringValue(); }
+            get { return GetColumnValue("Email").ToStringValue(); }
             set { SetColumnValue("Email", value.ToDBValue()); }
         }
         public System.String Ucet
         {
-            get { return ((object)GetColumnValue("Ucet")).ToStringValue(); }
+            get { return GetColumnValue("Ucet").ToStringValue(); }
             set { SetColumnValue("Ucet", value.ToDBValue()); }
         }
         #endregion

@@ -57,12 +57,12 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             // Read through the conversion helper rather than the unboxing cast used for Id and
             // Rok.
-            get { return ((object)GetColumnValue("Evidpopl_Rodcis")).ConvertToInt32Value(); }
+            get { return GetColumnValue("Evidpopl_Rodcis").ConvertToInt32Value(); }
             set { SetColumnValue("Evidpopl_Rodcis", value); }
         }
         public System.Int32 DCOM_Rodcis
         {
-            get { return ((object)GetColumnValue("DCOM_Rodcis")).ConvertToInt32Value(); }
+            get { return GetColumnValue("DCOM_Rodcis").ConvertToInt32Value(); }
             set { SetColumnValue("DCOM_Rodcis", value); }
         }
         public System.Int32 PredpisPoradie
@@ -93,17 +93,17 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         }
         public System.DateTime DatumUhrady
         {
-            get { return ((object)GetColumnValue("DatumUhrady")).ToDateTimeValue(); }
+            get { return GetColumnValue("DatumUhrady").ToDateTimeValue(); }
             set { SetColumnValue("DatumUhrady", value); }
         }
         public System.Decimal Suma
         {
-            get { return ((object)GetColumnValue("Suma")).ConvertToDecimalValue(); }
+            get { return GetColumnValue("Suma").ConvertToDecimalValue(); }
             set { SetColumnValue("Suma", value); }
         }
         public System.Boolean Zauctovane
         {
-            get { return ((object)GetColumnValue("Zauctovane")).ToBoolValue(); }
+            get { return GetColumnValue("Zauctovane").ToBoolValue(); }
             set { SetColumnValue("Zauctovane", value); }
         }
         public System.Int16 SposobUhrady

@@ -44,7 +44,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         }
         public System.Int32 Evidpopl_Rodcis
         {
-            get { return ((object)GetColumnValue("Evidpopl_Rodcis")).ConvertToInt32Value(); }
+            get { return GetColumnValue("Evidpopl_Rodcis").ConvertToInt32Value(); }
             set { SetColumnValue("Evidpopl_Rodcis", value); }
         }
         public System.String D_Prizn_Id
@@ -81,7 +81,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         }
         public System.Int32 DCOM_Rodcis
         {
-            get { return ((object)GetColumnValue("DCOM_Rodcis")).ConvertToInt32Value(); }
+            get { return GetColumnValue("DCOM_Rodcis").ConvertToInt32Value(); }
             set { SetColumnValue("DCOM_Rodcis", value); }
         }
         /// <summary>
@@ -89,12 +89,12 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         /// </summary>
         public System.Byte Poradie
         {
-            get { return ((object)GetColumnValue("Poradie")).ToByteValue(); }
+            get { return GetColumnValue("Poradie").ToByteValue(); }
             set { SetColumnValue("Poradie", value); }
         }
         public System.DateTime Podane
         {
-            get { return ((object)GetColumnValue("Podane")).ToDateTimeValue(); }
+            get { return GetColumnValue("Podane").ToDateTimeValue(); }
             set { SetColumnValue("Podane", value); }
         }
         public System.String C_PredpisTyp_Id
@@ -104,7 +104,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         }
         public System.Boolean Nedoplatok
         {
-            get { return ((object)GetColumnValue("Nedoplatok")).ConvertToBooleanValue(); }
+            get { return GetColumnValue("Nedoplatok").ConvertToBooleanValue(); }
             set { SetColumnValue("Nedoplatok", value); }
         }
         #endregion

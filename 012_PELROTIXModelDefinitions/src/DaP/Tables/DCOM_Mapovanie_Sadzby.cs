@@ -34,7 +34,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         /// DCOM_Odsek and DCOM_Cislo in DCOM_Mapovanie_Psy.
         /// </summary>
         public string DCOMOdsek { get { return (string)GetColumnValue("DCOMOdsek"); } set { SetColumnValue("DCOMOdsek", value.ToValue()); } }
-        public byte? DCOMCislo { get { return GetColumnValue("DCOMCislo").ToByteNullableValue(); } set { SetColumnValue("DCOMCislo", ((object)value).ToDBValue()); } }
+        public byte? DCOMCislo { get { return GetColumnValue("DCOMCislo").ToByteNullableValue(); } set { SetColumnValue("DCOMCislo", value.ToDBValue()); } }
 
         /// <summary>
         /// The definition is assigned before ResetColumns, and SetUnchanged runs last, so a new

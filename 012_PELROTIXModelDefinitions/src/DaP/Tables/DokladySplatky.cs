@@ -40,7 +40,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		/// </summary>
 		public string Tmst
 		{
-			get { return(string)GetColumnValue("Tmst").ToStringValue(); }
+			get { return GetColumnValue("Tmst").ToStringValue(); }
 			set { SetColumnValue("Tmst",value.ToDBValue()); }
 		}
 
@@ -51,21 +51,21 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		/// </summary>
 		public string KS
 		{
-			get { return(string)GetColumnValue("KS").ToStringValue(); }
+			get { return GetColumnValue("KS").ToStringValue(); }
 			set { SetColumnValue("KS",value.ToDBValue()); }
 		}
 
 				    
 		public int? DniOdPlatnosti
 		{
-			get { return(int?)GetColumnValue("DniOdPlatnosti").ToIntNullableValue(); }
+			get { return GetColumnValue("DniOdPlatnosti").ToIntNullableValue(); }
 			set { SetColumnValue("DniOdPlatnosti",value.NullableIntToDBValue()); }
 		}
 
 				    
 		public string Datum
 		{
-			get { return(string)GetColumnValue("Datum").ToStringValue(); }
+			get { return GetColumnValue("Datum").ToStringValue(); }
 			set { SetColumnValue("Datum",value.ToDBValue()); }
 		}
 
@@ -76,14 +76,14 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		/// </summary>
 		public decimal? Suma
 		{
-			get { return(decimal?)GetColumnValue("Suma").ToDecimalNullableValue(); }
+			get { return GetColumnValue("Suma").ToDecimalNullableValue(); }
 			set { SetColumnValue("Suma",value.NullableDecimalToDBValue()); }
 		}
 
 				    
 		public decimal? SumaUhr
 		{
-			get { return(decimal?)GetColumnValue("SumaUhr").ToDecimalNullableValue(); }
+			get { return GetColumnValue("SumaUhr").ToDecimalNullableValue(); }
 			set { SetColumnValue("SumaUhr",value.NullableDecimalToDBValue()); }
 		}
 

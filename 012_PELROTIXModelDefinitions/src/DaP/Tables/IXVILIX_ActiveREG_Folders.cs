@@ -43,7 +43,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public string KS // CHAR
 		{
 			get { return GetColumnValue("KS").ToStringValue(); }
-			set { SetColumnValue("KS", ((object)value.ToDBValue())); }
+			set { SetColumnValue("KS", value.ToDBValue()); }
 		}
 
 		public int Rozdel // INT
@@ -64,7 +64,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public string Kod // CHAR
 		{
 			get { return GetColumnValue("Kod").ToStringValue(); }
-			set { SetColumnValue("Kod", ((object)value.ToDBValue())); }
+			set { SetColumnValue("Kod", value.ToDBValue()); }
 		}
 
 		public int FolderID // INT
@@ -76,7 +76,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public string FolderNumber // VARCHAR
 		{
 			get { return GetColumnValue("FolderNumber").ToStringValue(); }
-			set { SetColumnValue("FolderNumber", ((object)value.ToDBValue())); }
+			set { SetColumnValue("FolderNumber", value.ToDBValue()); }
 		}
 
         #endregion

@@ -33,7 +33,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public string ParameterName // CHAR
 		{
 			get { return GetColumnValue("ParameterName").ToStringValue(); }
-			set { SetColumnValue("ParameterName", ((object)value.ToDBValue())); }
+			set { SetColumnValue("ParameterName", value.ToDBValue()); }
 		}
 
 		/// <summary>
@@ -42,7 +42,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public string ParameterValue // CHAR
 		{
 			get { return GetColumnValue("ParameterValue").ToStringValue(); }
-			set { SetColumnValue("ParameterValue", ((object)value.ToDBValue())); }
+			set { SetColumnValue("ParameterValue", value.ToDBValue()); }
 		}
 
         #endregion

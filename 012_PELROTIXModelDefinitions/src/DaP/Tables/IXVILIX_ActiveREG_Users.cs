@@ -36,7 +36,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public string Kod // VARCHAR
 		{
 			get { return GetColumnValue("Kod").ToStringValue(); }
-			set { SetColumnValue("Kod", ((object)value.ToDBValue())); }
+			set { SetColumnValue("Kod", value.ToDBValue()); }
 		}
 
 		public int BusinessUnitID // INT

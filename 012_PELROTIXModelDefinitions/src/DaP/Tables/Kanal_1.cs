@@ -134,7 +134,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         /// </summary>
         public Decimal? sadzba
         {
-            get { return (Decimal?)GetColumnValue("sadzba").ToDecimalNullableValue(); }
+            get { return GetColumnValue("sadzba").ToDecimalNullableValue(); }
             set { SetColumnValue("sadzba", value.NullableDecimalToDBValue()); }
         }
         /// <summary>
@@ -187,7 +187,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         /// </summary>
         public Decimal? SadzbaFix
         {
-            get { return (Decimal?)GetColumnValue("SadzbaFix").ToDecimalNullableValue(); }
+            get { return GetColumnValue("SadzbaFix").ToDecimalNullableValue(); }
             set { SetColumnValue("SadzbaFix", value.NullableDecimalToDBValue()); }
         }
         public Boolean ChkFM

@@ -572,59 +572,59 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
                // value is rejected by the key. char(n) columns are fixed-width in SQL Server:
                // shorter text is stored padded with trailing spaces to n, and longer text does not
                // fit.
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "tmst", Type = System.Data.SqlDbType.Char, Size = (short) 24, PrimaryKey = true, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "tmst", Type = System.Data.SqlDbType.Char, Size = 24, PrimaryKey = true, Nullable = false } );
                // RODCIS is int (4 bytes) and has its own nonclustered index below, together with
                // PRIEZVISKO, for lookups by those two values.
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "RODCIS", Type = System.Data.SqlDbType.Int, Size = (short) 4, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "PRIEZVISKO", Type = System.Data.SqlDbType.Char, Size = (short) 100, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "KS", Type = System.Data.SqlDbType.Char, Size = (short) 10, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "PRAV", Type = System.Data.SqlDbType.Char, Size = (short) 3, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "RODCIS1", Type = System.Data.SqlDbType.Int, Size = (short) 4, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "RODCIS", Type = System.Data.SqlDbType.Int, Size = 4, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "PRIEZVISKO", Type = System.Data.SqlDbType.Char, Size = 100, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "KS", Type = System.Data.SqlDbType.Char, Size = 10, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "PRAV", Type = System.Data.SqlDbType.Char, Size = 3, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "RODCIS1", Type = System.Data.SqlDbType.Int, Size = 4, Nullable = false } );
                // Fixed at 4 characters.
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "A_ROK", Type = System.Data.SqlDbType.Char, Size = (short) 4, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "ULICA", Type = System.Data.SqlDbType.Char, Size = (short) 100, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "cfaktury", Type = System.Data.SqlDbType.Char, Size = (short) 20, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "TYP_ODPAD", Type = System.Data.SqlDbType.Char, Size = (short) 40, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "pocet", Type = System.Data.SqlDbType.Int, Size = (short) 4, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "A_ROK", Type = System.Data.SqlDbType.Char, Size = 4, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "ULICA", Type = System.Data.SqlDbType.Char, Size = 100, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "cfaktury", Type = System.Data.SqlDbType.Char, Size = 20, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "TYP_ODPAD", Type = System.Data.SqlDbType.Char, Size = 40, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "pocet", Type = System.Data.SqlDbType.Int, Size = 4, Nullable = false } );
                // The Size values follow SQL Server decimal storage: precision 1–9 takes 5 bytes
                // and 10–19 takes 9. Here precision 11 gives 9 bytes, while stolicky (5) and
                // pocet25 (8) give 5. Changing Precision across one of those bands means Size must
                // change too.
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "SADZBA", Type = System.Data.SqlDbType.Decimal, Size = (short) 9, IsNumeric = true, Precision = 11, Scale = 4, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "SADZBA", Type = System.Data.SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 11, Scale = 4, Nullable = false } );
                // Held as fixed 10-character text, not a date or number type, so SQL comparisons
                // and ordering on this column are text comparisons.
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "DATVYST", Type = System.Data.SqlDbType.Char, Size = (short) 10, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "mnozstvo", Type = System.Data.SqlDbType.Int, Size = (short) 4, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "od1", Type = System.Data.SqlDbType.Char, Size = (short) 10, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "do1", Type = System.Data.SqlDbType.Char, Size = (short) 10, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "DATVYST", Type = System.Data.SqlDbType.Char, Size = 10, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "mnozstvo", Type = System.Data.SqlDbType.Int, Size = 4, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "od1", Type = System.Data.SqlDbType.Char, Size = 10, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "do1", Type = System.Data.SqlDbType.Char, Size = 10, Nullable = false } );
                // decimal(14,2) leaves 12 integer digits, up to 999999999999.99. Amounts with more
                // than 2 decimals are rounded on storage, e.g. 10.005 becomes 10.01.
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "ulava", Type = System.Data.SqlDbType.Decimal, Size = (short) 9, IsNumeric = true, Precision = 14, Scale = 2, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "datstorno", Type = System.Data.SqlDbType.Char, Size = (short) 10, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "korekcia", Type = System.Data.SqlDbType.Char, Size = (short) 3, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "ulava", Type = System.Data.SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 14, Scale = 2, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "datstorno", Type = System.Data.SqlDbType.Char, Size = 10, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "korekcia", Type = System.Data.SqlDbType.Char, Size = 3, Nullable = false } );
                // decimal(5,0) holds whole numbers only, up to 99999. A fractional value is
                // rounded, e.g. 2.5 becomes 3, even though the C# property is decimal.
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "stolicky", Type = System.Data.SqlDbType.Decimal, Size = (short) 5, IsNumeric = true, Precision = 5, Scale = 0, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "P_DAN", Type = System.Data.SqlDbType.Decimal, Size = (short) 9, IsNumeric = true, Precision = 14, Scale = 2, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "uhrp_dan", Type = System.Data.SqlDbType.Decimal, Size = (short) 9, IsNumeric = true, Precision = 14, Scale = 2, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "zvysp_dan", Type = System.Data.SqlDbType.Decimal, Size = (short) 9, IsNumeric = true, Precision = 14, Scale = 2, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "stolicky", Type = System.Data.SqlDbType.Decimal, Size = 5, IsNumeric = true, Precision = 5, Scale = 0, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "P_DAN", Type = System.Data.SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 14, Scale = 2, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "uhrp_dan", Type = System.Data.SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 14, Scale = 2, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "zvysp_dan", Type = System.Data.SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 14, Scale = 2, Nullable = false } );
                // Fixed at 60 characters, the only column of that width.
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "POZN", Type = System.Data.SqlDbType.Char, Size = (short) 60, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "poplatok", Type = System.Data.SqlDbType.Decimal, Size = (short) 9, IsNumeric = true, Precision = 14, Scale = 2, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "spolu", Type = System.Data.SqlDbType.Decimal, Size = (short) 9, IsNumeric = true, Precision = 14, Scale = 2, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "pocetnadob", Type = System.Data.SqlDbType.Int, Size = (short) 4, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "poc_nadob", Type = System.Data.SqlDbType.Int, Size = (short) 4, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "odberatel", Type = System.Data.SqlDbType.Char, Size = (short) 20, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "POZN", Type = System.Data.SqlDbType.Char, Size = 60, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "poplatok", Type = System.Data.SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 14, Scale = 2, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "spolu", Type = System.Data.SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 14, Scale = 2, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "pocetnadob", Type = System.Data.SqlDbType.Int, Size = 4, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "poc_nadob", Type = System.Data.SqlDbType.Int, Size = 4, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "odberatel", Type = System.Data.SqlDbType.Char, Size = 20, Nullable = false } );
                // decimal(8,2) gives a maximum of 999999.99.
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "pocet25", Type = System.Data.SqlDbType.Decimal, Size = (short) 5, IsNumeric = true, Precision = 8, Scale = 2, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "pocetnad", Type = System.Data.SqlDbType.Int, Size = (short) 4, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "pocet25", Type = System.Data.SqlDbType.Decimal, Size = 5, IsNumeric = true, Precision = 8, Scale = 2, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "pocetnad", Type = System.Data.SqlDbType.Int, Size = 4, Nullable = false } );
                // poplatok1 and poplatok2 are narrower than the other amount columns:
                // decimal(12,2), maximum 9999999999.99. A sum of the 14,2 columns may not fit here.
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "poplatok1", Type = System.Data.SqlDbType.Decimal, Size = (short) 9, IsNumeric = true, Precision = 12, Scale = 2, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "poplatok2", Type = System.Data.SqlDbType.Decimal, Size = (short) 9, IsNumeric = true, Precision = 12, Scale = 2, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "cmbpripojenie", Type = System.Data.SqlDbType.Char, Size = (short) 20, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "odbmiesto", Type = System.Data.SqlDbType.Char, Size = (short) 100, Nullable = false } );
-               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "plomba", Type = System.Data.SqlDbType.Char, Size = (short) 100, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "poplatok1", Type = System.Data.SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 12, Scale = 2, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "poplatok2", Type = System.Data.SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 12, Scale = 2, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "cmbpripojenie", Type = System.Data.SqlDbType.Char, Size = 20, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "odbmiesto", Type = System.Data.SqlDbType.Char, Size = 100, Nullable = false } );
+               definition.AddColumn( new PELROTIX.SQL.MSSQL.DBObjectDefinition_Column() { Name = "plomba", Type = System.Data.SqlDbType.Char, Size = 100, Nullable = false } );
 
 
                // Runs only after every AddColumn call, so each column gets a back-reference to

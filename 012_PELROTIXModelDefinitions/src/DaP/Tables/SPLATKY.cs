@@ -928,7 +928,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		{
 			get
 			{
-				return (String)GetColumnValue("ID_MCASTI").ToStringValue();
+				return GetColumnValue("ID_MCASTI").ToStringValue();
 			}
 			set
 			{

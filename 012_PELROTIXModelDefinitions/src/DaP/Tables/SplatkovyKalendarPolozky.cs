@@ -33,7 +33,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
                 GetColumnValue("Tmst").ToStringValue();
             set
             {
-                SetColumnValue("Tmst", ((string) value).ToDBValue());
+                SetColumnValue("Tmst", value.ToDBValue());
             }
         }
 
@@ -57,7 +57,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
                 GetColumnValue("Datum").ToStringValue();
             set
             {
-                SetColumnValue("Datum", ((string) value).ToDBValue());
+                SetColumnValue("Datum", value.ToDBValue());
             }
         }
 

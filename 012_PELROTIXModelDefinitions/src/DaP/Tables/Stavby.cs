@@ -264,7 +264,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 	/// <summary>
  	/// decimal(9,0) r27
  	/// </summary>	
-	public decimal? r27 { get { return ((object)GetColumnValue("r27")).ToDecimalNullableValue(); } set {  SetColumnValue("r27", value.NullableDecimalToDBValue()); } }
+	public decimal? r27 { get { return GetColumnValue("r27").ToDecimalNullableValue(); } set {  SetColumnValue("r27", value.NullableDecimalToDBValue()); } }
 	/// <summary>
  	/// int poc_mesiacov
  	/// </summary>	
@@ -304,11 +304,11 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 	/// <summary>
  	/// int id_ulica
  	/// </summary>	
-	public int? id_ulica { get { return ((object)GetColumnValue("id_ulica")).ToIntNullableValue(); } set {  SetColumnValue("id_ulica", value.NullableIntToDBValue()); } }
+	public int? id_ulica { get { return GetColumnValue("id_ulica").ToIntNullableValue(); } set {  SetColumnValue("id_ulica", value.NullableIntToDBValue()); } }
 	/// <summary>
  	/// int IDParcela
  	/// </summary>	
-	public int? IDParcela { get { return ((object)GetColumnValue("IDParcela")).ToIntNullableValue(); } set {  SetColumnValue("IDParcela", value.NullableIntToDBValue()); } }
+	public int? IDParcela { get { return GetColumnValue("IDParcela").ToIntNullableValue(); } set {  SetColumnValue("IDParcela", value.NullableIntToDBValue()); } }
 	#region"Table Table-Specific Methods"
 
 	#endregion

@@ -77,7 +77,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
             {
                  // dico is nullable, so it is read through ToStringValue rather than a direct
                  // cast, which would throw on DBNull.Value.
-                 return ((Object)GetColumnValue("dico")).ToStringValue();
+                 return GetColumnValue("dico").ToStringValue();
                 
             }
             set
@@ -94,7 +94,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("PRIEZVISKO")).ToStringValue();
+                 return GetColumnValue("PRIEZVISKO").ToStringValue();
                 
             }
             set
@@ -492,7 +492,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
             {
                  // Nullable decimal columns are read through ToDecimalNullableValue and written
                  // through NullableDecimalToDBValue rather than cast directly.
-                 return ((Object)GetColumnValue("PocStav")).ToDecimalNullableValue();
+                 return GetColumnValue("PocStav").ToDecimalNullableValue();
                 
             }
             set
@@ -507,7 +507,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("KonStav")).ToDecimalNullableValue();
+                 return GetColumnValue("KonStav").ToDecimalNullableValue();
                 
             }
             set
@@ -522,7 +522,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("DatOdcit")).ToStringValue();
+                 return GetColumnValue("DatOdcit").ToStringValue();
                 
             }
             set
@@ -537,7 +537,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("Vodne")).ToDecimalNullableValue();
+                 return GetColumnValue("Vodne").ToDecimalNullableValue();
                 
             }
             set
@@ -552,7 +552,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("Stocne")).ToDecimalNullableValue();
+                 return GetColumnValue("Stocne").ToDecimalNullableValue();
                 
             }
             set
@@ -567,7 +567,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("KonStav1")).ToDecimalNullableValue();
+                 return GetColumnValue("KonStav1").ToDecimalNullableValue();
                 
             }
             set
@@ -582,7 +582,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("DatOdcit1")).ToStringValue();
+                 return GetColumnValue("DatOdcit1").ToStringValue();
                 
             }
             set
@@ -597,7 +597,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("Vodne1")).ToDecimalNullableValue();
+                 return GetColumnValue("Vodne1").ToDecimalNullableValue();
                 
             }
             set
@@ -612,7 +612,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("Stocne1")).ToDecimalNullableValue();
+                 return GetColumnValue("Stocne1").ToDecimalNullableValue();
                 
             }
             set
@@ -627,7 +627,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("KonStav2")).ToDecimalNullableValue();
+                 return GetColumnValue("KonStav2").ToDecimalNullableValue();
                 
             }
             set
@@ -642,7 +642,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("DatOdcit2")).ToStringValue();
+                 return GetColumnValue("DatOdcit2").ToStringValue();
                 
             }
             set
@@ -657,7 +657,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("Vodne2")).ToDecimalNullableValue();
+                 return GetColumnValue("Vodne2").ToDecimalNullableValue();
                 
             }
             set
@@ -672,7 +672,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("Stocne2")).ToDecimalNullableValue();
+                 return GetColumnValue("Stocne2").ToDecimalNullableValue();
                 
             }
             set
@@ -687,7 +687,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("KonStav3")).ToDecimalNullableValue();
+                 return GetColumnValue("KonStav3").ToDecimalNullableValue();
                 
             }
             set
@@ -702,7 +702,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("DatOdcit3")).ToStringValue();
+                 return GetColumnValue("DatOdcit3").ToStringValue();
                 
             }
             set
@@ -717,7 +717,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("Vodne3")).ToDecimalNullableValue();
+                 return GetColumnValue("Vodne3").ToDecimalNullableValue();
                 
             }
             set
@@ -732,7 +732,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("Stocne3")).ToDecimalNullableValue();
+                 return GetColumnValue("Stocne3").ToDecimalNullableValue();
                 
             }
             set
@@ -930,7 +930,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("cfaktury")).ToStringValue();
+                 return GetColumnValue("cfaktury").ToStringValue();
                 
             }
             set
@@ -949,7 +949,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("VodneFix")).ToDecimalNullableValue();
+                 return GetColumnValue("VodneFix").ToDecimalNullableValue();
                 
             }
             set
@@ -964,7 +964,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("VodneFix1")).ToDecimalNullableValue();
+                 return GetColumnValue("VodneFix1").ToDecimalNullableValue();
                 
             }
             set
@@ -979,7 +979,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("VodneFix2")).ToDecimalNullableValue();
+                 return GetColumnValue("VodneFix2").ToDecimalNullableValue();
                 
             }
             set
@@ -994,7 +994,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("VodneFix3")).ToDecimalNullableValue();
+                 return GetColumnValue("VodneFix3").ToDecimalNullableValue();
                 
             }
             set
@@ -1009,7 +1009,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("StocneFix")).ToDecimalNullableValue();
+                 return GetColumnValue("StocneFix").ToDecimalNullableValue();
                 
             }
             set
@@ -1024,7 +1024,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("StocneFix1")).ToDecimalNullableValue();
+                 return GetColumnValue("StocneFix1").ToDecimalNullableValue();
                 
             }
             set
@@ -1039,7 +1039,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("StocneFix2")).ToDecimalNullableValue();
+                 return GetColumnValue("StocneFix2").ToDecimalNullableValue();
                 
             }
             set
@@ -1054,7 +1054,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("StocneFix3")).ToDecimalNullableValue();
+                 return GetColumnValue("StocneFix3").ToDecimalNullableValue();
                 
             }
             set
@@ -1069,7 +1069,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         {
             get
             {
-                 return ((Object)GetColumnValue("TarifnaSkupina")).ToStringValue();
+                 return GetColumnValue("TarifnaSkupina").ToStringValue();
                 
             }
             set

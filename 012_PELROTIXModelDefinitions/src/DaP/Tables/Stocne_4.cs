@@ -262,7 +262,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 			// The nullable getters map a database null to a null decimal?, and the setters turn
 			// null back into a database value. Callers must handle null for every decimal?
 			// property.
-			get { return ((object)GetColumnValue("PocStav")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("PocStav").ToDecimalNullableValue(); }
 			set { SetColumnValue("PocStav", value.NullableDecimalToDBValue()); }
 		}		
         
@@ -272,7 +272,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         /// </summary>
         public decimal? KonStav 
 		{
-			get { return ((object)GetColumnValue("KonStav")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("KonStav").ToDecimalNullableValue(); }
 			set { SetColumnValue("KonStav", value.NullableDecimalToDBValue()); }
 		}		
         
@@ -284,19 +284,19 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         
         public decimal? Vodne 
 		{
-			get { return ((object)GetColumnValue("Vodne")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("Vodne").ToDecimalNullableValue(); }
 			set { SetColumnValue("Vodne", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? Stocne 
 		{
-			get { return ((object)GetColumnValue("Stocne")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("Stocne").ToDecimalNullableValue(); }
 			set { SetColumnValue("Stocne", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? KonStav1 
 		{
-			get { return ((object)GetColumnValue("KonStav1")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("KonStav1").ToDecimalNullableValue(); }
 			set { SetColumnValue("KonStav1", value.NullableDecimalToDBValue()); }
 		}		
         
@@ -308,19 +308,19 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         
         public decimal? Vodne1 
 		{
-			get { return ((object)GetColumnValue("Vodne1")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("Vodne1").ToDecimalNullableValue(); }
 			set { SetColumnValue("Vodne1", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? Stocne1 
 		{
-			get { return ((object)GetColumnValue("Stocne1")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("Stocne1").ToDecimalNullableValue(); }
 			set { SetColumnValue("Stocne1", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? KonStav2 
 		{
-			get { return ((object)GetColumnValue("KonStav2")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("KonStav2").ToDecimalNullableValue(); }
 			set { SetColumnValue("KonStav2", value.NullableDecimalToDBValue()); }
 		}		
         
@@ -332,19 +332,19 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         
         public decimal? Vodne2 
 		{
-			get { return ((object)GetColumnValue("Vodne2")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("Vodne2").ToDecimalNullableValue(); }
 			set { SetColumnValue("Vodne2", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? Stocne2 
 		{
-			get { return ((object)GetColumnValue("Stocne2")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("Stocne2").ToDecimalNullableValue(); }
 			set { SetColumnValue("Stocne2", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? KonStav3 
 		{
-			get { return ((object)GetColumnValue("KonStav3")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("KonStav3").ToDecimalNullableValue(); }
 			set { SetColumnValue("KonStav3", value.NullableDecimalToDBValue()); }
 		}		
         
@@ -356,13 +356,13 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         
         public decimal? Vodne3 
 		{
-			get { return ((object)GetColumnValue("Vodne3")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("Vodne3").ToDecimalNullableValue(); }
 			set { SetColumnValue("Vodne3", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? Stocne3 
 		{
-			get { return ((object)GetColumnValue("Stocne3")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("Stocne3").ToDecimalNullableValue(); }
 			set { SetColumnValue("Stocne3", value.NullableDecimalToDBValue()); }
 		}		
         
@@ -489,49 +489,49 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         
         public decimal? VodneFix 
 		{
-			get { return ((object)GetColumnValue("VodneFix")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("VodneFix").ToDecimalNullableValue(); }
 			set { SetColumnValue("VodneFix", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? VodneFix1 
 		{
-			get { return ((object)GetColumnValue("VodneFix1")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("VodneFix1").ToDecimalNullableValue(); }
 			set { SetColumnValue("VodneFix1", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? VodneFix2 
 		{
-			get { return ((object)GetColumnValue("VodneFix2")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("VodneFix2").ToDecimalNullableValue(); }
 			set { SetColumnValue("VodneFix2", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? VodneFix3 
 		{
-			get { return ((object)GetColumnValue("VodneFix3")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("VodneFix3").ToDecimalNullableValue(); }
 			set { SetColumnValue("VodneFix3", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? StocneFix 
 		{
-			get { return ((object)GetColumnValue("StocneFix")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("StocneFix").ToDecimalNullableValue(); }
 			set { SetColumnValue("StocneFix", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? StocneFix1 
 		{
-			get { return ((object)GetColumnValue("StocneFix1")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("StocneFix1").ToDecimalNullableValue(); }
 			set { SetColumnValue("StocneFix1", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? StocneFix2 
 		{
-			get { return ((object)GetColumnValue("StocneFix2")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("StocneFix2").ToDecimalNullableValue(); }
 			set { SetColumnValue("StocneFix2", value.NullableDecimalToDBValue()); }
 		}		
         
         public decimal? StocneFix3 
 		{
-			get { return ((object)GetColumnValue("StocneFix3")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("StocneFix3").ToDecimalNullableValue(); }
 			set { SetColumnValue("StocneFix3", value.NullableDecimalToDBValue()); }
 		}		
         

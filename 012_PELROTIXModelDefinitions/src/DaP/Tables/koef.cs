@@ -61,7 +61,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public string popis // CHAR
 		{
 			get { return GetColumnValue("popis").ToStringValue(); }
-			set { SetColumnValue("popis", ((object)value.ToDBValue())); }
+			set { SetColumnValue("popis", value.ToDBValue()); }
 		}
 
 		/// <summary>
@@ -133,7 +133,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public string A_ROK // CHAR
 		{
 			get { return GetColumnValue("A_ROK").ToStringValue(); }
-			set { SetColumnValue("A_ROK", ((object)value.ToDBValue())); }
+			set { SetColumnValue("A_ROK", value.ToDBValue()); }
 		}
 
 		/// <summary>
@@ -143,13 +143,13 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		public DateTime? PlatnostOd // DATETIME
 		{
 			get { return GetColumnValue("PlatnostOd").ToDateTimeNullableValue(); }
-			set { SetColumnValue("PlatnostOd", ((object)value.NullableDateTimeToDBValue())); }
+			set { SetColumnValue("PlatnostOd", value.NullableDateTimeToDBValue()); }
 		}
 
 		public DateTime? PlatnostDo // DATETIME
 		{
 			get { return GetColumnValue("PlatnostDo").ToDateTimeNullableValue(); }
-			set { SetColumnValue("PlatnostDo", ((object)value.NullableDateTimeToDBValue())); }
+			set { SetColumnValue("PlatnostDo", value.NullableDateTimeToDBValue()); }
 		}
 
         #endregion

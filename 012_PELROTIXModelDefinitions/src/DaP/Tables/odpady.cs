@@ -78,13 +78,12 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		}
 
 		/// <summary>
-		/// The cast binds after the member access, so it applies to the result of ToStringValue,
-		/// not to the raw cell. This differs from KS and PRAV, which cast the raw object directly
-		/// and throw on DBNull.
+		/// The raw cell goes through ToStringValue. This differs from KS and PRAV, which cast the
+		/// raw object directly and throw on DBNull.
 		/// </summary>
 		public string PRIEZVISKO
 		{
-                get { return (string)GetColumnValue("PRIEZVISKO").ToStringValue(); }
+                get { return GetColumnValue("PRIEZVISKO").ToStringValue(); }
 				set { SetColumnValue("PRIEZVISKO", value.ToDBValue()); }
 		}
 		
@@ -290,7 +289,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		/// </summary>
 		public decimal? SADZBA
 		{
-                get { return (decimal?)GetColumnValue("SADZBA").ToDecimalNullableValue(); }
+                get { return GetColumnValue("SADZBA").ToDecimalNullableValue(); }
 				set { SetColumnValue("SADZBA", value.NullableDecimalToDBValue()); }
 		}
 		
@@ -338,7 +337,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
 		public int? mnozstvo
 		{
-                get { return (int?)GetColumnValue("mnozstvo").ToIntNullableValue(); }
+                get { return GetColumnValue("mnozstvo").ToIntNullableValue(); }
 				set { SetColumnValue("mnozstvo", value.NullableIntToDBValue()); }
 		}
 		
@@ -360,7 +359,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
 		public string od1
 		{
-                get { return (string)GetColumnValue("od1").ToStringValue(); }
+                get { return GetColumnValue("od1").ToStringValue(); }
 				set { SetColumnValue("od1", value.ToDBValue()); }
 		}
 		
@@ -382,7 +381,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
 		public string do1
 		{
-                get { return (string)GetColumnValue("do1").ToStringValue(); }
+                get { return GetColumnValue("do1").ToStringValue(); }
 				set { SetColumnValue("do1", value.ToDBValue()); }
 		}
 		
@@ -408,7 +407,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 		/// </summary>
 		public decimal? ulava
 		{
-                get { return (decimal?)GetColumnValue("ulava").ToDecimalNullableValue(); }
+                get { return GetColumnValue("ulava").ToDecimalNullableValue(); }
 				set { SetColumnValue("ulava", value.NullableDecimalToDBValue()); }
 		}
 		
@@ -430,7 +429,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
 		public string datstorno
 		{
-                get { return (string)GetColumnValue("datstorno").ToStringValue(); }
+                get { return GetColumnValue("datstorno").ToStringValue(); }
 				set { SetColumnValue("datstorno", value.ToDBValue()); }
 		}
 		
@@ -452,7 +451,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
 		public string korekcia
 		{
-                get { return (string)GetColumnValue("korekcia").ToStringValue(); }
+                get { return GetColumnValue("korekcia").ToStringValue(); }
 				set { SetColumnValue("korekcia", value.ToDBValue()); }
 		}
 		
@@ -474,7 +473,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
 		public decimal? stolicky
 		{
-                get { return (decimal?)GetColumnValue("stolicky").ToDecimalNullableValue(); }
+                get { return GetColumnValue("stolicky").ToDecimalNullableValue(); }
 				set { SetColumnValue("stolicky", value.NullableDecimalToDBValue()); }
 		}
 		
@@ -522,7 +521,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
 		public decimal? uhrp_dan
 		{
-                get { return (decimal?)GetColumnValue("uhrp_dan").ToDecimalNullableValue(); }
+                get { return GetColumnValue("uhrp_dan").ToDecimalNullableValue(); }
 				set { SetColumnValue("uhrp_dan", value.NullableDecimalToDBValue()); }
 		}
 		
@@ -544,7 +543,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
 		public decimal? zvysp_dan
 		{
-                get { return (decimal?)GetColumnValue("zvysp_dan").ToDecimalNullableValue(); }
+                get { return GetColumnValue("zvysp_dan").ToDecimalNullableValue(); }
 				set { SetColumnValue("zvysp_dan", value.NullableDecimalToDBValue()); }
 		}
 		
@@ -588,7 +587,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
 		public decimal? poplatok
 		{
-                get { return (decimal?)GetColumnValue("poplatok").ToDecimalNullableValue(); }
+                get { return GetColumnValue("poplatok").ToDecimalNullableValue(); }
 				set { SetColumnValue("poplatok", value.NullableDecimalToDBValue()); }
 		}
 		
@@ -610,7 +609,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
 		public decimal? spolu
 		{
-                get { return (decimal?)GetColumnValue("spolu").ToDecimalNullableValue(); }
+                get { return GetColumnValue("spolu").ToDecimalNullableValue(); }
 				set { SetColumnValue("spolu", value.NullableDecimalToDBValue()); }
 		}
 		

@@ -519,7 +519,7 @@ namespace PELROTIX.Model.Definitions.EvidObyv.Tables
             // Same direct unboxing as ID_ULICA. The column is declared not nullable, so no null
             // conversion is done here, and reading before a value is set throws.
             get{ return (int)GetColumnValue("ID"); }
-            set{ SetColumnValue("ID",(int)value); }
+            set{ SetColumnValue("ID",value); }
 		}
 
         #endregion
@@ -712,7 +712,7 @@ namespace PELROTIX.Model.Definitions.EvidObyv.Tables
             // still holds DBNull or null throws instead of returning a default. Read it only after
             // the database has assigned the identity value.
             get{ return (int)GetColumnValue("ID_ULICA"); }
-            set{ SetColumnValue("ID_ULICA",(int)value); }
+            set{ SetColumnValue("ID_ULICA",value); }
 		}
 
         #endregion

@@ -47,9 +47,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //int?   KM
         public int? KM
         {
-            // The cast to object makes the call bind to the object extension, whatever type
-            // GetColumnValue declares.
-            get { return ((object)GetColumnValue("KM")).ToIntNullableValue(); }
+            get { return GetColumnValue("KM").ToIntNullableValue(); }
             set { SetColumnValue("KM", value.NullableIntToDBValue() ); }
         }
         public string UIHeader_KM
@@ -65,7 +63,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  POM1
         public string POM1
         {
-            get { return ((object)GetColumnValue("POM1")).ToStringValue(); }
+            get { return GetColumnValue("POM1").ToStringValue(); }
             set { SetColumnValue("POM1", value.ToDBValue()); }
         }
         public string UIHeader_POM1
@@ -81,7 +79,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //int?   POM2
         public int? POM2
         {
-            get { return ((object)GetColumnValue("POM2")).ToIntNullableValue(); }
+            get { return GetColumnValue("POM2").ToIntNullableValue(); }
             set { SetColumnValue("POM2", value.NullableIntToDBValue() ); }
         }
         public string UIHeader_POM2
@@ -97,7 +95,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //decimal?   POM3
         public decimal? POM3
         {
-            get { return ((object)GetColumnValue("POM3")).ToDecimalNullableValue(); }
+            get { return GetColumnValue("POM3").ToDecimalNullableValue(); }
             set { SetColumnValue("POM3", value.NullableDecimalToDBValue() ); }
         }
         public string UIHeader_POM3

@@ -55,9 +55,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  DRUH
         public string DRUH
         {
-            // The cast to object makes the call bind to the object extension, whatever type
-            // GetColumnValue declares.
-            get { return ((object)GetColumnValue("DRUH")).ToStringValue(); }
+            get { return GetColumnValue("DRUH").ToStringValue(); }
             // ToDBValue is an extension method. A null string reaches it as an argument instead of
             // throwing at this call site.
             set { SetColumnValue("DRUH", value.ToDBValue()); }
@@ -75,7 +73,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  TYP
         public string TYP
         {
-            get { return ((object)GetColumnValue("TYP")).ToStringValue(); }
+            get { return GetColumnValue("TYP").ToStringValue(); }
             set { SetColumnValue("TYP", value.ToDBValue()); }
         }
         public string UIHeader_TYP
@@ -91,7 +89,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  T_Z
         public string T_Z
         {
-            get { return ((object)GetColumnValue("T_Z")).ToStringValue(); }
+            get { return GetColumnValue("T_Z").ToStringValue(); }
             set { SetColumnValue("T_Z", value.ToDBValue()); }
         }
         public string UIHeader_T_Z
@@ -107,7 +105,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  T_obcan
         public string T_obcan
         {
-            get { return ((object)GetColumnValue("T_obcan")).ToStringValue(); }
+            get { return GetColumnValue("T_obcan").ToStringValue(); }
             set { SetColumnValue("T_obcan", value.ToDBValue()); }
         }
         public string UIHeader_T_obcan
@@ -123,7 +121,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  T_POPL
         public string T_POPL
         {
-            get { return ((object)GetColumnValue("T_POPL")).ToStringValue(); }
+            get { return GetColumnValue("T_POPL").ToStringValue(); }
             set { SetColumnValue("T_POPL", value.ToDBValue()); }
         }
         public string UIHeader_T_POPL
@@ -139,7 +137,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  SKUPINA
         public string SKUPINA
         {
-            get { return ((object)GetColumnValue("SKUPINA")).ToStringValue(); }
+            get { return GetColumnValue("SKUPINA").ToStringValue(); }
             set { SetColumnValue("SKUPINA", value.ToDBValue()); }
         }
         public string UIHeader_SKUPINA
@@ -155,7 +153,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  NAZFIR1
         public string NAZFIR1
         {
-            get { return ((object)GetColumnValue("NAZFIR1")).ToStringValue(); }
+            get { return GetColumnValue("NAZFIR1").ToStringValue(); }
             set { SetColumnValue("NAZFIR1", value.ToDBValue()); }
         }
         public string UIHeader_NAZFIR1
@@ -171,7 +169,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  NAZFIR2
         public string NAZFIR2
         {
-            get { return ((object)GetColumnValue("NAZFIR2")).ToStringValue(); }
+            get { return GetColumnValue("NAZFIR2").ToStringValue(); }
             set { SetColumnValue("NAZFIR2", value.ToDBValue()); }
         }
         public string UIHeader_NAZFIR2
@@ -187,7 +185,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  ULICA
         public string ULICA
         {
-            get { return ((object)GetColumnValue("ULICA")).ToStringValue(); }
+            get { return GetColumnValue("ULICA").ToStringValue(); }
             set { SetColumnValue("ULICA", value.ToDBValue()); }
         }
         public string UIHeader_ULICA
@@ -205,7 +203,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // PSCMES is a column of its own. It is not built from psc and mesto here, and changing
             // those does not change it.
-            get { return ((object)GetColumnValue("PSCMES")).ToStringValue(); }
+            get { return GetColumnValue("PSCMES").ToStringValue(); }
             set { SetColumnValue("PSCMES", value.ToDBValue()); }
         }
         public string UIHeader_PSCMES
@@ -221,7 +219,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  PRIEZVISKO
         public string PRIEZVISKO
         {
-            get { return ((object)GetColumnValue("PRIEZVISKO")).ToStringValue(); }
+            get { return GetColumnValue("PRIEZVISKO").ToStringValue(); }
             set { SetColumnValue("PRIEZVISKO", value.ToDBValue()); }
         }
         public string UIHeader_PRIEZVISKO
@@ -237,7 +235,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  MENO
         public string MENO
         {
-            get { return ((object)GetColumnValue("MENO")).ToStringValue(); }
+            get { return GetColumnValue("MENO").ToStringValue(); }
             set { SetColumnValue("MENO", value.ToDBValue()); }
         }
         public string UIHeader_MENO
@@ -253,7 +251,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  PREDCH_PRIEZV
         public string PREDCH_PRIEZV
         {
-            get { return ((object)GetColumnValue("PREDCH_PRIEZV")).ToStringValue(); }
+            get { return GetColumnValue("PREDCH_PRIEZV").ToStringValue(); }
             set { SetColumnValue("PREDCH_PRIEZV", value.ToDBValue()); }
         }
         public string UIHeader_PREDCH_PRIEZV
@@ -271,7 +269,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // RODCIS is text, while DAP_RODCIS and DAP_RODCIS2 below are int?. Nothing here
             // converts or compares between them.
-            get { return ((object)GetColumnValue("RODCIS")).ToStringValue(); }
+            get { return GetColumnValue("RODCIS").ToStringValue(); }
             set { SetColumnValue("RODCIS", value.ToDBValue()); }
         }
         public string UIHeader_RODCIS
@@ -289,7 +287,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // DAT_NAR is typed as string. No date parsing or format check happens on read or
             // write, so callers get the stored text back unchanged.
-            get { return ((object)GetColumnValue("DAT_NAR")).ToStringValue(); }
+            get { return GetColumnValue("DAT_NAR").ToStringValue(); }
             set { SetColumnValue("DAT_NAR", value.ToDBValue()); }
         }
         public string UIHeader_DAT_NAR
@@ -308,7 +306,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
             // The key string and the property name are spelled alike, in this mixed case. When
             // renaming, change both together, because only the string decides which column is
             // used.
-            get { return ((object)GetColumnValue("Titul_pred")).ToStringValue(); }
+            get { return GetColumnValue("Titul_pred").ToStringValue(); }
             set { SetColumnValue("Titul_pred", value.ToDBValue()); }
         }
         public string UIHeader_Titul_pred
@@ -324,7 +322,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  TITUL_ZA
         public string titul_za
         {
-            get { return ((object)GetColumnValue("titul_za")).ToStringValue(); }
+            get { return GetColumnValue("titul_za").ToStringValue(); }
             set { SetColumnValue("titul_za", value.ToDBValue()); }
         }
         public string UIHeader_titul_za
@@ -342,7 +340,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // Ulica_bc, cislo_or, cislo_su, cislo_orz, psc and mesto form one address group. They
             // are separate columns from ULICA and PSCMES above, and nothing keeps the two in step.
-            get { return ((object)GetColumnValue("Ulica_bc")).ToStringValue(); }
+            get { return GetColumnValue("Ulica_bc").ToStringValue(); }
             set { SetColumnValue("Ulica_bc", value.ToDBValue()); }
         }
         public string UIHeader_Ulica_bc
@@ -358,7 +356,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  CISLO_OR
         public string cislo_or
         {
-            get { return ((object)GetColumnValue("cislo_or")).ToStringValue(); }
+            get { return GetColumnValue("cislo_or").ToStringValue(); }
             set { SetColumnValue("cislo_or", value.ToDBValue()); }
         }
         public string UIHeader_cislo_or
@@ -374,7 +372,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  CISLO_SU
         public string cislo_su
         {
-            get { return ((object)GetColumnValue("cislo_su")).ToStringValue(); }
+            get { return GetColumnValue("cislo_su").ToStringValue(); }
             set { SetColumnValue("cislo_su", value.ToDBValue()); }
         }
         public string UIHeader_cislo_su
@@ -390,7 +388,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  CISLO_ORZ
         public string cislo_orz
         {
-            get { return ((object)GetColumnValue("cislo_orz")).ToStringValue(); }
+            get { return GetColumnValue("cislo_orz").ToStringValue(); }
             set { SetColumnValue("cislo_orz", value.ToDBValue()); }
         }
         public string UIHeader_cislo_orz
@@ -406,7 +404,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  PSC
         public string psc
         {
-            get { return ((object)GetColumnValue("psc")).ToStringValue(); }
+            get { return GetColumnValue("psc").ToStringValue(); }
             set { SetColumnValue("psc", value.ToDBValue()); }
         }
         public string UIHeader_psc
@@ -422,7 +420,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  MESTO
         public string mesto
         {
-            get { return ((object)GetColumnValue("mesto")).ToStringValue(); }
+            get { return GetColumnValue("mesto").ToStringValue(); }
             set { SetColumnValue("mesto", value.ToDBValue()); }
         }
         public string UIHeader_mesto
@@ -440,7 +438,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // The columns ending in 1 are a second address group. Writing them leaves the first
             // group untouched, and the reverse also holds.
-            get { return ((object)GetColumnValue("Ulica_bc1")).ToStringValue(); }
+            get { return GetColumnValue("Ulica_bc1").ToStringValue(); }
             set { SetColumnValue("Ulica_bc1", value.ToDBValue()); }
         }
         public string UIHeader_Ulica_bc1
@@ -456,7 +454,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  CISLO_OR1
         public string cislo_or1
         {
-            get { return ((object)GetColumnValue("cislo_or1")).ToStringValue(); }
+            get { return GetColumnValue("cislo_or1").ToStringValue(); }
             set { SetColumnValue("cislo_or1", value.ToDBValue()); }
         }
         public string UIHeader_cislo_or1
@@ -472,7 +470,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  CISLO_SU1
         public string cislo_su1
         {
-            get { return ((object)GetColumnValue("cislo_su1")).ToStringValue(); }
+            get { return GetColumnValue("cislo_su1").ToStringValue(); }
             set { SetColumnValue("cislo_su1", value.ToDBValue()); }
         }
         public string UIHeader_cislo_su1
@@ -488,7 +486,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  CISLO_ORZ1
         public string cislo_orz1
         {
-            get { return ((object)GetColumnValue("cislo_orz1")).ToStringValue(); }
+            get { return GetColumnValue("cislo_orz1").ToStringValue(); }
             set { SetColumnValue("cislo_orz1", value.ToDBValue()); }
         }
         public string UIHeader_cislo_orz1
@@ -504,7 +502,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  PSC1
         public string psc1
         {
-            get { return ((object)GetColumnValue("psc1")).ToStringValue(); }
+            get { return GetColumnValue("psc1").ToStringValue(); }
             set { SetColumnValue("psc1", value.ToDBValue()); }
         }
         public string UIHeader_psc1
@@ -520,7 +518,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  MESTO1
         public string mesto1
         {
-            get { return ((object)GetColumnValue("mesto1")).ToStringValue(); }
+            get { return GetColumnValue("mesto1").ToStringValue(); }
             set { SetColumnValue("mesto1", value.ToDBValue()); }
         }
         public string UIHeader_mesto1
@@ -538,7 +536,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // Adr_postova is plain text. Nothing here decides which address group it refers to or
             // fills it from either group.
-            get { return ((object)GetColumnValue("Adr_postova")).ToStringValue(); }
+            get { return GetColumnValue("Adr_postova").ToStringValue(); }
             set { SetColumnValue("Adr_postova", value.ToDBValue()); }
         }
         public string UIHeader_Adr_postova
@@ -556,7 +554,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // ICO_ORG, DICO, DANICO and ICO are four independent columns. Setting one never writes
             // another, so any rule tying them together lives outside this class.
-            get { return ((object)GetColumnValue("ICO_ORG")).ToStringValue(); }
+            get { return GetColumnValue("ICO_ORG").ToStringValue(); }
             set { SetColumnValue("ICO_ORG", value.ToDBValue()); }
         }
         public string UIHeader_ICO_ORG
@@ -572,7 +570,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  DICO
         public string DICO
         {
-            get { return ((object)GetColumnValue("DICO")).ToStringValue(); }
+            get { return GetColumnValue("DICO").ToStringValue(); }
             set { SetColumnValue("DICO", value.ToDBValue()); }
         }
         public string UIHeader_DICO
@@ -588,7 +586,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  DANICO
         public string DANICO
         {
-            get { return ((object)GetColumnValue("DANICO")).ToStringValue(); }
+            get { return GetColumnValue("DANICO").ToStringValue(); }
             set { SetColumnValue("DANICO", value.ToDBValue()); }
         }
         public string UIHeader_DANICO
@@ -604,7 +602,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  KONATEL
         public string KONATEL
         {
-            get { return ((object)GetColumnValue("KONATEL")).ToStringValue(); }
+            get { return GetColumnValue("KONATEL").ToStringValue(); }
             set { SetColumnValue("KONATEL", value.ToDBValue()); }
         }
         public string UIHeader_KONATEL
@@ -620,7 +618,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  FAX
         public string FAX
         {
-            get { return ((object)GetColumnValue("FAX")).ToStringValue(); }
+            get { return GetColumnValue("FAX").ToStringValue(); }
             set { SetColumnValue("FAX", value.ToDBValue()); }
         }
         public string UIHeader_FAX
@@ -636,7 +634,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  TEL
         public string TEL
         {
-            get { return ((object)GetColumnValue("TEL")).ToStringValue(); }
+            get { return GetColumnValue("TEL").ToStringValue(); }
             set { SetColumnValue("TEL", value.ToDBValue()); }
         }
         public string UIHeader_TEL
@@ -652,7 +650,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  EMAIL
         public string email
         {
-            get { return ((object)GetColumnValue("email")).ToStringValue(); }
+            get { return GetColumnValue("email").ToStringValue(); }
             set { SetColumnValue("email", value.ToDBValue()); }
         }
         public string UIHeader_email
@@ -668,7 +666,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  POZN
         public string POZN
         {
-            get { return ((object)GetColumnValue("POZN")).ToStringValue(); }
+            get { return GetColumnValue("POZN").ToStringValue(); }
             set { SetColumnValue("POZN", value.ToDBValue()); }
         }
         public string UIHeader_POZN
@@ -686,7 +684,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // B_UCET, B_SIDLO and B_KOD are stored and returned as given, with no format check
             // here.
-            get { return ((object)GetColumnValue("B_UCET")).ToStringValue(); }
+            get { return GetColumnValue("B_UCET").ToStringValue(); }
             set { SetColumnValue("B_UCET", value.ToDBValue()); }
         }
         public string UIHeader_B_UCET
@@ -702,7 +700,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  B_SIDLO
         public string B_SIDLO
         {
-            get { return ((object)GetColumnValue("B_SIDLO")).ToStringValue(); }
+            get { return GetColumnValue("B_SIDLO").ToStringValue(); }
             set { SetColumnValue("B_SIDLO", value.ToDBValue()); }
         }
         public string UIHeader_B_SIDLO
@@ -718,7 +716,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  B_KOD
         public string B_KOD
         {
-            get { return ((object)GetColumnValue("B_KOD")).ToStringValue(); }
+            get { return GetColumnValue("B_KOD").ToStringValue(); }
             set { SetColumnValue("B_KOD", value.ToDBValue()); }
         }
         public string UIHeader_B_KOD
@@ -734,7 +732,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  SIDLO_DU
         public string SIDLO_DU
         {
-            get { return ((object)GetColumnValue("SIDLO_DU")).ToStringValue(); }
+            get { return GetColumnValue("SIDLO_DU").ToStringValue(); }
             set { SetColumnValue("SIDLO_DU", value.ToDBValue()); }
         }
         public string UIHeader_SIDLO_DU
@@ -750,7 +748,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  ZPROGRAMU
         public string zPROGRAMU
         {
-            get { return ((object)GetColumnValue("zPROGRAMU")).ToStringValue(); }
+            get { return GetColumnValue("zPROGRAMU").ToStringValue(); }
             set { SetColumnValue("zPROGRAMU", value.ToDBValue()); }
         }
         public string UIHeader_zPROGRAMU
@@ -766,7 +764,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  DOPLNIL
         public string Doplnil
         {
-            get { return ((object)GetColumnValue("Doplnil")).ToStringValue(); }
+            get { return GetColumnValue("Doplnil").ToStringValue(); }
             set { SetColumnValue("Doplnil", value.ToDBValue()); }
         }
         public string UIHeader_Doplnil
@@ -784,7 +782,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // Ukoncena is typed as string, not bool. No flag conversion happens, so callers
             // compare the stored text.
-            get { return ((object)GetColumnValue("Ukoncena")).ToStringValue(); }
+            get { return GetColumnValue("Ukoncena").ToStringValue(); }
             set { SetColumnValue("Ukoncena", value.ToDBValue()); }
         }
         public string UIHeader_Ukoncena
@@ -802,7 +800,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // RABAT is typed as string, not a number. Any arithmetic on it needs parsing by the
             // caller, and a value that does not parse is still accepted here.
-            get { return ((object)GetColumnValue("RABAT")).ToStringValue(); }
+            get { return GetColumnValue("RABAT").ToStringValue(); }
             set { SetColumnValue("RABAT", value.ToDBValue()); }
         }
         public string UIHeader_RABAT
@@ -819,7 +817,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         public string VYBER
         {
             // VYBER is kept as text, like Ukoncena, with no conversion on read or write.
-            get { return ((object)GetColumnValue("VYBER")).ToStringValue(); }
+            get { return GetColumnValue("VYBER").ToStringValue(); }
             set { SetColumnValue("VYBER", value.ToDBValue()); }
         }
         public string UIHeader_VYBER
@@ -838,7 +836,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
             // Nullable int columns use the paired nullable helpers in both directions. Keep getter
             // and setter helpers matched if the column type changes, so a written value reads back
             // as the same type.
-            get { return ((object)GetColumnValue("DAP_RODCIS")).ToIntNullableValue(); }
+            get { return GetColumnValue("DAP_RODCIS").ToIntNullableValue(); }
             set { SetColumnValue("DAP_RODCIS", value.NullableIntToDBValue() ); }
         }
         public string UIHeader_DAP_RODCIS
@@ -854,7 +852,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //int?   DAP_RODCIS2
         public int? DAP_RODCIS2
         {
-            get { return ((object)GetColumnValue("DAP_RODCIS2")).ToIntNullableValue(); }
+            get { return GetColumnValue("DAP_RODCIS2").ToIntNullableValue(); }
             set { SetColumnValue("DAP_RODCIS2", value.NullableIntToDBValue() ); }
         }
         public string UIHeader_DAP_RODCIS2
@@ -870,7 +868,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  ICO
         public string ICO
         {
-            get { return ((object)GetColumnValue("ICO")).ToStringValue(); }
+            get { return GetColumnValue("ICO").ToStringValue(); }
             set { SetColumnValue("ICO", value.ToDBValue()); }
         }
         public string UIHeader_ICO
@@ -886,7 +884,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         //string  ROZNE
         public string ROZNE
         {
-            get { return ((object)GetColumnValue("ROZNE")).ToStringValue(); }
+            get { return GetColumnValue("ROZNE").ToStringValue(); }
             set { SetColumnValue("ROZNE", value.ToDBValue()); }
         }
         public string UIHeader_ROZNE

@@ -53,7 +53,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 			// Unboxing needs exactly a boxed byte, so a boxed int here throws
 			// InvalidCastException. TinyInt and byte share the range 0 to 255.
 			get { return (System.Byte)GetColumnValue("Poradie"); }
-			set { SetColumnValue("Poradie", (System.Byte)value); }
+			set { SetColumnValue("Poradie", value); }
 		}
 		#endregion
 

@@ -14,7 +14,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             get
             {
-                return (DBObjectDefinition_Table)DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("DMS_METADATA_PODPIS");
+                return DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("DMS_METADATA_PODPIS");
             }
         }
         public DBObjectDefinition_Table DefinitionTable_Base
@@ -45,7 +45,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             get
             {
-                return (eSTAV_PODPISU)GetColumnValue("STAV_PODPISU").ParseEnum<eSTAV_PODPISU>();
+                return GetColumnValue("STAV_PODPISU").ParseEnum<eSTAV_PODPISU>();
             }
 
             set
@@ -74,7 +74,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
                 string stav = GetColumnValue("STAV_OVERENIA").ToStringValue();
                 if (string.IsNullOrEmpty(stav))
                     return null;
-                return (eSTAV_OVERENIA)stav.Replace('-', '_').ParseEnum<eSTAV_OVERENIA>();
+                return stav.Replace('-', '_').ParseEnum<eSTAV_OVERENIA>();
             }
 
             set
@@ -93,7 +93,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
                 string podstav = GetColumnValue("PODSTAV_OVERENIA").ToStringValue();
                 if (string.IsNullOrEmpty(podstav))
                     return null;
-                return (ePODSTAV_OVERENIA)podstav.ParseEnum<ePODSTAV_OVERENIA>();
+                return podstav.ParseEnum<ePODSTAV_OVERENIA>();
             }
 
             set

@@ -48,7 +48,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("IDfa", ((string) value).ToDBValue());
+        SetColumnValue("IDfa", value.ToDBValue());
       }
     }
     /// <summary>
@@ -78,7 +78,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("EVC", ((string) value).ToDBValue());
+        SetColumnValue("EVC", value.ToDBValue());
       }
     }
     public string UIHeader_EVC
@@ -104,7 +104,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("VS", ((string) value).ToDBValue());
+        SetColumnValue("VS", value.ToDBValue());
       }
     }
     public string UIHeader_VS
@@ -130,7 +130,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("firma", ((string) value).ToDBValue());
+        SetColumnValue("firma", value.ToDBValue());
       }
     }
     public string UIHeader_firma
@@ -186,7 +186,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("textfa", ((string) value).ToDBValue());
+        SetColumnValue("textfa", value.ToDBValue());
       }
     }
     public string UIHeader_textfa
@@ -246,7 +246,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("DAT_VYS", ((string) value).ToDBValue());
+        SetColumnValue("DAT_VYS", value.ToDBValue());
       }
     }
     public string UIHeader_DAT_VYS
@@ -272,7 +272,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("dat_spl", ((string) value).ToDBValue());
+        SetColumnValue("dat_spl", value.ToDBValue());
       }
     }
     public string UIHeader_dat_spl
@@ -298,7 +298,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("dat_TVO50", ((string) value).ToDBValue());
+        SetColumnValue("dat_TVO50", value.ToDBValue());
       }
     }
     public string UIHeader_dat_TVO50
@@ -324,7 +324,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("dat_tvo100", ((string) value).ToDBValue());
+        SetColumnValue("dat_tvo100", value.ToDBValue());
       }
     }
     public string UIHeader_dat_tvo100
@@ -350,7 +350,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("dat_zru", ((string) value).ToDBValue());
+        SetColumnValue("dat_zru", value.ToDBValue());
       }
     }
     public string UIHeader_dat_zru
@@ -461,7 +461,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("vyradene", ((string) value).ToDBValue());
+        SetColumnValue("vyradene", value.ToDBValue());
       }
     }
     public string UIHeader_vyradene

@@ -42,7 +42,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("ORG", ((string) value).ToDBValue());
+        SetColumnValue("ORG", value.ToDBValue());
       }
     }
     public string UIHeader_ORG_property
@@ -72,7 +72,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("ICO", ((string) value).ToDBValue());
+        SetColumnValue("ICO", value.ToDBValue());
       }
     }
     public string UIHeader_ICO
@@ -98,7 +98,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("NAZORG", ((string) value).ToDBValue());
+        SetColumnValue("NAZORG", value.ToDBValue());
       }
     }
     public string UIHeader_NAZORG
@@ -127,7 +127,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("NAZORG2", ((string) value).ToDBValue());
+        SetColumnValue("NAZORG2", value.ToDBValue());
       }
     }
     public string UIHeader_NAZORG2
@@ -153,7 +153,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("NAZORG3", ((string) value).ToDBValue());
+        SetColumnValue("NAZORG3", value.ToDBValue());
       }
     }
     public string UIHeader_NAZORG3
@@ -179,7 +179,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("NAZORG4", ((string) value).ToDBValue());
+        SetColumnValue("NAZORG4", value.ToDBValue());
       }
     }
     public string UIHeader_NAZORG4
@@ -205,7 +205,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("STATZ", ((string) value).ToDBValue());
+        SetColumnValue("STATZ", value.ToDBValue());
       }
     }
     public string UIHeader_STATZ
@@ -231,7 +231,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("TYP", ((string) value).ToDBValue());
+        SetColumnValue("TYP", value.ToDBValue());
       }
     }
     public string UIHeader_TYP
@@ -260,7 +260,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("AKT", ((string) value).ToDBValue());
+        SetColumnValue("AKT", value.ToDBValue());
       }
     }
     public string UIHeader_AKT
@@ -290,7 +290,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("ROK", ((string) value).ToDBValue());
+        SetColumnValue("ROK", value.ToDBValue());
       }
     }
     public string UIHeader_ROK

@@ -38,7 +38,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("Nazov", ((string) value).ToDBValue());
+        SetColumnValue("Nazov", value.ToDBValue());
       }
     }
     /// <summary>
@@ -72,7 +72,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("ICO", ((string) value).ToDBValue());
+        SetColumnValue("ICO", value.ToDBValue());
       }
     }
     public string UIHeader_ICO
@@ -98,7 +98,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("Pf", ((string) value).ToDBValue());
+        SetColumnValue("Pf", value.ToDBValue());
       }
     }
     public string UIHeader_Pf
@@ -127,7 +127,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("Dv", ((string) value).ToDBValue());
+        SetColumnValue("Dv", value.ToDBValue());
       }
     }
     public string UIHeader_Dv
@@ -153,7 +153,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("Ulc", ((string) value).ToDBValue());
+        SetColumnValue("Ulc", value.ToDBValue());
       }
     }
     public string UIHeader_Ulc
@@ -182,7 +182,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("PSC", ((string) value).ToDBValue());
+        SetColumnValue("PSC", value.ToDBValue());
       }
     }
     public string UIHeader_PSC
@@ -208,7 +208,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("NazovOB", ((string) value).ToDBValue());
+        SetColumnValue("NazovOB", value.ToDBValue());
       }
     }
     public string UIHeader_NazovOB
@@ -269,7 +269,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("R2011", ((string) value).ToDBValue());
+        SetColumnValue("R2011", value.ToDBValue());
       }
     }
     public string UIHeader_R2011
@@ -295,7 +295,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("R2012", ((string) value).ToDBValue());
+        SetColumnValue("R2012", value.ToDBValue());
       }
     }
     public string UIHeader_R2012
@@ -321,7 +321,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("R2013", ((string) value).ToDBValue());
+        SetColumnValue("R2013", value.ToDBValue());
       }
     }
     public string UIHeader_R2013
@@ -347,7 +347,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("R2014", ((string) value).ToDBValue());
+        SetColumnValue("R2014", value.ToDBValue());
       }
     }
     public string UIHeader_R2014
@@ -373,7 +373,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("R2015", ((string) value).ToDBValue());
+        SetColumnValue("R2015", value.ToDBValue());
       }
     }
     public string UIHeader_R2015
@@ -399,7 +399,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("R2016", ((string) value).ToDBValue());
+        SetColumnValue("R2016", value.ToDBValue());
       }
     }
     public string UIHeader_R2016
@@ -425,7 +425,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("R2017", ((string) value).ToDBValue());
+        SetColumnValue("R2017", value.ToDBValue());
       }
     }
     public string UIHeader_R2017
@@ -451,7 +451,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("R2018", ((string) value).ToDBValue());
+        SetColumnValue("R2018", value.ToDBValue());
       }
     }
     public string UIHeader_R2018
@@ -477,7 +477,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("R2019", ((string) value).ToDBValue());
+        SetColumnValue("R2019", value.ToDBValue());
       }
     }
     public string UIHeader_R2019
@@ -503,7 +503,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("R2020", ((string) value).ToDBValue());
+        SetColumnValue("R2020", value.ToDBValue());
       }
     }
     public string UIHeader_R2020
@@ -529,7 +529,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("R2021", ((string) value).ToDBValue());
+        SetColumnValue("R2021", value.ToDBValue());
       }
     }
     public string UIHeader_R2021

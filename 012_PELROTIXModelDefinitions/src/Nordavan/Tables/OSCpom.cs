@@ -39,7 +39,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("Nazov", ((string) value).ToDBValue());
+        SetColumnValue("Nazov", value.ToDBValue());
       }
     }
     public string UIHeader_Nazov
@@ -69,7 +69,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("ICO", ((string) value).ToDBValue());
+        SetColumnValue("ICO", value.ToDBValue());
       }
     }
     public string UIHeader_ICO
@@ -95,7 +95,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("Pf", ((string) value).ToDBValue());
+        SetColumnValue("Pf", value.ToDBValue());
       }
     }
     public string UIHeader_Pf
@@ -121,7 +121,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("Dv", ((string) value).ToDBValue());
+        SetColumnValue("Dv", value.ToDBValue());
       }
     }
     public string UIHeader_Dv
@@ -147,7 +147,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("Ulc", ((string) value).ToDBValue());
+        SetColumnValue("Ulc", value.ToDBValue());
       }
     }
     public string UIHeader_Ulc
@@ -176,7 +176,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("PSC", ((string) value).ToDBValue());
+        SetColumnValue("PSC", value.ToDBValue());
       }
     }
     public string UIHeader_PSC
@@ -202,7 +202,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("NazovOB", ((string) value).ToDBValue());
+        SetColumnValue("NazovOB", value.ToDBValue());
       }
     }
     public string UIHeader_NazovOB
@@ -231,7 +231,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("ZIS", ((string) value).ToDBValue());
+        SetColumnValue("ZIS", value.ToDBValue());
       }
     }
     /// <summary>
@@ -261,7 +261,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("OVV", ((string) value).ToDBValue());
+        SetColumnValue("OVV", value.ToDBValue());
       }
     }
     public string UIHeader_OVV
@@ -287,7 +287,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("KB", ((string) value).ToDBValue());
+        SetColumnValue("KB", value.ToDBValue());
       }
     }
     public string UIHeader_KB
@@ -313,7 +313,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
       }
       set
       {
-        SetColumnValue("OBCE", ((string) value).ToDBValue());
+        SetColumnValue("OBCE", value.ToDBValue());
       }
     }
     public string UIHeader_OBCE

@@ -123,7 +123,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		/// </summary>
 		public decimal? zost_mo
 		{
-			get { return ((object)GetColumnValue("zost_mo")).ToDecimalNullableValue(); }
+			get { return GetColumnValue("zost_mo").ToDecimalNullableValue(); }
 			set {SetColumnValue("zost_mo", value.NullableDecimalToDBValue());}
 		}
 		
@@ -144,7 +144,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		/// </summary>
 		public string ROK
 		{
-			get { return ((object)GetColumnValue("ROK")).ToStringValue(); }
+			get { return GetColumnValue("ROK").ToStringValue(); }
 			set { SetColumnValue("ROK", value.ToDBValue()); }
 		}
 		

@@ -32,9 +32,9 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
             // This is a direct cast. A null value reads back as null, but a DBNull value throws
             // InvalidCastException.
             get { return (string)GetColumnValue("CHAR_BU"); }
-            // The String cast changes nothing for a value already typed string. A null value still
-            // reaches ToValue, because an extension method accepts a null receiver.
-            set { SetColumnValue("CHAR_BU", ((String)value).ToValue()); }
+            // A null value still reaches ToValue, because an extension method accepts a null
+            // receiver.
+            set { SetColumnValue("CHAR_BU", value.ToValue()); }
         }
         /// <summary>
         /// The header and description are read from the column definition on each call, not stored
@@ -47,7 +47,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String POSK_BU
         {
             get { return (string)GetColumnValue("POSK_BU"); }
-            set { SetColumnValue("POSK_BU", ((String)value).ToValue()); }
+            set { SetColumnValue("POSK_BU", value.ToValue()); }
         }
         public string UIHeader_POSK_BU { get { return this.GetColumn("POSK_BU").UIHeader; } }
         public string UIDescription_POSK_BU { get { return this.GetColumn("POSK_BU").UIDescription; } }
@@ -56,7 +56,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String MENA
         {
             get { return (string)GetColumnValue("MENA"); }
-            set { SetColumnValue("MENA", ((String)value).ToValue()); }
+            set { SetColumnValue("MENA", value.ToValue()); }
         }
         public string UIHeader_MENA { get { return this.GetColumn("MENA").UIHeader; } }
         public string UIDescription_MENA { get { return this.GetColumn("MENA").UIDescription; } }
@@ -81,7 +81,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String DATUM_S
         {
             get { return (string)GetColumnValue("DATUM_S"); }
-            set { SetColumnValue("DATUM_S", ((String)value).ToValue()); }
+            set { SetColumnValue("DATUM_S", value.ToValue()); }
         }
         public string UIHeader_DATUM_S { get { return this.GetColumn("DATUM_S").UIHeader; } }
         public string UIDescription_DATUM_S { get { return this.GetColumn("DATUM_S").UIDescription; } }
@@ -160,7 +160,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String rok
         {
             get { return (string)GetColumnValue("rok"); }
-            set { SetColumnValue("rok", ((String)value).ToValue()); }
+            set { SetColumnValue("rok", value.ToValue()); }
         }
         public string UIHeader_rok { get { return this.GetColumn("rok").UIHeader; } }
         public string UIDescription_rok { get { return this.GetColumn("rok").UIDescription; } }

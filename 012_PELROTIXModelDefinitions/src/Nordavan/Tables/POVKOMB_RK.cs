@@ -42,7 +42,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
             get { return GetColumnValue("popis").ToStringValue(); }
             // A null value still reaches ToDBValue, because an extension method can be called on a
             // null receiver.
-            set { SetColumnValue("popis", ((String)value).ToDBValue()); }
+            set { SetColumnValue("popis", value.ToDBValue()); }
         }
         public string UIHeader_popis { get { return this.GetColumn("popis").UIHeader; } }
         public string UIDescription_popis { get { return this.GetColumn("popis").UIDescription; } }
@@ -51,7 +51,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String FK
         {
             get { return GetColumnValue("FK").ToStringValue(); }
-            set { SetColumnValue("FK", ((String)value).ToDBValue()); }
+            set { SetColumnValue("FK", value.ToDBValue()); }
         }
         public string UIHeader_FK { get { return this.GetColumn("FK").UIHeader; } }
         public string UIDescription_FK { get { return this.GetColumn("FK").UIDescription; } }
@@ -60,7 +60,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String HS
         {
             get { return GetColumnValue("HS").ToStringValue(); }
-            set { SetColumnValue("HS", ((String)value).ToDBValue()); }
+            set { SetColumnValue("HS", value.ToDBValue()); }
         }
         public string UIHeader_HS { get { return this.GetColumn("HS").UIHeader; } }
         public string UIDescription_HS { get { return this.GetColumn("HS").UIDescription; } }
@@ -69,7 +69,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String prog
         {
             get { return GetColumnValue("prog").ToStringValue(); }
-            set { SetColumnValue("prog", ((String)value).ToDBValue()); }
+            set { SetColumnValue("prog", value.ToDBValue()); }
         }
         public string UIHeader_prog { get { return this.GetColumn("prog").UIHeader; } }
         public string UIDescription_prog { get { return this.GetColumn("prog").UIDescription; } }
@@ -81,7 +81,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String rok
         {
             get { return GetColumnValue("rok").ToStringValue(); }
-            set { SetColumnValue("rok", ((String)value).ToDBValue()); }
+            set { SetColumnValue("rok", value.ToDBValue()); }
         }
         public string UIHeader_rok { get { return this.GetColumn("rok").UIHeader; } }
         public string UIDescription_rok { get { return this.GetColumn("rok").UIDescription; } }

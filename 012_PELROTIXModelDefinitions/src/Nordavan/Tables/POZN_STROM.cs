@@ -30,7 +30,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
             // ToStringValue is called on the raw column object rather than on a cast result, so no
             // cast in this getter can throw.
             get { return GetColumnValue("prvok").ToStringValue(); }
-            set { SetColumnValue("prvok", ((String)value).ToDBValue()); }
+            set { SetColumnValue("prvok", value.ToDBValue()); }
         }
         /// <summary>
         /// The header text comes from the column definition looked up by the same literal as the
@@ -43,7 +43,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String nazov
         {
             get { return GetColumnValue("nazov").ToStringValue(); }
-            set { SetColumnValue("nazov", ((String)value).ToDBValue()); }
+            set { SetColumnValue("nazov", value.ToDBValue()); }
         }
         public string UIHeader_nazov { get { return this.GetColumn("nazov").UIHeader; } }
         public string UIDescription_nazov { get { return this.GetColumn("nazov").UIDescription; } }
@@ -52,7 +52,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String plny_nazov
         {
             get { return GetColumnValue("plny_nazov").ToStringValue(); }
-            set { SetColumnValue("plny_nazov", ((String)value).ToDBValue()); }
+            set { SetColumnValue("plny_nazov", value.ToDBValue()); }
         }
         public string UIHeader_plny_nazov { get { return this.GetColumn("plny_nazov").UIHeader; } }
         public string UIDescription_plny_nazov { get { return this.GetColumn("plny_nazov").UIDescription; } }
@@ -64,7 +64,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String filter
         {
             get { return GetColumnValue("filter").ToStringValue(); }
-            set { SetColumnValue("filter", ((String)value).ToDBValue()); }
+            set { SetColumnValue("filter", value.ToDBValue()); }
         }
         public string UIHeader_filter { get { return this.GetColumn("filter").UIHeader; } }
         public string UIDescription_filter { get { return this.GetColumn("filter").UIDescription; } }

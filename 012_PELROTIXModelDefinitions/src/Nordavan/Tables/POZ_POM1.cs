@@ -29,9 +29,8 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
             // This is a direct cast. Null reads back as null, but a DBNull value throws
             // InvalidCastException.
             get { return (string)GetColumnValue("Nazov_UJ"); }
-            // The String cast changes nothing for a string value. Null passes on to ToValue
-            // unchanged.
-            set { SetColumnValue("Nazov_UJ", ((String)value).ToValue()); }
+            // Null passes on to ToValue unchanged.
+            set { SetColumnValue("Nazov_UJ", value.ToValue()); }
         }
         public string UIHeader_Nazov_UJ { get { return this.GetColumn("Nazov_UJ").UIHeader; } }
         public string UIDescription_Nazov_UJ { get { return this.GetColumn("Nazov_UJ").UIDescription; } }
@@ -40,7 +39,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String SIDLO_UJ
         {
             get { return (string)GetColumnValue("SIDLO_UJ"); }
-            set { SetColumnValue("SIDLO_UJ", ((String)value).ToValue()); }
+            set { SetColumnValue("SIDLO_UJ", value.ToValue()); }
         }
         public string UIHeader_SIDLO_UJ { get { return this.GetColumn("SIDLO_UJ").UIHeader; } }
         public string UIDescription_SIDLO_UJ { get { return this.GetColumn("SIDLO_UJ").UIDescription; } }
@@ -52,7 +51,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String ICO
         {
             get { return GetColumnValue("ICO").ToStringValue(); }
-            set { SetColumnValue("ICO", ((String)value).ToDBValue()); }
+            set { SetColumnValue("ICO", value.ToDBValue()); }
         }
         public string UIHeader_ICO { get { return this.GetColumn("ICO").UIHeader; } }
         public string UIDescription_ICO { get { return this.GetColumn("ICO").UIDescription; } }
@@ -64,7 +63,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String datum_zr
         {
             get { return GetColumnValue("datum_zr").ToStringValue(); }
-            set { SetColumnValue("datum_zr", ((String)value).ToDBValue()); }
+            set { SetColumnValue("datum_zr", value.ToDBValue()); }
         }
         public string UIHeader_datum_zr { get { return this.GetColumn("datum_zr").UIHeader; } }
         public string UIDescription_datum_zr { get { return this.GetColumn("datum_zr").UIDescription; } }
@@ -73,7 +72,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String sposob_zr
         {
             get { return GetColumnValue("sposob_zr").ToStringValue(); }
-            set { SetColumnValue("sposob_zr", ((String)value).ToDBValue()); }
+            set { SetColumnValue("sposob_zr", value.ToDBValue()); }
         }
         public string UIHeader_sposob_zr { get { return this.GetColumn("sposob_zr").UIHeader; } }
         public string UIDescription_sposob_zr { get { return this.GetColumn("sposob_zr").UIDescription; } }
@@ -82,7 +81,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String Nazov_zr
         {
             get { return GetColumnValue("Nazov_zr").ToStringValue(); }
-            set { SetColumnValue("Nazov_zr", ((String)value).ToDBValue()); }
+            set { SetColumnValue("Nazov_zr", value.ToDBValue()); }
         }
         public string UIHeader_Nazov_zr { get { return this.GetColumn("Nazov_zr").UIHeader; } }
         public string UIDescription_Nazov_zr { get { return this.GetColumn("Nazov_zr").UIDescription; } }
@@ -91,7 +90,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String sidlo_zr
         {
             get { return GetColumnValue("sidlo_zr").ToStringValue(); }
-            set { SetColumnValue("sidlo_zr", ((String)value).ToDBValue()); }
+            set { SetColumnValue("sidlo_zr", value.ToDBValue()); }
         }
         public string UIHeader_sidlo_zr { get { return this.GetColumn("sidlo_zr").UIHeader; } }
         public string UIDescription_sidlo_zr { get { return this.GetColumn("sidlo_zr").UIDescription; } }
@@ -100,7 +99,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String riad_mimo
         {
             get { return GetColumnValue("riad_mimo").ToStringValue(); }
-            set { SetColumnValue("riad_mimo", ((String)value).ToDBValue()); }
+            set { SetColumnValue("riad_mimo", value.ToDBValue()); }
         }
         public string UIHeader_riad_mimo { get { return this.GetColumn("riad_mimo").UIHeader; } }
         public string UIDescription_riad_mimo { get { return this.GetColumn("riad_mimo").UIDescription; } }
@@ -113,7 +112,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String rok
         {
             get { return (string)GetColumnValue("rok"); }
-            set { SetColumnValue("rok", ((String)value).ToValue()); }
+            set { SetColumnValue("rok", value.ToValue()); }
         }
         public string UIHeader_rok { get { return this.GetColumn("rok").UIHeader; } }
         public string UIDescription_rok { get { return this.GetColumn("rok").UIDescription; } }

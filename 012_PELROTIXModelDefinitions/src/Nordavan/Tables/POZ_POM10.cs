@@ -31,7 +31,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
             get { return (string)GetColumnValue("ICO_EMINEN"); }
             // A null value still reaches ToValue, since the extension call accepts a null
             // receiver.
-            set { SetColumnValue("ICO_EMINEN", ((String)value).ToValue()); }
+            set { SetColumnValue("ICO_EMINEN", value.ToValue()); }
         }
         public string UIHeader_ICO_EMINEN { get { return this.GetColumn("ICO_EMINEN").UIHeader; } }
         public string UIDescription_ICO_EMINEN { get { return this.GetColumn("ICO_EMINEN").UIDescription; } }
@@ -40,7 +40,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String NAZ_EMINEN
         {
             get { return (string)GetColumnValue("NAZ_EMINEN"); }
-            set { SetColumnValue("NAZ_EMINEN", ((String)value).ToValue()); }
+            set { SetColumnValue("NAZ_EMINEN", value.ToValue()); }
         }
         public string UIHeader_NAZ_EMINEN { get { return this.GetColumn("NAZ_EMINEN").UIHeader; } }
         public string UIDescription_NAZ_EMINEN { get { return this.GetColumn("NAZ_EMINEN").UIDescription; } }
@@ -49,7 +49,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String DRUH_CP
         {
             get { return (string)GetColumnValue("DRUH_CP"); }
-            set { SetColumnValue("DRUH_CP", ((String)value).ToValue()); }
+            set { SetColumnValue("DRUH_CP", value.ToValue()); }
         }
         public string UIHeader_DRUH_CP { get { return this.GetColumn("DRUH_CP").UIHeader; } }
         public string UIDescription_DRUH_CP { get { return this.GetColumn("DRUH_CP").UIDescription; } }
@@ -58,7 +58,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String MENA
         {
             get { return (string)GetColumnValue("MENA"); }
-            set { SetColumnValue("MENA", ((String)value).ToValue()); }
+            set { SetColumnValue("MENA", value.ToValue()); }
         }
         public string UIHeader_MENA { get { return this.GetColumn("MENA").UIHeader; } }
         public string UIDescription_MENA { get { return this.GetColumn("MENA").UIDescription; } }
@@ -83,7 +83,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // DATUM_S is held as a string. Nothing here parses it as a date.
             get { return (string)GetColumnValue("DATUM_S"); }
-            set { SetColumnValue("DATUM_S", ((String)value).ToValue()); }
+            set { SetColumnValue("DATUM_S", value.ToValue()); }
         }
         public string UIHeader_DATUM_S { get { return this.GetColumn("DATUM_S").UIHeader; } }
         public string UIDescription_DATUM_S { get { return this.GetColumn("DATUM_S").UIDescription; } }
@@ -120,7 +120,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String rok
         {
             get { return (string)GetColumnValue("rok"); }
-            set { SetColumnValue("rok", ((String)value).ToValue()); }
+            set { SetColumnValue("rok", value.ToValue()); }
         }
         public string UIHeader_rok { get { return this.GetColumn("rok").UIHeader; } }
         public string UIDescription_rok { get { return this.GetColumn("rok").UIDescription; } }

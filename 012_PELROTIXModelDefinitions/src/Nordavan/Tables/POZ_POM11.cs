@@ -28,8 +28,8 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
             // This is a direct cast. A null value reads as null, but a DBNull value throws
             // InvalidCastException.
             get { return (string)GetColumnValue("ICO_DLZNIK"); }
-            // The cast to String is a no-op here, and null still reaches ToValue.
-            set { SetColumnValue("ICO_DLZNIK", ((String)value).ToValue()); }
+            // Null still reaches ToValue.
+            set { SetColumnValue("ICO_DLZNIK", value.ToValue()); }
         }
         public string UIHeader_ICO_DLZNIK { get { return this.GetColumn("ICO_DLZNIK").UIHeader; } }
         public string UIDescription_ICO_DLZNIK { get { return this.GetColumn("ICO_DLZNIK").UIDescription; } }
@@ -38,7 +38,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String NAZ_DLZNIK
         {
             get { return (string)GetColumnValue("NAZ_DLZNIK"); }
-            set { SetColumnValue("NAZ_DLZNIK", ((String)value).ToValue()); }
+            set { SetColumnValue("NAZ_DLZNIK", value.ToValue()); }
         }
         public string UIHeader_NAZ_DLZNIK { get { return this.GetColumn("NAZ_DLZNIK").UIHeader; } }
         public string UIDescription_NAZ_DLZNIK { get { return this.GetColumn("NAZ_DLZNIK").UIDescription; } }
@@ -61,7 +61,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String MENA
         {
             get { return (string)GetColumnValue("MENA"); }
-            set { SetColumnValue("MENA", ((String)value).ToValue()); }
+            set { SetColumnValue("MENA", value.ToValue()); }
         }
         public string UIHeader_MENA { get { return this.GetColumn("MENA").UIHeader; } }
         public string UIDescription_MENA { get { return this.GetColumn("MENA").UIDescription; } }
@@ -73,7 +73,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String DATUM_S
         {
             get { return (string)GetColumnValue("DATUM_S"); }
-            set { SetColumnValue("DATUM_S", ((String)value).ToValue()); }
+            set { SetColumnValue("DATUM_S", value.ToValue()); }
         }
         public string UIHeader_DATUM_S { get { return this.GetColumn("DATUM_S").UIHeader; } }
         public string UIDescription_DATUM_S { get { return this.GetColumn("DATUM_S").UIDescription; } }
@@ -101,7 +101,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             // POPIS uses the same direct-cast style as the other string columns of this table.
             get { return (string)GetColumnValue("POPIS"); }
-            set { SetColumnValue("POPIS", ((String)value).ToValue()); }
+            set { SetColumnValue("POPIS", value.ToValue()); }
         }
         public string UIHeader_POPIS { get { return this.GetColumn("POPIS").UIHeader; } }
         public string UIDescription_POPIS { get { return this.GetColumn("POPIS").UIDescription; } }
@@ -120,7 +120,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String rok
         {
             get { return (string)GetColumnValue("rok"); }
-            set { SetColumnValue("rok", ((String)value).ToValue()); }
+            set { SetColumnValue("rok", value.ToValue()); }
         }
         public string UIHeader_rok { get { return this.GetColumn("rok").UIHeader; } }
         public string UIDescription_rok { get { return this.GetColumn("rok").UIDescription; } }

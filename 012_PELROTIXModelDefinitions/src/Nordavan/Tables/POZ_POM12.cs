@@ -28,8 +28,8 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
             // This is a direct cast. Null reads back as null, but DBNull throws
             // InvalidCastException.
             get { return (string)GetColumnValue("ICO_DLZNIK"); }
-            // A null value passes through the redundant String cast to ToValue.
-            set { SetColumnValue("ICO_DLZNIK", ((String)value).ToValue()); }
+            // A null value passes on to ToValue.
+            set { SetColumnValue("ICO_DLZNIK", value.ToValue()); }
         }
         public string UIHeader_ICO_DLZNIK { get { return this.GetColumn("ICO_DLZNIK").UIHeader; } }
         public string UIDescription_ICO_DLZNIK { get { return this.GetColumn("ICO_DLZNIK").UIDescription; } }
@@ -38,7 +38,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String NAZ_DLZNIK
         {
             get { return (string)GetColumnValue("NAZ_DLZNIK"); }
-            set { SetColumnValue("NAZ_DLZNIK", ((String)value).ToValue()); }
+            set { SetColumnValue("NAZ_DLZNIK", value.ToValue()); }
         }
         public string UIHeader_NAZ_DLZNIK { get { return this.GetColumn("NAZ_DLZNIK").UIHeader; } }
         public string UIDescription_NAZ_DLZNIK { get { return this.GetColumn("NAZ_DLZNIK").UIDescription; } }
@@ -58,7 +58,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String MENA
         {
             get { return (string)GetColumnValue("MENA"); }
-            set { SetColumnValue("MENA", ((String)value).ToValue()); }
+            set { SetColumnValue("MENA", value.ToValue()); }
         }
         public string UIHeader_MENA { get { return this.GetColumn("MENA").UIHeader; } }
         public string UIDescription_MENA { get { return this.GetColumn("MENA").UIDescription; } }
@@ -70,7 +70,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String DATUM_S
         {
             get { return (string)GetColumnValue("DATUM_S"); }
-            set { SetColumnValue("DATUM_S", ((String)value).ToValue()); }
+            set { SetColumnValue("DATUM_S", value.ToValue()); }
         }
         public string UIHeader_DATUM_S { get { return this.GetColumn("DATUM_S").UIHeader; } }
         public string UIDescription_DATUM_S { get { return this.GetColumn("DATUM_S").UIDescription; } }
@@ -107,7 +107,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 		public String rok
         {
             get { return (string)GetColumnValue("rok"); }
-            set { SetColumnValue("rok", ((String)value).ToValue()); }
+            set { SetColumnValue("rok", value.ToValue()); }
         }
         /// <summary>
         /// The header is looked up from the column definition by the same literal as the property.

@@ -55,7 +55,7 @@ public class POZ_TAB4 : ModelDataTable, ITableDataClass
 														// The raw value goes through ToStringValue before
 														// the cast, so rok is not read with a plain string
 														// cast like the other text columns.
-														get { return (string)GetColumnValue(@"rok").ToStringValue(); }
+														get { return GetColumnValue(@"rok").ToStringValue(); }
 														// The setter writes through ToDBValue rather than
 														// ToValue. Code that relies on how rok is stored
 														// must use this pair of conversions.

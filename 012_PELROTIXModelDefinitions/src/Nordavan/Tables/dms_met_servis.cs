@@ -12,7 +12,7 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         {
             get
             {
-                return (DBObjectDefinition_Table)DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("dms_met_servis");
+                return DatabaseDefinitions.GetDatabaseByGroup("Nordavan").GetTable("dms_met_servis");
             }
         }
         public DBObjectDefinition_Table DefinitionTable_Base

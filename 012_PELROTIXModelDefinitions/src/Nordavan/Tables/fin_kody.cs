@@ -30,10 +30,9 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
         public string meno  { get { return (string)GetColumnValue("meno"); }  set { SetColumnValue("meno", value.ToValue()); } }
         public string triedenie  { get { return (string)GetColumnValue("triedenie"); }  set { SetColumnValue("triedenie", value.ToValue()); } }
         /// <summary>
-        /// The cast to object selects the object overload of ToDBValue for the byte array. This is
-        /// the only column declared Nullable, so a null signature is a valid state.
+        /// This is the only column declared Nullable, so a null signature is a valid state.
         /// </summary>
-        public byte[] Podpis  { get { return GetColumnValue("Podpis").ToByteArrayNullableValue(); }  set { SetColumnValue("Podpis", ((object)value).ToDBValue()); } }
+        public byte[] Podpis  { get { return GetColumnValue("Podpis").ToByteArrayNullableValue(); }  set { SetColumnValue("Podpis", value.ToDBValue()); } }
 
         public fin_kody()
         {

@@ -641,7 +641,7 @@ namespace PELROTIX.Model
 
                     if (databaseDefinition.Tables[i].Columns[c].DefaultValue != null)
                     {
-                        lResult += string.Format(", DefaultValue = \"{0}\"", ((object)databaseDefinition.Tables[i].Columns[c].DefaultValue).ToString());
+                        lResult += string.Format(", DefaultValue = \"{0}\"", databaseDefinition.Tables[i].Columns[c].DefaultValue.ToString());
                     }
 
                     lResult += string.Format(", ParentTable = table_{0}_{1} }});\r\n", FixDBObjectNameCode(databaseDefinition.Name), FixDBObjectNameCode(databaseDefinition.Tables[i].Name_Base));
@@ -1086,7 +1086,7 @@ namespace PELROTIX.Model
 
                 if (tableDefinition.Columns[iColumns].DefaultValue != null)
                 {
-                    lResult += string.Format(", DefaultValue = \"{0}\"", ((object)tableDefinition.Columns[iColumns].DefaultValue).ToString());
+                    lResult += string.Format(", DefaultValue = \"{0}\"", tableDefinition.Columns[iColumns].DefaultValue.ToString());
                 }
 
                 lResult += " });\r\n";

@@ -28,16 +28,16 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         /// </summary>
         public DateTime? DATUM_CAS
         {
-            get { return ((object)GetColumnValue("DATUM_CAS")).ToDateTimeNullableValue(); }
+            get { return GetColumnValue("DATUM_CAS").ToDateTimeNullableValue(); }
             set { SetColumnValue("DATUM_CAS", value.NullableDateTimeToDBValue()); }
         }
         public string UIHeader_DATUM_CAS => GetColumn("DATUM_CAS").UIHeader;
         public string UIDescription_DATUM_CAS => GetColumn("DATUM_CAS").UIDescription;
         public string PREDMET
         {
-            // The (object) cast fixes the receiver's static type, so the object overload of
-            // ToStringValue is bound. No direct string cast is made on this path.
-            get { return ((object)GetColumnValue("PREDMET")).ToStringValue(); }
+            // GetColumnValue returns object, so the object overload of ToStringValue is bound. No
+            // direct string cast is made on this path.
+            get { return GetColumnValue("PREDMET").ToStringValue(); }
             set { SetColumnValue("PREDMET", value.ToDBValue()); }
         }
         public string UIHeader_PREDMET => GetColumn("PREDMET").UIHeader;
@@ -53,28 +53,28 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string UIDescription_TEXT => GetColumn("TEXT").UIDescription;
         public string ID_ZAZNAM
         {
-            get { return ((object)GetColumnValue("ID_ZAZNAM")).ToStringValue(); }
+            get { return GetColumnValue("ID_ZAZNAM").ToStringValue(); }
             set { SetColumnValue("ID_ZAZNAM", value.ToDBValue()); }
         }
         public string UIHeader_ID_ZAZNAM => GetColumn("ID_ZAZNAM").UIHeader;
         public string UIDescription_ID_ZAZNAM => GetColumn("ID_ZAZNAM").UIDescription;
         public string ID_SPRAVA
         {
-            get { return ((object)GetColumnValue("ID_SPRAVA")).ToStringValue(); }
+            get { return GetColumnValue("ID_SPRAVA").ToStringValue(); }
             set { SetColumnValue("ID_SPRAVA", value.ToDBValue()); }
         }
         public string UIHeader_ID_SPRAVA => GetColumn("ID_SPRAVA").UIHeader;
         public string UIDescription_ID_SPRAVA => GetColumn("ID_SPRAVA").UIDescription;
         public string ID_OSOBA
         {
-            get { return ((object)GetColumnValue("ID_OSOBA")).ToStringValue(); }
+            get { return GetColumnValue("ID_OSOBA").ToStringValue(); }
             set { SetColumnValue("ID_OSOBA", value.ToDBValue()); }
         }
         public string UIHeader_ID_OSOBA => GetColumn("ID_OSOBA").UIHeader;
         public string UIDescription_ID_OSOBA => GetColumn("ID_OSOBA").UIDescription;
         public string UZIVATEL
         {
-            get { return ((object)GetColumnValue("UZIVATEL")).ToStringValue(); }
+            get { return GetColumnValue("UZIVATEL").ToStringValue(); }
             set { SetColumnValue("UZIVATEL", value.ToDBValue()); }
         }
         public string UIHeader_UZIVATEL => GetColumn("UZIVATEL").UIHeader;

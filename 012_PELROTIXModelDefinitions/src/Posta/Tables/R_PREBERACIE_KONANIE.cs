@@ -16,7 +16,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string ID
         { 
             get => GetColumnValue("ID").ToStringValue();
-            set => SetColumnValue("ID", ((string)value).ToDBValue()); 
+            set => SetColumnValue("ID", value.ToDBValue()); 
         }
         public string UIHeader_ID => GetColumn("ID").UIHeader;
         public string UIDescription_ID => GetColumn("ID").UIDescription;
@@ -24,7 +24,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string ID_VYRADOVACIE_KONANIE
         { 
             get => GetColumnValue("ID_VYRADOVACIE_KONANIE").ToStringValue();
-            set => SetColumnValue("ID_VYRADOVACIE_KONANIE", ((string)value).ToDBValue()); 
+            set => SetColumnValue("ID_VYRADOVACIE_KONANIE", value.ToDBValue()); 
         }
         public string UIHeader_ID_VYRADOVACIE_KONANIE => GetColumn("ID_VYRADOVACIE_KONANIE").UIHeader;
         public string UIDescription_ID_VYRADOVACIE_KONANIE => GetColumn("ID_VYRADOVACIE_KONANIE").UIDescription;
@@ -44,7 +44,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string POPIS
         { 
             get => GetColumnValue("POPIS").ToStringValue();
-            set => SetColumnValue("POPIS", ((string)value).ToDBValue()); 
+            set => SetColumnValue("POPIS", value.ToDBValue()); 
         }
         public string UIHeader_POPIS => GetColumn("POPIS").UIHeader;
         public string UIDescription_POPIS => GetColumn("POPIS").UIDescription;
@@ -93,7 +93,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string POZNAMKA
         { 
             get => GetColumnValue("POZNAMKA").ToStringValue();
-            set => SetColumnValue("POZNAMKA", ((string)value).ToDBValue()); 
+            set => SetColumnValue("POZNAMKA", value.ToDBValue()); 
         }
         public string UIHeader_POZNAMKA => GetColumn("POZNAMKA").UIHeader;
         public string UIDescription_POZNAMKA => GetColumn("POZNAMKA").UIDescription;
@@ -104,7 +104,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string DATUMVYMAZANIADOKUMENTOV
         { 
             get => GetColumnValue("DATUMVYMAZANIADOKUMENTOV").ToStringValue();
-            set => SetColumnValue("DATUMVYMAZANIADOKUMENTOV", ((string)value).ToDBValue()); 
+            set => SetColumnValue("DATUMVYMAZANIADOKUMENTOV", value.ToDBValue()); 
         }
         public string UIHeader_DATUMVYMAZANIADOKUMENTOV => GetColumn("DATUMVYMAZANIADOKUMENTOV").UIHeader;
         public string UIDescription_DATUMVYMAZANIADOKUMENTOV => GetColumn("DATUMVYMAZANIADOKUMENTOV").UIDescription;
@@ -112,7 +112,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string DATUMODOVZDANIANEELEKTRONICKYCHDOKUMENTOV
         { 
             get => GetColumnValue("DATUMODOVZDANIANEELEKTRONICKYCHDOKUMENTOV").ToStringValue();
-            set => SetColumnValue("DATUMODOVZDANIANEELEKTRONICKYCHDOKUMENTOV", ((string)value).ToDBValue()); 
+            set => SetColumnValue("DATUMODOVZDANIANEELEKTRONICKYCHDOKUMENTOV", value.ToDBValue()); 
         }
         public string UIHeader_DATUMODOVZDANIANEELEKTRONICKYCHDOKUMENTOV => GetColumn("DATUMODOVZDANIANEELEKTRONICKYCHDOKUMENTOV").UIHeader;
         public string UIDescription_DATUMODOVZDANIANEELEKTRONICKYCHDOKUMENTOV => GetColumn("DATUMODOVZDANIANEELEKTRONICKYCHDOKUMENTOV").UIDescription;
@@ -120,7 +120,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string DATUMVYMAZANIANEELEKTRONICKYCHDOKUMENTOV
         { 
             get => GetColumnValue("DATUMVYMAZANIANEELEKTRONICKYCHDOKUMENTOV").ToStringValue();
-            set => SetColumnValue("DATUMVYMAZANIANEELEKTRONICKYCHDOKUMENTOV", ((string)value).ToDBValue()); 
+            set => SetColumnValue("DATUMVYMAZANIANEELEKTRONICKYCHDOKUMENTOV", value.ToDBValue()); 
         }
         public string UIHeader_DATUMVYMAZANIANEELEKTRONICKYCHDOKUMENTOV => GetColumn("DATUMVYMAZANIANEELEKTRONICKYCHDOKUMENTOV").UIHeader;
         public string UIDescription_DATUMVYMAZANIANEELEKTRONICKYCHDOKUMENTOV => GetColumn("DATUMVYMAZANIANEELEKTRONICKYCHDOKUMENTOV").UIDescription;

@@ -17,7 +17,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string ID
         { 
             get => GetColumnValue("ID").ToStringValue();
-            set => SetColumnValue("ID", ((string)value).ToDBValue()); 
+            set => SetColumnValue("ID", value.ToDBValue()); 
         }
         public string UIHeader_ID => GetColumn("ID").UIHeader;
         public string UIDescription_ID => GetColumn("ID").UIDescription;
@@ -25,7 +25,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string ID_TAB
         { 
             get => GetColumnValue("ID_TAB").ToStringValue();
-            set => SetColumnValue("ID_TAB", ((string)value).ToDBValue()); 
+            set => SetColumnValue("ID_TAB", value.ToDBValue()); 
         }
         public string UIHeader_ID_TAB => GetColumn("ID_TAB").UIHeader;
         public string UIDescription_ID_TAB => GetColumn("ID_TAB").UIDescription;
@@ -33,7 +33,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string AKCIA
         { 
             get => GetColumnValue("AKCIA").ToStringValue();
-            set => SetColumnValue("AKCIA", ((string)value).ToDBValue()); 
+            set => SetColumnValue("AKCIA", value.ToDBValue()); 
         }
         public string UIHeader_AKCIA => GetColumn("AKCIA").UIHeader;
         public string UIDescription_AKCIA => GetColumn("AKCIA").UIDescription;
@@ -41,7 +41,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string ID_ZAM
         { 
             get => GetColumnValue("ID_ZAM").ToStringValue();
-            set => SetColumnValue("ID_ZAM", ((string)value).ToDBValue()); 
+            set => SetColumnValue("ID_ZAM", value.ToDBValue()); 
         }
         public string UIHeader_ID_ZAM => GetColumn("ID_ZAM").UIHeader;
         public string UIDescription_ID_ZAM => GetColumn("ID_ZAM").UIDescription;
@@ -49,7 +49,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string ORGSTR1
         { 
             get => GetColumnValue("ORGSTR1").ToStringValue();
-            set => SetColumnValue("ORGSTR1", ((string)value).ToDBValue()); 
+            set => SetColumnValue("ORGSTR1", value.ToDBValue()); 
         }
         public string UIHeader_ORGSTR1 => GetColumn("ORGSTR1").UIHeader;
         public string UIDescription_ORGSTR1 => GetColumn("ORGSTR1").UIDescription;
@@ -57,7 +57,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string ORGSTR2
         { 
             get => GetColumnValue("ORGSTR2").ToStringValue();
-            set => SetColumnValue("ORGSTR2", ((string)value).ToDBValue()); 
+            set => SetColumnValue("ORGSTR2", value.ToDBValue()); 
         }
         public string UIHeader_ORGSTR2 => GetColumn("ORGSTR2").UIHeader;
         public string UIDescription_ORGSTR2 => GetColumn("ORGSTR2").UIDescription;
@@ -65,7 +65,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string VYKONAL
         { 
             get => GetColumnValue("VYKONAL").ToStringValue();
-            set => SetColumnValue("VYKONAL", ((string)value).ToDBValue()); 
+            set => SetColumnValue("VYKONAL", value.ToDBValue()); 
         }
         public string UIHeader_VYKONAL => GetColumn("VYKONAL").UIHeader;
         public string UIDescription_VYKONAL => GetColumn("VYKONAL").UIDescription;

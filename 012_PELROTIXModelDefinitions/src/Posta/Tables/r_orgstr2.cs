@@ -27,7 +27,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string POPIS
         { 
             get => GetColumnValue("POPIS").ToStringValue();
-            set => SetColumnValue("POPIS", ((string)value).ToDBValue()); 
+            set => SetColumnValue("POPIS", value.ToDBValue()); 
         }
         public string UIHeader_POPIS => GetColumn("POPIS").UIHeader;
         public string UIDescription_POPIS => GetColumn("POPIS").UIDescription;
@@ -35,7 +35,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string orgstr1
         { 
             get => GetColumnValue("orgstr1").ToStringValue();
-            set => SetColumnValue("orgstr1", ((string)value).ToDBValue()); 
+            set => SetColumnValue("orgstr1", value.ToDBValue()); 
         }
         public string UIHeader_orgstr1 => GetColumn("orgstr1").UIHeader;
         public string UIDescription_orgstr1 => GetColumn("orgstr1").UIDescription;

@@ -54,7 +54,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string okruh
         { 
             get => GetColumnValue("okruh").ToStringValue();
-            set => SetColumnValue("okruh", ((string)value).ToDBValue()); 
+            set => SetColumnValue("okruh", value.ToDBValue()); 
         }
         public string UIHeader_okruh => GetColumn("okruh").UIHeader;
         public string UIDescription_okruh => GetColumn("okruh").UIDescription;
@@ -78,7 +78,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string tabulka
         { 
             get => GetColumnValue("tabulka").ToStringValue();
-            set => SetColumnValue("tabulka", ((string)value).ToDBValue()); 
+            set => SetColumnValue("tabulka", value.ToDBValue()); 
         }
         public string UIHeader_tabulka => GetColumn("tabulka").UIHeader;
         public string UIDescription_tabulka => GetColumn("tabulka").UIDescription;
@@ -86,7 +86,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         public string zaznam
         { 
             get => GetColumnValue("zaznam").ToStringValue();
-            set => SetColumnValue("zaznam", ((string)value).ToDBValue()); 
+            set => SetColumnValue("zaznam", value.ToDBValue()); 
         }
         public string UIHeader_zaznam => GetColumn("zaznam").UIHeader;
         public string UIDescription_zaznam => GetColumn("zaznam").UIDescription;
