@@ -26,7 +26,7 @@ namespace PELROTIX.View.Views.Matrika
                 if (_ModelTable_matrika_kniha== null)
                 {
                     _ModelTable_matrika_kniha = new PELROTIX.Model.Definitions.Matrika.Tables.matrika_kniha();
-                    _ModelTable_matrika_kniha.ParentObject = (Core.Interfaces.IParentNotifiablePropertyChanged)this;
+                    _ModelTable_matrika_kniha.ParentObject = this;
                 }
                 return _ModelTable_matrika_kniha;
             }
@@ -43,7 +43,7 @@ namespace PELROTIX.View.Views.Matrika
                     _ModelTable_matrika_kniha = value;
                     if (_ModelTable_matrika_kniha!= null)
                     {
-                        _ModelTable_matrika_kniha.ParentObject = (Core.Interfaces.IParentNotifiablePropertyChanged)this;
+                        _ModelTable_matrika_kniha.ParentObject = this;
                     }
                 }
             }

@@ -297,7 +297,7 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
 		}
 		public override PELROTIX.Core.ClassStructure.ObjectSaveData Save()
 		{
-			var caller = new PELROTIX.SQL.MSSQL.SQLQueryCallerID(PELROTIX.Core.MethodCallTracing.GetMethodName((object)this));
+			var caller = new PELROTIX.SQL.MSSQL.SQLQueryCallerID(PELROTIX.Core.MethodCallTracing.GetMethodName(this));
 			var query = PELROTIX.SQL.MSSQL.Connector.DefaultConnector.GetQuery(caller);
 
 			try
@@ -339,7 +339,7 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
 		}
 		public override void Delete()
 		{
-			var caller = new PELROTIX.SQL.MSSQL.SQLQueryCallerID(PELROTIX.Core.MethodCallTracing.GetMethodName((object)this));
+			var caller = new PELROTIX.SQL.MSSQL.SQLQueryCallerID(PELROTIX.Core.MethodCallTracing.GetMethodName(this));
 			var query = PELROTIX.SQL.MSSQL.Connector.DefaultConnector.GetQuery(caller);
 
 			try

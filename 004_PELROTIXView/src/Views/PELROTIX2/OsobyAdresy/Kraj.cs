@@ -213,7 +213,7 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
 		/// </summary>
 		public override PELROTIX.Core.ClassStructure.ObjectSaveData Save()
 		{
-			var caller = new PELROTIX.SQL.MSSQL.SQLQueryCallerID(PELROTIX.Core.MethodCallTracing.GetMethodName((object)this));
+			var caller = new PELROTIX.SQL.MSSQL.SQLQueryCallerID(PELROTIX.Core.MethodCallTracing.GetMethodName(this));
 			var query = PELROTIX.SQL.MSSQL.Connector.DefaultConnector.GetQuery(caller);
 
 			try
@@ -243,7 +243,7 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
 		/// </summary>
 		public override void Delete()
 		{
-			var caller = new PELROTIX.SQL.MSSQL.SQLQueryCallerID(PELROTIX.Core.MethodCallTracing.GetMethodName((object)this));
+			var caller = new PELROTIX.SQL.MSSQL.SQLQueryCallerID(PELROTIX.Core.MethodCallTracing.GetMethodName(this));
 			var query = PELROTIX.SQL.MSSQL.Connector.DefaultConnector.GetQuery(caller);
 
 			try
