@@ -1431,7 +1431,7 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
                 if (EditingItem)
                 {
                     BrowserMenu.SetButtonMode("EDIT");
-                    ((BaseMenu)_BrowserMenuDefault).SetButtonMode("EDIT");
+                    _BrowserMenuDefault.SetButtonMode("EDIT");
                 }
                 else
                 {
@@ -1440,12 +1440,12 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
                         if (NotReadOnly)
                         {
                             BrowserMenu.SetButtonMode("NORMAL_DETAIL");
-                            ((BaseMenu)_BrowserMenuDefault).SetButtonMode("NORMAL_DETAIL");
+                            _BrowserMenuDefault.SetButtonMode("NORMAL_DETAIL");
                         }
                         else
                         {
                             BrowserMenu.SetButtonMode("READONLY_DETAIL");
-                            ((BaseMenu)_BrowserMenuDefault).SetButtonMode("READONLY_DETAIL");
+                            _BrowserMenuDefault.SetButtonMode("READONLY_DETAIL");
                         }
                     }
                     else
@@ -1458,11 +1458,11 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
                             {
                                 case ViewType.Browser:
                                     BrowserMenu.SetButtonMode("NORMAL_BROWSER");
-                                    ((BaseMenu)_BrowserMenuDefault).SetButtonMode("NORMAL_BROWSER");
+                                    _BrowserMenuDefault.SetButtonMode("NORMAL_BROWSER");
                                     break;
                                 case ViewType.Detail:
                                     BrowserMenu.SetButtonMode("NORMAL_DETAIL");
-                                    ((BaseMenu)_BrowserMenuDefault).SetButtonMode("NORMAL_DETAIL");
+                                    _BrowserMenuDefault.SetButtonMode("NORMAL_DETAIL");
                                     break;
                             }
                         }
@@ -1472,11 +1472,11 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
                             {
                                 case ViewType.Browser:
                                     BrowserMenu.SetButtonMode("READONLY_BROWSER");
-                                    ((BaseMenu)_BrowserMenuDefault).SetButtonMode("READONLY_BROWSER");
+                                    _BrowserMenuDefault.SetButtonMode("READONLY_BROWSER");
                                     break;
                                 case ViewType.Detail:
                                     BrowserMenu.SetButtonMode("READONLY_DETAIL");
-                                    ((BaseMenu)_BrowserMenuDefault).SetButtonMode("READONLY_DETAIL");
+                                    _BrowserMenuDefault.SetButtonMode("READONLY_DETAIL");
                                     break;
                             }
                         }
