@@ -317,7 +317,7 @@ namespace Fenrevia.IRSP.Ext.UI.ViewModel
         {
             // Select is deferred. GetIssues runs here, but each Message is built later, when
             // AddRange enumerates the result in OnWorkerLoadCompleted.
-            e.Result = ((IEnumerable<Fenrevia.IRSP.Ext.Data.SqlClient.Objects.IRSP.Issue>)Fenrevia.IRSP.Ext.Data.SqlClient.Objects.IRSP.GetIssues()).Select(issue => new Message()
+            e.Result = Fenrevia.IRSP.Ext.Data.SqlClient.Objects.IRSP.GetIssues().Select(issue => new Message()
             {
                 EVC_ZAZNAM_ROK = issue.EVC_ZAZNAM_ROK,
                 LASTEXCEPTION = issue.LASTEXCEPTION,
