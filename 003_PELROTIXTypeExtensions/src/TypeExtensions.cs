@@ -28,7 +28,7 @@ namespace PELROTIX.TypeExtensions
 
             foreach (var customAttribute in customAttributes)
             {
-                CustomAttributeData _customAttributeData = customAttribute as CustomAttributeData;
+                CustomAttributeData _customAttributeData = customAttribute;
 
                 // Compares by full name, so an attribute type from another loaded copy of the same
                 // assembly still matches. Derived attribute types do not match.
