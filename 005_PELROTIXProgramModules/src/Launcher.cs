@@ -171,7 +171,7 @@ namespace PELROTIX.ProgramModules
                     EventStackCustomActionArgs args = (EventStackCustomActionArgs)eventStack.Last.Args;
                     if ((String)args.Action == "RunModule")
                     {
-                        RunModule((String)((object[])args.Args)[0]);
+                        RunModule((String)args.Args[0]);
                     }
                 }
             }

@@ -359,7 +359,7 @@ namespace PELROTIX.ProgramModules
 						case "ArchiveRecords":
 							// Args holds the visible records at index 0 and their count at index
 							// 1.
-							if ((int)((Object[])Args.Args)[1] == 0)
+							if ((int)Args.Args[1] == 0)
 							{
 								MessageBox.Show("Žiadne doklady na archiváciu", "Archivácia", MessageBoxButton.OK);
 							}
@@ -367,7 +367,7 @@ namespace PELROTIX.ProgramModules
 							{
 								if (MessageBox.Show("Skutočne archivovať doklady?", "Archivácia", MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.No) == MessageBoxResult.Yes)
 								{
-									ICollectionView Matrika_Pok_Items = ((Object[])Args.Args)[0] as ICollectionView;
+									ICollectionView Matrika_Pok_Items = Args.Args[0] as ICollectionView;
 									ArchiveRecords(Matrika_Pok_Items);
 								}
 							}
@@ -378,12 +378,12 @@ namespace PELROTIX.ProgramModules
 							break;
 
 						case "PrintReport":
-							ICollectionView Reports_Items = ((Object[])Args.Args)[0] as ICollectionView;
+							ICollectionView Reports_Items = Args.Args[0] as ICollectionView;
 							PrintReport(Reports_Items);
 							break;
 
 						case "PrintFinCon":
-							ICollectionView PrintFinCon_Items = ((Object[])Args.Args)[0] as ICollectionView;
+							ICollectionView PrintFinCon_Items = Args.Args[0] as ICollectionView;
 							PrintFinCon(PrintFinCon_Items);
 							break;
 
@@ -1227,7 +1227,7 @@ namespace PELROTIX.ProgramModules
 			// one selected.
 			ObservableCollection<Matrika_Rok> Matrika_Rok = Get_Years();
 			CodeBookItems.SetCodebook(typeof(Matrika_Rok), Matrika_Rok);
-			ObservableCollection<object> Matrika_RokObjects = (ObservableCollection<object>)CodeBookItems.GetCodebook(typeof(Matrika_Rok)).Values;
+			ObservableCollection<object> Matrika_RokObjects = CodeBookItems.GetCodebook(typeof(Matrika_Rok)).Values;
 			((ContentMatrikaPokladna)MainWindow.WindowContentControl).ControlDataContext.Years = Matrika_RokObjects;
 			((ContentMatrikaPokladna)MainWindow.WindowContentControl).CmbYears.SelectedIndex = 0;
 		}
@@ -1235,7 +1235,7 @@ namespace PELROTIX.ProgramModules
 		{
 			ObservableCollection<Matrika_Pokladna> Matrika_Pokladna = Get_Cashrs(true);
 			CodeBookItems.SetCodebook(typeof(Matrika_Pokladna), Matrika_Pokladna);
-			ObservableCollection<object> Matrika_PokladnaObjects = (ObservableCollection<object>)CodeBookItems.GetCodebook(typeof(Matrika_Pokladna)).Values;
+			ObservableCollection<object> Matrika_PokladnaObjects = CodeBookItems.GetCodebook(typeof(Matrika_Pokladna)).Values;
 			((ContentMatrikaPokladna)MainWindow.WindowContentControl).ControlDataContext.Cashrs = Matrika_PokladnaObjects;
 			((ContentMatrikaPokladna)MainWindow.WindowContentControl).CmbCashrs.SelectedIndex = 0;
 		}
@@ -1243,7 +1243,7 @@ namespace PELROTIX.ProgramModules
 		{
 			ObservableCollection<Matrika_Skupina> Matrika_Skupina = Get_Groups();
 			CodeBookItems.SetCodebook(typeof(Matrika_Skupina), Matrika_Skupina);
-			ObservableCollection<object> Matrika_SkupinaObjects = (ObservableCollection<object>)CodeBookItems.GetCodebook(typeof(Matrika_Skupina)).Values;
+			ObservableCollection<object> Matrika_SkupinaObjects = CodeBookItems.GetCodebook(typeof(Matrika_Skupina)).Values;
 			((ContentMatrikaPokladna)MainWindow.WindowContentControl).ControlDataContext.Groups = Matrika_SkupinaObjects;
 			((ContentMatrikaPokladna)MainWindow.WindowContentControl).CmbGroups.SelectedIndex = 0;
 		}
@@ -1251,7 +1251,7 @@ namespace PELROTIX.ProgramModules
 		{
 			ObservableCollection<Matrika_Kniha> Matrika_Kniha = Get_Books();
 			CodeBookItems.SetCodebook(typeof(Matrika_Kniha), Matrika_Kniha);
-			ObservableCollection<object> Matrika_KnihaObjects = (ObservableCollection<object>)CodeBookItems.GetCodebook(typeof(Matrika_Kniha)).Values;
+			ObservableCollection<object> Matrika_KnihaObjects = CodeBookItems.GetCodebook(typeof(Matrika_Kniha)).Values;
 			((ContentMatrikaPokladna)MainWindow.WindowContentControl).ControlDataContext.Books = Matrika_KnihaObjects;
 			((ContentMatrikaPokladna)MainWindow.WindowContentControl).CmbBooks.SelectedIndex = 0;
 		}
@@ -1259,7 +1259,7 @@ namespace PELROTIX.ProgramModules
 		{
 			ObservableCollection<Matrika_Ukon> Matrika_ServiceAct = Get_ServiceActs();
 			CodeBookItems.SetCodebook(typeof(Matrika_Ukon), Matrika_ServiceAct);
-			ObservableCollection<object> Matrika_ServiceActObjects = (ObservableCollection<object>)CodeBookItems.GetCodebook(typeof(Matrika_Ukon)).Values;
+			ObservableCollection<object> Matrika_ServiceActObjects = CodeBookItems.GetCodebook(typeof(Matrika_Ukon)).Values;
 			((ContentMatrikaPokladnaRecordSubItem)((ContentMatrikaPokladnaRecord)((ContentMatrikaPokladna)MainWindow.WindowContentControl).ControlBrowser.DetailControl).ControlBrowser.DetailControl).ControlDataContext.ServiceActs = Matrika_ServiceActObjects;
 			((ContentMatrikaPokladnaRecordSubItem)((ContentMatrikaPokladnaRecord)((ContentMatrikaPokladna)MainWindow.WindowContentControl).ControlBrowser.DetailControl).ControlBrowser.DetailControl).CmbServiceActs.SelectedIndex = 0;
 		}

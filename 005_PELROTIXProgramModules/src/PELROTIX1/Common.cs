@@ -905,7 +905,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                     query.Parameters = filterParameters;
                 }
 
-                ResultSet_Table result = query.Execute() as ResultSet_Table;
+                ResultSet_Table result = query.Execute();
                 query.Commit(callerID);
 
                 MethodCallLogging.LogEntry(LogEntryType.Close, mID);
@@ -996,7 +996,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                     !string.IsNullOrWhiteSpace(table) ? ".[" + table.Replace("]", "]]") + "]" : null
                 );
 
-                ResultSet_Table result = query.Execute() as ResultSet_Table;
+                ResultSet_Table result = query.Execute();
                 query.Commit(callerID);
 
                 MethodCallLogging.LogEntry(LogEntryType.Close, mID);
@@ -1028,7 +1028,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             {
                 query.Query = select;
 
-                ResultSet_Table result = query.Execute() as ResultSet_Table;
+                ResultSet_Table result = query.Execute();
                 query.Commit(callerID);
 
                 MethodCallLogging.LogEntry(LogEntryType.Close, mID);
@@ -1187,7 +1187,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             ResultSet_Table resultSet = null;
             try
             {
-                resultSet = query.Execute() as ResultSet_Table;
+                resultSet = query.Execute();
                 query.Commit(callerID);
             }
             catch

@@ -734,7 +734,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                         }
                         else
                         {
-                            t_Item.Suma = Math.Round(amount / 100 * (decimal)template.InstallmentsList[t_I].Perc.Value, 2);
+                            t_Item.Suma = Math.Round(amount / 100 * template.InstallmentsList[t_I].Perc.Value, 2);
                         }
 
                         t_Return.Add(t_Item);

@@ -248,7 +248,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
                 if (resultSetTable.RowCount > 0)
                 {
-                    taxPayerIDNextExisting = (int?)(int)resultSetTable.FirstValue;
+                    taxPayerIDNextExisting = (int)resultSetTable.FirstValue;
                 }
             }
             catch

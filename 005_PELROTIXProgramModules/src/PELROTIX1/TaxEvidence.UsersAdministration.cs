@@ -128,7 +128,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 {
                     List<string> accessibleCodes = new List<string>
                     (
-                        (IEnumerable<string>)DeserializeUserAccessibleCodes(kodyUsers)
+                        DeserializeUserAccessibleCodes(kodyUsers)
                     );
 
                     if (readOnly)

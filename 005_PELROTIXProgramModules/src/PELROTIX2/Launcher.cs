@@ -174,7 +174,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2
                     EventStackCustomActionArgs args = (EventStackCustomActionArgs)eventStack.Last.Args;
                     if((string)args.Action == "RunModule")
                     {
-                        RunModule((string)(args.Args as object[])[0]);
+                        RunModule((string)args.Args[0]);
                     }
                 }
 

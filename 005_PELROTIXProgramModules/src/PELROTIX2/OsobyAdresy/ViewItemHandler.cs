@@ -603,7 +603,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2.OsobyAdresy
                     else
                     {
                         ((Stat)saveResult.OriginalObject).VymazaneCas = Functions.GetServerTime();
-                        ((Stat)saveResult.OriginalObject).VymazaneUzivatelID = (int?)Authentication.CurrentUser.UzivatelID;
+                        ((Stat)saveResult.OriginalObject).VymazaneUzivatelID = Authentication.CurrentUser.UzivatelID;
 
                         ((Stat)saveResult.OriginalObject).ModelTable_Ciselnik_Staty.Update();
                         // The original is closed before the new copy is inserted, both inside the
@@ -663,7 +663,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2.OsobyAdresy
                     else
                     {
                         ((Kraj)saveResult.OriginalObject).VymazaneCas = Functions.GetServerTime();
-                        ((Kraj)saveResult.OriginalObject).VymazaneUzivatelID = (int?)Authentication.CurrentUser.UzivatelID;
+                        ((Kraj)saveResult.OriginalObject).VymazaneUzivatelID = Authentication.CurrentUser.UzivatelID;
 
                         ((Kraj)saveResult.OriginalObject).ModelTable_Ciselnik_Kraje.Update();
                         // The new region row keeps the KrajID of the original, so districts that
@@ -719,7 +719,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2.OsobyAdresy
                     else
                     {
                         ((Okres)saveResult.OriginalObject).VymazaneCas = Functions.GetServerTime();
-                        ((Okres)saveResult.OriginalObject).VymazaneUzivatelID = (int?)Authentication.CurrentUser.UzivatelID;
+                        ((Okres)saveResult.OriginalObject).VymazaneUzivatelID = Authentication.CurrentUser.UzivatelID;
 
                         ((Okres)saveResult.OriginalObject).ModelTable_Ciselnik_Okresy.Update();
                         item.ModelTable_Ciselnik_Okresy.Insert();
@@ -774,7 +774,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2.OsobyAdresy
                     else
                     {
                         ((Obec)saveResult.OriginalObject).VymazaneCas = Functions.GetServerTime();
-                        ((Obec)saveResult.OriginalObject).VymazaneUzivatelID = (int?)Authentication.CurrentUser.UzivatelID;
+                        ((Obec)saveResult.OriginalObject).VymazaneUzivatelID = Authentication.CurrentUser.UzivatelID;
 
                         ((Obec)saveResult.OriginalObject).ModelTable_Ciselnik_Obce.Update();
                         item.ModelTable_Ciselnik_Obce.Insert();
@@ -860,7 +860,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2.OsobyAdresy
                         // The version this item was loaded from is closed before the next
                         // version is inserted.
                         ((Osoba)saveResult.OriginalObject).VymazaneCas = Functions.GetServerTime();
-                        ((Osoba)saveResult.OriginalObject).VymazaneUzivatelID = (int?)Authentication.CurrentUser.UzivatelID;
+                        ((Osoba)saveResult.OriginalObject).VymazaneUzivatelID = Authentication.CurrentUser.UzivatelID;
 
                         ((Osoba)saveResult.OriginalObject).ModelTable_Zoznam_Osoby.Update();
                         item.ModelTable_Zoznam_Osoby.Insert();
@@ -973,7 +973,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2.OsobyAdresy
                     // The deletion time comes from the server clock, so timestamps written by
                     // different clients can be compared.
                     item.VymazaneCas = Functions.GetServerTime();
-                    item.VymazaneUzivatelID = (int?)Authentication.CurrentUser.UzivatelID;
+                    item.VymazaneUzivatelID = Authentication.CurrentUser.UzivatelID;
 
                     item.ModelTable_Ciselnik_Staty.Update();
 
@@ -1006,7 +1006,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2.OsobyAdresy
                     item.ModelTable_Ciselnik_Kraje.SetUnchanged();
 
                     item.VymazaneCas = Functions.GetServerTime();
-                    item.VymazaneUzivatelID = (int?)Authentication.CurrentUser.UzivatelID;
+                    item.VymazaneUzivatelID = Authentication.CurrentUser.UzivatelID;
 
                     item.ModelTable_Ciselnik_Kraje.Update();
 
@@ -1038,7 +1038,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2.OsobyAdresy
                     item.ModelTable_Ciselnik_Okresy.SetUnchanged();
 
                     item.VymazaneCas = Functions.GetServerTime();
-                    item.VymazaneUzivatelID = (int?)Authentication.CurrentUser.UzivatelID;
+                    item.VymazaneUzivatelID = Authentication.CurrentUser.UzivatelID;
 
                     item.ModelTable_Ciselnik_Okresy.Update();
 
@@ -1069,7 +1069,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2.OsobyAdresy
                     item.ModelTable_Ciselnik_Obce.SetUnchanged();
 
                     item.VymazaneCas = Functions.GetServerTime();
-                    item.VymazaneUzivatelID = (int?)Authentication.CurrentUser.UzivatelID;
+                    item.VymazaneUzivatelID = Authentication.CurrentUser.UzivatelID;
 
                     item.ModelTable_Ciselnik_Obce.Update();
 
@@ -1112,7 +1112,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2.OsobyAdresy
                     item.ModelTable_Zoznam_Osoby.SetUnchanged();
 
                     item.VymazaneCas = Functions.GetServerTime();
-                    item.VymazaneUzivatelID = (int?)Authentication.CurrentUser.UzivatelID;
+                    item.VymazaneUzivatelID = Authentication.CurrentUser.UzivatelID;
 
                     item.ModelTable_Zoznam_Osoby.Update();
 

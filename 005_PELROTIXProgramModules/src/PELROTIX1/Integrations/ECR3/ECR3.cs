@@ -1170,7 +1170,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
         {
             // Converts to cents after rounding. If RoundMoneyDown yields 12.34, amountCents is
             // 1234. The int cast drops any fraction left over.
-            var amountCents = (((decimal)amount).RoundMoneyDown()) * 100;
+            var amountCents = (amount.RoundMoneyDown()) * 100;
             return ServiceCardPayment((int)amountCents, variableSymbol);
         }
         #endregion
@@ -1281,7 +1281,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
         public ECR3Response ServiceCancelLastPayment(decimal amount, string transactionID)
         {
             // Same cents conversion as for payments: 12.34 becomes 1234.
-            var amountCents = (((decimal)amount).RoundMoneyDown()) * 100;
+            var amountCents = (amount.RoundMoneyDown()) * 100;
             return ServiceCancelLastPayment((int)amountCents, transactionID);
         }
 
