@@ -53,7 +53,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
 
             // More than 53 bytes are required so that a full header fits after STX; any other
             // length except 1 yields a message with null Header and Data.
-            if (data.Length > 53 && data[0] == 2 && data[data.Length - 2] == 3)
+            if (data.Length > ECR3Header.HeaderLength && data[0] == ECR3.STX && data[data.Length - 2] == ECR3.ETX)
             {
                 result.LRC = data[data.Length - 1];
                 Byte[] headerBytes = data.GetSubArray(1, ECR3Header.HeaderLength);
@@ -94,7 +94,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
             ECR3ComMessage result = new ECR3ComMessage();
             
             // The checks compare characters with the codes 2 and 3, which match STX and ETX.
-            if (dataString.Length > 53 && dataString[0] == 2 && dataString[dataString.Length - 2] == 3)
+            if (dataString.Length > ECR3Header.HeaderLength && dataString[0] == ECR3.STX && dataString[dataString.Length - 2] == ECR3.ETX)
             {
                 result.LRC = data[data.Length - 1];
                 String headerString = dataString.Substring(1, ECR3Header.HeaderLength);
@@ -139,11 +139,11 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
             String headerString = null;
             String dataString = null;
 
-            String STX = Encoding.ASCII.GetString(new byte[] { 2 });
-            String ETX = Encoding.ASCII.GetString(new byte[] { 3 });
+            String STX = Encoding.ASCII.GetString(new byte[] { ECR3.STX });
+            String ETX = Encoding.ASCII.GetString(new byte[] { ECR3.ETX });
 
-            String ACK = Encoding.ASCII.GetString(new byte[] { 6 });
-            String NAK = Encoding.ASCII.GetString(new byte[] { 21 });
+            String ACK = Encoding.ASCII.GetString(new byte[] { ECR3.ACK });
+            String NAK = Encoding.ASCII.GetString(new byte[] { ECR3.NAK });
 
 
 
