@@ -74,7 +74,7 @@ namespace PELROTIX.Core.Scheduling
                 }
 
                 // Check if day of week and month match
-                var dayOfWeek = (int)next.DayOfWeek == 0 ? 7 : (int)next.DayOfWeek;
+                var dayOfWeek = next.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)next.DayOfWeek;
                 // Day of month and day of week must both match, so "0 8 13 * 5" means only Fridays
                 // that are the 13th.
                 if (!_daysOfMonth.Contains(next.Day) || !_daysOfWeek.Contains(dayOfWeek))
