@@ -47,7 +47,7 @@ public partial class DaP : PELROTIXModule
 
 		  public void IXVILIX_Registratura_AktualizujCiselniky()
 		  {
-		    string methodName = MethodCallTracing.GetMethodName((object) this);
+		    string methodName = MethodCallTracing.GetMethodName(this);
 		    MethodCallLogging.LogEntry(LogEntryType.Entry, methodName);
 		    // The DaP database is selected and the company and agenda IDs are set before the
 		    // connector is taken, so all queries below run against it.
@@ -130,13 +130,13 @@ public partial class DaP : PELROTIXModule
 		    // without reading the parameter table again.
 		    if (Registratura.Instance.IsCompanyInitialized)
 		      return;
-		    IXVILIX_ActiveREG_Parameters regParameters1 = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Parameters>(string.Format("[{0}] = 'CompanyID'", (object) "ParameterName"), (string) null);
+		    IXVILIX_ActiveREG_Parameters regParameters1 = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Parameters>(string.Format("[{0}] = 'CompanyID'", "ParameterName"), (string) null);
 		    if (regParameters1 == null || string.IsNullOrWhiteSpace(regParameters1.ParameterValue))
 		      throw new Exception("IXVILIX ActiveRegistratura - CompanyID nie je nastavené.");
 		    // ParameterValue must hold an integer. Convert.ToInt32 throws on text such as "12a",
 		    // and that error propagates to the caller.
 		    int companyId = Convert.ToInt32(regParameters1.ParameterValue);
-		    IXVILIX_ActiveREG_Parameters regParameters2 = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Parameters>(string.Format("[{0}] = 'AgendaID'", (object) "ParameterName"), (string) null);
+		    IXVILIX_ActiveREG_Parameters regParameters2 = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Parameters>(string.Format("[{0}] = 'AgendaID'", "ParameterName"), (string) null);
 		    if (regParameters2 == null || string.IsNullOrWhiteSpace(regParameters2.ParameterValue))
 		      throw new Exception("IXVILIX ActiveRegistratura - AgendaID nie je nastavené.");
 		    int agendaId = Convert.ToInt32(regParameters2.ParameterValue);
@@ -160,7 +160,7 @@ public partial class DaP : PELROTIXModule
 		    try
 		    {
 		      this.IXVILIX_Registratura_VyberIDZakaznika();
-		      return new Response((object) true);
+		      return new Response(true);
 		    }
 		    catch (Exception ex)
 		    {
@@ -168,7 +168,7 @@ public partial class DaP : PELROTIXModule
 		      // reads the outcome from the Response. A successful pick returns true.
 		      Konzola.WriteLine("DaP.IXVILIX_Registratura_VyberIDZakaznika()", "{0}", new object[1]
 		      {
-		        (object) ex.Message
+		        ex.Message
 		      });
 		      return new Response(ex);
 		    }
@@ -188,7 +188,7 @@ public partial class DaP : PELROTIXModule
 		    try
 		    {
 		      this.IXVILIX_Registratura_VyberIDUzivatela();
-		      return new Response((object) true);
+		      return new Response(true);
 		    }
 		    catch (Exception ex)
 		    {
@@ -196,7 +196,7 @@ public partial class DaP : PELROTIXModule
 		      // returned inside the Response.
 		      Konzola.WriteLine("DaP.IXVILIX_Registratura_VyberIDUzivatela()", "{0}", new object[1]
 		      {
-		        (object) ex.Message
+		        ex.Message
 		      });
 		      return new Response(ex);
 		    }
@@ -246,7 +246,7 @@ public partial class DaP : PELROTIXModule
 
 		  public string IXVILIX_Registratura_VyberSpis(string uzivatel, int? rok, string ks, int? rozdel)
 		  {
-		    string methodName = MethodCallTracing.GetMethodName((object) this);
+		    string methodName = MethodCallTracing.GetMethodName(this);
 		    try
 		    {
 		      MethodCallLogging.LogEntry(LogEntryType.Entry, methodName);
@@ -256,8 +256,8 @@ public partial class DaP : PELROTIXModule
 		      // Folders are matched by year, KS and login code only. rok must have a value, and
 		      // rozdel is not part of the lookup but must also have a value when a new row is
 		      // inserted below.
-		      PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Folders folders = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Folders>(string.Format("[{0}] = {1} AND [{2}] = '{3}' AND [{4}] = '{5}'", (object) "Rok", (object) rok.Value, (object) "KS", (object) EscapeSqlText(ks), (object) "Kod", (object) EscapeSqlText(uzivatel)), (string) null);
-		      string folderNumber = (string) null;
+		      PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Folders folders = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Folders>(string.Format("[{0}] = {1} AND [{2}] = '{3}' AND [{4}] = '{5}'", "Rok", rok.Value, "KS", EscapeSqlText(ks), "Kod", EscapeSqlText(uzivatel)), (string) null);
+		      string folderNumber = null;
 		      if (folders != null)
 		        folderNumber = folders.FolderNumber;
 		      PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = this.IXVILIX_Registratura_VratUser(uzivatel);
@@ -296,15 +296,15 @@ public partial class DaP : PELROTIXModule
 		    }
 		    // Reached only after the error has been logged and shown, so callers get null and must
 		    // not treat it as a folder number.
-		    return (string) null;
+		    return null;
 		  }
 
 		  private int IXVILIX_Registratura_VratBusinessUnitID(string kod)
 		  {
 		    Konzola.WriteBeginningLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VratBusinessUnitID()"));
-		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", (object) "Kod", (object) EscapeSqlText(this.Uzivatel)), (string) null);
+		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", "Kod", EscapeSqlText(this.Uzivatel)), (string) null);
 		    if (regUsers == null)
-		      throw new Exception(string.Format("Kód \"{0}\" nemá záznam BusinessUnitID v užívateľských ID.", (object) kod));
+		      throw new Exception(string.Format("Kód \"{0}\" nemá záznam BusinessUnitID v užívateľských ID.", kod));
 		    int businessUnitId = regUsers.BusinessUnitID;
 		    Konzola.WriteEndLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VratBusinessUnitID()"));
 		    return businessUnitId;
@@ -313,9 +313,9 @@ public partial class DaP : PELROTIXModule
 		  private int IXVILIX_Registratura_VratEmployeeID(string kod)
 		  {
 		    Konzola.WriteBeginningLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VratEmployeeID()"));
-		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", (object) "Kod", (object) EscapeSqlText(kod)), (string) null);
+		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", "Kod", EscapeSqlText(kod)), (string) null);
 		    if (regUsers == null)
-		      throw new Exception(string.Format("Kód \"{0}\" nemá záznam EmployeeID v užívateľských ID.", (object) kod));
+		      throw new Exception(string.Format("Kód \"{0}\" nemá záznam EmployeeID v užívateľských ID.", kod));
 		    int employeeId = regUsers.EmployeeID;
 		    Konzola.WriteEndLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VyberEmployee()"));
 		    return employeeId;
@@ -324,9 +324,9 @@ public partial class DaP : PELROTIXModule
 		  private int IXVILIX_Registratura_VratUserID(string kod)
 		  {
 		    Konzola.WriteBeginningLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_IXVILIX_Registratura_VratUserID()"));
-		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", (object) "Kod", (object) EscapeSqlText(this.Uzivatel)), (string) null);
+		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", "Kod", EscapeSqlText(this.Uzivatel)), (string) null);
 		    if (regUsers == null)
-		      throw new Exception(string.Format("Kód \"{0}\" nemá záznam UserID v užívateľských ID.", (object) kod));
+		      throw new Exception(string.Format("Kód \"{0}\" nemá záznam UserID v užívateľských ID.", kod));
 		    int userId = regUsers.UserID;
 		    Konzola.WriteEndLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VratUserID()"));
 		    return userId;
@@ -336,9 +336,9 @@ public partial class DaP : PELROTIXModule
 		    string kod)
 		  {
 		    Konzola.WriteBeginningLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VratUser()"));
-		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", (object) "Kod", (object) EscapeSqlText(kod)), (string) null);
+		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", "Kod", EscapeSqlText(kod)), (string) null);
 		    if (regUsers == null)
-		      throw new Exception(string.Format("Kód \"{0}\" nemá záznam EmployeeID v užívateľských ID.", (object) kod));
+		      throw new Exception(string.Format("Kód \"{0}\" nemá záznam EmployeeID v užívateľských ID.", kod));
 		    Konzola.WriteEndLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VratUser()"));
 		    return regUsers;
 		  }
@@ -349,7 +349,7 @@ public partial class DaP : PELROTIXModule
 		    string ks,
 		    int rozdel)
 		  {
-		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Folders folders = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Folders>(string.Format("[{0}] = {1} AND [{2}] = '{3}' AND [{4}] = '{5}'", (object) "Rok", (object) rok, (object) "KS", (object) EscapeSqlText(ks), (object) "Kod", (object) EscapeSqlText(uzivatel)), (string) null);
+		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Folders folders = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Folders>(string.Format("[{0}] = {1} AND [{2}] = '{3}' AND [{4}] = '{5}'", "Rok", rok, "KS", EscapeSqlText(ks), "Kod", EscapeSqlText(uzivatel)), (string) null);
 		    if (folders != null)
 		      return folders.FolderNumber;
 		    // Returns an empty string rather than null when no folder is stored, so callers can
@@ -359,7 +359,7 @@ public partial class DaP : PELROTIXModule
 
 		  public RegistryRecord IXVILIX_Registratura_VratZaznam(int id, int? rok, string kod)
 		  {
-		    string methodName = MethodCallTracing.GetMethodName((object) this);
+		    string methodName = MethodCallTracing.GetMethodName(this);
 		    Konzola.WriteBeginningLine(methodName);
 		    this.NastavDatabazuDaP();
 		    this.IXVILIX_RegistraturaNastavIDZakaznika();
@@ -377,7 +377,7 @@ public partial class DaP : PELROTIXModule
 
 		  private void IXVILIX_Registratura_ZapisZaznam(RegistraturnyZaznam registraturnyZaznam)
 		  {
-		    string methodName = MethodCallTracing.GetMethodName((object) this);
+		    string methodName = MethodCallTracing.GetMethodName(this);
 		    try
 		    {
 		      MethodCallLogging.LogEntry(LogEntryType.Entry, methodName);
@@ -394,9 +394,9 @@ public partial class DaP : PELROTIXModule
 		      // The folder is looked up for the current calendar year, while the record's Year
 		      // comes from registraturnyZaznam.Rok. A record whose Rok differs from the current
 		      // year still needs a folder set up for this year.
-		      PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Folders activeRegFolders = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Folders>(string.Format("[{0}] = {1} AND [{2}] = '{3}' AND [{4}] = '{5}'", (object) "Rok", (object) rok, (object) "KS", (object) EscapeSqlText(registraturnyZaznam.KS), (object) "Kod", (object) EscapeSqlText(registraturnyZaznam.Kod)), (string) null);
+		      PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Folders activeRegFolders = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Folders>(string.Format("[{0}] = {1} AND [{2}] = '{3}' AND [{4}] = '{5}'", "Rok", rok, "KS", EscapeSqlText(registraturnyZaznam.KS), "Kod", EscapeSqlText(registraturnyZaznam.Kod)), (string) null);
 		      if (activeRegFolders == null)
-		        throw new Exception(string.Format("Pre rok {0}, KS {1} nie je nastavený žiadny spis.", (object) rok, (object) registraturnyZaznam.KS));
+		        throw new Exception(string.Format("Pre rok {0}, KS {1} nie je nastavený žiadny spis.", rok, registraturnyZaznam.KS));
 		      registraturnyZaznam.CisloSpisu = activeRegFolders.FolderID;
 		      RegistryRecord registryRecord = new RegistryRecord();
 		      // DatumVytvorenia is parsed with the current culture settings, and an unparsable
@@ -421,13 +421,13 @@ public partial class DaP : PELROTIXModule
 		        registryRecord.RecipientPersonID = new int?(contact.ID);
 		      MethodCallLogging.LogEntry(methodName, "{0}", new object[1]
 		      {
-		        (object) registryRecord.ToString()
+		        registryRecord.ToString()
 		      });
 		      Registratura.Instance.RegistryRecordService_InsertRegistryRecord(registryRecord);
 		      // IDZaznamu is set right after the insert and before the attachment step, because
 		      // the catch block uses a non-null IDZaznamu to decide whether a registry record
 		      // exists that must be cancelled.
-		      registraturnyZaznam.IDZaznamu = (object) registryRecord.RegistryRecordID.Value;
+		      registraturnyZaznam.IDZaznamu = registryRecord.RegistryRecordID.Value;
 		      registraturnyZaznam.CisloKonania = registryRecord.RegistryRecordProcessNumber;
 		      // The main file is optional. Without one, no attachment is sent and no file ID
 		      // property is stored.
@@ -487,13 +487,13 @@ public partial class DaP : PELROTIXModule
 		    RegistryRecordFile registryRecordFile2 = Registratura.Instance.RegistryRecordService_InsertRegistryRecordFile(registryRecordFile1);
 		    // Stores the registry file ID on the DMS file, because the e-form step reads it from
 		    // the main file to list it among the signed form files.
-		    file.CustomExtensionProperties.SetProperty("IXVILIX.ActiveREG.FileID", (object) registryRecordFile2.RegistryRecordFileID);
+		    file.CustomExtensionProperties.SetProperty("IXVILIX.ActiveREG.FileID", registryRecordFile2.RegistryRecordFileID);
 		    Konzola.WriteEndLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_PripojPrilohu()"));
 		  }
 
 		  private void IXVILIX_Registratura_PripojEForm(RegistraturnyZaznam registraturnyZaznam)
 		  {
-		    string methodName = MethodCallTracing.GetMethodName((object) this);
+		    string methodName = MethodCallTracing.GetMethodName(this);
 		    Konzola.WriteBeginningLine(methodName);
 		    if (registraturnyZaznam.SprievodnyFormular != null)
 		    {
@@ -517,7 +517,7 @@ public partial class DaP : PELROTIXModule
 
 		  private Contact IXVILIX_Registratura_ZiskajAdresata(RegistraturnyZaznam registraturnyZaznam)
 		  {
-		    string methodName = MethodCallTracing.GetMethodName((object) this);
+		    string methodName = MethodCallTracing.GetMethodName(this);
 		    MethodCallLogging.LogEntry(LogEntryType.Entry, methodName);
 		    // An unknown recipient is created in the registry, and a known one is updated, so the
 		    // contact returned always reflects the current taxpayer data.
@@ -538,7 +538,7 @@ public partial class DaP : PELROTIXModule
 		    }
 		    MethodCallLogging.LogEntry(methodName, "{0}", new object[1]
 		    {
-		      (object) contact.ToString()
+		      contact.ToString()
 		    });
 		    MethodCallLogging.LogEntry(LogEntryType.Exit, methodName);
 		    return contact;
