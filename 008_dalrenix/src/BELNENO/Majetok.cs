@@ -74,10 +74,7 @@ namespace dalrenix.BELNENO
                 {
                     using (var client = CreateClient())
                     {
-                        // The cast to Object picks the Response constructor that carries a
-                        // payload, so the service's return value is not mistaken for another
-                        // overload.
-                        return new Response((Object)client.GetAssetDocuments(request.ConnName, request.AppLogin,
+                        return new Response(client.GetAssetDocuments(request.ConnName, request.AppLogin,
                             request.PassWord, request.From, request.To, request.Where));
                     }
                 }
@@ -105,7 +102,7 @@ namespace dalrenix.BELNENO
                 {
                     using (var client = CreateClient())
                     {
-                        return new Response((Object)client.GetAssetsHistory(request.ConnName, request.AppLogin,
+                        return new Response(client.GetAssetsHistory(request.ConnName, request.AppLogin,
                             request.PassWord, request.From, request.To));
                     }
                 }
@@ -128,7 +125,7 @@ namespace dalrenix.BELNENO
                 {
                     using (var client = CreateClient())
                     {
-                        return new Response((Object)client.GetAssetsHistoryCount(request.ConnName,
+                        return new Response(client.GetAssetsHistoryCount(request.ConnName,
                             request.AppLogin, request.PassWord, request.From, request.To));
                     }
                 }
@@ -151,7 +148,7 @@ namespace dalrenix.BELNENO
                 {
                     using (var client = CreateClient())
                     {
-                        return new Response((Object)client.GetAssetsHistoryEx(request.ConnName, request.AppLogin,
+                        return new Response(client.GetAssetsHistoryEx(request.ConnName, request.AppLogin,
                             request.PassWord, request.From, request.To));
                     }
                 }
@@ -176,7 +173,7 @@ namespace dalrenix.BELNENO
             {
                 using (var client = CreateClient())
                 {
-                    return new Response((Object)client.GetConnections());
+                    return new Response(client.GetConnections());
                 }
             }
             catch (Exception e)
@@ -195,7 +192,7 @@ namespace dalrenix.BELNENO
             {
                 using (var client = CreateClient())
                 {
-                    return new Response((Object)client.GetDateTimeMinValue());
+                    return new Response(client.GetDateTimeMinValue());
                 }
             }
             catch (Exception e)
@@ -212,7 +209,7 @@ namespace dalrenix.BELNENO
                 {
                     using (var client = CreateClient())
                     {
-                        return new Response((Object)client.GetInventories(request.ConnName,
+                        return new Response(client.GetInventories(request.ConnName,
                             request.AppLogin, request.PassWord));
                     }
                 }
@@ -235,7 +232,7 @@ namespace dalrenix.BELNENO
                 {
                     using (var client = CreateClient())
                     {
-                        return new Response((Object)client.GetInventoryAssets(request.ConnName,
+                        return new Response(client.GetInventoryAssets(request.ConnName,
                             request.AppLogin, request.PassWord, request.Inventory,
                             request.From, request.To, request.Where, request.Order));
                     }
@@ -259,7 +256,7 @@ namespace dalrenix.BELNENO
                 {
                     using (var client = CreateClient())
                     {
-                        return new Response((Object)client.GetInventoryAssetsCount(request.ConnName,
+                        return new Response(client.GetInventoryAssetsCount(request.ConnName,
                             request.AppLogin, request.PassWord, request.Inventory, request.Where));
                     }
                 }
@@ -282,7 +279,7 @@ namespace dalrenix.BELNENO
                 {
                     using (var client = CreateClient())
                     {
-                        return new Response((Object)client.GetInventoryAssetsEx(request.ConnName,
+                        return new Response(client.GetInventoryAssetsEx(request.ConnName,
                             request.AppLogin, request.PassWord, request.Inventory,
                             request.From, request.To, request.Where, request.Order));
                     }
@@ -304,7 +301,7 @@ namespace dalrenix.BELNENO
             {
                 using (var client = CreateClient())
                 {
-                    return new Response((Object)client.GetVersion());
+                    return new Response(client.GetVersion());
                 }
             }
             catch (Exception e)
@@ -326,7 +323,7 @@ namespace dalrenix.BELNENO
                         // service-side rejection becomes a normal Response, not an exception.
                         var ret = client.SetAssets(request.ConnName, request.AppLogin,
                             request.PassWord, request.AInfo);
-                        return new Response(ret.result, ret.errorMessage, (Object)ret.rowInfo);
+                        return new Response(ret.result, ret.errorMessage, ret.rowInfo);
                     }
                 }
                 else
@@ -350,7 +347,7 @@ namespace dalrenix.BELNENO
                     {
                         var ret = client.SetAssetsEx(request.ConnName, request.AppLogin,
                             request.PassWord, request.AInfoEx);
-                        return new Response(ret.result, ret.errorMessage, (Object)ret.rowInfo);
+                        return new Response(ret.result, ret.errorMessage, ret.rowInfo);
                     }
                 }
                 else
@@ -374,7 +371,7 @@ namespace dalrenix.BELNENO
                     {
                         var ret = client.SetLevelOne(request.ConnName, request.AppLogin,
                             request.PassWord, request.L1Info);
-                        return new Response(ret.result, ret.errorMessage, (Object)ret.rowInfo);
+                        return new Response(ret.result, ret.errorMessage, ret.rowInfo);
                     }
                 }
                 else
@@ -398,7 +395,7 @@ namespace dalrenix.BELNENO
                     {
                         var ret = client.SetLevelThree(request.ConnName,
                             request.AppLogin, request.PassWord, request.L3Info);
-                        return new Response(ret.result, ret.errorMessage, (Object)ret.rowInfo);
+                        return new Response(ret.result, ret.errorMessage, ret.rowInfo);
                     }
                 }
                 else
@@ -422,7 +419,7 @@ namespace dalrenix.BELNENO
                     {
                         var ret = client.SetLevelTwo(request.ConnName, request.AppLogin,
                             request.PassWord, request.L2Info);
-                        return new Response(ret.result, ret.errorMessage, (Object)ret.rowInfo);
+                        return new Response(ret.result, ret.errorMessage, ret.rowInfo);
                     }
                 }
                 else
@@ -446,7 +443,7 @@ namespace dalrenix.BELNENO
                     {
                         var ret = client.SetParameterFour(request.ConnName,
                             request.AppLogin, request.PassWord, request.P4Info);
-                        return new Response(ret.result, ret.errorMessage, (Object)ret.rowInfo);
+                        return new Response(ret.result, ret.errorMessage, ret.rowInfo);
                     }
                 }
                 else
@@ -470,7 +467,7 @@ namespace dalrenix.BELNENO
                     {
                         var ret = client.SetParameterOne(request.ConnName,
                             request.AppLogin, request.PassWord, request.P1Info);
-                        return new Response(ret.result, ret.errorMessage, (Object)ret.rowInfo);
+                        return new Response(ret.result, ret.errorMessage, ret.rowInfo);
                     }
                 }
                 else
@@ -494,7 +491,7 @@ namespace dalrenix.BELNENO
                     {
                         var ret = client.SetParameterThree(request.ConnName,
                             request.AppLogin, request.PassWord, request.P3Info);
-                        return new Response(ret.result, ret.errorMessage, (Object)ret.rowInfo);
+                        return new Response(ret.result, ret.errorMessage, ret.rowInfo);
                     }
                 }
                 else
@@ -518,7 +515,7 @@ namespace dalrenix.BELNENO
                     {
                         var ret = client.SetParameterTwo(request.ConnName,
                             request.AppLogin, request.PassWord, request.P2Info);
-                        return new Response(ret.result, ret.errorMessage, (Object)ret.rowInfo);
+                        return new Response(ret.result, ret.errorMessage, ret.rowInfo);
                     }
                 }
                 else

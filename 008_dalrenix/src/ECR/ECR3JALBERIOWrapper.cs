@@ -48,7 +48,7 @@ namespace dalrenix.ECR
                 // object.
                 ECR3.InitECR(configurationFilePath);
                 // Success is reported as a boxed true, since InitECR returns nothing to wrap.
-                return new Response((object)true);
+                return new Response(true);
             }
             catch (Exception ex)
             {

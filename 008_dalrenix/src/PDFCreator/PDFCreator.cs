@@ -142,7 +142,7 @@ namespace dalrenix.PDFCreator
 
                 ReleaseObjects();
 
-                return new Response((object)filename);
+                return new Response(filename);
             }
             catch (Exception ex){
               ReleaseObjects();

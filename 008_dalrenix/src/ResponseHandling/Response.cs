@@ -130,7 +130,7 @@ namespace dalrenix.ResponseHandling
                 (
                     "{0}{1}",
                     _errorMessage,
-                    ((Konzola.Zobrazena) ? string.Format("\r\n----------\r\n{0}\r\n\r\n{1}", parametre, verzie) : (string)null)
+                    ((Konzola.Zobrazena) ? string.Format("\r\n----------\r\n{0}\r\n\r\n{1}", parametre, verzie) : null)
                 );
             }
             set { if (_errorMessage != value) { _errorMessage = value; } }

@@ -38,7 +38,7 @@ namespace dalrenix.Zip
             try
             {
                 if (string.IsNullOrEmpty(file) || file == "")
-                    return new Response((Int16)1, "Cesta k súboru musí byť naplnená.", (Object)("Cesta: " + file));
+                    return new Response(1, "Cesta k súboru musí byť naplnená.", "Cesta: " + file);
 
                 var _file = string.Format("{0}.{1}", Path.Combine(Path.GetDirectoryName(file), Path.GetFileNameWithoutExtension(file)), "zip");
             
@@ -61,10 +61,10 @@ namespace dalrenix.Zip
                     do { }
                     while (!ZIPProc.HasExited);
                     if (ZIPProc.ExitCode != 0)
-                        return new Response((Int16)1, "Komprimácia súboru zlyhala.", (Object)("Cesta: " + file + ", kód: " + ZIPProc.ExitCode));
+                        return new Response(1, "Komprimácia súboru zlyhala.", "Cesta: " + file + ", kód: " + ZIPProc.ExitCode);
                 }
 
-                return new Response((Object)_file);
+                return new Response(_file);
             }
             catch (Exception ex)
             {

@@ -33,7 +33,7 @@ namespace dalrenix.Zip
             try
             {
                 if (string.IsNullOrEmpty(file) || file == "")
-                    return new Response((Int16)1, "Cesta k súboru musí byť naplnená.", (Object)("Cesta: " + file));
+                    return new Response(1, "Cesta k súboru musí byť naplnená.", "Cesta: " + file);
 
                 var archiveName = string.Format("{0}.{1}", Path.Combine(Path.GetDirectoryName(file), Path.GetFileNameWithoutExtension(file)), "zip");
 
@@ -51,7 +51,7 @@ namespace dalrenix.Zip
                     }
                 }
 
-                return new Response((Object)archiveName);
+                return new Response(archiveName);
             }
             catch (Exception ex)
             {
@@ -68,13 +68,13 @@ namespace dalrenix.Zip
             try
             {
                 if (string.IsNullOrEmpty(input_directory) || input_directory == "")
-                    return new Response((Int16)1, "Cesta k súboru musí byť naplnená.", (Object)("Cesta: " + input_directory));
+                    return new Response(1, "Cesta k súboru musí byť naplnená.", "Cesta: " + input_directory);
 
                 var archiveName = string.Format("{0}.{1}", Path.Combine(output_directory, Path.GetFileNameWithoutExtension(zipFileName)), "zip");
 
                 ZipFile.CreateFromDirectory(input_directory, archiveName, CompressionLevel.Optimal, includeParent);
 
-                return new Response((Object)archiveName);
+                return new Response(archiveName);
             }
             catch (Exception ex)
             {
@@ -170,7 +170,7 @@ namespace dalrenix.Zip
         {
             try
             {
-                return new Response((Object)Decompress(file, destination));
+                return new Response(Decompress(file, destination));
             }
             catch (Exception ex)
             {

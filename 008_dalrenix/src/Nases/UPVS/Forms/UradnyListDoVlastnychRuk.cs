@@ -480,7 +480,7 @@ namespace dalrenix.Nases.UPVS.Forms {
           default:
             throw new Exception($"Element \"{splitPath.CurrentXmlElementName}\" neobsahuje element \"{splitPath.NextXmlElementName}\".");
         }
-        return new Response((object)$"Hodnota položky \"{xmlValuePath}\" bola nastavená.");
+        return new Response($"Hodnota položky \"{xmlValuePath}\" bola nastavená.");
       }
       catch (Exception x) {
         return new Response(x);

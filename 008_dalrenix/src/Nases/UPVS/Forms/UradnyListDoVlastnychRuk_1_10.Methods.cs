@@ -78,7 +78,7 @@ namespace dalrenix.Nases.UPVS.Forms {
         }
         // This success message is returned for every matched case, including the ones above that
         // store nothing.
-        return new Response((object)$"Hodnota položky \"{xmlValuePath}\" bola nastavená.");
+        return new Response($"Hodnota položky \"{xmlValuePath}\" bola nastavená.");
       }
       catch (Exception x) {
         return new Response(x);
