@@ -43,7 +43,7 @@ namespace dalrenix.Nases.UPVS.Messages.Forms
 
         public IEnumerator GetEnumerator()
         {
-            return (System.Collections.IEnumerator)this.List.GetEnumerator();
+            return this.List.GetEnumerator();
         }
     }
 }

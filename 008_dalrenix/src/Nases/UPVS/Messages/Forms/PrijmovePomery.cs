@@ -79,7 +79,7 @@ namespace dalrenix.Nases.UPVS.Messages.Forms
         /// </summary>
         public IEnumerator GetEnumerator()
         {
-            return (System.Collections.IEnumerator)this.Prijem.GetEnumerator();
+            return this.Prijem.GetEnumerator();
         }
 
     }

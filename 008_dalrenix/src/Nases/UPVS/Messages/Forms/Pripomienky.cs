@@ -48,7 +48,7 @@ namespace dalrenix.Nases.UPVS.Messages.Forms
         /// </summary>
         public IEnumerator GetEnumerator()
         {
-            return (System.Collections.IEnumerator)this.List.GetEnumerator();
+            return this.List.GetEnumerator();
         }
 
     }

@@ -47,7 +47,7 @@ namespace dalrenix.Nases.UPVS.Messages.Forms
         /// </summary>
         public IEnumerator GetEnumerator()
         {
-            return (System.Collections.IEnumerator)this.List.GetEnumerator();
+            return this.List.GetEnumerator();
         }
 
     }

@@ -53,7 +53,7 @@ namespace dalrenix.Nases.UPVS.Messages.Forms
         /// </summary>
         public IEnumerator GetEnumerator()
         {
-            return (IEnumerator)List.GetEnumerator();
+            return List.GetEnumerator();
         }
 
     }

@@ -48,7 +48,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (OstatneUdaje)typOstatneUdaje;
+            return typOstatneUdaje;
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (IdentifikaciaPohladavky)typIdentifikaciaPohladavky;
+            return typIdentifikaciaPohladavky;
         }
 
         public static Dovod Parse_Eform_Dovod(XmlNode p_xmlNode)
@@ -106,7 +106,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (Dovod)typDovod;
+            return typDovod;
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (Pohladavka)typPohladavka;
+            return typPohladavka;
         }
 
         public static Zamestnanie Parse_Eform_Zamestnanie(XmlNode p_xmlNode)
@@ -178,7 +178,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (Zamestnanie)typZamestnanie;
+            return typZamestnanie;
         }
 
         /// <summary>
@@ -296,7 +296,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (Prijem)typPrijem;
+            return typPrijem;
         }
 
         /// <summary>
@@ -333,7 +333,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 xmlNodeList = p_xmlNode.SelectNodes("./*[local-name()='Prijem']");
                 foreach (XmlNode _xmlNode in xmlNodeList)
                 {
-                    typPrijmovePomery.Add_Prijem(Parse_Eform_Prijem((XmlNode)_xmlNode));
+                    typPrijmovePomery.Add_Prijem(Parse_Eform_Prijem(_xmlNode));
                 }
                 xmlNodeList = null;
 
@@ -341,12 +341,12 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 xmlNodeList = p_xmlNode.SelectNodes("./*[local-name()='PrijemOsoba']");
                 foreach (XmlNode _xmlNode in xmlNodeList)
                 {
-                    typPrijmovePomery.Add_PrijemOsoba(Parse_Eform_Prijem((XmlNode)_xmlNode));
+                    typPrijmovePomery.Add_PrijemOsoba(Parse_Eform_Prijem(_xmlNode));
                 }
                 xmlNodeList = null;
             }
 
-            return (PrijmovePomery)typPrijmovePomery;
+            return typPrijmovePomery;
         }
 
         public static RodinnyStav Parse_Eform_RodinnyStav(XmlNode p_xmlNode)
@@ -372,7 +372,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (RodinnyStav)typRodinnyStav;
+            return typRodinnyStav;
         }
 
         /// <summary>
@@ -437,7 +437,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (Byvanie)typByvanie;
+            return typByvanie;
         }
 
         /// <summary>
@@ -502,7 +502,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (IdentifikacneUdajePlatby)typIdentifikacneUdajePlatby;
+            return typIdentifikacneUdajePlatby;
         }
 
         /// <summary>
@@ -544,19 +544,19 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 xmlNodeList = p_xmlNode.SelectNodes("./*[local-name()='Zavazok']");
                 foreach (XmlNode _xmlNode in xmlNodeList)
                 {
-                    typZavazky.Add_Zavazok(Parse_Eform_Zavazok((XmlNode)_xmlNode));
+                    typZavazky.Add_Zavazok(Parse_Eform_Zavazok(_xmlNode));
                 }
                 xmlNodeList = null;
 
                 xmlNodeList = p_xmlNode.SelectNodes("./*[local-name()='ZavazokOsoba']");
                 foreach (XmlNode _xmlNode in xmlNodeList)
                 {
-                    typZavazky.Add_ZavazokOsoba(Parse_Eform_Zavazok((XmlNode)_xmlNode));
+                    typZavazky.Add_ZavazokOsoba(Parse_Eform_Zavazok(_xmlNode));
                 }
                 xmlNodeList = null;
             }
 
-            return (Zavazky)typZavazky;
+            return typZavazky;
         }
 
         /// <summary>
@@ -600,7 +600,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (Reklamacia)typReklamacia;
+            return typReklamacia;
         }
 
         public static Oznamenie Parse_Eform_Oznamenie(XmlNode p_xmlNode)
@@ -635,7 +635,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (Oznamenie)typOznamenie;
+            return typOznamenie;
         }
 
         public static DruhTechnologieMZZ Parse_Eform_DruhTechnologieMZZ(XmlNode p_xmlNode)
@@ -661,7 +661,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (DruhTechnologieMZZ)typDruhTechnologieMZZ;
+            return typDruhTechnologieMZZ;
         }
 
         /// <summary>
@@ -679,12 +679,12 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 xmlNodeList = p_xmlNode.SelectNodes("./*[local-name()='DruhTechnologieMZZ']");
                 foreach (XmlNode _xmlNode in xmlNodeList)
                 {
-                    typDruhyTechnologieMZZ.Add(Parse_Eform_DruhTechnologieMZZ((XmlNode)_xmlNode));
+                    typDruhyTechnologieMZZ.Add(Parse_Eform_DruhTechnologieMZZ(_xmlNode));
                 }
                 xmlNodeList = null;
             }
 
-            return (DruhyTechnologieMZZ)typDruhyTechnologieMZZ;
+            return typDruhyTechnologieMZZ;
         }
 
         /// <summary>
@@ -729,7 +729,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (Zavada)typZavada;
+            return typZavada;
         }
 
         public static Porucha Parse_Eform_Porucha(XmlNode p_xmlNode)
@@ -771,7 +771,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (Porucha)typPorucha;
+            return typPorucha;
         }
 
         public static TypPoruchy Parse_Eform_TypPoruchy(XmlNode p_xmlNode)
@@ -797,7 +797,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (TypPoruchy)typTypPoruchy;
+            return typTypPoruchy;
         }
 
         public static Deti Parse_Eform_Deti(XmlNode p_xmlNode)
@@ -849,7 +849,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (Deti)typDeti;
+            return typDeti;
         }
 
         public static NajvyssieDosiahnuteVzdelanie Parse_Eform_NajvyssieDosiahnuteVzdelanie(XmlNode p_xmlNode)
@@ -875,7 +875,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (NajvyssieDosiahnuteVzdelanie)typNajvyssieDosiahnuteVzdelanie;
+            return typNajvyssieDosiahnuteVzdelanie;
         }
 
         /// <summary>
@@ -934,7 +934,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (IdentifikaciaOtca)typIdentifikaciaOtca;
+            return typIdentifikaciaOtca;
         }
 
         public static IdentifikaciaMatky Parse_Eform_IdentifikaciaMatky(XmlNode p_xmlNode)
@@ -988,7 +988,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (IdentifikaciaMatky)typIdentifikaciaMatky;
+            return typIdentifikaciaMatky;
         }
 
         /// <summary>
@@ -1031,7 +1031,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (IdentifikaciaOP)typIdentifikaciaOP;
+            return typIdentifikaciaOP;
         }
 
         /// <summary>
@@ -1088,7 +1088,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
                 }
             }
 
-            return (RodnyList)typRodnyList;
+            return typRodnyList;
         }
         #endregion
     }
