@@ -491,7 +491,7 @@ namespace dalrenix.eGovSystems
             {
                 // A new topmost form is used as the owner so the message box appears above other
                 // windows.
-                MessageBox.Show((IWin32Window)(new Form{ TopMost = true }), 
+                MessageBox.Show(new Form{ TopMost = true }, 
                     String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rProxy\n\r{2}\n\r\n\rID: {3}\n\r\n\rChyba: {0}",e.Message,credentials == null ? "" : credentials.ToString(),proxy == null ? "" : proxy.ToString(),idzverej), 
                     "Chyba (ZverejZmlArsNova)", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -699,7 +699,7 @@ namespace dalrenix.eGovSystems
             }
             catch (Exception e)
             {
-                MessageBox.Show((IWin32Window)(new Form { TopMost = true }), 
+                MessageBox.Show(new Form { TopMost = true }, 
                     String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rProxy\n\r{2}\n\r\n\rID: {3}\n\r\n\rChyba: {0}",e.Message,credentials == null ? "" : credentials.ToString(),proxy == null ? "" : proxy.ToString(),idzverej),
                     "Chyba (ZverejFakArsNova)",MessageBoxButtons.OK,MessageBoxIcon.Error);
             }
@@ -895,7 +895,7 @@ namespace dalrenix.eGovSystems
             }
             catch (Exception e)
             {
-                MessageBox.Show((IWin32Window)(new Form { TopMost = true }), 
+                MessageBox.Show(new Form { TopMost = true }, 
                     String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rProxy\n\r{2}\n\r\n\rID: {3}\n\r\n\rChyba: {0}",e.Message,credentials == null ? "" : credentials.ToString(),proxy == null ? "" : proxy.ToString(),idzverej),
                     "Chyba (ZverejObjArsNova)",MessageBoxButtons.OK,MessageBoxIcon.Error);
             }
@@ -954,7 +954,7 @@ namespace dalrenix.eGovSystems
             }
             catch (Exception e)
             {
-                MessageBox.Show((IWin32Window)(new Form { TopMost = true }), 
+                MessageBox.Show(new Form { TopMost = true }, 
                     String.Format("Parametre:\n\r\n\rCredentials\n\r{1}\n\r\n\rProxy\n\r{2}\n\r\n\rID: {3}\n\r\n\rChyba: {0}",e.Message,credentials == null ? "" : credentials.ToString(),proxy == null ? "" : proxy.ToString(),idzverej),
                     "Chyba (ZrusZverejArsNova)",MessageBoxButtons.OK,MessageBoxIcon.Error);
             }

@@ -677,7 +677,7 @@ namespace dalrenix.Fenrevia.DaP
                     // The rozdel is padded to two digits and then read as a payment symbol. For
                     // example, a rozdel of 2 becomes "02", which must equal one of the KS
                     // constants in VratDzNNedoplRozdel or an exception is thrown.
-                    dapInfo.NedoplRozdel = VratDzNNedoplRozdel( ((int)dapInfo.Rozdel).ToStringZeroPadded( 2 ) );
+                    dapInfo.NedoplRozdel = VratDzNNedoplRozdel( dapInfo.Rozdel.ToStringZeroPadded( 2 ) );
                 }
 
                 // A missing description is shown as "-" so no row has an empty label. A null POPIS

@@ -345,21 +345,21 @@ namespace dalrenix.Fenrevia.DaP
                 EventStackCustomActionArgs eventArgs = (EventStackCustomActionArgs)e.First.Args;
                 if (eventArgs.Action == "SaveItems")
                 {
-                    IXVILIX_Registratura_UlozNastavenia((object[])eventArgs.Args);
+                    IXVILIX_Registratura_UlozNastavenia(eventArgs.Args);
                 }
                 else if (eventArgs.Action == "SetCompany")
                 {
-                    IXVILIX_Registratura_NastavCompany((object[])eventArgs.Args);
+                    IXVILIX_Registratura_NastavCompany(eventArgs.Args);
                 }
                 else if (eventArgs.Action == "SetAllUPVSUri")
                 {
                     // Args must be an object[] of at least two elements whose first two items are
                     // boxed bools; any other shape throws on the cast or the index.
-                    IXVILIX_Registratura_NastavIDUPVSHromadne((bool)((object[])eventArgs.Args)[0], (bool)((object[])eventArgs.Args)[1]);
+                    IXVILIX_Registratura_NastavIDUPVSHromadne((bool)eventArgs.Args[0], (bool)eventArgs.Args[1]);
                 }
                 else if (eventArgs.Action == "Assign")
                 {
-                    IXVILIX_Registratura_PriradUserID((object[])eventArgs.Args);
+                    IXVILIX_Registratura_PriradUserID(eventArgs.Args);
                 }
                 else if (eventArgs.Action == "UpdateCodebooks")
                 {
@@ -583,7 +583,7 @@ namespace dalrenix.Fenrevia.DaP
                                                "FAXP",
                                                NazovStlpcaRodcisDefault);
                 sqlQuery.Parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.EVIDPOPL.DefinitionTable_Base_Static.GetColumn(NazovStlpcaRodcisDefault), rodcis);
-                ResultSet_Table resultSet = (ResultSet_Table)sqlQuery.Execute();
+                ResultSet_Table resultSet = sqlQuery.Execute();
                 // The commit comes before the result is read. An unknown rodcis gives an empty
                 // result, so reading FirstRow afterwards can throw inside the try, and the catch
                 // then calls Rollback after a Commit.
@@ -634,7 +634,7 @@ namespace dalrenix.Fenrevia.DaP
                                                "EVIDPOPL",
                                                NazovStlpcaRodcisDefault);
                 sqlQuery.Parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.EVIDPOPL.DefinitionTable_Base_Static.GetColumn(NazovStlpcaRodcisDefault), rodcis);
-                ResultSet_Table resultSet = (ResultSet_Table)sqlQuery.Execute();
+                ResultSet_Table resultSet = sqlQuery.Execute();
                 sqlQuery.Commit(sqlQueryCallerID);
 
                 // Reading chkDP2006 relies on the column's legacy text encoding of a boolean, as
@@ -770,7 +770,7 @@ namespace dalrenix.Fenrevia.DaP
             ResultSet_Table resultSet;
             try
             {
-                resultSet = (ResultSet_Table)sqlQuery.Execute();
+                resultSet = sqlQuery.Execute();
                 sqlQuery.Commit(sqlQueryCallerID);
             }
             catch

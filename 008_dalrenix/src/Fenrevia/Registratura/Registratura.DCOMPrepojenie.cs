@@ -25,9 +25,9 @@ namespace dalrenix.Fenrevia.Registratura
 			// Parameters take their type from the table's column definitions, so the filter values
 			// match the stored column types.
 			columnDefinition = PELROTIX.Model.Definitions.Posta.Tables.DCOM_R_PrepojenieID.DefinitionTable_Base_Static.GetColumn("Typ");
-			((SQLParameter)P.Add(columnDefinition)).Value = type.ToValue();
+			P.Add(columnDefinition).Value = type.ToValue();
 			columnDefinition = PELROTIX.Model.Definitions.Posta.Tables.DCOM_R_PrepojenieID.DefinitionTable_Base_Static.GetColumn("DCOMID");
-			((SQLParameter)P.Add(columnDefinition)).Value = id;
+			P.Add(columnDefinition).Value = id;
 
 			var oPrepojenieID = ModelDataTable.SelectSingle<PELROTIX.Model.Definitions.Posta.Tables.DCOM_R_PrepojenieID>(SQLFilter, P, null);
             return oPrepojenieID?.RegistryID;

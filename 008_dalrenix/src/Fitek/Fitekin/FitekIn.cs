@@ -556,7 +556,7 @@ namespace dalrenix.Fitek.Fitekin
 				{
 					// Uses the runtime type, so a derived invoice type is serialized with its own
 					// members.
-					var serializer = new XmlSerializer(((object)invoice).GetType());
+					var serializer = new XmlSerializer(invoice.GetType());
 					serializer.Serialize(writer, invoice);
 					// Read inside the writer's using; XmlWriter may buffer, so text not yet
 					// flushed to the StringWriter can be missing at this point.

@@ -45,7 +45,7 @@ namespace dalrenix.LORRAVO.DCOM
                 query.Query = string.Format("SELECT [{3}] FROM [{0}].[{1}].[{2}] WHERE {4} ORDER BY {5}", Connector.LoginInfo.Databases["DaP"], "dbo", DCOM_Mapovanie_Nehnutelnosti.DefinitionTable_Base_Static.Name, "Id", filter, sort);
                 // The query is committed right after reading; any failure rolls back and rethrows
                 // to the caller.
-                results = (ResultSet_Table)query.Execute();
+                results = query.Execute();
                 query.Commit(queryCallerInfo);
             }
             catch
@@ -139,7 +139,7 @@ namespace dalrenix.LORRAVO.DCOM
             try
             {
                 query.Query = string.Format("SELECT [{3}] FROM [{0}].[{1}].[{2}] WHERE {4} ORDER BY {5}", Connector.LoginInfo.Databases["DaP"], "dbo", DCOM_Mapovanie_Nehnutelnosti.DefinitionTable_Base_Static.Name, "Id", filter, sort);
-                results = (ResultSet_Table)query.Execute();
+                results = query.Execute();
                 query.Commit(queryCallerInfo);
             }
             catch
@@ -217,7 +217,7 @@ namespace dalrenix.LORRAVO.DCOM
             try
             {
                 query.Query = string.Format("SELECT [{3}] FROM [{0}].[{1}].[{2}] WHERE {4} ORDER BY {5}", Connector.LoginInfo.Databases["DaP"], "dbo", DCOM_Mapovanie_Nehnutelnosti.DefinitionTable_Base_Static.Name, "Id", filter, sort);
-                results = (ResultSet_Table)query.Execute();
+                results = query.Execute();
                 query.Commit(queryCallerInfo);
             }
             catch

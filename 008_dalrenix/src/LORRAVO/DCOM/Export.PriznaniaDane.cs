@@ -41,8 +41,8 @@ namespace dalrenix.LORRAVO.DCOM
                     Kod = EnumKod.KombinovanaSadzbaNehnutelnostiONahodnomOdkladnanomPodielePodhradovanemIndividualnymKoeficientom.ToString(),
                     Odsek = nehnutelnosti[i].DCOM_Odsek,
                     Cislo = nehnutelnosti[i].DCOM_Cislo,
-                    DatumOd = new DateTime((int)dcomMapovanieCispristup.Cispristup_Rok, 1, 1),
-                    DatumDo = new DateTime((int)dcomMapovanieCispristup.Cispristup_Rok, 12, 31),
+                    DatumOd = new DateTime(dcomMapovanieCispristup.Cispristup_Rok, 1, 1),
+                    DatumDo = new DateTime(dcomMapovanieCispristup.Cispristup_Rok, 12, 31),
                     PravnyVztah = nehnutelnosti[i].PravnyVztah,
                     VlastnikDohoda = nehnutelnosti[i].VlastnikDohoda,
                     Vymera = nehnutelnosti[i].Vymera,
@@ -84,8 +84,8 @@ namespace dalrenix.LORRAVO.DCOM
                     Kod = EnumKod.KombinovanaSadzbaNehnutelnostiPozemkuVlastnikaStavbyPodhradoveho2.ToString(),
                     Odsek = nehnutelnosti[i].DCOM_Odsek,
                     Cislo = nehnutelnosti[i].DCOM_Cislo,
-                    DatumOd = new DateTime((int)dcomMapovanieCispristup.Cispristup_Rok, 1, 1),
-                    DatumDo = new DateTime((int)dcomMapovanieCispristup.Cispristup_Rok, 12, 31),
+                    DatumOd = new DateTime(dcomMapovanieCispristup.Cispristup_Rok, 1, 1),
+                    DatumDo = new DateTime(dcomMapovanieCispristup.Cispristup_Rok, 12, 31),
                     PravnyVztah = nehnutelnosti[i].PravnyVztah,
                     VlastnikDohoda = nehnutelnosti[i].VlastnikDohoda,
                     CudziPozemok = nehnutelnosti[i].CudziPozemok,
@@ -128,8 +128,8 @@ namespace dalrenix.LORRAVO.DCOM
                     Kod = EnumKod.FyzickaOsobaCastBytovehoDomuProcentualnaCastBytovehoDomu.ToString(),
                     Odsek = nehnutelnosti[i].DCOM_Odsek,
                     Cislo = nehnutelnosti[i].DCOM_Cislo,
-                    DatumOd = new DateTime((int)dcomMapovanieCispristup.Cispristup_Rok, 1, 1),
-                    DatumDo = new DateTime((int)dcomMapovanieCispristup.Cispristup_Rok, 12, 31),
+                    DatumOd = new DateTime(dcomMapovanieCispristup.Cispristup_Rok, 1, 1),
+                    DatumDo = new DateTime(dcomMapovanieCispristup.Cispristup_Rok, 12, 31),
                     PravnyVztah = nehnutelnosti[i].PravnyVztah,
                     VlastnikDohoda = nehnutelnosti[i].VlastnikDohoda,
                     D_Nehn_Id = nehnutelnosti[i].DCOM_Nehnutelnost_Id,
@@ -208,8 +208,8 @@ namespace dalrenix.LORRAVO.DCOM
             priloha.Kod = EnumKod.FyzickaOsobaOsobnyAutomobil.ToString();
             priloha.Odsek = "";
             priloha.Cislo = 0;
-            priloha.DatumOd = new DateTime((int)rok, 1, 1);
-            priloha.DatumDo = new DateTime((int)rok, 12, 31);
+            priloha.DatumOd = new DateTime(rok, 1, 1);
+            priloha.DatumDo = new DateTime(rok, 12, 31);
             priloha.PravnyVztah = 1;
             priloha.VlastnikDohoda = false;
             DateTime datumOd;
@@ -271,8 +271,8 @@ namespace dalrenix.LORRAVO.DCOM
             priloha.Kod = EnumKod.FyzickaOsobaNakladneAutomobiluNadStoKw.ToString();
             priloha.Odsek = "";
             priloha.Cislo = 0;
-            priloha.DatumOd = new DateTime((int)rok, 1, 1);
-            priloha.DatumDo = new DateTime((int)rok, 12, 31);
+            priloha.DatumOd = new DateTime(rok, 1, 1);
+            priloha.DatumDo = new DateTime(rok, 12, 31);
             priloha.PravnyVztah = 1;
             priloha.VlastnikDohoda = false;
             DateTime datumOd;

@@ -470,14 +470,14 @@ namespace dalrenix.LORRAVO.DCOM
                             Poradie = 1,
                             C_PredpisTyp_Id = string.Format("{0}{1}{2}", sadzba.SadzbaRok, sadzba.SadzbaSkratka, sadzba.KoefDruh)
                         };
-                        ((ModelDataTable)dcom_Mapovanie_Priznania).Insert(this.Connector);
+                        dcom_Mapovanie_Priznania.Insert(this.Connector);
 
                         // The return is inserted first so that D_Prizn_Id exists before each
                         // attachment is stamped with it and inserted in turn.
                         for (int i = 0; i < dcomPriznPril.Count; i++)
                         {
                             dcomPriznPril[i].PriznPril.D_Prizn_Id = dcom_Mapovanie_Priznania.D_Prizn_Id;
-                            ((ModelDataTable)dcomPriznPril[i].PriznPril).Insert(this.Connector);
+                            dcomPriznPril[i].PriznPril.Insert(this.Connector);
                         }
 
                         // Grouped attachments are removed from the shared list so the per-code
@@ -527,11 +527,11 @@ namespace dalrenix.LORRAVO.DCOM
                         Poradie = poradie,
                         C_PredpisTyp_Id = string.Format("{0}{1}{2}", sadzba.SadzbaRok, sadzba.SadzbaSkratka, sadzba.KoefDruh)
                     };
-                    ((ModelDataTable)dcom_Mapovanie_Priznania).Insert(this.Connector);
+                    dcom_Mapovanie_Priznania.Insert(this.Connector);
                     // The attachment has to receive the new return id before it is inserted, so
                     // that it points to this return.
                     dcomPriznPril[j].PriznPril.D_Prizn_Id = dcom_Mapovanie_Priznania.D_Prizn_Id;
-                    ((ModelDataTable)dcomPriznPril[j].PriznPril).Insert(this.Connector);
+                    dcomPriznPril[j].PriznPril.Insert(this.Connector);
 
                     PELROTIX.Core.ObjectDisposal.Dispose(sadzba);
                     PELROTIX.Core.ObjectDisposal.Dispose(dcom_Mapovanie_Priznania);

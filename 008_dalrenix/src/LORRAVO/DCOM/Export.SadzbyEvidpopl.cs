@@ -290,7 +290,7 @@ namespace dalrenix.LORRAVO.DCOM
                         // own value: "a3" gives A, 3, and "a0" gives A, 100, so zero is kept
                         // distinct from the one-letter case. A letter gives its alphabet index
                         // plus an offset of 9.
-                        byte DCOMCislo = (byte)0;
+                        byte DCOMCislo = 0;
                         if (KoefDruh.Length > 1)
                         {
                             if (Char.IsNumber(KoefDruh[1]))

@@ -351,7 +351,7 @@ namespace dalrenix.LORRAVO.DCOM {
                 
                 TaskProgressHostHandler.Instance.Close();
                 
-                ((ModelDataTable) new DCOM_Mapovanie_Chyby {
+                (new DCOM_Mapovanie_Chyby {
                     Cas   = DateTime.Now
                   , Chyba = Ex.Message
                 }).Insert(Connector);

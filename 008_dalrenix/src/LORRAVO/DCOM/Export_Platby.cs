@@ -379,7 +379,7 @@ namespace dalrenix.LORRAVO.DCOM
                     D_PredpisPolozka_Id = modelDCOM.D_PredpisPolozka_Id,
                     Suma = modelDCOM.Suma,
                     Zauctovane = modelDCOM.Zauctovane,
-                    SposobUhrady = (short)4,
+                    SposobUhrady = 4,
                     D_IntDoklad_Id = modelDCOM.D_PredpisPolozka_Platba_Id
                 };
 

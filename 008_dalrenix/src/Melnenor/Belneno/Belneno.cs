@@ -109,12 +109,12 @@ namespace dalrenix.Melnenor.Belneno
 
                             int? quantity = asset.GetColumnValue(nameof(AssetTable.MNOZSTVO)) as int?;
 
-                            DateTime? changed = ((object)asset.GetColumnValue("DATZMENY")).ParseDateTime("dd MMM yyyy HH:mm:ss:fff", "dd.MM.yyyy");
+                            DateTime? changed = asset.GetColumnValue("DATZMENY").ParseDateTime("dd MMM yyyy HH:mm:ss:fff", "dd.MM.yyyy");
 
                             AssetModel model = new AssetModel();
 
                             model.AcquisitionPrice = unitAcquisitionPrice;
-                            model.ActivationDate = ((object)asset.GetColumnValue(nameof(AssetTable.DAT_ZARAD))).ParseDateTime("dd.MM.yyyy");
+                            model.ActivationDate = asset.GetColumnValue(nameof(AssetTable.DAT_ZARAD)).ParseDateTime("dd.MM.yyyy");
                             model.AssetStateId = 1;
                             model.AssetTypeId = 1;
                             model.Changed = changed;
@@ -122,7 +122,7 @@ namespace dalrenix.Melnenor.Belneno
                             model.Created = changed ?? DateTime.Now;
                             model.CreatedByUserId = _client.UserId;
                             model.ExternalId = id;
-                            model.InclusionDate = ((object)asset.GetColumnValue(nameof(AssetTable.DAT_OBSTAR))).ParseDateTime("dd.MM.yyyy");
+                            model.InclusionDate = asset.GetColumnValue(nameof(AssetTable.DAT_OBSTAR)).ParseDateTime("dd.MM.yyyy");
                             model.InventoryNumber = id;
                             model.Name = ((string)asset.GetColumnValue(nameof(AssetTable.NAZOV))).Trim();
                             model.Quantity = quantity;
@@ -133,7 +133,7 @@ namespace dalrenix.Melnenor.Belneno
                             if (!string.IsNullOrWhiteSpace((string)asset.GetColumnValue(nameof(AssetTable.SP_VYRAD))))
                             {
                                 assetModel.AssetStateId = 2;
-                                assetModel.DiscardDate = ((object)asset.GetColumnValue(nameof(AssetTable.DAT_VYRAD))).ParseDateTime("dd.MM.yyyy");
+                                assetModel.DiscardDate = asset.GetColumnValue(nameof(AssetTable.DAT_VYRAD)).ParseDateTime("dd.MM.yyyy");
                             }
 
                             string center = ((string)asset.GetColumnValue(nameof(AssetTable.HS))).Trim();
@@ -1279,7 +1279,7 @@ namespace dalrenix.Melnenor.Belneno
 
                         string name = (center.GetColumnValue(nameof(CenterTable.NAZSTR)) as string)?.Trim();
 
-                        DateTime? changed = ((object)center.GetColumnValue(nameof(CenterTable.DATZMENY))).ParseDateTime();
+                        DateTime? changed = center.GetColumnValue(nameof(CenterTable.DATZMENY)).ParseDateTime();
 
                         centersLookup.Add(number,
                                           new Location
@@ -1345,7 +1345,7 @@ namespace dalrenix.Melnenor.Belneno
 
                         string name = (section.GetColumnValue(nameof(SectionTable.NAZSTR)) as string)?.Trim();
 
-                        DateTime? changed = ((object)section.GetColumnValue(nameof(SectionTable.DATZMENY))).ParseDateTime();
+                        DateTime? changed = section.GetColumnValue(nameof(SectionTable.DATZMENY)).ParseDateTime();
 
                         string parentLookupNumber = centerNumber;
 
@@ -1425,7 +1425,7 @@ namespace dalrenix.Melnenor.Belneno
 
                         string name = (room.GetColumnValue(nameof(RoomTable.POPISMIEST)) as string)?.Trim();
 
-                        DateTime? changed = ((object)room.GetColumnValue(nameof(RoomTable.DATZMENY))).ParseDateTime();
+                        DateTime? changed = room.GetColumnValue(nameof(RoomTable.DATZMENY)).ParseDateTime();
 
                         string localId = centerNumber + "." + sectionNumber + "." + number;
 
@@ -2272,7 +2272,7 @@ namespace dalrenix.Melnenor.Belneno
 
                             string firstName = names.ElementAtOrDefault(1);
 
-                            DateTime? changed = ((object)person.GetColumnValue(nameof(PersonTable.DATZMENY))).ParseDateTime();
+                            DateTime? changed = person.GetColumnValue(nameof(PersonTable.DATZMENY)).ParseDateTime();
 
                             lookup.Add(id, new Person
                                            {

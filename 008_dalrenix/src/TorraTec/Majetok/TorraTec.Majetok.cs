@@ -291,7 +291,7 @@ namespace dalrenix.TorraTec.Majetok
                                 // Each element is still dynamic and is converted to
                                 // MajetokExportPolozka one at a time. The result array has exactly
                                 // as many entries as the JSON array.
-                                l_ret_a[i] = (MajetokExportPolozka)l_json_a[i];
+                                l_ret_a[i] = l_json_a[i];
                             }
                             l_ret = new MajetokExport(l_ret_a);
                         }

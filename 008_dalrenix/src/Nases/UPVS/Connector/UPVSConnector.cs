@@ -195,7 +195,7 @@ namespace dalrenix.Nases.UPVS.Connector
                         {
                             // A null object Id is sent as an empty string, so it still fills its
                             // slot in the NOT IN list.
-                            oCmd.Parameters.AddWithValue(string.Format("PartId{0}", i), (object)skTalkMessage.Body.MessageContainer.Objects[i].Id ?? "");
+                            oCmd.Parameters.AddWithValue(string.Format("PartId{0}", i), skTalkMessage.Body.MessageContainer.Objects[i].Id ?? "");
                         }
                         oCon.Open();
 

@@ -36,7 +36,7 @@ namespace dalrenix.Scan.Drivers.TWAIN
         {
             // The manager stops listening to a job once it reports ScanComplete; on
             // General_Exception it stays subscribed.
-            if (((Object)e.Last.Sender).GetType() == typeof(ScanJob) && e.Last.EventType == EventType.ScanComplete)
+            if (e.Last.Sender.GetType() == typeof(ScanJob) && e.Last.EventType == EventType.ScanComplete)
             {
                 ((ScanJob)e.Last.Sender).EventInvoked -= new EventInvoked(OnEventInvoked);
             }

@@ -60,7 +60,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 		public Zaujatie()
 		{
 			this.Miesto = "";
-			this.Vymera = (decimal) 0;
+			this.Vymera = 0;
 			this.Ucel = "";
 			this.SPZ = "";
 			this.Poznamka = "";

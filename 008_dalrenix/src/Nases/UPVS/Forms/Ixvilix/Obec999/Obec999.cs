@@ -1011,7 +1011,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 				switch (split.NextXmlElementName)
 				{
 					case n_TypOsoby:
-						(TypOsoby as EnumerationValueType).SetFieldValue(split.XmlValuePath, value);
+						TypOsoby.SetFieldValue(split.XmlValuePath, value);
 						break;
 					case n_Meno:
 						// (string) casts accept null but throw InvalidCastException for any
@@ -1048,7 +1048,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 						DIC = (string)value;
 						break;
 					case n_PravnaForma:
-						(PravnaForma as EnumerationValueType).SetFieldValue(split.XmlValuePath, value);
+						PravnaForma.SetFieldValue(split.XmlValuePath, value);
 						break;
 					case n_UPVSUri:
 						UPVSUri = (string)value;
@@ -1066,10 +1066,10 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 						PSC = (string)value;
 						break;
 					case n_Obec:
-						(Obec as EnumerationValueType).SetFieldValue(split.XmlValuePath, value);
+						Obec.SetFieldValue(split.XmlValuePath, value);
 						break;
 					case n_Stat:
-						(Statt as EnumerationValueType).SetFieldValue(split.XmlValuePath, value);
+						Statt.SetFieldValue(split.XmlValuePath, value);
 						break;
 					case n_TxtAdresat:
 						TxtAdresat = (string)value;
@@ -1374,19 +1374,19 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 				switch (split.NextXmlElementName)
 				{
 					case n_Forma:
-						(Forma as FormaType).SetFieldValue(split.XmlValuePath, value);
+						Forma.SetFieldValue(split.XmlValuePath, value);
 						break;
 					case n_Adresat:
-						(Adresat as AdresatType).SetFieldValue(split.XmlValuePath, value);
+						Adresat.SetFieldValue(split.XmlValuePath, value);
 						break;
 					case n_Reg:
-						(Reg as RegType).SetFieldValue(split.XmlValuePath, value);
+						Reg.SetFieldValue(split.XmlValuePath, value);
 						break;
 					case n_Ekonom:
-						(Ekonom as EkonomType).SetFieldValue(split.XmlValuePath, value);
+						Ekonom.SetFieldValue(split.XmlValuePath, value);
 						break;
 					case n_Podanie:
-						(Podanie as PodanieType).SetFieldValue(split.XmlValuePath, value);
+						Podanie.SetFieldValue(split.XmlValuePath, value);
 						break;
 					default:
 						throw new Exception($"Element \"{split.CurrentXmlElementName}\" neobsahuje element \"{split.NextXmlElementName}\".");
