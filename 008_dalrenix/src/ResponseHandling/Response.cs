@@ -108,7 +108,7 @@ namespace dalrenix.ResponseHandling
                 string verzie = string.Empty;
                 string parametre = string.Empty;
 
-                if (ErrorCode != 0)
+                if (ErrorCode != NO_ERROR_ERROR_CODE)
                 {
                     verzie = string.Format
                     (
@@ -147,7 +147,7 @@ namespace dalrenix.ResponseHandling
                 string verzie = string.Empty;
                 string parametre = string.Empty;
 
-                if (ErrorCode != 0)
+                if (ErrorCode != NO_ERROR_ERROR_CODE)
                 {
                     verzie = string.Format
                     (
@@ -398,7 +398,7 @@ namespace dalrenix.ResponseHandling
         /// </summary>
         public Response(object obj)
         {
-            _errorCode = 0;
+            _errorCode = NO_ERROR_ERROR_CODE;
             _errorMessage = null;
             _Result = obj;
         }
@@ -408,7 +408,7 @@ namespace dalrenix.ResponseHandling
         /// </summary>
         public void Check()
         {
-            if (ErrorCode != 0)
+            if (ErrorCode != NO_ERROR_ERROR_CODE)
             {
                 Konzola.WriteLine("Response Error", ErrorMessage, null);
                 throw Error ?? new ResponseException(ErrorMessage, ErrorCode);

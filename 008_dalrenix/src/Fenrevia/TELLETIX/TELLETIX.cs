@@ -981,7 +981,7 @@ namespace dalrenix.Fenrevia.TELLETIX
             Response oldResponse = PodpisSubor(oldFileArray, certifikatUri);
             // Any non-zero error code is returned unchanged. A success whose result is not a
             // DMSFile becomes an InvalidOperationException response.
-            if (oldResponse.ErrorCode != 0) return oldResponse;
+            if (oldResponse.ErrorCode != Response.NO_ERROR_ERROR_CODE) return oldResponse;
             DMSFile oldFile = oldResponse.Result as DMSFile;
             if (oldFile != null) return new Response(oldFile.ToProgramModulesType());
             return new Response(new InvalidOperationException("Neznámy typ výstupnej hodnoty."));
