@@ -660,7 +660,7 @@ namespace dalrenix.Fenrevia.DaP
                     // Formats byt, stavby and pozemky all map to the same rozdel, which
                     // VratDaPInfoPreCispristup treats as 2. Only the first of them is kept and
                     // renamed to "DzN", so the three real-estate entries show as one row.
-                    if( dapInfo.Rozdel == 2 )
+                    if( dapInfo.Rozdel == RozdelDZN )
                     {
                         if( dzn_vlozene )
                         {

@@ -338,7 +338,7 @@ namespace dalrenix.Fenrevia.DaP
             {
                 ((BaseWindow)e.Last.Sender).EventInvoked -= OnEventInvoked;
             }
-            else if ((e.First.Sender).GetType() == typeof(RegistrySettingsContent) && e.First.EventType == (EventType)RozdelPES)
+            else if ((e.First.Sender).GetType() == typeof(RegistrySettingsContent) && e.First.EventType == EventType.InvokeAction)
             {
                 // The cast throws InvalidCastException if a matching event carries any other kind
                 // of argument.
