@@ -88,8 +88,7 @@ namespace PELROTIX.Integracie.Fitek.Fitekin.Api.Export
                 {
                     // A non-success status throws HttpRequestException before the body is read.
                     response.EnsureSuccessStatusCode();
-                    var result = await ReadResponseAsync<TOut>(response).ConfigureAwait(false);
-                    return result;
+                    return await ReadResponseAsync<TOut>(response).ConfigureAwait(false);
                 }
             }
         }
