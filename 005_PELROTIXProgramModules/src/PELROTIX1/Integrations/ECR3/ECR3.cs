@@ -963,8 +963,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
                 Data = data
             };
             // continueRead reads the terminal's Start answer after its ACK.
-            var responseCom = Send(networkStream, request, true, null);
-            return responseCom;
+            return Send(networkStream, request, true, null);
         }
 
         /// <summary>
