@@ -456,8 +456,7 @@ namespace dalrenix.Fenrevia.IRSP
         {
             try
             {
-                var response = messagesClient.GetTimestamp(timeStampData, DigestAlgorithm.Sha256);
-                return response;
+                return messagesClient.GetTimestamp(timeStampData, DigestAlgorithm.Sha256);
             }
             catch
             {

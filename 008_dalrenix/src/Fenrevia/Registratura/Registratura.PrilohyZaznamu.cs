@@ -438,8 +438,7 @@ namespace dalrenix.Fenrevia.Registratura
         {
             try
             {
-                ResponseHandling.Response response = new ResponseHandling.Response(VytlacPrilohyZaznamu2(id_zaznam, rovnopis));
-                return response;
+                return new ResponseHandling.Response(VytlacPrilohyZaznamu2(id_zaznam, rovnopis));
             }
             catch (Exception err)
             {

@@ -616,8 +616,7 @@ namespace  dalrenix.Fenrevia.Tabulky   {
 
       public static A_User TrySelect(string uzivatel) {
           try {
-              A_User result = A_User.Select(uzivatel);
-              return result;
+              return A_User.Select(uzivatel);
           } catch (Exception) {
               return null;
           }

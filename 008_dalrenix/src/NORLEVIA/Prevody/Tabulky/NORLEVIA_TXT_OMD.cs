@@ -116,8 +116,7 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 		}
 		public static NORLEVIA_TXT_OMD Select(int rodcis)
 		{
-			NORLEVIA_TXT_OMD norlevia_TXT_OMD = new NORLEVIA_TXT_OMD();
-			return norlevia_TXT_OMD;
+			return new NORLEVIA_TXT_OMD();
 		}
 		public static ObservableCollection<NORLEVIA_TXT_OMD> SelectAll_Collection(string filter)
 		{

@@ -111,8 +111,7 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 		}
 		public static NORLEVIA_TXT_Osoby Select(int rodcis)
 		{
-			NORLEVIA_TXT_Osoby norlevia_TXT_Osoby = new NORLEVIA_TXT_Osoby();
-			return norlevia_TXT_Osoby;
+			return new NORLEVIA_TXT_Osoby();
 		}
 		public static ObservableCollection<NORLEVIA_TXT_Osoby> SelectAll_Collection(string filter)
 		{

@@ -263,8 +263,7 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
         /// <returns></returns>
         public static NORLEVIA_TXT_DzNPorovnanie Select(int rodcis)
         {
-            NORLEVIA_TXT_DzNPorovnanie item = new NORLEVIA_TXT_DzNPorovnanie();
-            return item;
+            return new NORLEVIA_TXT_DzNPorovnanie();
         }
 
         /// <summary>
@@ -573,8 +572,7 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
         /// <returns></returns>
         public static NORLEVIA_TXT_Osoby_Do3 Select(int rodcis)
         {
-            NORLEVIA_TXT_Osoby_Do3 item = new NORLEVIA_TXT_Osoby_Do3();
-            return item;
+            return new NORLEVIA_TXT_Osoby_Do3();
         }
 
         /// <summary>

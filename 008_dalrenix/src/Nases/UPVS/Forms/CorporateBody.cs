@@ -555,8 +555,7 @@ namespace dalrenix.Nases.UPVS.Forms
         /// </summary>
         public PropertyValidationResult ValidateValues_FormObject()
         {
-            PropertyValidationResult pResult = new PropertyValidationResult();
-            return pResult;
+            return new PropertyValidationResult();
         }
         #endregion
 
@@ -657,8 +656,7 @@ namespace dalrenix.Nases.UPVS.Forms
         #region Validation
         public PropertyValidationResult ValidateValues_FormObject()
         {
-            PropertyValidationResult pResult = new PropertyValidationResult();
-            return pResult;
+            return new PropertyValidationResult();
         }
         #endregion
 
@@ -746,8 +744,7 @@ namespace dalrenix.Nases.UPVS.Forms
         #region Validation
         public PropertyValidationResult ValidateValues_FormObject()
         {
-            PropertyValidationResult pResult = new PropertyValidationResult();
-            return pResult;
+            return new PropertyValidationResult();
         }
         #endregion
 
@@ -829,8 +826,7 @@ namespace dalrenix.Nases.UPVS.Forms
         #region Validation
         public PropertyValidationResult ValidateValues_FormObject()
         {
-            PropertyValidationResult pResult = new PropertyValidationResult();
-            return pResult;
+            return new PropertyValidationResult();
         }
         #endregion
 
@@ -1302,8 +1298,7 @@ namespace dalrenix.Nases.UPVS.Forms
         #region Validation
         public PropertyValidationResult ValidateValues_FormObject()
         {
-            PropertyValidationResult pResult = new PropertyValidationResult();
-            return pResult;
+            return new PropertyValidationResult();
         }
         #endregion
 

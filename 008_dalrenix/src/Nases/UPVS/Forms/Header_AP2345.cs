@@ -175,8 +175,7 @@ namespace dalrenix.Nases.UPVS.Forms
             {
                 var serializer = new XmlSerializer(typeof(Body));
                 // The "as" cast returns null rather than throwing if the result is not a Body.
-                var b = serializer.Deserialize(sr) as Body;
-                return b;
+                return serializer.Deserialize(sr) as Body;
             }
         }
 

@@ -17,8 +17,7 @@ namespace dalrenix.Nases.UPVS.Forms
                 // The serializer is built from the runtime type, so a subclass deserializes as
                 // itself. Each call creates a new XmlSerializer.
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
-                Nases.UPVS.Forms.Interfaces.IForm form = serializer.Deserialize(stringReader) as Nases.UPVS.Forms.Interfaces.IForm;
-                return form;
+                return serializer.Deserialize(stringReader) as Nases.UPVS.Forms.Interfaces.IForm;
             }
         }
 
@@ -31,8 +30,7 @@ namespace dalrenix.Nases.UPVS.Forms
             using (StringReader stringReader = new StringReader(content))
             {
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
-                MDURZ_CancelPreservationRequest form = serializer.Deserialize(stringReader) as MDURZ_CancelPreservationRequest;
-                return form;
+                return serializer.Deserialize(stringReader) as MDURZ_CancelPreservationRequest;
             }
         }
         public string Serialize()

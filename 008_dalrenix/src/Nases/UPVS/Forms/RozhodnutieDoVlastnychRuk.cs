@@ -438,8 +438,7 @@ namespace dalrenix.Nases.UPVS.Forms
         /// </summary>
         public PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ValidateValues_FormObject()
         {
-            PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult validationResult = new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
-            return validationResult;
+            return new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
         }
         #endregion
 

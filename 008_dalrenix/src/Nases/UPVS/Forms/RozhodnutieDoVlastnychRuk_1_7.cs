@@ -413,8 +413,7 @@ namespace dalrenix.Nases.UPVS.Forms
             }
             catch ( Exception exception )
             {
-                Response response = new Response( exception );
-                return response;
+                return new Response( exception );
             }
         }
 

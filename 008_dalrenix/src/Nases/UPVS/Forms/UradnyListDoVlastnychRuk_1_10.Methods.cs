@@ -15,8 +15,7 @@ namespace dalrenix.Nases.UPVS.Forms {
     //
     public PropertyValidationResult ValidateValues_FormObject() {
       // No checks are made here, so the result always comes back with nothing added to it.
-      PropertyValidationResult result = new PropertyValidationResult();
-      return result;
+      return new PropertyValidationResult();
     }
 
     //

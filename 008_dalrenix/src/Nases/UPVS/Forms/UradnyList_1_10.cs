@@ -293,8 +293,7 @@ namespace dalrenix.Nases.UPVS.Forms
 		
 		public PropertyValidationResult ValidateValues_FormObject() {
 			
-			PropertyValidationResult result = new PropertyValidationResult();
-			return result;
+			return new PropertyValidationResult();
 		}
 			
 		#endregion

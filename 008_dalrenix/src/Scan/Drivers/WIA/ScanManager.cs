@@ -69,8 +69,7 @@ namespace dalrenix.Scan.Drivers.WIA
                     break;
             }
 
-            ScanDeviceHandlingCapabilities retVal = new ScanDeviceHandlingCapabilities(feed, flatbed, duplex);
-            return retVal;
+            return new ScanDeviceHandlingCapabilities(feed, flatbed, duplex);
         }
 
         /// <summary>

@@ -99,8 +99,7 @@ namespace dalrenix.Nases.UPVS.Forms.CUET
         }
         #region IForm
         public PropertyValidationResult ValidateValues_FormObject() {
-            var valResult = new PropertyValidationResult();
-            return valResult;
+            return new PropertyValidationResult();
         }
         /// <summary>
         /// A new XmlSerializer is built for the runtime type on every call. Malformed XML, an empty

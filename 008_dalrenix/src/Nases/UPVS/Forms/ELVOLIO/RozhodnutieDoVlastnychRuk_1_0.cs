@@ -726,8 +726,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
         /// </summary>
         public PropertyValidationResult ValidateValues_FormObject()
         {
-			PropertyValidationResult result = new PropertyValidationResult();
-            return result;
+			return new PropertyValidationResult();
         }
         /// <summary>
         /// Unlike the child setters, this one never throws. Failures, including an unknown element

@@ -199,8 +199,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk.v202201_2
                     serializer.Serialize(writer, this);
                     // Read inside the XmlWriter's using block, so content the writer has not yet
                     // flushed may be missing from the string.
-                    var t = sw.ToString();
-                    return t;
+                    return sw.ToString();
                 }
             }
         }
