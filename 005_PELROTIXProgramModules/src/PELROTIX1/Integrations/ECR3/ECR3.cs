@@ -1169,7 +1169,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
         {
             // Converts to cents after rounding. If RoundMoneyDown yields 12.34, amountCents is
             // 1234. The int cast drops any fraction left over.
-            var amountCents = (amount.RoundMoneyDown()) * 100;
+            var amountCents = amount.RoundMoneyDown() * 100;
             return ServiceCardPayment((int)amountCents, variableSymbol);
         }
         #endregion
@@ -1280,7 +1280,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
         public ECR3Response ServiceCancelLastPayment(decimal amount, string transactionID)
         {
             // Same cents conversion as for payments: 12.34 becomes 1234.
-            var amountCents = (amount.RoundMoneyDown()) * 100;
+            var amountCents = amount.RoundMoneyDown() * 100;
             return ServiceCancelLastPayment((int)amountCents, transactionID);
         }
 
