@@ -36,12 +36,12 @@ namespace dalrenix.Fenrevia.DaP
             }
             // An instalment that is still unpaid accrues interest up to kDatumu.
             DateTime datumUhradyPolozky = (urokPolozka.DatumUhrady.HasValue ? urokPolozka.DatumUhrady.Value : kDatumu);
-            // The divisor is the day count from 1 January to day RozdelPES of December of the
+            // The divisor is the day count from 1 January to 31 December of the
             // original due date's year, counted inclusively, then multiplied by 100 so it matches
             // the scale of VSadzba. The year comes from the unshifted due date, even when the
             // start date is moved for a deferred sum. Example: a count of 365 gives a divisor of
             // 36500.
-            int denVRoku = ((new DateTime(urokPolozka.DatumSplatnosti.Year, 12, DaP.RozdelPES) - new DateTime(urokPolozka.DatumSplatnosti.Year, 1, 1)).Days + 1) * 100; // zistit pocet dni v roku aj na zaciatku alebo na konci roka
+            int denVRoku = ((new DateTime(urokPolozka.DatumSplatnosti.Year, 12, 31) - new DateTime(urokPolozka.DatumSplatnosti.Year, 1, 1)).Days + 1) * 100; // zistit pocet dni v roku aj na zaciatku alebo na konci roka
             Slovensko.UrokovaSadzba urokovaSadzba = Urok_VratSazdbu(urokDruh, datumSplatnosti);
             urokPolozka.Sadzba = urokovaSadzba.Sadzba;
             urokPolozka.VSadzba = urokovaSadzba.SadzbaVypoctu;
