@@ -390,7 +390,7 @@ namespace PELROTIX.Integracie.Microsoft.Office
 
 			_Word.Application app = new _Word.Application();
 			app.Visible = true;
-			var doc = (_Word.Document)app.Documents.Add(ref missing, ref missing, ref missing, ref missing);
+			var doc = app.Documents.Add(ref missing, ref missing, ref missing, ref missing);
 			doc.PageSetup.Orientation = dic[documentTemplate.Page.Orientation];
 			// Width and height are in centimetres and are set after orientation, so they decide
 			// the final page size.

@@ -21,7 +21,7 @@ namespace PELROTIX.Integracie.EGovSystems.Norrelin.OfficeBoard
         public Guid? DocumentId
         {
             // A missing or malformed id reads as null, not as an exception.
-            get => Guid.TryParse(_documentId, out var guid) ? guid : (Guid?)null;
+            get => Guid.TryParse(_documentId, out var guid) ? guid : null;
             set => _documentId = value?.ToString();
         }
         [DataMember]

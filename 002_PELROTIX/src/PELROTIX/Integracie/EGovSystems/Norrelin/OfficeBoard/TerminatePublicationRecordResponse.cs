@@ -22,7 +22,7 @@ namespace PELROTIX.Integracie.EGovSystems.Norrelin.OfficeBoard
         {
             // An unparseable or missing value yields null. The setter writes the round-trip "O"
             // format.
-            get => DateTime.TryParse(_terminatedAt, out DateTime date) ? (DateTime?)date : null;
+            get => DateTime.TryParse(_terminatedAt, out DateTime date) ? date : null;
             set => _terminatedAt = value?.ToString("O");
         }
     }
