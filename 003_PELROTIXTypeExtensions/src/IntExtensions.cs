@@ -348,7 +348,7 @@ namespace PELROTIX.TypeExtensions
 
             int[] result = new int[divisor];
 
-            int averageQuadrant = (int)Math.Round((double)sender / (double)divisor, 0);
+            int averageQuadrant = (int)Math.Round((double)sender / divisor, 0);
             if (sender >= 0 && divisor > 1 && averageQuadrant * (divisor - 1) > sender)
                 averageQuadrant = sender / divisor;
 

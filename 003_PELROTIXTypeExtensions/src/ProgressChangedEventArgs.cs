@@ -16,8 +16,8 @@ namespace PELROTIX.TypeExtensions
             {
                 if (this.Total > 0)
                 {
-                    decimal _actual = (decimal)this.Actual;
-                    decimal _total = (decimal)this.Total;
+                    decimal _actual = this.Actual;
+                    decimal _total = this.Total;
                     return _actual / _total * 100;
                 }
                 return 0;

@@ -309,7 +309,7 @@ namespace PELROTIX.TypeExtensions
             hexChar = char.ToUpper(hexChar, CultureInfo.InvariantCulture);
             // Digits map with '0'=48 to 0 to 9; letters map with 'A'=65 to 10 and up. The input is
             // uppercased first, so case does not matter.
-            return (int)hexChar - ((int)hexChar < 58 ? 48 : 55);
+            return hexChar - (hexChar < 58 ? 48 : 55);
         }
 
         public static string Truncate(this string sender, int maxLength)
