@@ -599,7 +599,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                                 // The name is cut to the ULICA column size. Id_Ulica counts up
                                 // from 1, which works because the list was empty when filling
                                 // began.
-                                CISULIC newCISULIC = new CISULIC() { ULICA = streetForm.StreetName.Truncate((int)CISULIC.DefinitionTable_Base_Static.GetColumn("ULICA").Size), psc = zipCodeMunicipalityName[0], POSTA = zipCodeMunicipalityName[1], Id_Ulica = actualID };
+                                CISULIC newCISULIC = new CISULIC() { ULICA = streetForm.StreetName.Truncate(CISULIC.DefinitionTable_Base_Static.GetColumn("ULICA").Size), psc = zipCodeMunicipalityName[0], POSTA = zipCodeMunicipalityName[1], Id_Ulica = actualID };
                                 newCISULIC.Insert(this.SQLDBConnector);
                                 actualStreetNameNormalized = streetForm.StreetName.RemoveAccent().ToLower();
                                 actualID++;

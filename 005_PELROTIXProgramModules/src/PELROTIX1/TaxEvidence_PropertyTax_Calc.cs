@@ -92,12 +92,12 @@ namespace PELROTIX.ProgramModules.PELROTIX1 {
                     // share, in decimal, then rounded up to a whole unit. For example, 100 / 3 * 1
                     // = 33.33 becomes 34, and 100 / 2 * 1 = 50 stays 50. Both share counts must be
                     // positive, or R15a keeps its stored value.
-                    decimal input = (decimal)taxRecord.podielbytspoluvl / (decimal)taxRecord.podielbyt * (decimal)taxRecord.podielbyt1;
+                    decimal input = (decimal)taxRecord.podielbytspoluvl / taxRecord.podielbyt * taxRecord.podielbyt1;
                     taxRecord.R15a = Math.Ceiling(input);
                 }
                 //prepočet podielu na nebyt
                 if (taxRecord.podielnebyt1 > 0 && taxRecord.podielnebyt > 0) {
-                    decimal input = (decimal)taxRecord.podielnebytspoluvl / (decimal)taxRecord.podielnebyt * (decimal)taxRecord.podielnebyt1;
+                    decimal input = (decimal)taxRecord.podielnebytspoluvl / taxRecord.podielnebyt * taxRecord.podielnebyt1;
                     taxRecord.R15b = Math.Ceiling(input);
                 }
                 //validacia na oslobodenie
@@ -121,8 +121,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1 {
                 taxRecord.R21b = (taxRecord.R18b * taxRecord.R20).RoundMoneyToZero();
                 //prorata mesiacov
                 if (taxRecord.poc_mesiacov > 0 && taxRecord.poc_mesiacov < 12) {
-                    taxRecord.R22a = (taxRecord.R21a / 12 * (decimal)taxRecord.poc_mesiacov).RoundMoneyToZero();
-                    taxRecord.R22b = (taxRecord.R21b / 12 * (decimal)taxRecord.poc_mesiacov).RoundMoneyToZero();
+                    taxRecord.R22a = (taxRecord.R21a / 12 * taxRecord.poc_mesiacov).RoundMoneyToZero();
+                    taxRecord.R22b = (taxRecord.R21b / 12 * taxRecord.poc_mesiacov).RoundMoneyToZero();
                 }
                 //zlava
                 if (taxRecord.perc_znizenie > 0) {
@@ -271,7 +271,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1 {
                 if (taxRecord.podiel1 > 0 && taxRecord.podiel > 0) {
                     // The share is rounded up to a whole unit. For example, 90 / 4 * 1 = 22.5
                     // becomes 23.
-                    decimal input = (decimal)taxRecord.podielspoluvl / (decimal)taxRecord.podiel * (decimal)taxRecord.podiel1;
+                    decimal input = (decimal)taxRecord.podielspoluvl / taxRecord.podiel * taxRecord.podiel1;
                     taxRecord.R15 = Math.Ceiling(input);
                 }
                 //druhy krok
@@ -338,7 +338,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1 {
                 taxRecord.R26 = taxRecord.R25;
                 //štvrtý krok
                 if (taxRecord.poc_mesiacov > 0 && taxRecord.poc_mesiacov < 12) {
-                    taxRecord.r27 = (taxRecord.R25 / 12 * (decimal)taxRecord.poc_mesiacov).RoundMoneyToZero();
+                    taxRecord.r27 = (taxRecord.R25 / 12 * taxRecord.poc_mesiacov).RoundMoneyToZero();
                 }
                 if (taxRecord.perc_znizenie > 0) {
                     // r27 is nullable. A null r27 fails both comparisons, so the reduction falls
@@ -475,7 +475,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1 {
                 if (taxRecord.podiel1 > 0 && taxRecord.podiel > 0) {
                     // Unlike apartments and buildings, the land share is kept unrounded. For
                     // example, 1000 / 3 * 1 stays 333.33…
-                    decimal input = (decimal)taxRecord.podielspoluvl / (decimal)taxRecord.podiel * (decimal)taxRecord.podiel1;
+                    decimal input = (decimal)taxRecord.podielspoluvl / taxRecord.podiel * taxRecord.podiel1;
                     taxRecord.r13 = input;
                 }
                 //druhy krok
@@ -500,7 +500,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1 {
                 taxRecord.r20 = (taxRecord.r18 * taxRecord.r19 / 100).RoundMoneyToZero();
                 //tretí krok
                 if (taxRecord.poc_mesiacov > 0 && taxRecord.poc_mesiacov < 12) {
-                    taxRecord.r21 = (taxRecord.r20 / 12 * (decimal)taxRecord.poc_mesiacov).RoundMoneyToZero();
+                    taxRecord.r21 = (taxRecord.r20 / 12 * taxRecord.poc_mesiacov).RoundMoneyToZero();
                 }
 
                 if (taxRecord.perc_znizenie > 0) {
