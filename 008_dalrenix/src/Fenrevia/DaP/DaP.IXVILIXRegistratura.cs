@@ -130,13 +130,13 @@ public partial class DaP : PELROTIXModule
 		    // without reading the parameter table again.
 		    if (Registratura.Instance.IsCompanyInitialized)
 		      return;
-		    IXVILIX_ActiveREG_Parameters regParameters1 = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Parameters>(string.Format("[{0}] = 'CompanyID'", "ParameterName"), (string) null);
+		    IXVILIX_ActiveREG_Parameters regParameters1 = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Parameters>(string.Format("[{0}] = 'CompanyID'", "ParameterName"), null);
 		    if (regParameters1 == null || string.IsNullOrWhiteSpace(regParameters1.ParameterValue))
 		      throw new Exception("IXVILIX ActiveRegistratura - CompanyID nie je nastavené.");
 		    // ParameterValue must hold an integer. Convert.ToInt32 throws on text such as "12a",
 		    // and that error propagates to the caller.
 		    int companyId = Convert.ToInt32(regParameters1.ParameterValue);
-		    IXVILIX_ActiveREG_Parameters regParameters2 = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Parameters>(string.Format("[{0}] = 'AgendaID'", "ParameterName"), (string) null);
+		    IXVILIX_ActiveREG_Parameters regParameters2 = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Parameters>(string.Format("[{0}] = 'AgendaID'", "ParameterName"), null);
 		    if (regParameters2 == null || string.IsNullOrWhiteSpace(regParameters2.ParameterValue))
 		      throw new Exception("IXVILIX ActiveRegistratura - AgendaID nie je nastavené.");
 		    int agendaId = Convert.ToInt32(regParameters2.ParameterValue);
@@ -256,7 +256,7 @@ public partial class DaP : PELROTIXModule
 		      // Folders are matched by year, KS and login code only. rok must have a value, and
 		      // rozdel is not part of the lookup but must also have a value when a new row is
 		      // inserted below.
-		      PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Folders folders = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Folders>(string.Format("[{0}] = {1} AND [{2}] = '{3}' AND [{4}] = '{5}'", "Rok", rok.Value, "KS", EscapeSqlText(ks), "Kod", EscapeSqlText(uzivatel)), (string) null);
+		      PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Folders folders = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Folders>(string.Format("[{0}] = {1} AND [{2}] = '{3}' AND [{4}] = '{5}'", "Rok", rok.Value, "KS", EscapeSqlText(ks), "Kod", EscapeSqlText(uzivatel)), null);
 		      string folderNumber = null;
 		      if (folders != null)
 		        folderNumber = folders.FolderNumber;
@@ -302,7 +302,7 @@ public partial class DaP : PELROTIXModule
 		  private int IXVILIX_Registratura_VratBusinessUnitID(string kod)
 		  {
 		    Konzola.WriteBeginningLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VratBusinessUnitID()"));
-		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", "Kod", EscapeSqlText(this.Uzivatel)), (string) null);
+		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", "Kod", EscapeSqlText(this.Uzivatel)), null);
 		    if (regUsers == null)
 		      throw new Exception(string.Format("Kód \"{0}\" nemá záznam BusinessUnitID v užívateľských ID.", kod));
 		    int businessUnitId = regUsers.BusinessUnitID;
@@ -313,7 +313,7 @@ public partial class DaP : PELROTIXModule
 		  private int IXVILIX_Registratura_VratEmployeeID(string kod)
 		  {
 		    Konzola.WriteBeginningLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VratEmployeeID()"));
-		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", "Kod", EscapeSqlText(kod)), (string) null);
+		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", "Kod", EscapeSqlText(kod)), null);
 		    if (regUsers == null)
 		      throw new Exception(string.Format("Kód \"{0}\" nemá záznam EmployeeID v užívateľských ID.", kod));
 		    int employeeId = regUsers.EmployeeID;
@@ -324,7 +324,7 @@ public partial class DaP : PELROTIXModule
 		  private int IXVILIX_Registratura_VratUserID(string kod)
 		  {
 		    Konzola.WriteBeginningLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_IXVILIX_Registratura_VratUserID()"));
-		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", "Kod", EscapeSqlText(this.Uzivatel)), (string) null);
+		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", "Kod", EscapeSqlText(this.Uzivatel)), null);
 		    if (regUsers == null)
 		      throw new Exception(string.Format("Kód \"{0}\" nemá záznam UserID v užívateľských ID.", kod));
 		    int userId = regUsers.UserID;
@@ -336,7 +336,7 @@ public partial class DaP : PELROTIXModule
 		    string kod)
 		  {
 		    Konzola.WriteBeginningLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VratUser()"));
-		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", "Kod", EscapeSqlText(kod)), (string) null);
+		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users regUsers = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Users>(string.Format("[{0}] = '{1}'", "Kod", EscapeSqlText(kod)), null);
 		    if (regUsers == null)
 		      throw new Exception(string.Format("Kód \"{0}\" nemá záznam EmployeeID v užívateľských ID.", kod));
 		    Konzola.WriteEndLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VratUser()"));
@@ -349,7 +349,7 @@ public partial class DaP : PELROTIXModule
 		    string ks,
 		    int rozdel)
 		  {
-		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Folders folders = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Folders>(string.Format("[{0}] = {1} AND [{2}] = '{3}' AND [{4}] = '{5}'", "Rok", rok, "KS", EscapeSqlText(ks), "Kod", EscapeSqlText(uzivatel)), (string) null);
+		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Folders folders = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Folders>(string.Format("[{0}] = {1} AND [{2}] = '{3}' AND [{4}] = '{5}'", "Rok", rok, "KS", EscapeSqlText(ks), "Kod", EscapeSqlText(uzivatel)), null);
 		    if (folders != null)
 		      return folders.FolderNumber;
 		    // Returns an empty string rather than null when no folder is stored, so callers can
@@ -394,7 +394,7 @@ public partial class DaP : PELROTIXModule
 		      // The folder is looked up for the current calendar year, while the record's Year
 		      // comes from registraturnyZaznam.Rok. A record whose Rok differs from the current
 		      // year still needs a folder set up for this year.
-		      PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Folders activeRegFolders = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Folders>(string.Format("[{0}] = {1} AND [{2}] = '{3}' AND [{4}] = '{5}'", "Rok", rok, "KS", EscapeSqlText(registraturnyZaznam.KS), "Kod", EscapeSqlText(registraturnyZaznam.Kod)), (string) null);
+		      PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Folders activeRegFolders = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Folders>(string.Format("[{0}] = {1} AND [{2}] = '{3}' AND [{4}] = '{5}'", "Rok", rok, "KS", EscapeSqlText(registraturnyZaznam.KS), "Kod", EscapeSqlText(registraturnyZaznam.Kod)), null);
 		      if (activeRegFolders == null)
 		        throw new Exception(string.Format("Pre rok {0}, KS {1} nie je nastavený žiadny spis.", rok, registraturnyZaznam.KS));
 		      registraturnyZaznam.CisloSpisu = activeRegFolders.FolderID;

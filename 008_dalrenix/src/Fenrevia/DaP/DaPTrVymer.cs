@@ -52,7 +52,7 @@ namespace dalrenix.Fenrevia.DaP
             // Interest = instalment × rate × days / divisor, then rounded to money. Example: 1000
             // × 5 × 30 / 36500 = 4.1096, which rounds to 4.11. Rounding happens once per
             // instalment, so the header total is a sum of values that are already rounded.
-            urokPolozka.Urok = (((urokPolozka.SumaSplatky * urokPolozka.VSadzba) * (decimal)urokPolozka.DniOmeskania) / (decimal)denVRoku).RoundMoneyMath();
+            urokPolozka.Urok = (((urokPolozka.SumaSplatky * urokPolozka.VSadzba) * urokPolozka.DniOmeskania) / denVRoku).RoundMoneyMath();
         }
         public void Urok_Zapis(Triedy.Urok urok)
         {

@@ -173,9 +173,8 @@ namespace dalrenix.Fenrevia.Sql
             }
             set
             {
-                // A value that is not a Databazy, or null, clears Databases. The next read then
-                // yields a new empty list.
-                base.LoginInfo.Databases = value as PELROTIX.SQL.MSSQL.Databases;
+                // A null value clears Databases. The next read then yields a new empty list.
+                base.LoginInfo.Databases = value;
             }
         }
         /// <summary>

@@ -1019,7 +1019,7 @@ namespace dalrenix.Fenrevia.TELLETIX
                     {
                         throw new Exception(string.Format("Súbor na indexe {0} v poli nepodpisaneSubory je prázdny.", i));
                     }
-                    else if ((object)file.metadata == null)
+                    else if (file.metadata == null)
                     {
                         throw new Exception(string.Format("Súbor na indexe {0} v poli nepodpisaneSubory neobsahuje metadata.", i));
                     }

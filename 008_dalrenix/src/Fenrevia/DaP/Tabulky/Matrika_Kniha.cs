@@ -172,8 +172,8 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 			SqlParameters @params = new SqlParameters();
 
 			@params.Add("id", SqlDbType.Int).Value = this.id;
-			@params.Add("tmst_insert", SqlDbType.DateTime).Value = this.tmst_insert == default(DateTime) ? (object) DBNull.Value : this.tmst_insert;
-			@params.Add("tmst_update_last", SqlDbType.DateTime).Value = this.tmst_update_last == default(DateTime) ? (object) DBNull.Value : this.tmst_update_last;
+			@params.Add("tmst_insert", SqlDbType.DateTime).Value = this.tmst_insert == default(DateTime) ? DBNull.Value : this.tmst_insert;
+			@params.Add("tmst_update_last", SqlDbType.DateTime).Value = this.tmst_update_last == default(DateTime) ? DBNull.Value : this.tmst_update_last;
 			@params.Add("id_skupina", SqlDbType.Int).Value = this.ID_Skupina;
 			@params.Add("znacka", SqlDbType.VarChar).Value = this.znacka.ToValue();
 

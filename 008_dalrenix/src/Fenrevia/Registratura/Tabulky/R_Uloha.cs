@@ -553,7 +553,7 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
             {
                 // A null key is sent as DBNull. Because "= NULL" never matches in SQL, a null key
                 // always yields false.
-                sqlCommand2.Parameters.Add("id_zaznam", SqlDbType.VarChar).Value = (id_zaznam == null) ? DBNull.Value : (object)id_zaznam;
+                sqlCommand2.Parameters.Add("id_zaznam", SqlDbType.VarChar).Value = (id_zaznam == null) ? DBNull.Value : id_zaznam;
 
                 sqlConnection.Open();
 

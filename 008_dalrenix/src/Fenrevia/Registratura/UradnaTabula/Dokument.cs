@@ -28,7 +28,7 @@ namespace dalrenix.Fenrevia.Registratura.UradnaTabula
             }
             set
             {
-                _dobaZverejnenia = string.IsNullOrWhiteSpace(value) ? (int?)null : int.Parse(value);
+                _dobaZverejnenia = string.IsNullOrWhiteSpace(value) ? null : int.Parse(value);
             }
         }
 
