@@ -221,13 +221,13 @@ namespace dalrenix.LORRAVO.DCOM
 
             // Highest Evidpopl_Rodcis among returns, taken as the first value of a descending
             // sort.
-            Int32 MaxIdPriznania = PELROTIX.TypeExtensions.ObjectExtensions.ToInt32Value(PELROTIX.Model.ModelDataTable.SelectColumnValue<PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_Priznania>(Connector, PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_Priznania.Columns_Base_Static.Evidpopl_Rodcis, WhereDCOM_Mapovanie_Priznania, (SQLParameters)null, zzORDER_DCOM_Mapovanie_Priznania));
+            Int32 MaxIdPriznania = PELROTIX.TypeExtensions.ObjectExtensions.ToInt32Value(PELROTIX.Model.ModelDataTable.SelectColumnValue<PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_Priznania>(Connector, PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_Priznania.Columns_Base_Static.Evidpopl_Rodcis, WhereDCOM_Mapovanie_Priznania, null, zzORDER_DCOM_Mapovanie_Priznania));
 
             String WhereDCOM_Mapovanie_Vymery = null;
             String zzORDER_DCOM_Mapovanie_Vymery = String.Format("[{0}] DESC", PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_Vymery.Columns_Base_Static.Evidpopl_Rodcis);
 
 
-            Int32 MaxIdVymeru = ObjectExtensions.ToInt32Value(PELROTIX.Model.ModelDataTable.SelectColumnValue<PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_Vymery>(Connector, PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_Vymery.Columns_Base_Static.Evidpopl_Rodcis, WhereDCOM_Mapovanie_Vymery, (SQLParameters)null, zzORDER_DCOM_Mapovanie_Vymery));
+            Int32 MaxIdVymeru = ObjectExtensions.ToInt32Value(PELROTIX.Model.ModelDataTable.SelectColumnValue<PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_Vymery>(Connector, PELROTIX.Model.Definitions.DaP.Tables.DCOM_Mapovanie_Vymery.Columns_Base_Static.Evidpopl_Rodcis, WhereDCOM_Mapovanie_Vymery, null, zzORDER_DCOM_Mapovanie_Vymery));
 
             // Runs when the table is empty, or when returns exist for taxpayers beyond the highest
             // Evidpopl_Rodcis already processed. For example, if the highest in Vymery is 1500 and
@@ -504,7 +504,7 @@ namespace dalrenix.LORRAVO.DCOM
         private void NastavPoznamku(EVIDPOPL evidpopl)
         {
             // Poznamka
-            ObservableCollection<Poznamka> res_Poznamka = PELROTIX.Model.ModelDataTable.Select<PELROTIX.Model.Definitions.DaP.Tables.Poznamka>(String.Format("[A_ROK] = '{0}' AND [RODCIS] = {1}", RokPosledny, evidpopl.RODCIS), (String)null);
+            ObservableCollection<Poznamka> res_Poznamka = PELROTIX.Model.ModelDataTable.Select<PELROTIX.Model.Definitions.DaP.Tables.Poznamka>(String.Format("[A_ROK] = '{0}' AND [RODCIS] = {1}", RokPosledny, evidpopl.RODCIS), null);
             // POZN is overwritten only when at least one note exists for the last year; any
             // earlier POZN content is then replaced, not appended to.
             if (res_Poznamka.Count > 0)

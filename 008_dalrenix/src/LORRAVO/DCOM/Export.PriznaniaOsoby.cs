@@ -255,7 +255,7 @@ namespace dalrenix.LORRAVO.DCOM
             if (druhuhrady == "9")
             {
                 _where = string.Format("[{0}] = '{1}' AND [{2}] = '{3}' AND [{4}] = {5} AND [{6}] = {7}", "A_ROK", rok, "KS", VratSqlText(cispristup.Cispristup_KS), "RODCIS", osoba.Evidpopl_Rodcis, "rodcis1", rodcis1);
-                NEDOPL nedopl = PELROTIX.Model.ModelDataTable.SelectSingle<PELROTIX.Model.Definitions.DaP.Tables.NEDOPL>(this.Connector, _where, (string)null);
+                NEDOPL nedopl = PELROTIX.Model.ModelDataTable.SelectSingle<PELROTIX.Model.Definitions.DaP.Tables.NEDOPL>(this.Connector, _where, null);
 
                 if (nedopl != null && !string.IsNullOrWhiteSpace(nedopl.ROK.Trim()))
                 {

@@ -448,7 +448,7 @@ namespace dalrenix.LORRAVO.DCOM
                         Priezvisko = ((dtEvidpopl[i].PRAV == ".F.") ? dtEvidpopl[i].priezvisko.Trim().ReplaceIfEmpty() : null),
                         ObchodneMeno = ((dtEvidpopl[i].PRAV == ".T.") ? dtEvidpopl[i].priezvisko.Trim().ReplaceIfEmpty() : null),
                         RodneCislo = RodneCislo,
-                        DatumNarodenia = ((dtEvidpopl[i].PRAV == ".F.") ? Fenrevia.Fenrevia.Instance.TryDatumNarodeniaZRC(RodneCislo) : (DateTime?)null),
+                        DatumNarodenia = ((dtEvidpopl[i].PRAV == ".F.") ? Fenrevia.Fenrevia.Instance.TryDatumNarodeniaZRC(RodneCislo) : null),
                         ICO = ((dtEvidpopl[i].PRAV == ".T.") ? dtEvidpopl[i].RC.Trim().ReplaceIfEmpty() : null),
                         DIC = ((dtEvidpopl[i].PRAV == ".T.") ? dtEvidpopl[i].DIC.Trim().ReplaceIfEmpty() : null),
                         ICDPH = null,

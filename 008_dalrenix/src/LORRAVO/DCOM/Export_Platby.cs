@@ -432,7 +432,7 @@ namespace dalrenix.LORRAVO.DCOM
 
             // Rows are sorted by year in descending order, so samo[0] is the newest year's record.
             // If the table is empty, indexing it throws.
-            var samo = ModelDataTable.Select<SAMO>(Connector, (string)null, (SQLParameters)null, string.Format("[{0}] DESC", "rok"));
+            var samo = ModelDataTable.Select<SAMO>(Connector, null, null, string.Format("[{0}] DESC", "rok"));
 
             Zakaznik = samo[0].ZAKAZNIK.Trim();
 
