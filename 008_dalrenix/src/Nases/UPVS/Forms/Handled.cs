@@ -165,7 +165,7 @@ namespace dalrenix.Nases.UPVS.Forms
                 {
                     // DateTime.Parse uses the current culture and keeps any time part; the getters
                     // drop it when formatting. Text that does not parse throws FormatException.
-                    _fromDayDate = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+                    _fromDayDate = String.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
                     NotifyPropertyChanged(n_FromDayDate);
                     NotifyPropertyChanged("s_FromDayDate");
                     NotifyPropertyChanged("XML_FromDayDate");
@@ -193,7 +193,7 @@ namespace dalrenix.Nases.UPVS.Forms
                 // 05.03.2019 still counts as a change and is parsed again.
                 if (((!String.IsNullOrEmpty(value)) && (_fromDayDate == null)) || ((_fromDayDate != null) && (((DateTime)_fromDayDate).ToString("dd.MM.yyyy") != value)))
                 {
-                    _fromDayDate = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                    _fromDayDate = String.IsNullOrEmpty(value) ? null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     NotifyPropertyChanged(n_FromDayDate);
                     NotifyPropertyChanged("s_FromDayDate");
                     NotifyPropertyChanged("XML_FromDayDate");
@@ -316,7 +316,7 @@ namespace dalrenix.Nases.UPVS.Forms
                 // Same rules as FromDayDate: text comparison, and empty input clears the date.
                 if (((!String.IsNullOrEmpty(value)) && (_date == null)) || ((_date != null) && (((DateTime)_date).ToString("yyyy-MM-dd") != value)))
                 {
-                    _date = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+                    _date = String.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
                     NotifyPropertyChanged(n_Date);
                     NotifyPropertyChanged("s_Date");
                     NotifyPropertyChanged("XML_Date");
@@ -341,7 +341,7 @@ namespace dalrenix.Nases.UPVS.Forms
                 // SetFieldValue feeds display-form dates, dd.MM.yyyy, through here.
                 if (((!String.IsNullOrEmpty(value)) && (_date == null)) || ((_date != null) && (((DateTime)_date).ToString("dd.MM.yyyy") != value)))
                 {
-                    _date = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                    _date = String.IsNullOrEmpty(value) ? null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     NotifyPropertyChanged(n_Date);
                     NotifyPropertyChanged("s_Date");
                     NotifyPropertyChanged("XML_Date");

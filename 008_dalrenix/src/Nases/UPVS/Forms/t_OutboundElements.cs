@@ -216,7 +216,7 @@ namespace dalrenix.Nases.UPVS.Forms
 
                     // Input is parsed with the current culture here, and text that cannot be
                     // parsed throws before any notification is raised.
-                    _date = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+                    _date = String.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
                     // All three views of the date are notified, because one stored value backs the
                     // XML, display and plain forms.
                     NotifyPropertyChanged(n_Date);
@@ -261,7 +261,7 @@ namespace dalrenix.Nases.UPVS.Forms
 
                     // The text is read as day.month.year whatever the machine's regional
                     // settings. Unparseable text throws and leaves the stored date unchanged.
-                    _date = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                    _date = String.IsNullOrEmpty(value) ? null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     NotifyPropertyChanged(n_Date);
                     NotifyPropertyChanged("s_Date");
                     NotifyPropertyChanged("XML_Date");

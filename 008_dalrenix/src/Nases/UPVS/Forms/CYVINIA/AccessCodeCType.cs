@@ -51,7 +51,7 @@ public class AccessCodeCType : dalrenix.General.NotifyBase
 		set { if ((!String.IsNullOrEmpty(value) && _validTo == null) || (_validTo != null && _validTo.Value.ToString("yyyy.MM.dd") != value)) {
 				// An empty string clears the date. Other text goes through culture-dependent
 				// DateTime.Parse, which throws on input it cannot parse.
-				_validTo = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+				_validTo = String.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
 				NotifyPropertyChanged(n_ValidTo);
 				NotifyPropertyChanged("s_ValidTo");
 				NotifyPropertyChanged("XML_ValidTo");
@@ -64,7 +64,7 @@ public class AccessCodeCType : dalrenix.General.NotifyBase
 		get { if (_validTo != null) { return _validTo.Value.ToString("dd.MM.yyyy"); } else { return ""; } }
 		// The empty masked input "  .  .    " is treated as clearing the date.
 		set { if (value == "  .  .    ") { value = ""; } if ((!String.IsNullOrEmpty(value) && _validTo == null) || (_validTo != null && _validTo.Value.ToString("dd.MM.yyyy") != value)) {
-				_validTo = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+				_validTo = String.IsNullOrEmpty(value) ? null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
 				NotifyPropertyChanged(n_ValidTo);
 				NotifyPropertyChanged("s_ValidTo");
 				NotifyPropertyChanged("XML_ValidTo");

@@ -98,7 +98,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
 				{
 					// DateTime.Parse uses the current culture, so whether "yyyy.MM.dd HH:mm:ss"
 					// text parses depends on the machine's locale.
-					_authorizationTime = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+					_authorizationTime = string.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
 					this.NotifyPropertyChanged(n_AuthorizationTime);
 					this.NotifyPropertyChanged("s_"+ n_AuthorizationTime);
                     this.NotifyPropertyChanged("XML_"+ n_AuthorizationTime);
@@ -117,7 +117,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
 				if (value == "  .  .    ") value = "";
 				if ((!string.IsNullOrEmpty(value) && !_authorizationTime.HasValue) || (_authorizationTime.HasValue && _authorizationTime.Value.ToString("dd.MM.yyyy HH:mm:ss") != value))
 				{
-					_authorizationTime = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+					_authorizationTime = string.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
 					this.NotifyPropertyChanged(n_AuthorizationTime);
 					this.NotifyPropertyChanged("s_"+ n_AuthorizationTime);
                     this.NotifyPropertyChanged("XML_"+ n_AuthorizationTime);
@@ -154,7 +154,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
 			{
 				if ((!string.IsNullOrEmpty(value) && !_sealTime.HasValue) || (_sealTime.HasValue && _sealTime.Value.ToString("yyyy.MM.dd HH:mm:ss") != value))
 				{
-					_sealTime = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+					_sealTime = string.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
 					this.NotifyPropertyChanged(n_SealTime);
 					this.NotifyPropertyChanged("s_"+ n_SealTime);
                     this.NotifyPropertyChanged("XML_"+ n_SealTime);
@@ -172,7 +172,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
 				if (value == "  .  .    ") value = "";
 				if ((!string.IsNullOrEmpty(value) && !_sealTime.HasValue) || (_sealTime.HasValue && _sealTime.Value.ToString("dd.MM.yyyy HH:mm:ss") != value))
 				{
-					_sealTime = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+					_sealTime = string.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
 					this.NotifyPropertyChanged(n_SealTime);
 					this.NotifyPropertyChanged("s_"+ n_SealTime);
                     this.NotifyPropertyChanged("XML_"+ n_SealTime);

@@ -199,7 +199,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
                     // DateTime.Parse uses the current culture and throws FormatException on
                     // unparseable text; any time-of-day is kept in the field but dropped by every
                     // getter.
-                    _ConversionExecutionDateTime = String.IsNullOrEmpty(value) ? (System.Nullable<System.DateTime>)null : DateTime.Parse(value);
+                    _ConversionExecutionDateTime = String.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
                     this.NotifyPropertyChanged(n_ConversionExecutionDateTime);
                     // All three views share one field, so every setter raises change notices for
                     // all of them to keep bound controls in step.
@@ -227,7 +227,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
                     (_ConversionExecutionDateTime.HasValue && (_ConversionExecutionDateTime.Value.ToString("dd.MM.yyyy") != value))
                    )
                 {
-                    _ConversionExecutionDateTime = String.IsNullOrEmpty(value) ? (System.Nullable<System.DateTime>)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                    _ConversionExecutionDateTime = String.IsNullOrEmpty(value) ? null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     this.NotifyPropertyChanged(n_ConversionExecutionDateTime);
                     NotifyPropertyChanged("s_ConversionExecutionDateTime");
                     this.NotifyPropertyChanged("XML_ConversionExecutionDateTime");

@@ -154,7 +154,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
                 {
                     // Culture-dependent parse that throws on bad text; a time part is stored but
                     // never shown by the getters.
-                    _ConversionExecutionDateTime = String.IsNullOrEmpty(value) ? (System.Nullable<System.DateTime>)null : DateTime.Parse(value);
+                    _ConversionExecutionDateTime = String.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
                     this.NotifyPropertyChanged(n_ConversionExecutionDateTime);
                     NotifyPropertyChanged("s_ConversionExecutionDateTime");
                     this.NotifyPropertyChanged("XML_ConversionExecutionDateTime");
@@ -179,7 +179,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
                 {
                     // Day-first text like 05.03.2024 is parsed as day.month.year in any culture; the
                     // field is shared with the ISO and XML views.
-                    _ConversionExecutionDateTime = String.IsNullOrEmpty(value) ? (System.Nullable<System.DateTime>)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                    _ConversionExecutionDateTime = String.IsNullOrEmpty(value) ? null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     this.NotifyPropertyChanged(n_ConversionExecutionDateTime);
                     NotifyPropertyChanged("s_ConversionExecutionDateTime");
                     this.NotifyPropertyChanged("XML_ConversionExecutionDateTime");

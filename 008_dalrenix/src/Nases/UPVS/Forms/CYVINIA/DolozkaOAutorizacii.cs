@@ -266,8 +266,7 @@ public class DolozkaOAutorizacii : dalrenix.Nases.UPVS.Forms.FormBase.FormBaseMe
     /// <returns></returns>
     public dalrenix.Nases.UPVS.Forms.Interfaces.IForm Deserialize_IForm(string content)
     {
-       // A null from Deserialize passes through this cast unchanged as null.
-       return ((dalrenix.Nases.UPVS.Forms.Interfaces.IForm)Deserialize(content));
+       return Deserialize(content);
     }
 
     //

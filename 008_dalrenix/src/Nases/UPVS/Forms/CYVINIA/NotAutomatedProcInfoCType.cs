@@ -122,7 +122,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
 			{
 				if ((!string.IsNullOrEmpty(value) && !_created.HasValue) || (_created.HasValue && _created.Value.ToString("yyyy.MM.dd") != value))
 				{
-					_created = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+					_created = string.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
 					this.NotifyPropertyChanged(n_Created);
 					this.NotifyPropertyChanged("s_"+ n_Created);
                     this.NotifyPropertyChanged("XML_"+ n_Created);
@@ -140,7 +140,7 @@ namespace dalrenix.Nases.UPVS.Forms.CYVINIA
 				if (value == "  .  .    ") value = "";
 				if ((!string.IsNullOrEmpty(value) && !_created.HasValue) || (_created.HasValue && _created.Value.ToString("dd.MM.yyyy") != value))
 				{
-					_created = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+					_created = string.IsNullOrEmpty(value) ? null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
 					this.NotifyPropertyChanged(n_Created);
 					this.NotifyPropertyChanged("s_"+ n_Created);
                     this.NotifyPropertyChanged("XML_"+ n_Created);

@@ -129,7 +129,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
                     {
                         // DateTime.Parse follows the current culture, and text it cannot read
                         // throws a FormatException with the old date kept.
-                        _fromDayDate = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+                        _fromDayDate = string.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
                         NotifyPropertyChanged(n_FromDayDate);
                         // All three views of the same date are notified, since any of them may be
                         // bound.
@@ -160,7 +160,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
                     && ((DateTime)_fromDayDate).ToString("dd.MM.yyyy") != value
                     )
                     {
-                        _fromDayDate = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                        _fromDayDate = string.IsNullOrEmpty(value) ? null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         NotifyPropertyChanged("FromDayDate");
                         NotifyPropertyChanged("s_FromDayDate");
                         NotifyPropertyChanged("XML_FromDayDate");
@@ -285,7 +285,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
                     && ((DateTime)_date).ToString("yyyy-MM-dd") != value
                     )
                     {
-                        _date = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+                        _date = string.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
                         NotifyPropertyChanged(n_Date);
                         NotifyPropertyChanged("s_Date");
                         NotifyPropertyChanged("XML_Date");
@@ -310,7 +310,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
                     && ((DateTime)_date).ToString("dd.MM.yyyy") != value
                     )
                     {
-                        _date = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                        _date = string.IsNullOrEmpty(value) ? null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         NotifyPropertyChanged(n_Date);
                         NotifyPropertyChanged("s_Date");
                         NotifyPropertyChanged("XML_Date");
@@ -587,7 +587,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
                     && ((DateTime)_date).ToString("yyyy-MM-dd") != value
                     )
                     {
-                        _date = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+                        _date = string.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
                         NotifyPropertyChanged(n_Date);
                         NotifyPropertyChanged("s_Date");
                         NotifyPropertyChanged("XML_Date");
@@ -612,7 +612,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
                     && ((DateTime)_date).ToString("dd.MM.yyyy") != value
                     )
                     {
-                        _date = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                        _date = string.IsNullOrEmpty(value) ? null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         NotifyPropertyChanged(n_Date);
                         NotifyPropertyChanged("s_Date");
                         NotifyPropertyChanged("XML_Date");

@@ -298,7 +298,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 							&& (this._datumNarodenia.Value.ToString("yyyy-MM-dd") != value)))) {
 					// DateTime.Parse reads the text with the current culture. A value that cannot
 					// be parsed throws, and the stored date stays as it was.
-					this._datumNarodenia = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+					this._datumNarodenia = string.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
 					this.NotifyPropertyChanged(n_DatumNarodenia);
 					this.NotifyPropertyChanged("s_DatumNarodenia");
 					this.NotifyPropertyChanged("XML_DatumNarodenia");
@@ -338,7 +338,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 				{
 					// All three date properties share _datumNarodenia, so every one of their names
 					// is notified.
-					this._datumNarodenia = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+					this._datumNarodenia = string.IsNullOrEmpty(value) ? null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
 					this.NotifyPropertyChanged(n_DatumNarodenia);
 					this.NotifyPropertyChanged("s_DatumNarodenia");
 					this.NotifyPropertyChanged("XML_DatumNarodenia");

@@ -53,7 +53,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 					// DateTime.Parse uses the current culture and throws FormatException on text
 					// it cannot read. Any time part is kept in the field but dropped from every
 					// view.
-					_datumPodania = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+					_datumPodania = String.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
 
 					NotifyPropertyChanged(n_DatumPodania);
 					// All three views share the field, so all three are notified together.
@@ -92,7 +92,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.Obec999
 			if (!String.IsNullOrEmpty(value) && !_datumPodania.HasValue ||
 			     _datumPodania.HasValue && _datumPodania.Value.ToString("dd.MM.yyyy") != value)
 			{
-				_datumPodania = String.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+				_datumPodania = String.IsNullOrEmpty(value) ? null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
 				NotifyPropertyChanged(n_DatumPodania);
 				NotifyPropertyChanged("s_DatumPodania");

@@ -627,7 +627,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
                 {
                     // Any time part given in the text is kept in _date but dropped by every
                     // getter, since all of them format to a date only.
-                    this._date = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value);
+                    this._date = string.IsNullOrEmpty(value) ? null : DateTime.Parse(value);
                     NotifyPropertyChanged(n_Date);
                     // All three views (Date, s_Date and XML_Date) share _date, so a change through
                     // one must raise notifications for all three.
@@ -660,7 +660,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk
                 // current value raises no notification.
                 if ((!string.IsNullOrEmpty(value) && !_date.HasValue) || (_date.HasValue && _date.Value.ToString("dd.MM.yyyy") != value))
                 {
-                    this._date = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                    this._date = string.IsNullOrEmpty(value) ? null : DateTime.ParseExact(value, "d.M.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     NotifyPropertyChanged(n_Date);
                     NotifyPropertyChanged("s_Date");
                     NotifyPropertyChanged("XML_Date");
