@@ -240,7 +240,7 @@ namespace dalrenix.General
 
 
             int stepsToSame = CalculateDistance(source, target);
-            return 1.0 - (double)stepsToSame / (double)Math.Max(source.Length, target.Length);
+            return 1.0 - (double)stepsToSame / Math.Max(source.Length, target.Length);
         }
 
         #endregion

@@ -135,7 +135,7 @@ namespace dalrenix.LibreOffice
                         if (i > 0)
                         {
                             XTextRange xInsertPosition = newDoc.getText().getEnd();
-                            XDocumentInsertable xTDInsertable = (XDocumentInsertable)((XSimpleText)newDoc.getText()).createTextCursorByRange(xInsertPosition);
+                            XDocumentInsertable xTDInsertable = (XDocumentInsertable)newDoc.getText().createTextCursorByRange(xInsertPosition);
                             // This inserts the untouched template from its source URL, not the
                             // working copy, which already holds filled values.
                             xTDInsertable.insertDocumentFromURL(filePathStr + fileName, new PropertyValue[0]);//prida do aktualneho dokumentu
@@ -265,7 +265,7 @@ namespace dalrenix.LibreOffice
                         if (i > 0)
                         {
                             XTextRange xInsertPosition = newDoc.getText().getEnd();
-                            XDocumentInsertable xTDInsertable = (XDocumentInsertable)((XSimpleText)newDoc.getText()).createTextCursorByRange(xInsertPosition);
+                            XDocumentInsertable xTDInsertable = (XDocumentInsertable)newDoc.getText().createTextCursorByRange(xInsertPosition);
                             xTDInsertable.insertDocumentFromURL(filePathStr + fileName, new PropertyValue[0]);//prida do aktualneho dokumentu
                         }
                     }

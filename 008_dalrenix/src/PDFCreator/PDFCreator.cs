@@ -101,7 +101,7 @@ namespace dalrenix.PDFCreator
                 object PrintZoomRow = System.Type.Missing;
                 object PrintZoomPaperWidth = System.Type.Missing;
                 object PrintZoomPaperHeight = System.Type.Missing;
-                ((_Application)oApp).PrintOut(
+                oApp.PrintOut(
                 ref Background,
                 ref Append, ref Range, ref OutputFileName,
                 ref From, ref To, ref Item, ref Copies, ref Pages, ref PageType,

@@ -126,7 +126,7 @@ namespace dalrenix.Melnenor.Belneno
                             model.InventoryNumber = id;
                             model.Name = ((string)asset.GetColumnValue(nameof(AssetTable.NAZOV))).Trim();
                             model.Quantity = quantity;
-                            model.UnitAcquisitionPrice = quantity > 0 ? unitAcquisitionPrice / (double?)quantity : null;
+                            model.UnitAcquisitionPrice = quantity > 0 ? unitAcquisitionPrice / quantity : null;
 
                             AssetModel assetModel = model;
 
@@ -931,7 +931,7 @@ namespace dalrenix.Melnenor.Belneno
                     {
                         DateTime? localChange = localAsset.Model.Changed;
                         DateTime? remoteChange = remoteAsset.Model.Changed;
-                        SqlDateTime? sqlDateTimeRemoteChange = remoteChange == null ? (SqlDateTime?) null : remoteChange.Value;
+                        SqlDateTime? sqlDateTimeRemoteChange = remoteChange == null ? null : remoteChange.Value;
                         int compared = localChange.CompareTo(sqlDateTimeRemoteChange);
 
                         if (compared == 0) // lokalna DB je zhodna so vzdialenou DB
@@ -1744,7 +1744,7 @@ namespace dalrenix.Melnenor.Belneno
                 {
                     DateTime? localChange = localCenter.Model.Changed;
                     DateTime? remoteChange = remoteCenter.Model.Changed;
-                    SqlDateTime? sqlDateTimeRemoteChange = remoteChange == null ? (SqlDateTime?) null : remoteChange.Value;
+                    SqlDateTime? sqlDateTimeRemoteChange = remoteChange == null ? null : remoteChange.Value;
                     int compared = localChange.CompareTo(sqlDateTimeRemoteChange);
 
                     if (compared == 0) // lokalna DB je zhodna so vzdialenou DB
@@ -1917,7 +1917,7 @@ namespace dalrenix.Melnenor.Belneno
                 {
                     DateTime? localChange = localRoom.Model.Changed;
                     DateTime? remoteChange = remoteRoom.Model.Changed;
-                    SqlDateTime? sqlDateTimeRemoteChange = remoteChange == null ? (SqlDateTime?) null : remoteChange.Value;
+                    SqlDateTime? sqlDateTimeRemoteChange = remoteChange == null ? null : remoteChange.Value;
                     int compared = localChange.CompareTo(sqlDateTimeRemoteChange);
 
                     if (compared == 0) // lokalna DB je zhodna so vzdialenou DB
@@ -2081,7 +2081,7 @@ namespace dalrenix.Melnenor.Belneno
                 {
                     DateTime? localChange = localSection.Model.Changed;
                     DateTime? remoteChange = remoteSection.Model.Changed;
-                    SqlDateTime? sqlDateTimeRemoteChange = remoteChange == null ? (SqlDateTime?) null : remoteChange.Value;
+                    SqlDateTime? sqlDateTimeRemoteChange = remoteChange == null ? null : remoteChange.Value;
                     int compared = localChange.CompareTo(sqlDateTimeRemoteChange);
 
                     if (compared == 0) // lokalna DB je zhodna so vzdialenou DB
@@ -2476,7 +2476,7 @@ namespace dalrenix.Melnenor.Belneno
                 {
                     DateTime? localChange = localPerson.Model.Changed;
                     DateTime? remoteChange = remotePerson.Model.Changed;
-                    SqlDateTime? sqlDateTimeRemoteChange = remoteChange == null ? (SqlDateTime?) null : remoteChange.Value;
+                    SqlDateTime? sqlDateTimeRemoteChange = remoteChange == null ? null : remoteChange.Value;
                     int compared = localChange.CompareTo(sqlDateTimeRemoteChange);
 
                     if (compared == 0) // lokalna DB je zhodna so vzdialenou DB

@@ -130,7 +130,7 @@ namespace dalrenix.Microsoft.Office
                 case "Int16":
                 case "Int32":
                 case "Int64":
-                    long? intValue = reader[fieldIndex] == DBNull.Value ? (long?)null : Convert.ToInt64(reader[fieldIndex]);
+                    long? intValue = reader[fieldIndex] == DBNull.Value ? null : Convert.ToInt64(reader[fieldIndex]);
                     if (intValue != null)
                     {
                         string strInt = ((long)intValue).ToString();

@@ -21,7 +21,7 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
         /// The getter passes the nullable through unchanged, so null means the occupant count is
         /// unknown, not zero.
         /// </summary>
-        public int? PocetOsob { get { return (_pocetOsob != null) ? _pocetOsob.Value : (int?)null; } set { _pocetOsob = value; } }
+        public int? PocetOsob { get { return (_pocetOsob != null) ? _pocetOsob.Value : null; } set { _pocetOsob = value; } }
         public string datumZaciatkuPlatnosti;
         public string datumKoncaPlatnosti;
         public bool platnost;

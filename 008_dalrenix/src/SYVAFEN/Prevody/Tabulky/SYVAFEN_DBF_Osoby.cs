@@ -97,7 +97,7 @@ namespace dalrenix.SYVAFEN.Prevody.Tabulky
             p.Add("rodcis", System.Data.SqlDbType.Int).Value = rodcis;
             p.Add("idallsubj", System.Data.SqlDbType.VarChar).Value = idallsubj.ToValue();
             p.Add("rco", System.Data.SqlDbType.VarChar).Value = rco.ToValue();
-            p.Add("datnar", System.Data.SqlDbType.DateTime).Value = datnar == DateTime.MinValue ? (object)DBNull.Value : datnar;
+            p.Add("datnar", System.Data.SqlDbType.DateTime).Value = datnar == DateTime.MinValue ? DBNull.Value : datnar;
             p.Add("ico", System.Data.SqlDbType.VarChar).Value = ico.ToValue();
             p.Add("dic", System.Data.SqlDbType.VarChar).Value = dic.ToValue();
             p.Add("nazov1", System.Data.SqlDbType.VarChar).Value = nazov1.ToValue();
@@ -151,7 +151,7 @@ namespace dalrenix.SYVAFEN.Prevody.Tabulky
             p.Add("neaktnrok", System.Data.SqlDbType.VarChar).Value = neaktnrok.ToValue();
             p.Add("neaktp", System.Data.SqlDbType.Bit).Value = neaktp;
             p.Add("neaktprok", System.Data.SqlDbType.VarChar).Value = neaktprok.ToValue();
-            p.Add("prizndat", System.Data.SqlDbType.DateTime).Value = prizndat == DateTime.MinValue ? (object)DBNull.Value : prizndat;
+            p.Add("prizndat", System.Data.SqlDbType.DateTime).Value = prizndat == DateTime.MinValue ? DBNull.Value : prizndat;
             p.Add("cissupis", System.Data.SqlDbType.VarChar).Value = cissupis.ToValue();
             p.Add("cisorient", System.Data.SqlDbType.VarChar).Value = cisorient.ToValue();
             p.Add("cisdomac", System.Data.SqlDbType.VarChar).Value = cisdomac.ToValue();
