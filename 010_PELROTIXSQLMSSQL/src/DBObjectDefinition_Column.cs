@@ -576,7 +576,7 @@ namespace PELROTIX.SQL.MSSQL
             try
             {
                 return string.Format("public const string N_{0}_C = \"{0}\"; //{1}", this.Name.ToLower().CapitalizeFirst(),
-                    this.Type.GetQueryString_Declare_Type((int)this.Size,(int)this.Precision,(int)this.Scale, this.IsNumeric));
+                    this.Type.GetQueryString_Declare_Type(this.Size,this.Precision,this.Scale, this.IsNumeric));
             }
             catch { throw; }
         }

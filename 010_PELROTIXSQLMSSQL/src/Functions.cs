@@ -76,7 +76,7 @@ namespace PELROTIX.SQL.MSSQL
 
         public static string GetQueryString_Declare_Type(DBObjectDefinition_Column column)
         {
-            return GetQueryString_Declare_Type(column.Type, (int)column.Size, (int)column.Precision, (int)column.Scale, column.IsNumeric);
+            return GetQueryString_Declare_Type(column.Type, column.Size, column.Precision, column.Scale, column.IsNumeric);
         }
 
         public static string GetQueryString_Set(SqlParameter parameter)
@@ -239,7 +239,7 @@ namespace PELROTIX.SQL.MSSQL
 
         public static string SqlDbTypeToStringType(this DBObjectDefinition_Column column)
         {
-            return SqlDbTypeToStringType(column.Type, (int)column.Size, (int)column.Precision, (int)column.Scale, column.IsNumeric);
+            return SqlDbTypeToStringType(column.Type, column.Size, column.Precision, column.Scale, column.IsNumeric);
         }
 
         /// <summary>
