@@ -129,7 +129,7 @@ namespace PELROTIX.Model {
 			SetUnchanged();
 		}
 		public void OnPropertyChanged(object sender, PropertyChangedEventArgs e) {
-			if (sender == (object)DefinitionColumn) {
+			if (sender == DefinitionColumn) {
 				if (e.PropertyName == nameof(DBObjectDefinition_Column.Name)) {
 					NotifyPropertyChanged(nameof(Name));
 					// FullTableColumnName is built from the name, so a rename must notify both.
@@ -254,9 +254,9 @@ namespace PELROTIX.Model {
 				Name = Name,
 				Type = DefinitionColumn.Type,
 				IsNumeric = DefinitionColumn.IsNumeric,
-				Size = (int)DefinitionColumn.Size,
-				Precision = (int)DefinitionColumn.Precision,
-				Scale = (int)DefinitionColumn.Scale,
+				Size = DefinitionColumn.Size,
+				Precision = DefinitionColumn.Precision,
+				Scale = DefinitionColumn.Scale,
 				IsPrimaryKey = DefinitionColumn.PrimaryKey,
 				IsIdentity = DefinitionColumn.Identity,
 				IsRowGUID = DefinitionColumn.RowGUID,

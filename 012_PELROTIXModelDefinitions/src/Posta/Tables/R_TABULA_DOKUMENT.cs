@@ -38,7 +38,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         /// Stored as char(3) and read back by parsing the stored text. Any value written must be
         /// one of the codes allowed by CK_R_TABULA_DOKUMENT_STAV_DOKUMENT.
         /// </summary>
-        public Enum_STAV_DOKUMENT? STAV_DOKUMENT { get { string stav = GetColumnValue("STAV_DOKUMENT").ToStringValue(); return string.IsNullOrEmpty(stav) ? (Enum_STAV_DOKUMENT?)null : stav.ParseEnum<Enum_STAV_DOKUMENT>(); } set { SetColumnValue("STAV_DOKUMENT", value.ToStringValue());  } } // char(3) NULL
+        public Enum_STAV_DOKUMENT? STAV_DOKUMENT { get { string stav = GetColumnValue("STAV_DOKUMENT").ToStringValue(); return string.IsNullOrEmpty(stav) ? null : stav.ParseEnum<Enum_STAV_DOKUMENT>(); } set { SetColumnValue("STAV_DOKUMENT", value.ToStringValue());  } } // char(3) NULL
         public string NAZOV_DOKUMENT { get { return GetColumnValue("NAZOV_DOKUMENT").ToString(); } set { SetColumnValue("NAZOV_DOKUMENT", value.ToValue());  } } // varchar(50) NOT NULL
         public string POPIS_DOKUMENT { get { return GetColumnValue("POPIS_DOKUMENT").ToStringValue(); } set { SetColumnValue("POPIS_DOKUMENT", value.ToDBValue());  } } // varchar(1000) NULL
         public string ADRESAT_DOKUMENT { get { return GetColumnValue("ADRESAT_DOKUMENT").ToStringValue(); } set { SetColumnValue("ADRESAT_DOKUMENT", value.ToDBValue());  } } // varchar(2000) NULL
@@ -52,7 +52,7 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
         /// Stored as text in varchar(20). The longest member, NEZVEREJNOVAT, has 13 characters, so
         /// it fits.
         /// </summary>
-        public Enum_ZVEREJNENE_AKO? ZVEREJNENE_AKO { get { string ako = GetColumnValue("ZVEREJNENE_AKO").ToStringValue(); return string.IsNullOrEmpty(ako) ? (Enum_ZVEREJNENE_AKO?)null : ako.ParseEnum<Enum_ZVEREJNENE_AKO>(); } set { SetColumnValue("ZVEREJNENE_AKO", value.ToStringValue());  } } // varchar(20) NULL
+        public Enum_ZVEREJNENE_AKO? ZVEREJNENE_AKO { get { string ako = GetColumnValue("ZVEREJNENE_AKO").ToStringValue(); return string.IsNullOrEmpty(ako) ? null : ako.ParseEnum<Enum_ZVEREJNENE_AKO>(); } set { SetColumnValue("ZVEREJNENE_AKO", value.ToStringValue());  } } // varchar(20) NULL
         /// <summary>
         /// Lower bound for ZVEREJNENE_DO, which may not be earlier than this value.
         /// </summary>
