@@ -31,7 +31,7 @@ namespace SqlServerStandIn
             {
                 var type = SqlType.Parse((string)a[0], 30) ?? throw new SqlError(243, $"Type {a[0]} is not a defined system type.");
                 if (type.IsText) type.Fixed = false;   // compared without trailing blanks anyway
-                try { return type.ToStore(a[1], a[2] == null ? (int?)null : Convert.ToInt32(a[2])); }
+                try { return type.ToStore(a[1], a[2] == null ? null : Convert.ToInt32(a[2])); }
                 catch (SqlError) when ((long)a[3] == 1) { return null; }
             });
             F("tsql_identity", a =>
@@ -46,22 +46,22 @@ namespace SqlServerStandIn
                     return next;
                 }
             }, false);
-            F1("tsql_objid", a => a == null ? null : (object)(long)ObjectId((string)a));
+            F1("tsql_objid", a => a == null ? null : (long)ObjectId((string)a));
             F("scope_identity", a => s.LastIdentity, false);
             F("getdate", a => SqlType.FormatDate(DateTime.Now), false);
             F("sysdatetime", a => SqlType.FormatDate(DateTime.Now), false);
             F("getutcdate", a => SqlType.FormatDate(DateTime.UtcNow), false);
             F("newid", a => Guid.NewGuid().ToString().ToUpperInvariant(), false);
-            F1("len", a => a == null ? null : (object)(long)SqlType.ToText(a, null).TrimEnd(' ').Length);
-            F1("datalength", a => a == null ? null : (object)(long)(a is byte[] b ? b.Length : SqlType.Ansi.GetByteCount(SqlType.ToText(a, null))));
+            F1("len", a => a == null ? null : (long)SqlType.ToText(a, null).TrimEnd(' ').Length);
+            F1("datalength", a => a == null ? null : (long)(a is byte[] b ? b.Length : SqlType.Ansi.GetByteCount(SqlType.ToText(a, null))));
             F1("upper", a => a == null ? null : SqlType.ToText(a, null).ToUpperInvariant());
             F1("lower", a => a == null ? null : SqlType.ToText(a, null).ToLowerInvariant());
             F1("floor", a => a == null ? null : a is long ? a : Math.Floor(Convert.ToDouble(a, SqlType.Inv)));
             F1("ceiling", a => a == null ? null : a is long ? a : Math.Ceiling(Convert.ToDouble(a, SqlType.Inv)));
             F1("isnumeric", a => a is long || a is double || (a is string t && decimal.TryParse(t, NumberStyles.Float, SqlType.Inv, out _)) ? 1L : 0L);
-            F1("year", a => a == null ? null : (object)(long)SqlType.ToDate(a, null).Year);
-            F1("month", a => a == null ? null : (object)(long)SqlType.ToDate(a, null).Month);
-            F1("day", a => a == null ? null : (object)(long)SqlType.ToDate(a, null).Day);
+            F1("year", a => a == null ? null : (long)SqlType.ToDate(a, null).Year);
+            F1("month", a => a == null ? null : (long)SqlType.ToDate(a, null).Month);
+            F1("day", a => a == null ? null : (long)SqlType.ToDate(a, null).Day);
             F("space", a => a[0] == null ? null : new string(' ', (int)Convert.ToInt64(a[0])));
             F("replicate", a => a[0] == null || a[1] == null ? null : new StringBuilder().Insert(0, SqlType.ToText(a[0], null), (int)Convert.ToInt64(a[1])).ToString());
             F("tsql_left", a => a[0] == null || a[1] == null ? null : Cut(SqlType.ToText(a[0], null), Convert.ToInt64(a[1]), true));
@@ -71,7 +71,7 @@ namespace SqlServerStandIn
                 if (a[0] == null || a[1] == null) return null;
                 int start = a.Length > 2 && a[2] != null ? Math.Max(1, (int)Convert.ToInt64(a[2])) : 1;
                 var text = SqlType.ToText(a[1], null);
-                return start > text.Length ? 0L : (long)(text.IndexOf(SqlType.ToText(a[0], null), start - 1, StringComparison.OrdinalIgnoreCase) + 1);
+                return start > text.Length ? 0L : text.IndexOf(SqlType.ToText(a[0], null), start - 1, StringComparison.OrdinalIgnoreCase) + 1;
             });
             F("quotename", a =>
             {
@@ -81,8 +81,8 @@ namespace SqlServerStandIn
                 return q == "'" ? "'" + name.Replace("'", "''") + "'" : q == "\"" ? "\"" + name.Replace("\"", "\"\"") + "\"" : "[" + name.Replace("]", "]]") + "]";
             });
             F("dateadd", a => a[1] == null || a[2] == null ? null : SqlType.FormatDate(DateAdd((string)a[0], Convert.ToInt64(a[1]), SqlType.ToDate(a[2], null))));
-            F("datediff", a => a[1] == null || a[2] == null ? null : (object)DateDiff((string)a[0], SqlType.ToDate(a[1], null), SqlType.ToDate(a[2], null)));
-            F("datepart", a => a[1] == null ? null : (object)DatePart((string)a[0], SqlType.ToDate(a[1], null)));
+            F("datediff", a => a[1] == null || a[2] == null ? null : DateDiff((string)a[0], SqlType.ToDate(a[1], null), SqlType.ToDate(a[2], null)));
+            F("datepart", a => a[1] == null ? null : DatePart((string)a[0], SqlType.ToDate(a[1], null)));
             F("datename", a => a[1] == null ? null : (string)a[0] is "month" or "mm" or "m" ? SqlType.ToDate(a[1], null).ToString("MMMM", SqlType.Inv)
                 : (string)a[0] is "weekday" or "dw" ? SqlType.ToDate(a[1], null).DayOfWeek.ToString() : DatePart((string)a[0], SqlType.ToDate(a[1], null)).ToString(SqlType.Inv));
         }
@@ -142,9 +142,9 @@ namespace SqlServerStandIn
                 case "quarter": return (b.Year - a.Year) * 4 + (b.Month - 1) / 3 - (a.Month - 1) / 3;
                 case "month": return (b.Year - a.Year) * 12 + b.Month - a.Month;
                 case "week": return ((long)(b.Date - a.Date).TotalDays + (int)a.DayOfWeek - (int)b.DayOfWeek) / 7;
-                case "hour": return (long)(Trunc(b, TimeSpan.TicksPerHour) - Trunc(a, TimeSpan.TicksPerHour)) / TimeSpan.TicksPerHour;
-                case "minute": return (long)(Trunc(b, TimeSpan.TicksPerMinute) - Trunc(a, TimeSpan.TicksPerMinute)) / TimeSpan.TicksPerMinute;
-                case "second": return (long)(Trunc(b, TimeSpan.TicksPerSecond) - Trunc(a, TimeSpan.TicksPerSecond)) / TimeSpan.TicksPerSecond;
+                case "hour": return (Trunc(b, TimeSpan.TicksPerHour) - Trunc(a, TimeSpan.TicksPerHour)) / TimeSpan.TicksPerHour;
+                case "minute": return (Trunc(b, TimeSpan.TicksPerMinute) - Trunc(a, TimeSpan.TicksPerMinute)) / TimeSpan.TicksPerMinute;
+                case "second": return (Trunc(b, TimeSpan.TicksPerSecond) - Trunc(a, TimeSpan.TicksPerSecond)) / TimeSpan.TicksPerSecond;
                 case "millisecond": return (long)(b - a).TotalMilliseconds;
                 default: return (long)(b.Date - a.Date).TotalDays;
             }

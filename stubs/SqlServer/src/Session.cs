@@ -271,7 +271,7 @@ namespace SqlServerStandIn
             else if (Program.FindFile(catalog) == null) return null;
             else alias = Attach(catalog);
             var r = Query($"SELECT name FROM {Translator.Quote(alias)}.sqlite_master WHERE type IN ('table', 'view') AND name = @a0 COLLATE NOCASE", new object[] { name });
-            return r.Rows.Count == 0 ? null : (object)(long)Functions.ObjectId((string)r.Rows[0][0]);
+            return r.Rows.Count == 0 ? null : (long)Functions.ObjectId((string)r.Rows[0][0]);
         }
 
         // ---- transactions ----

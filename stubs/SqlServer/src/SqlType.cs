@@ -29,8 +29,8 @@ namespace SqlServerStandIn
             var m = Regex.Match(s, @"^([a-z_][a-z0-9_]*)(?:\((max|-?\d+)(?:,(\d+))?\))?$");
             if (!m.Success) return null;
             var t = new SqlType { Name = m.Groups[1].Value };
-            int? a = m.Groups[2].Success ? (m.Groups[2].Value == "max" ? -1 : int.Parse(m.Groups[2].Value)) : (int?)null;
-            int? b = m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : (int?)null;
+            int? a = m.Groups[2].Success ? (m.Groups[2].Value == "max" ? -1 : int.Parse(m.Groups[2].Value)) : null;
+            int? b = m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : null;
             switch (t.Name)
             {
                 case "tinyint": t.Family = Family.Int; t.Length = 1; break;

@@ -471,7 +471,7 @@ namespace SqlServerStandIn
                         result = len == 0 ? null : len == 1 ? b[0] : len == 2 ? BitConverter.ToInt16(b) : len == 4 ? BitConverter.ToInt32(b) : (object)BitConverter.ToInt64(b);
                         break;
                     }
-                case 0x68: { U8(); int len = U8(); type = T("bit"); result = len == 0 ? null : (object)(U8() != 0); break; }
+                case 0x68: { U8(); int len = U8(); type = T("bit"); result = len == 0 ? null : U8() != 0; break; }
                 case 0x6A: case 0x6C: case 0x37: case 0x3F:
                     {
                         U8(); int prec = U8(), scale = U8(); int len = U8();
@@ -529,7 +529,7 @@ namespace SqlServerStandIn
                         result = dt;
                         break;
                     }
-                case 0x24: { U8(); int len = U8(); type = T("uniqueidentifier"); result = len == 0 ? null : (object)new Guid(Bytes(16)); break; }
+                case 0x24: { U8(); int len = U8(); type = T("uniqueidentifier"); result = len == 0 ? null : new Guid(Bytes(16)); break; }
                 case 0xA7: case 0xAF: case 0xE7: case 0xEF: case 0xA5: case 0xAD:
                     {
                         int max = U16();
@@ -540,7 +540,7 @@ namespace SqlServerStandIn
                         string name = code switch { 0xA7 => "varchar", 0xAF => "char", 0xE7 => "nvarchar", 0xEF => "nchar", 0xA5 => "varbinary", _ => "binary" };
                         int chars = max == 0xFFFF ? -1 : wide ? max / 2 : max;
                         type = T($"{name}({chars})");
-                        result = b == null ? null : !text ? b : wide ? Encoding.Unicode.GetString(b) : (object)SqlType.Ansi.GetString(b);
+                        result = b == null ? null : !text ? b : wide ? Encoding.Unicode.GetString(b) : SqlType.Ansi.GetString(b);
                         break;
                     }
                 case 0x23: case 0x63: case 0x22:
@@ -550,7 +550,7 @@ namespace SqlServerStandIn
                         int len = I32();
                         var b = len < 0 ? null : Bytes(len);
                         type = T(code == 0x23 ? "text" : code == 0x63 ? "ntext" : "image");
-                        result = b == null ? null : code == 0x22 ? b : code == 0x63 ? Encoding.Unicode.GetString(b) : (object)SqlType.Ansi.GetString(b);
+                        result = b == null ? null : code == 0x22 ? b : code == 0x63 ? Encoding.Unicode.GetString(b) : SqlType.Ansi.GetString(b);
                         break;
                     }
                 case 0xF1:
