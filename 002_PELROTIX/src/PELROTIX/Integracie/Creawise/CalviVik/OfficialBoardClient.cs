@@ -124,13 +124,11 @@ namespace PELROTIX.Integracie.Creawise.CalviVik
 
             // A new client is built and disposed per request, so changes to ApiKey or BaseAddress
             // take effect on the next call.
-            var client = new HttpClient(new HttpClientHandler())
+            return new HttpClient(new HttpClientHandler())
             {
                 BaseAddress = new Uri(baseAddress),
                 DefaultRequestHeaders = { { "X-ITB-KEY", ApiKey } }
             };
-
-            return client;
         }
 
         /// <summary>

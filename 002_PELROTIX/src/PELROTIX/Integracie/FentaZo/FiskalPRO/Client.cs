@@ -77,9 +77,7 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO
             RESTMethod method = GetMethodInstance("Account", "Authenticate");
             method.Data = tokenRequest;
 
-            TokenAuthenticationResponseModel result = method.Call().Content as TokenAuthenticationResponseModel;
-
-            return result;
+            return method.Call().Content as TokenAuthenticationResponseModel;
         }
 
         public DocumentsGetListResponseModel DocumentsListGet(string timeStamp)
@@ -91,9 +89,7 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO
             RESTQueryParameter timeStampParameter = new RESTQueryParameter("timeStamp", timeStamp);
             method.QueryParameters.Add(timeStampParameter);
 
-            DocumentsGetListResponseModel result = method.Call().Content as DocumentsGetListResponseModel;
-
-            return result;
+            return method.Call().Content as DocumentsGetListResponseModel;
         }
 
         public DocumentsGetDocumentResponseModel DocumentGet(long documentId)
@@ -106,9 +102,7 @@ namespace PELROTIX.Integracie.FentaZo.FiskalPRO
             RESTQueryParameter documentIdParameter = new RESTQueryParameter("documentId", documentId.ToString());
             method.QueryParameters.Add(documentIdParameter);
 
-            DocumentsGetDocumentResponseModel result = method.Call().Content as DocumentsGetDocumentResponseModel;
-
-            return result;
+            return method.Call().Content as DocumentsGetDocumentResponseModel;
         }
     }
 }

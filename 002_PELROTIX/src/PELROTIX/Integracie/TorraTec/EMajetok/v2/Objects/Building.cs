@@ -11,15 +11,13 @@ namespace PELROTIX.Integracie.TorraTec.EMajetok.v2.Objects
 		public Building_IN GetInValue()
 		{
 
-			var building = new Building_IN
+			return new Building_IN
 			{
 				iD3 = iD3,
 				primaryId = primaryId,
 				name = name,
 				description = description,
 			};
-
-			return building;
 
 		}
 	}

@@ -11,15 +11,13 @@ namespace PELROTIX.Integracie.TorraTec.EMajetok.v2.Objects
 		public Department_IN GetInValue()
 		{ 
 		
-			var department = new Department_IN
+			return new Department_IN
 			{
 				iD3 = iD3,
 				primaryId = primaryId,
 				name = name,
 				description = description,
 			};
-
-			return department;
 		
 		}
 	}

@@ -11,7 +11,7 @@ namespace PELROTIX.Integracie.TorraTec.EMajetok.v2.Objects
 		public Emplacement_IN GetInValue()
 		{
 
-			var emplacement = new Emplacement_IN
+			return new Emplacement_IN
 			{
 				iD3 = iD3,
 				primaryId = primaryId,
@@ -20,8 +20,6 @@ namespace PELROTIX.Integracie.TorraTec.EMajetok.v2.Objects
 				buildingId = buildingId,
 				iD3SuperiorDepartment = iD3SuperiorDepartment,
 			};
-
-			return emplacement;
 
 		}
 	}

@@ -12,7 +12,7 @@ namespace PELROTIX.Integracie.TorraTec.EMajetok.v2.Objects
 		public Employee_IN GetInValue()
 		{
 
-			var employee = new Employee_IN
+			return new Employee_IN
 			{
 				iD3 = iD3,
 				primaryId = primaryId,
@@ -23,8 +23,6 @@ namespace PELROTIX.Integracie.TorraTec.EMajetok.v2.Objects
 				description = description,
 				email = email,
 			};
-
-			return employee;
 
 		}
 	}

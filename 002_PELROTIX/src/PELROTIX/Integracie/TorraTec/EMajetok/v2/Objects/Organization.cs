@@ -8,15 +8,13 @@ namespace PELROTIX.Integracie.TorraTec.EMajetok.v2.Objects
 		public Organization_IN GetInValue()
 		{
 
-			var organization = new Organization_IN
+			return new Organization_IN
 			{
 				iD3 = iD3,
 				name = name,
 				businessID = businessID,
 				contactPerson = contactPerson,
 			};
-
-			return organization;
 
 		}
 	}

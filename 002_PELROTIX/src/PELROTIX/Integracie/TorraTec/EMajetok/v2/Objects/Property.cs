@@ -90,7 +90,7 @@ namespace PELROTIX.Integracie.TorraTec.EMajetok.v2.Objects
 		public Property_IN GetInValue()
 		{
 
-			var property = new Property_IN
+			return new Property_IN
 			{
 				iD3 = iD3,
 				primaryId = primaryId,
@@ -114,8 +114,6 @@ namespace PELROTIX.Integracie.TorraTec.EMajetok.v2.Objects
 				idDepartment = idDepartment,
 				idOrganization = idOrganization,
 			};
-
-			return property;
 
 		}
 	}
