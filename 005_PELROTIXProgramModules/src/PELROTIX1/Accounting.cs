@@ -83,9 +83,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             SQLParameters queryParameters = new SQLParameters();
             queryParameters.Add(PELROTIX.Model.Definitions.Nordavan.Tables.PARAMSAM.DefinitionTable_Base_Static.GetColumn(nameof(PARAMSAM.KOD)), parameterName);
 
-            PARAMSAM parameter = PELROTIX.Model.ModelDataTable.SelectSingle<PARAMSAM>(SQLDBConnector, sqlQueryORCon, queryParameters);
-
-            return parameter;
+            return PELROTIX.Model.ModelDataTable.SelectSingle<PARAMSAM>(SQLDBConnector, sqlQueryORCon, queryParameters);
         }
 
         /// <summary>

@@ -1102,10 +1102,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             parameters.Add(EvidenciaParcely.DefinitionTable_Base_Static.GetColumn(EvidenciaParcely.ColumnNames.Poddelenie), part2.ConvertToInt16Value());
             parameters.Add(EvidenciaParcely.DefinitionTable_Base_Static.GetColumn(EvidenciaParcely.ColumnNames.Diel), part3.ConvertToByteValue());
 
-            EvidenciaParcely parcel = null;
-            parcel = ModelDataTable.SelectSingle<EvidenciaParcely>(SQLDBConnector, filter, parameters);
-
-            return parcel;
+            return ModelDataTable.SelectSingle<EvidenciaParcely>(SQLDBConnector, filter, parameters);
         }
 
         /// <summary>
@@ -1311,10 +1308,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             parameters.Add(EvidenciaNehnutelnosti.DefinitionTable_Base_Static.GetColumn(EvidenciaNehnutelnosti.ColumnNames.IdParcela), idLandParcel);
             parameters.Add(EvidenciaNehnutelnosti.DefinitionTable_Base_Static.GetColumn(EvidenciaNehnutelnosti.ColumnNames.IdAdresa), idAddress);
 
-            EvidenciaNehnutelnosti property = null;
-            property = ModelDataTable.SelectSingle<EvidenciaNehnutelnosti>(SQLDBConnector, filter, parameters);
-
-            return property;
+            return ModelDataTable.SelectSingle<EvidenciaNehnutelnosti>(SQLDBConnector, filter, parameters);
         }
 
         /// <summary>

@@ -587,12 +587,10 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             SQLParameters filterParameters = new SQLParameters();
             filterParameters.Add(r_zaznam.DefinitionTable_Base_Static.GetColumn(r_zaznam.Col_ID_ZAZNAM), id_zaznam);
 
-            r_zaznam record = ModelDataTable.SelectSingle<r_zaznam>(
+            return ModelDataTable.SelectSingle<r_zaznam>(
                 SQLDBConnector,
                 filter, filterParameters
             );
-
-            return record;
         }
 
         /// <summary>
@@ -1013,15 +1011,13 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             // Placeholders are replaced in this order, so "SPIS" is replaced before "EVC" and
             // "ROK". A format such as "SPIS/EVC/ROK-SKRZAM" with case file 12, record 5 and year
             // 2024 gives "12/5/2024-" followed by the user's abbreviation.
-            string recordCaseNumberConstructed = recordNumberFormat
+            return recordNumberFormat
                 .Replace("SPIS", caseFile.EVC_ROK.ToString())
                 .Replace("EVC", record.EVC_ZAZNAM_ROK.ToString())
                 .Replace("ROK", record.ROK_DENNIK.ToString())
                 .Replace("SKRORG1", userProfile.OrganizationStructure.R_OrgStr1.SKRATKA.TrimNullable())
                 .Replace("SKRORG2", userProfile.OrganizationStructure.R_OrgStr2.SKRATKA.TrimNullable())
                 .Replace("SKRZAM", userProfile.Profile.SKRATKA_ZAM.TrimNullable());
-
-            return recordCaseNumberConstructed;
         }
 
         /// <summary>
@@ -1040,9 +1036,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 recordNumberFormat = parameterRecordNumberFormat.hodnota.TrimNullable();
             }
 
-            string caseNumber = ConstructRegistryEntryCaseNumber(record, caseFile, userProfile, recordNumberFormat);
-
-            return caseNumber;
+            return ConstructRegistryEntryCaseNumber(record, caseFile, userProfile, recordNumberFormat);
         }
 
         /// <summary>
@@ -1055,9 +1049,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             OrganizationStructure organizationStructure = GetOrganizationStructure(r_zaznam.EVIDOVANE_ORGSTR1, r_zaznam.EVIDOVANE_ORGSTR2);
             RegistryUserProfile registryUserProfile = GetUserProfile2(r_zaznam.EVIDOVANE_KTO);
 
-            string caseNumber = ConstructRegistryEntryCaseNumber(r_zaznam, caseFile, registryUserProfile);
-
-            return caseNumber;
+            return ConstructRegistryEntryCaseNumber(r_zaznam, caseFile, registryUserProfile);
         }
 
         public R_ULOHA GetTask(string id_zaznam)
@@ -1070,12 +1062,10 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             SQLParameters filterParameters = new SQLParameters();
             filterParameters.Add(R_ULOHA.DefinitionTable_Base_Static.GetColumn(R_ULOHA.Col_ID_ZAZNAM), id_zaznam);
 
-            R_ULOHA task = ModelDataTable.SelectSingle<R_ULOHA>(
+            return ModelDataTable.SelectSingle<R_ULOHA>(
                 SQLDBConnector,
                 filter, filterParameters
             );
-
-            return task;
         }
 
         public void UpdateTask(
@@ -1343,12 +1333,10 @@ SELECT CURRENT_TIMESTAMP as [DATUM], @UZIVATEL as [UZIVATEL],'{{POPIS}}' as [POP
             SQLParameters filterParameters = new SQLParameters();
             filterParameters.Add(paramsam.DefinitionTable_Base_Static.GetColumn(paramsam.Col_kod), parameterName);
 
-            paramsam parameter = ModelDataTable.SelectSingle<paramsam>(
+            return ModelDataTable.SelectSingle<paramsam>(
                 SQLDBConnector,
                 filter, filterParameters
             );
-
-            return parameter;
         }
 
         public bool IsCentralStateDeliveryActive()

@@ -690,15 +690,13 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 			ClassCommon.StreetForm street = data.GetParsedStreetForm(address.ulica.Trim());
 
 
-			var postAddress = new ClassCommon.AddressParsed()
+			return new ClassCommon.AddressParsed()
 			{
 				RecipientName = address.meno.TrimNullable(),
 				ZIPCode = address.psc.TrimNullable(),
 				City = address.mesto.TrimNullable(),
 				Street = street
 			};
-
-			return postAddress;
 		}
 
 		public string GetFormattedName(EVIDPOPL person)

@@ -408,9 +408,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             string selCondition = string.Format("[{0}] = @{0}", DOKLADY.DefinitionTable_Base_Static.GetColumn("TmstRefDoklad").Name);
             SQLParameters parameters = new SQLParameters();
             parameters.Add(PELROTIX.Model.Definitions.DaP.Tables.DOKLADY.DefinitionTable_Base_Static.GetColumn(DOKLADY.DefinitionTable_Base_Static.GetColumn("TmstRefDoklad").Name), refTmst);
-            DOKLADY cancelationDocument = ModelDataTable.SelectSingle<DOKLADY>(SQLDBConnector, selCondition, parameters, null);
-
-            return cancelationDocument;               
+            return ModelDataTable.SelectSingle<DOKLADY>(SQLDBConnector, selCondition, parameters, null);
         }
 
         public DOKLADY Document_GetCancelationDocumentForDocument(DOKLADY document)

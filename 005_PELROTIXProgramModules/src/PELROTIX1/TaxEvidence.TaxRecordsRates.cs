@@ -484,9 +484,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 parameters.Add(koef.DefinitionTable_Base_Static.GetColumn(koef.PropertyName_kataster), group);
             }
 
-            koef taxRate = ModelDataTable.SelectSingle<koef>(this.SQLDBConnector, conditionText, parameters, null);
-
-            return taxRate;
+            return ModelDataTable.SelectSingle<koef>(this.SQLDBConnector, conditionText, parameters, null);
         }
 
         /// <summary>

@@ -632,8 +632,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             string filter_NEDOPL_tmst = String.Format("[{0}] = @{0}", TaxRecordTimestampDBColumnNameDefault);
             SQLParameters filter_NEDOPL_tmst_sp = new SQLParameters();
             filter_NEDOPL_tmst_sp.Add(PELROTIX.Model.Definitions.DaP.Tables.NEDOPL.DefinitionTable_Base_Static.GetColumn(TaxRecordTimestampDBColumnNameDefault), tmst);
-            NEDOPL arrear = ModelDataTable.SelectSingle<NEDOPL>(filter_NEDOPL_tmst, filter_NEDOPL_tmst_sp, null);
-            return arrear;
+            return ModelDataTable.SelectSingle<NEDOPL>(filter_NEDOPL_tmst, filter_NEDOPL_tmst_sp, null);
         }
 
         /// <summary>

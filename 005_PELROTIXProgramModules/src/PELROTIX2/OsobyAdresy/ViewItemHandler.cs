@@ -508,9 +508,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2.OsobyAdresy
         /// </summary>
         public static bool CanCreateNew(object item)
         {
-            bool result = true;
-
-            return result;
+            return true;
         }
         #endregion New
 
@@ -526,9 +524,7 @@ namespace PELROTIX.ProgramModules.PELROTIX2.OsobyAdresy
 
         public static bool CanEdit(object item)
         {
-            bool result = true;
-
-            return result;
+            return true;
         }
 
         #endregion Edit

@@ -55,7 +55,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
         /// </summary>
         public static ECR3Header Deserialize(String data)
         {
-            ECR3Header result =
+            return
                 new ECR3Header()
                 {
                     ProtocolName = data.Substring(0, 4),
@@ -68,8 +68,6 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
                     PacketID = data.Substring(45, 4).ConvertToInt16Value(),
                     DataLength = data.Substring(49, 4).ConvertToInt16Value()
                 };
-
-            return result;
         }
     }
 }
