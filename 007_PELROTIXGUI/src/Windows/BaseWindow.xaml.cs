@@ -57,9 +57,7 @@ namespace PELROTIX.GUI.Windows
             {
                 if (WindowContent.Children.Count > 0)
                 {
-                    var item = WindowContent.Children[0];
-
-                    return item;
+                    return WindowContent.Children[0];
                 }
                 else
                 {
