@@ -75,7 +75,7 @@ namespace PELROTIX.SQL.MSSQL
 
         public HelperSQLDataColumn GetDataColumn()
         {
-            var ret = new HelperSQLDataColumn()
+            return new HelperSQLDataColumn()
             {
                 Name = Name,
                 Type = Type,
@@ -94,7 +94,6 @@ namespace PELROTIX.SQL.MSSQL
                 HasDefaultValue = DefaultValue == null ? false : true,
                 Value = null
             };
-            return ret;
         }
         public string GetCreateQueryString(bool alter)
         {

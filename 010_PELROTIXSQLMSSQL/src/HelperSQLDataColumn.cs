@@ -81,7 +81,7 @@ namespace PELROTIX.SQL.MSSQL
         }
         public HelperSQLDataColumn Copy()
         {
-            var ret = new HelperSQLDataColumn()
+            return new HelperSQLDataColumn()
             {
                 Name = Name,
                 Type = Type,
@@ -100,7 +100,6 @@ namespace PELROTIX.SQL.MSSQL
                 HasDefaultValue = HasDefaultValue,
                 Value = Value,
             };
-            return ret;
         }
     }
 
