@@ -31,8 +31,7 @@ namespace PELROTIX.Core.Text
                 str = str.Replace(" ", "");
                 // The check is by shape only: length a multiple of 4 after removing spaces, and up
                 // to three '=' at the end. It does not prove the text decodes.
-                var isBase64Encoded = (str.Length % 4 == 0) && Regex.IsMatch(str, @"^[a-zA-Z0-9\+/]*={0,3}$", RegexOptions.None);
-                return isBase64Encoded;
+                return (str.Length % 4 == 0) && Regex.IsMatch(str, @"^[a-zA-Z0-9\+/]*={0,3}$", RegexOptions.None);
             }
             // If exception is caught, then it is not a base64 encoded string.
             catch
