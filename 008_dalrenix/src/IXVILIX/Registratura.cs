@@ -265,9 +265,8 @@ namespace dalrenix.IXVILIX
                 this.registryFileServiceClient = new RegistryFileServiceClient(wsBinding, registryFileServiceEndpointAddress);
                 this.registryRecordServiceClient = new RegistryRecordServiceClient(wsBinding, registryRecordServiceEndpointAddress);
 
-                Response response = new Response(
+                return new Response(
                     string.Format("dalrenix.IXVILIX.Registratura.VytvorKlienta(string uri:{0}): Klient bol vytvorený.", uri));
-                return response;
             }
             catch (Exception ex)
             {
@@ -294,9 +293,8 @@ namespace dalrenix.IXVILIX
                 this.registryRecordServiceClient.ClientCredentials.UserName.UserName = userName;
                 this.registryRecordServiceClient.ClientCredentials.UserName.Password = password;
 
-                Response response = new Response(
+                return new Response(
                     string.Format("dalrenix.IXVILIX.Registratura.NastavPrihlasovacieUdaje(string userName, string password): Prihlasovacie údaje boli nastavené.", userName));
-                return response;
             }
             catch (Exception ex)
             {

@@ -291,7 +291,7 @@ namespace dalrenix.PayBySquare
 
             // Fixed field positions: 3 amount, 4 currency, 5 due date, 6 VS, 7 KS, 12 IBAN, 13
             // BIC. Data with fewer fields throws IndexOutOfRangeException.
-            PELROTIX.Core.Data.Finance.PaymentInfo output = new PELROTIX.Core.Data.Finance.PaymentInfo()
+            return new PELROTIX.Core.Data.Finance.PaymentInfo()
             {
                 Amount = Convert.ToDecimal(parsedData[3].Replace('.', ','), Configuration.Localisation_CI),
                 Currency = parsedData[4],
@@ -301,8 +301,6 @@ namespace dalrenix.PayBySquare
                 IBAN = parsedData[12],
                 BIC = parsedData[13]
             };
-
-            return output;
         }
 
         /// <summary>

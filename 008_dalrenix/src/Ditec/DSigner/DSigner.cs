@@ -3888,9 +3888,7 @@ namespace dalrenix.Ditec.DSigner
             /// </summary>
             public string ComputeDigest(byte[] content)
             {
-                string digest = Convert.ToBase64String((byte[])core_type.GetMethod("ComputeDigest", new Type[] { typeof(byte[]), core_Enum_DigestAlgs_type }).Invoke(signerASICE, new object[] { content, core_Enum_DigestAlgs_SHA256 }));
-
-                return digest;
+                return Convert.ToBase64String((byte[])core_type.GetMethod("ComputeDigest", new Type[] { typeof(byte[]), core_Enum_DigestAlgs_type }).Invoke(signerASICE, new object[] { content, core_Enum_DigestAlgs_SHA256 }));
             }
 
             public string ComputeDigest(string content)

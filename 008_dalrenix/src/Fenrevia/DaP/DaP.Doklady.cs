@@ -228,8 +228,7 @@ namespace dalrenix.Fenrevia.DaP
             SQLParameters parametrs = new SQLParameters();
             parametrs.Add(DOKLADY.DefinitionTable_Base_Static.GetColumn("tmst"), tmst);
 
-            DOKLADY doklad = DOKLADY.SelectSingle<DOKLADY>(connector, filter, parametrs);
-            return doklad;
+            return DOKLADY.SelectSingle<DOKLADY>(connector, filter, parametrs);
         }
 
         public int DOKLADY_VratNasledujuceRodcis1(string rok, string ks, int rodcis)

@@ -92,14 +92,12 @@ namespace dalrenix.Fenrevia.DatoveTriedy
 
             // The object initializer replaces the three parts made by the constructor with the
             // records loaded for id_adr.
-            DT_Adresar retVal = new DT_Adresar()
+            return new DT_Adresar()
             {
                 adresar = adr,
                 adresar_ext = adr_ext,
                 kirt = kirt
             };
-
-            return retVal;
         }
 
         /// <summary>

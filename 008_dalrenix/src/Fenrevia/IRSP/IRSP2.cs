@@ -1794,9 +1794,7 @@ namespace dalrenix.Fenrevia.IRSP
         {
             try
             {
-                TObject tObject = new TObject();
-
-                return tObject;
+                return new TObject();
             }
             catch
             {

@@ -194,9 +194,7 @@ namespace dalrenix.Fenrevia.MELTENEX
             try
             {
                 // The second argument to the service call is always false here.
-                int[] result = this.meltenexRegistraturaClient.VratZoznamSuborovDMS(id_ext_app, false);
-
-                return new Response(result);
+                return new Response(this.meltenexRegistraturaClient.VratZoznamSuborovDMS(id_ext_app, false));
             }
             catch (Exception exc)
             {
@@ -208,9 +206,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                DMSSubor result = this.meltenexRegistraturaClient.VratSuborDMS(id);
-
-                return new Response(result);
+                return new Response(this.meltenexRegistraturaClient.VratSuborDMS(id));
             }
             catch (Exception exc)
             {
@@ -249,9 +245,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                cEO_Ulica[] result = this.meltenexEvidobyvClient.VratZoznamUlic();
-
-                return new Response(result);
+                return new Response(this.meltenexEvidobyvClient.VratZoznamUlic());
             }
             catch (Exception exc)
             {
@@ -263,9 +257,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                cEvidobyv[] result = this.meltenexEvidobyvClient.VratZoznamObyvatelov();
-
-                return new Response(result);
+                return new Response(this.meltenexEvidobyvClient.VratZoznamObyvatelov());
             }
             catch (Exception exc)
             {
@@ -277,9 +269,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                cByt[] result = this.meltenexDaPClient.VratZoznamBytov();
-
-                return new Response(result);
+                return new Response(this.meltenexDaPClient.VratZoznamBytov());
             }
             catch(Exception exc)
             {
@@ -291,9 +281,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                cStavba[] result = this.meltenexDaPClient.VratZoznamStavieb();
-
-                return new Response(result);
+                return new Response(this.meltenexDaPClient.VratZoznamStavieb());
             }
             catch (Exception exc)
             {
@@ -305,9 +293,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                cPozemok[] result = this.meltenexDaPClient.VratZoznamPozemkov();
-
-                return new Response(result);
+                return new Response(this.meltenexDaPClient.VratZoznamPozemkov());
             }
             catch (Exception exc)
             {
@@ -319,9 +305,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                cPes[] result = this.meltenexDaPClient.VratZoznamPsov();
-
-                return new Response(result);
+                return new Response(this.meltenexDaPClient.VratZoznamPsov());
             }
             catch (Exception exc)
             {
@@ -333,9 +317,7 @@ namespace dalrenix.Fenrevia.MELTENEX
         {
             try
             {
-                cOdpad[] result = this.meltenexDaPClient.VratZoznamTKO();
-
-                return new Response(result);
+                return new Response(this.meltenexDaPClient.VratZoznamTKO());
             }
             catch (Exception exc)
             {

@@ -152,9 +152,7 @@ namespace dalrenix.Fenrevia.Ucto
             var condition = "[meno] = @meno";
             var parameters = new SQLParameters();
             parameters.Add(fin_kody.DefinitionTable_Base_Static.GetColumn("meno"), meno);
-            var result = ModelDataTable.SelectSingle<fin_kody>(condition, parameters);
-
-            return result;
+            return ModelDataTable.SelectSingle<fin_kody>(condition, parameters);
         }
 
         public void Objednavky_SAMO_NahrajLogo(SAMO samo)
@@ -221,9 +219,7 @@ namespace dalrenix.Fenrevia.Ucto
             var condition = "[Meno] = @Meno";
             var parameters = new SQLParameters();
             parameters.Add(vybavuje.DefinitionTable_Base_Static.GetColumn("Meno"), meno);
-            var result = ModelDataTable.SelectSingle<vybavuje>(condition, parameters);
-
-            return result;
+            return ModelDataTable.SelectSingle<vybavuje>(condition, parameters);
         }
 
         public byte[] Objednavky_Vybavuje_VratPodpisPodlaMena(string meno)

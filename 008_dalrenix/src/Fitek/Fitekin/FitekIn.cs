@@ -86,8 +86,7 @@ namespace dalrenix.Fitek.Fitekin
 			};
 
 			// Task - FT_API_i
-			var invoice = _client.Export.InvoicesExtendedV3Async(request, CancellationToken.None).ConfigureAwait(false).GetAwaiter().GetResult().Invoice;
-			return invoice;
+			return _client.Export.InvoicesExtendedV3Async(request, CancellationToken.None).ConfigureAwait(false).GetAwaiter().GetResult().Invoice;
 		}
 
 		/// <summary>

@@ -114,8 +114,7 @@ namespace dalrenix.LORRAVO.DCOM
             if (string.IsNullOrWhiteSpace(tmst))
                 return tmst;
 
-            string rok = tmst.Substring(7, 4);
-            return rok;
+            return tmst.Substring(7, 4);
         }
         #endregion
 

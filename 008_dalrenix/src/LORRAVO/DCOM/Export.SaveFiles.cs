@@ -308,9 +308,8 @@ namespace dalrenix.LORRAVO.DCOM
             string end = "</tenantId>";
             int i = xmlData.IndexOf(start) + start.Length;
             string oldTenantID = xmlData.Substring(i, 36);
-            string result = xmlData.Replace(start + oldTenantID + end,
+            return xmlData.Replace(start + oldTenantID + end,
                                             start + tenantID + end);
-            return result;
         }
 
         /// <summary>

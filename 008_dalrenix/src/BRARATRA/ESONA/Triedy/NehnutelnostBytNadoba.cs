@@ -58,14 +58,12 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
                 roz[i] = this.rozhodnutieOdpadovaNadoba[i].Preloz_RozhodnutieOdpadovaNadobaTyp();
             }
 
-            ESONAServiceReference.NehnutelnostBytNadobaTyp nbn = new ESONAServiceReference.NehnutelnostBytNadobaTyp
+            return new ESONAServiceReference.NehnutelnostBytNadobaTyp
             {
                 IDNehnutelnost = this.idNehnutelnost,
                 CisloBytu = this.cisloBytu,
                 RozhodnutieOdpadovaNadoba = roz,
             };
-
-            return nbn;
         }
 
         public void Pridaj_RozhodnutieOdpadovaNadoba(RozhodnutieOdpadovaNadoba item)
@@ -136,14 +134,12 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
                 roz[i] = this.rozhodnutieOdpadovaNadoba[i].Preloz_RozhodnutieOdpadovaNadobaTyp();
             }
 
-            ESONAServiceReferenceTest.NehnutelnostBytNadobaTyp nbn = new ESONAServiceReferenceTest.NehnutelnostBytNadobaTyp
+            return new ESONAServiceReferenceTest.NehnutelnostBytNadobaTyp
             {
                 IDNehnutelnost = this.idNehnutelnost,
                 CisloBytu = this.cisloBytu,
                 RozhodnutieOdpadovaNadoba = roz,
             };
-
-            return nbn;
         }
 
         public void Pridaj_RozhodnutieOdpadovaNadoba(RozhodnutieOdpadovaNadoba_Test item)

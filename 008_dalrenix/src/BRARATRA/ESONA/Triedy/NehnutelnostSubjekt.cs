@@ -57,12 +57,11 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
                 sub[i] = this.subjektByt[i].Preloz_SubjektBytTyp();
             }
 
-            ESONAServiceReference.NehnutelnostSubjektTyp nhn = new ESONAServiceReference.NehnutelnostSubjektTyp
+            return new ESONAServiceReference.NehnutelnostSubjektTyp
             {
                 IDNehnutelnost = this.idNehnutelnost,
                 SubjektByt = sub,
             };
-            return nhn;
 
         }
         /// <summary>
@@ -137,12 +136,11 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
                 sub[i] = this.subjektByt[i].Preloz_SubjektBytTyp();
             }
 
-            ESONAServiceReferenceTest.NehnutelnostSubjektTyp nhn = new ESONAServiceReferenceTest.NehnutelnostSubjektTyp
+            return new ESONAServiceReferenceTest.NehnutelnostSubjektTyp
             {
                 IDNehnutelnost = this.idNehnutelnost,
                 SubjektByt = sub,
             };
-            return nhn;
 
         }
         public void Pridaj_SubjektByt(SubjektByt_Test sb)

@@ -279,7 +279,7 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
 
             // The outbound conversion always sends the numeric fields, so a 0 count or a 0m rate
             // goes out as a real value, not as missing.
-            var result = new ESONAServiceReference.ClassOdpadovaNadoba()
+            return new ESONAServiceReference.ClassOdpadovaNadoba()
             {
                 IDOdpadovaNadoba = this.idOdpadovaNadoba,
                 SystemVytvoril = ESONA.PrelozEnumSystem(this.systemVytvoril),
@@ -309,7 +309,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
                 ZmenilPouzivatel = this.zmenilPouzivatel,
                 Poznamka = this.poznamka
             };
-            return result;
         }
  
         /// <summary>

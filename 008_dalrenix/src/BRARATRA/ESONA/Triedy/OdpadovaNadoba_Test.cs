@@ -119,7 +119,7 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
                 }
                 nehnutelnostSubjektTypArray[j] = this.nehnutelnostSubjekt[j].Preloz_NehnutelnostSubjektTyp();
             }
-            ClassOdpadovaNadoba classOdpadovaNadoba = new ClassOdpadovaNadoba()
+            return new ClassOdpadovaNadoba()
             {
                 IDOdpadovaNadoba = this.idOdpadovaNadoba,                                               // IDOdpadovaNadoba
                 SystemVytvoril = ESONA.PrelozEnumSystem_Test(this.systemVytvoril),                      // SystemVytvoril
@@ -149,8 +149,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
                 ZmenilPouzivatel = this.zmenilPouzivatel,                                               // ZmenilPouzivatel
                 Poznamka = this.poznamka                                                                // Poznamka
             };
-
-            return (classOdpadovaNadoba);
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
         /// </summary>
         public static SubjektNehnutelnost Preloz_SubjektNehnutelnostTyp_Z(SubjektNehnutelnostTyp subjektNehnutelnost)
         {
-            SubjektNehnutelnost priradene_nehnutelnosti = new SubjektNehnutelnost
+            return new SubjektNehnutelnost
             {
                 idSubjektERP = subjektNehnutelnost.IDSubjektERP,
                 cisloBytu = subjektNehnutelnost.CisloBytu,
@@ -65,8 +65,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
                 datumKoncaPlatnosti = (subjektNehnutelnost.DatumKoncaPlatnosti != null) ? subjektNehnutelnost.DatumKoncaPlatnosti.Value.ToString("dd.MM.yyyy") : string.Empty,
                 platnost = (subjektNehnutelnost.Platnost != null) ? subjektNehnutelnost.Platnost.Value : false
             };
-
-            return priradene_nehnutelnosti;
         }
 
         /// <summary>
@@ -75,7 +73,7 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
         /// </summary>
         public SubjektNehnutelnostTyp Preloz_SubjektNehnutelnostTyp()
         {
-            SubjektNehnutelnostTyp subjektNehnutelnost = new SubjektNehnutelnostTyp()
+            return new SubjektNehnutelnostTyp()
             {
                 IDSubjektERP = idSubjektERP,
                 CisloBytu = cisloBytu,
@@ -88,7 +86,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
                 DatumKoncaPlatnosti = this.datumKoncaPlatnosti.ToDateTimeNullable(),
                 Platnost = this.platnost
             };
-            return subjektNehnutelnost;
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
         /// </summary>
         public static SubjektNehnutelnost_Test Preloz_SubjektNehnutelnostTyp_Z(SubjektNehnutelnostTyp subjektNehnutelnost)
         {
-            SubjektNehnutelnost_Test priradene_nehnutelnosti = new SubjektNehnutelnost_Test
+            return new SubjektNehnutelnost_Test
             {
                 idSubjektERP = subjektNehnutelnost.IDSubjektERP,
                 cisloBytu = subjektNehnutelnost.CisloBytu,
@@ -67,8 +67,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
                 datumKoncaPlatnosti = (subjektNehnutelnost.DatumKoncaPlatnosti != null) ? subjektNehnutelnost.DatumKoncaPlatnosti.Value.ToString("dd.MM.yyyy") : string.Empty,
                 platnost = (subjektNehnutelnost.Platnost != null) ? subjektNehnutelnost.Platnost.Value : false
             };
-
-            return priradene_nehnutelnosti;
         }
 
         /// <summary>
@@ -77,7 +75,7 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
         /// </summary>
         public SubjektNehnutelnostTyp Preloz_SubjektNehnutelnostTyp()
         {
-            SubjektNehnutelnostTyp subjektNehnutelnost = new SubjektNehnutelnostTyp()
+            return new SubjektNehnutelnostTyp()
             {
                 IDSubjektERP = idSubjektERP,
                 CisloBytu = cisloBytu,
@@ -90,7 +88,6 @@ namespace dalrenix.BRARATRA.ESONA.Triedy
                 DatumKoncaPlatnosti = this.datumKoncaPlatnosti.ToDateTimeNullable(),
                 Platnost = this.platnost
             };
-            return subjektNehnutelnost;
         }
 
         /// <summary>

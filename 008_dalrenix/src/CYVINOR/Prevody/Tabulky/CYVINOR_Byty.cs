@@ -261,9 +261,7 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
         /// <returns>Vracia objekt prikazeny tabulke</returns>
         public static CYVINOR_Byty Select(int rodcis)
         {
-            CYVINOR_Byty objekt = new CYVINOR_Byty();
-
-            return objekt;
+            return new CYVINOR_Byty();
         }
 
 

@@ -194,9 +194,7 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
         /// <returns>Vracia objekt prikazeny tabulke</returns>
         public static CYVINOR_Nedopl_DzN Select(int rodcis)
         {
-            CYVINOR_Nedopl_DzN objekt = new CYVINOR_Nedopl_DzN();
-
-            return objekt;
+            return new CYVINOR_Nedopl_DzN();
         }
 
 

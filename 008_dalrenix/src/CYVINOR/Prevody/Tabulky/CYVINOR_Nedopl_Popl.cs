@@ -205,9 +205,7 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
         /// <returns>Vracia objekt prikazeny tabulke</returns>
         public static CYVINOR_Nedopl_Popl Select(int rodcis)
         {
-            CYVINOR_Nedopl_Popl objekt = new CYVINOR_Nedopl_Popl();
-
-            return objekt;
+            return new CYVINOR_Nedopl_Popl();
         }
 
 

@@ -254,9 +254,7 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
         /// <returns>Vracia objekt prikazeny tabulke</returns>
         public static CYVINOR_Osoby Select(int rodcis)
         {
-            CYVINOR_Osoby objekt = new CYVINOR_Osoby();
-
-            return objekt;
+            return new CYVINOR_Osoby();
         }
 
 

@@ -146,9 +146,7 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
         /// <returns></returns>
         public static CYVINOR_Poplatky Select(int rodcis)
         {
-            CYVINOR_Poplatky l_record = new CYVINOR_Poplatky();
-
-            return l_record;
+            return new CYVINOR_Poplatky();
         }
 
         /// <summary>

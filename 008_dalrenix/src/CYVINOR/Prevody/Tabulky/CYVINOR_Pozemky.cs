@@ -152,9 +152,7 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
         /// <returns></returns>
         public static CYVINOR_Pozemky Select(int rodcis)
         {
-            CYVINOR_Pozemky l_record = new CYVINOR_Pozemky();
-
-            return l_record;
+            return new CYVINOR_Pozemky();
         }
 
         /// <summary>

@@ -156,9 +156,7 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
         /// <returns></returns>
         public static CYVINOR_Stavby Select(int rodcis)
         {
-            CYVINOR_Stavby l_record = new CYVINOR_Stavby();
-
-            return l_record;
+            return new CYVINOR_Stavby();
         }
 
         /// <summary>

@@ -119,9 +119,7 @@ namespace dalrenix.CYVINOR.Prevody.Tabulky
         /// <returns></returns>
         public static CYVINOR_Stocne Select(int rodcis)
         {
-            CYVINOR_Stocne l_record = new CYVINOR_Stocne();
-
-            return l_record;
+            return new CYVINOR_Stocne();
         }
 
         /// <summary>

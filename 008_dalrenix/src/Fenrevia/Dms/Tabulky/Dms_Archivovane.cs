@@ -172,7 +172,7 @@ namespace dalrenix.Fenrevia.Dms.Tabulky
 
         public static Dms_Archivovane Select_SqlDataReader(SqlDataReader sqlDataReader)
         {   //Vytvarame objekt a pridelujeme mu hodnoty z db
-            Dms_Archivovane o = new Dms_Archivovane
+            return new Dms_Archivovane
             {
                 Id = sqlDataReader[table_name + ".Id"].ToIntValue(),
                 Id_Dms_Metadata = sqlDataReader[table_name + ".Id_Dms_Metadata"].ToIntValue(),
@@ -181,7 +181,6 @@ namespace dalrenix.Fenrevia.Dms.Tabulky
                 DatumVyradeniaZArchivu = sqlDataReader[table_name + ".DatumVyradeniaZArchivu"].ToDateTimeValue(),
                 DatumPoslednejZmeny = sqlDataReader[table_name + ".DatumPoslednejZmeny"].ToDateTimeValue()
             };
-            return o;
         }
 
         public static ObservableCollection<Dms_Archivovane> SelectAll_Collection(String filter, String order, Parameters filterParameters)
@@ -256,7 +255,7 @@ namespace dalrenix.Fenrevia.Dms.Tabulky
 
         public Dms_Archivovane Copy()
         {
-            Dms_Archivovane newItem = new Dms_Archivovane
+            return new Dms_Archivovane
             {
                 Id = this.Id,
                 Id_Dms_Metadata = this.Id_Dms_Metadata,
@@ -265,7 +264,6 @@ namespace dalrenix.Fenrevia.Dms.Tabulky
                 DatumVyradeniaZArchivu = this.DatumVyradeniaZArchivu,
                 DatumPoslednejZmeny = this.DatumPoslednejZmeny
             };
-            return newItem;
         }
 
         public void CopyParamsOf(Dms_Archivovane item)

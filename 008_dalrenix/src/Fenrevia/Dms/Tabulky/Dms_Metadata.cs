@@ -433,7 +433,7 @@ namespace dalrenix.Fenrevia.Dms.Tabulky
         /// </summary>
         public static Dms_Metadata Select_SqlDataReader(SqlDataReader sqlDataReader)
         {
-            var item = new Dms_Metadata
+            return new Dms_Metadata
             {
                 ID = sqlDataReader[table_name + ".id"].ToIntValue(),
                 ID_EXT_APP = sqlDataReader[table_name + ".id_ext_app"].ToStringValue(),
@@ -464,8 +464,6 @@ namespace dalrenix.Fenrevia.Dms.Tabulky
                 KAT_DOKL = sqlDataReader[table_name + ".kat_dokl"].ToStringValue(),
                 DOBA_ARCH = sqlDataReader[table_name + ".doba_arch"].ToIntValue()
             };
-
-            return item;
         }
 
         public static Dms_Metadata Select(int id)

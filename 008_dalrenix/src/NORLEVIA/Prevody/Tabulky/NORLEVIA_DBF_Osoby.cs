@@ -148,9 +148,7 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 
         public static NORLEVIA_DBF_Osoby Select(int rodcis)
         {
-            NORLEVIA_DBF_Osoby result = new NORLEVIA_DBF_Osoby();
-
-            return result;
+            return new NORLEVIA_DBF_Osoby();
         }
 
         public static ObservableCollection<NORLEVIA_DBF_Osoby> SelectAll_Collection(string filter)

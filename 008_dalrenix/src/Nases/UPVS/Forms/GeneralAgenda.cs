@@ -38,9 +38,7 @@ namespace dalrenix.Nases.UPVS.Forms
         /// </summary>
         public PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ValidateValues_FormObject()
         {
-            PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult hlaska = new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
-
-            return hlaska;
+            return new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
         }
 
 

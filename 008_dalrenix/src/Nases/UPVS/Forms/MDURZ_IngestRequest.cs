@@ -37,9 +37,7 @@ namespace dalrenix.Nases.UPVS.Forms {
     /// Adds no checks, so this form always validates.
     /// </summary>
     public PropertyValidationResult ValidateValues_FormObject() {
-      var result = new PropertyValidationResult();
-
-      return result;
+      return new PropertyValidationResult();
     }
 
     /// <summary>

@@ -345,9 +345,7 @@ namespace dalrenix.Nases.UPVS.Forms
         /// </summary>
         public PropertyValidationResult ValidateValues_FormObject()
         {
-            PropertyValidationResult validated = new PropertyValidationResult();
-
-            return validated;
+            return new PropertyValidationResult();
         }
 
 

@@ -419,9 +419,7 @@ namespace dalrenix.Nases.UPVS.Forms {
     //
     public PropertyValidationResult ValidateValues_FormObject() {
       // Validation always succeeds, because nothing is added to the result.
-      PropertyValidationResult result = new PropertyValidationResult();
-
-      return result;
+      return new PropertyValidationResult();
     }
 
     //

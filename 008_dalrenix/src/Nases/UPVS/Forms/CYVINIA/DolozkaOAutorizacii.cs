@@ -243,9 +243,7 @@ public class DolozkaOAutorizacii : dalrenix.Nases.UPVS.Forms.FormBase.FormBaseMe
     public PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ValidateValues_FormObject()
     {        
         // Returns an empty result with no checks applied.
-        PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult  objRes = new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ();
-
-        return objRes;
+        return new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ();
     }
     
     //

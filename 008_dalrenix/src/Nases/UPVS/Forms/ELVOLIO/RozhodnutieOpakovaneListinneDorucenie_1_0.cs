@@ -360,9 +360,7 @@ namespace dalrenix.Nases.UPVS.Forms.ELVOLIO
 
         public PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ValidateValues_FormObject()
         {
-            PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult result = new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
-
-            return result;
+            return new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
         }
 
         /// <summary>

@@ -493,9 +493,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
         public PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ValidateValues_FormObject()
         {
-            PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult result = new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
-
-            return result;
+            return new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
         }
 
         /// <summary>
@@ -596,9 +594,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
         public PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ValidateValues_FormObject()
         {
-            PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult result = new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
-
-            return result;
+            return new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
         }
 
         /// <summary>
@@ -697,9 +693,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
         public PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ValidateValues_FormObject()
         {
-            PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult result = new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
-
-            return result;
+            return new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
         }
 
         /// <summary>
@@ -798,9 +792,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
         public PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ValidateValues_FormObject()
         {
-            PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult result = new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
-
-            return result;
+            return new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
         }
 
         /// <summary>
@@ -901,9 +893,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
         public PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ValidateValues_FormObject()
         {
-            PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult result = new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
-
-            return result;
+            return new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
         }
 
         /// <summary>

@@ -63,8 +63,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
                 // root element and not this one.
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as EISSAMO_Form_006;
+                return serializer.Deserialize(reader) as EISSAMO_Form_006;
             }
         }
 
@@ -79,8 +78,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
         {
             XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-            object obj = serializer.Deserialize(reader);
-            return obj as EISSAMO_Form_006;
+            return serializer.Deserialize(reader) as EISSAMO_Form_006;
         }
     }
         /// <summary>
@@ -153,8 +151,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
             {
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as EISSAMO_Form_009;
+                return serializer.Deserialize(reader) as EISSAMO_Form_009;
             }
         }
 
@@ -165,8 +162,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
         {
             XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-            object obj = serializer.Deserialize(reader);
-            return obj as EISSAMO_Form_009;
+            return serializer.Deserialize(reader) as EISSAMO_Form_009;
         }
     }
         /// <summary>
@@ -234,8 +230,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
             {
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as EISSAMO_Form_010;
+                return serializer.Deserialize(reader) as EISSAMO_Form_010;
             }
         }
 
@@ -246,8 +241,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
         {
             XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-            object obj = serializer.Deserialize(reader);
-            return obj as EISSAMO_Form_010;
+            return serializer.Deserialize(reader) as EISSAMO_Form_010;
         }
     }
         public string Serialize()
@@ -300,8 +294,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as IdentifikacneUdaje;
+                return serializer.Deserialize(reader) as IdentifikacneUdaje;
             }
         }
         public string Serialize()
@@ -340,8 +333,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as Kataster;
+                return serializer.Deserialize(reader) as Kataster;
             }
         }
         public string Serialize()
@@ -396,8 +388,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as KolaudacneRozhodnutie;
+                return serializer.Deserialize(reader) as KolaudacneRozhodnutie;
             }
         }
         public string Serialize()
@@ -436,8 +427,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as KontaktneUdaje;
+                return serializer.Deserialize(reader) as KontaktneUdaje;
             }
         }
         public string Serialize()
@@ -505,8 +495,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as Odpad;
+                return serializer.Deserialize(reader) as Odpad;
             }
         }
         public string Serialize()
@@ -583,8 +572,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as OdpadNadoba;
+                return serializer.Deserialize(reader) as OdpadNadoba;
             }
         }
         public string Serialize()
@@ -642,8 +630,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as OdpadOsoba;
+                return serializer.Deserialize(reader) as OdpadOsoba;
             }
         }
         public string Serialize()
@@ -690,8 +677,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as Odpoved;
+                return serializer.Deserialize(reader) as Odpoved;
             }
         }
         public string Serialize()
@@ -758,8 +744,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as Osoba;
+                return serializer.Deserialize(reader) as Osoba;
             }
         }
         public string Serialize()
@@ -816,8 +801,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as OznamenieVznikuDanovejPovinnostiZaUzivanieVerejnehoPriestranstva;
+                return serializer.Deserialize(reader) as OznamenieVznikuDanovejPovinnostiZaUzivanieVerejnehoPriestranstva;
             }
         }
         public string Serialize()
@@ -884,8 +868,7 @@ namespace dalrenix.Nases.UPVS.Forms.Fenrevia
 
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
 
-                object obj = serializer.Deserialize(reader);
-                return obj as OznamenieVznikuZanikuAleboZmenyPoplatkovejPovinnostiZaKomunalneOdpadyADrobneStavebneOdpady;
+                return serializer.Deserialize(reader) as OznamenieVznikuZanikuAleboZmenyPoplatkovejPovinnostiZaKomunalneOdpadyADrobneStavebneOdpady;
             }
         }
         public string Serialize()

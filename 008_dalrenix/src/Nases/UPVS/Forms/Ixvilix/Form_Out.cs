@@ -64,10 +64,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix
         /// </summary>
         public PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ValidateValues_FormObject()
         {
-            PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult lvr_result =
-                new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
-
-            return lvr_result;
+            return new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
         }
         /// <summary>
         /// Same as Deserialize but typed as IForm; wrong root or malformed XML throws

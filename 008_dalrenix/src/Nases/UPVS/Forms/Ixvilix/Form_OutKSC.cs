@@ -61,10 +61,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix
         /// </summary>
         public PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ValidateValues_FormObject()
         {
-            PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult lvr_result =
-                new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
-
-            return lvr_result;
+            return new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
         }
         /// <summary>
         /// Returns null only if the cast fails; parse errors throw InvalidOperationException.

@@ -62,10 +62,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix
         /// </summary>
         public PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ValidateValues_FormObject()
         {
-            PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult lvr_result =
-                new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
-
-            return lvr_result;
+            return new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
         }
         /// <summary>
         /// IForm wrapper over the same deserialization; parse errors throw

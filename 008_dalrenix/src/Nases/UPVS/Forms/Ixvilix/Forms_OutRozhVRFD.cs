@@ -87,9 +87,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix
     /// </summary>
     public PropertyValidationResult ValidateValues_FormObject()
     {
-      PropertyValidationResult result = new PropertyValidationResult();
-
-      return result;
+      return new PropertyValidationResult();
     }
 
     public void Add_CreatorPersons()

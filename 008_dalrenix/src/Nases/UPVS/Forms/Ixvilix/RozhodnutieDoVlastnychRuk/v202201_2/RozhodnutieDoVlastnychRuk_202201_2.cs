@@ -94,9 +94,7 @@ namespace dalrenix.Nases.UPVS.Forms.Ixvilix.RozhodnutieDoVlastnychRuk.v202201_2
         /// </summary>
         public PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult ValidateValues_FormObject()
         {
-            PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult result = new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
-            
-            return result;
+            return new PELROTIX.Core.ClassStructure.PropertyDefinitions.PropertyValidationResult();
         }
         #endregion
 
