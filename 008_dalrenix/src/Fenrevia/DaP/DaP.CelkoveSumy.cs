@@ -47,7 +47,7 @@ namespace dalrenix.Fenrevia.DaP
                     {
                         switch (predpisDane.Rozdel)
                         {
-                            case 2:
+                            case RozdelDZN:
                                 // Rows whose three amounts add up to 0 are excluded. They would
                                 // add nothing to the total, and they would also trigger a "missing
                                 // document" log when no document exists. The three parts are still
@@ -58,7 +58,7 @@ namespace dalrenix.Fenrevia.DaP
                                                             conn.LoginInfo.Databases.Get(UhradaInternaDD), "dbo", "SPLATKY", "tmst", NazovStlpcaRodcisDefault, "POV_RODCIS", NazovStlpcaKSDefault, "sumaBSP", NazovStlpcaRodcis1Default, NazovStlpcaPredpisuDefault, "sumabyty", "sumastavby", "sumapozemky", NazovStlpcaA_ROKDefault);
                                 break;
 
-                            case 31:
+                            case RozdelPES:
                                 // The second identifier column is aliased to
                                 // NazovStlpcaRodcis1Default, and the amount column to
                                 // NazovStlpcaPredpisuDefault. The loop below reads these names
@@ -69,14 +69,14 @@ namespace dalrenix.Fenrevia.DaP
                                                             conn.LoginInfo.Databases.Get(UhradaInternaDD), "dbo", "SPLATKY", "tmst", NazovStlpcaRodcisDefault, "POV_RODCIS", NazovStlpcaKSDefault, "suma_pes", NazovStlpcaRodcis1Default, NazovStlpcaPredpisuDefault, NazovStlpcaA_ROKDefault);
                                 break;
 
-                            case 23:
+                            case RozdelAUP:
                                 query.Query = String.Format("SELECT [{3}], [{4}], [{5}] as [{8}], [{6}], [{7}] as [{9}] " +
                                                             "FROM [{0}].[{1}].[{2}] " +
                                                             "WHERE [{10}] = @{10} AND [{6}] = @{6} AND [{4}] = @{4} AND [{7}] <> 0",
                                                             conn.LoginInfo.Databases.Get(UhradaInternaDD), "dbo", "SPLATKY", "tmst", NazovStlpcaRodcisDefault, "POV_RODCIS", NazovStlpcaKSDefault, "suma_aup", NazovStlpcaRodcis1Default, NazovStlpcaPredpisuDefault, NazovStlpcaA_ROKDefault);
                                 break;
 
-                            case 24:
+                            case RozdelAUN:
                                 query.Query = String.Format("SELECT [{3}], [{4}], [{5}] as [{8}], [{6}], [{7}] as [{9}] " +
                                                             "FROM [{0}].[{1}].[{2}] " +
                                                             "WHERE [{10}] = @{10} AND [{6}] = @{6} AND [{4}] = @{4} AND [{7}] <> 0",
@@ -145,7 +145,7 @@ namespace dalrenix.Fenrevia.DaP
                     {
                         switch (predpisDane.Rozdel)
                         {
-                            case 2:
+                            case RozdelDZN:
                                 // Under Rozdel 2 the document amount is byty + stavby + pozemky
                                 // under the alias sumadokl. This mirrors the three-part sum on the
                                 // assessment side, so the two totals stay comparable.
@@ -156,19 +156,19 @@ namespace dalrenix.Fenrevia.DaP
                                                                "pozemky");
                                 break;
 
-                            case 31:
+                            case RozdelPES:
                                 stlpceOverenia = String.Format("[{1}] as [{0}]",
                                                                "sumadokl",
                                                                "pes");
                                 break;
 
-                            case 23:
+                            case RozdelAUP:
                                 stlpceOverenia = String.Format("[{1}] as [{0}]",
                                                                "sumadokl",
                                                                "autpred");
                                 break;
 
-                            case 24:
+                            case RozdelAUN:
                                 stlpceOverenia = String.Format("[{1}] as [{0}]",
                                                                "sumadokl",
                                                                "autnevyh");
@@ -278,7 +278,7 @@ namespace dalrenix.Fenrevia.DaP
                     {
                         switch (predpisDane.Rozdel)
                         {
-                            case 2:
+                            case RozdelDZN:
                                 // Unlike SPLATKY, rows with a zero sum are not filtered out here.
                                 // They only lead to document lookups that add nothing.
                                 query.Query = String.Format("SELECT [{3}], [{4}], [{5}] as [{8}], [{6}], ([{10}]+[{11}]+[{12}]) as [{9}], [{10}], [{11}], [{12}] " +
@@ -289,21 +289,21 @@ namespace dalrenix.Fenrevia.DaP
                                 // assessments are also limited to that split.
                                 break;
 
-                            case 31:
+                            case RozdelPES:
                                 query.Query = String.Format("SELECT [{3}], [{4}], [{5}] as [{8}], [{6}], [{7}] as [{9}] " +
                                                             "FROM [{0}].[{1}].[{2}] " +
                                                             "WHERE [{10}] = @{10} AND [{6}] = @{6} AND [{11}] = @{11} AND [{4}] = @{4}",
                                                             conn.LoginInfo.Databases.Get(UhradaInternaDD), "dbo", "DOVPREDPIS", "tmst", NazovStlpcaRodcisDefault, "rodcis1", NazovStlpcaKSDefault, "pes", NazovStlpcaRodcis1Default, NazovStlpcaPredpisuDefault, NazovStlpcaA_ROKDefault, "ID_MCASTI");
                                 break;
 
-                            case 23:
+                            case RozdelAUP:
                                 query.Query = String.Format("SELECT [{3}], [{4}], [{5}] as [{8}], [{6}], [{7}] as [{9}] " +
                                                             "FROM [{0}].[{1}].[{2}] " +
                                                             "WHERE [{10}] = @{10} AND [{6}] = @{6} AND [{11}] = @{11} AND [{4}] = @{4}",
                                                             conn.LoginInfo.Databases.Get(UhradaInternaDD), "dbo", "DOVPREDPIS", "tmst", NazovStlpcaRodcisDefault, "rodcis1", NazovStlpcaKSDefault, "aup", NazovStlpcaRodcis1Default, NazovStlpcaPredpisuDefault, NazovStlpcaA_ROKDefault, "ID_MCASTI");
                                 break;
 
-                            case 24:
+                            case RozdelAUN:
                                 // Under Rozdel 24 the rodcis1 column is selected without an alias.
                                 // The loop below reads it as "rodcis1".
                                 query.Query = String.Format("SELECT [{3}], [{4}], [{5}], [{6}], [{7}] as [{9}] " +
@@ -354,7 +354,7 @@ namespace dalrenix.Fenrevia.DaP
                     {
                         switch (predpisDane.Rozdel)
                         {
-                            case 2:
+                            case RozdelDZN:
                                 stlpceOverenia = String.Format("([{1}] + [{2}] + [{3}]) as [{0}], [{1}], [{2}], [{3}]",
                                                                "sumadokl",
                                                                "byty",
@@ -362,19 +362,19 @@ namespace dalrenix.Fenrevia.DaP
                                                                "pozemky");
                                 break;
 
-                            case 31:
+                            case RozdelPES:
                                 stlpceOverenia = String.Format("[{1}] as [{0}]",
                                                                "sumadokl",
                                                                "pes");
                                 break;
 
-                            case 23:
+                            case RozdelAUP:
                                 stlpceOverenia = String.Format("[{1}] as [{0}]",
                                                                "sumadokl",
                                                                "autpred");
                                 break;
 
-                            case 24:
+                            case RozdelAUN:
                                 stlpceOverenia = String.Format("[{1}] as [{0}]",
                                                                "sumadokl",
                                                                "autnevyh");

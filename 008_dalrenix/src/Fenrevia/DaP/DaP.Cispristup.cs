@@ -556,19 +556,19 @@ namespace dalrenix.Fenrevia.DaP
         {
             switch( rozdel )
             {
-                case 2:
+                case RozdelDZN:
                 {
                     return "DZN";
                 }
-                case 31:
+                case RozdelPES:
                 {
                     return "PES";
                 }
-                case 23:
+                case RozdelAUP:
                 {
                     return "AUP";
                 }
-                case 24:
+                case RozdelAUN:
                 {
                     return "AUN";
                 }
@@ -583,19 +583,19 @@ namespace dalrenix.Fenrevia.DaP
         {
             switch( rozdel )
             {
-                case 2:
+                case RozdelDZN:
                 {
                     return "DZN";
                 }
-                case 31:
+                case RozdelPES:
                 {
                     return "PES";
                 }
-                case 23:
+                case RozdelAUP:
                 {
                     return "AUP";
                 }
-                case 24:
+                case RozdelAUN:
                 {
                     return "AUN";
                 }

@@ -66,19 +66,19 @@ namespace dalrenix.Fenrevia.DaP
                     // only the splzvysok <> 0 condition.
                     switch (DaPInfos[i].Rozdel)
                     {
-                        case 2:
+                        case RozdelDZN:
                             condition = String.Format("{0} AND [{1}]+[{2}]+[{3}] <> 0", condition, "sumabyty", "sumastavby", "sumapozemky");
                             break;
 
-                        case 31: // predpis na dan z pozemkov 
+                        case RozdelPES: // predpis na dan z pozemkov 
                             condition = String.Format("{0} AND [{1}] <> 0", condition, "suma_pes");
                             break;
 
-                        case 23: //predpis na dan z nehnutelnosti aup 
+                        case RozdelAUP: //predpis na dan z nehnutelnosti aup 
                             condition = String.Format("{0} AND [{1}] <> 0", condition, "suma_aup");
                             break;
 
-                        case 24: //predpis na dane z nehnutelnosti auz
+                        case RozdelAUN: //predpis na dane z nehnutelnosti auz
                             condition = String.Format("{0} AND [{1}] <> 0", condition, "suma_auz");
                             break;
                     }
