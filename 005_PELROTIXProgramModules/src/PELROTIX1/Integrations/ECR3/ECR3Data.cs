@@ -92,7 +92,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
         {
             String data = string.Empty;
 
-            String FS = Encoding.ASCII.GetString(new byte[] { 28 });
+            String FS = Encoding.ASCII.GetString(new byte[] { ECR3.FS });
 
             for (int i = 0; i < this.Fields.Count; i++)
             {
@@ -107,7 +107,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
         {
             String data = string.Empty;
 
-            String FS = Encoding.UTF8.GetString(new byte[] { 28 });
+            String FS = Encoding.UTF8.GetString(new byte[] { ECR3.FS });
 
             for (int i = 0; i < this.Fields.Count; i++)
             {
@@ -126,7 +126,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
             }
 
             // FS is the single character with code 28.
-            char[] FS = new char[] { Encoding.ASCII.GetString(new byte[] { 28 })[0] };
+            char[] FS = new char[] { Encoding.ASCII.GetString(new byte[] { ECR3.FS })[0] };
 
             if (data.Length > 0)
             {
@@ -173,7 +173,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
                 return result;
             }
 
-            char[] FS = new char[] { Encoding.ASCII.GetString(new byte[] { 28 })[0] };
+            char[] FS = new char[] { Encoding.ASCII.GetString(new byte[] { ECR3.FS })[0] };
 
             if (data.Length > 0)
             {
