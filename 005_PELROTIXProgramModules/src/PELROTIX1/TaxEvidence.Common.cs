@@ -182,7 +182,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 			{
 				switch (distinctiveID)
 				{
-					case 2:
+					case DistinctiveIDProperty:
 						defaultValueShort = "DzN";
 						break;
 
@@ -269,7 +269,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 			{
 				switch (distinction)
 				{
-					case 2:
+					case DistinctiveIDProperty:
 						defaultVal = TaxEvidenceNameProperty;
 						break;
 					
@@ -309,7 +309,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 			{
 				switch (distinction)
 				{
-					case 2:
+					case DistinctiveIDProperty:
 						defaultVal = string.Format("{0}{1}", "Byt", year);
 						break;
 					
@@ -464,7 +464,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 			{
 				switch (distinctiveID)
 				{
-					case 2:
+					case DistinctiveIDProperty:
 						// The access IDs are written into the SQL as literals, while year and
 						// symbol stay parameters.
 						filter += string.Format(" AND [{0}] IN ('{1}', '{2}', '{3}')", cispristup.COL_PRISTUP, TaxEvidence.AccessIDPropertyApartments, TaxEvidence.AccessIDPropertyBuildings, TaxEvidence.AccessIDPropertyLands);
@@ -522,7 +522,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 			{
 				switch (distinctiveID)
 				{
-					case 2:
+					case DistinctiveIDProperty:
 						filter += string.Format(" AND [{0}] IN ('{1}', '{2}', '{3}')", cispristup.COL_PRISTUP, TaxEvidence.AccessIDPropertyApartments, TaxEvidence.AccessIDPropertyBuildings, TaxEvidence.AccessIDPropertyLands);
 						break;
 
@@ -592,7 +592,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 				{
 					switch (distinctiveID)
 					{
-						case 2:
+						case DistinctiveIDProperty:
 							sqlQuery.Query += string.Format(" AND [{0}] IN ('{1}', '{2}', '{3}')", cispristup.COL_PRISTUP, TaxEvidence.AccessIDPropertyApartments, TaxEvidence.AccessIDPropertyBuildings, TaxEvidence.AccessIDPropertyLands);
 							break;
 
@@ -650,7 +650,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 				{
 					switch (distinctiveID)
 					{
-						case 2:
+						case DistinctiveIDProperty:
 							sqlQuery.Query += string.Format(" AND [{0}] IN ('{1}', '{2}', '{3}')", cispristup.COL_PRISTUP, TaxEvidence.AccessIDPropertyApartments, TaxEvidence.AccessIDPropertyBuildings, TaxEvidence.AccessIDPropertyLands);
 							break;
 

@@ -329,7 +329,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 
                     #endregion
                 }
-                else if (taxDistinctiveID == 2)
+                else if (taxDistinctiveID == DistinctiveIDProperty)
                 {
 
                     #region Get realteSumSplit (Apartments + Buildings + Lands)
