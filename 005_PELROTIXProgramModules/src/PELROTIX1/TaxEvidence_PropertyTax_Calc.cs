@@ -75,7 +75,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1 {
                 // is a fixed day in December of that year, so past years are judged at their year
                 // end.
                 if (year != date.Year) {
-                    date = new DateTime(year, 12, DistinctiveIDDogs);
+                    date = new DateTime(year, 12, 31);
                 }
                 // A start date that does not parse leaves dateFrom at DateTime.MinValue, which is
                 // never later than the reference date. In that case only the end date decides.
@@ -259,7 +259,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1 {
                 DateTime dateTo = DateTime.MinValue;
                 DateTime date = Functions.GetServerTime(SQLDBConnector);
                 if (year != date.Year) {
-                    date = new DateTime(year, 12, DistinctiveIDDogs);
+                    date = new DateTime(year, 12, 31);
                 }
                 DateTime.TryParse(taxRecord.dat_osl_od, out dateFrom);
                 if (DateTime.TryParse(taxRecord.DAT_OSLOB, out dateTo)) {
@@ -463,7 +463,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1 {
                 DateTime dateTo = DateTime.MinValue;
                 DateTime date = Functions.GetServerTime(SQLDBConnector);
                 if (year != date.Year) {
-                    date = new DateTime(year, 12, DistinctiveIDDogs);
+                    date = new DateTime(year, 12, 31);
                 }
                 DateTime.TryParse(taxRecord.dat_osl_od, out dateFrom);
                 if (DateTime.TryParse(taxRecord.DAT_OSLOB, out dateTo)) {
