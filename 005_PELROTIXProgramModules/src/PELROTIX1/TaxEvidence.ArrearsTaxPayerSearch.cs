@@ -430,7 +430,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 			switch (type)
 			{
 				case TaxEvidence.DebtTypeProperty:
-					return 2;
+					return TaxEvidence.DistinctiveIDProperty;
 				case TaxEvidence.DebtTypeDogs:
 					return TaxEvidence.DistinctiveIDDogs;
 				case TaxEvidence.DebtTypeSaleMachines:
