@@ -569,7 +569,7 @@ namespace dalrenix.Fenrevia.DaP
                     // Payments whose kspopl is one of the split codes (2, dog, aup, aun) were
                     // booked against a KSDzN record. Its typ is recovered from the code and added
                     // as an extra filter, because one KS covers several types.
-                    if (uhradyPreplatku[i].kspopl == 2.ToStringZeroPadded(2) ||
+                    if (uhradyPreplatku[i].kspopl == RozdelDZN.ToStringZeroPadded(2) ||
                         uhradyPreplatku[i].kspopl == RozdelPES.ToStringZeroPadded(2) ||
                         uhradyPreplatku[i].kspopl == RozdelAUP.ToStringZeroPadded(2) ||
                         uhradyPreplatku[i].kspopl == RozdelAUN.ToStringZeroPadded(2) )
