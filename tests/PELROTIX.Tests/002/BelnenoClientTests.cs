@@ -39,9 +39,9 @@ namespace PELROTIX.Tests.Integracie
                 Assert.Equal("042", person.ExternalId);
                 Assert.Equal(new DateTime(2024, 1, 31, 12, 0, 0, DateTimeKind.Utc).ToLocalTime(), person.Changed);
                 Assert.Contains("\"userName\":\"majetok\"", server.Requests[0].Body);
-                var list = server.Requests.Last();
-                Assert.Equal("Bearer " + token, list.Headers["Authorization"]);
-                Assert.Contains("\"filter\":{\"IsValid\":true}", list.Body);
+                var listCall = server.Requests.Last();
+                Assert.Equal("Bearer " + token, listCall.Headers["Authorization"]);
+                Assert.Contains("\"filter\":{\"IsValid\":true}", listCall.Body);
                 Assert.Equal(2, server.Requests.Count(r => r.Path == "/api/user/authenticate"));   // signed in again after the 401
 
                 var error = Assert.Throws<AggregateException>(() => client.Asset.GetAssetAsync("A 1").Wait());

@@ -30,9 +30,9 @@ namespace PELROTIX.Tests.Integracie
                 finally { client.Abort(); }
 
                 Assert.Equal("\"http://melnenor.sk/BELNENO_API/GetVersion\"", server.Requests[0].Headers["SOAPAction"]);
-                string count = server.Requests[1].Body;
-                Assert.Contains("xmlns=\"http://melnenor.sk/BELNENO_API\"><connName>conn</connName>", count);
-                Assert.Contains("<inventory>INV-1</inventory>", count);
+                string assetsRequest = server.Requests[1].Body;
+                Assert.Contains("xmlns=\"http://melnenor.sk/BELNENO_API\"><connName>conn</connName>", assetsRequest);
+                Assert.Contains("<inventory>INV-1</inventory>", assetsRequest);
             }
         }
 

@@ -33,9 +33,9 @@ namespace PELROTIX.Tests.Core
             MethodInfo generate = typeof(Totp).GetMethod("GenerateCode", BindingFlags.NonPublic | BindingFlags.Static);
             Assert.Equal("287082", generate.Invoke(null, new object[] { key, 59L / 30 }));   // RFC 6238, T = 59 s, SHA1
 
-            string now = (string)generate.Invoke(null, new object[] { key, DateTimeOffset.UtcNow.ToUnixTimeSeconds() / 30 });
-            Assert.True(Totp.VerifyCode(key, now));
-            Assert.False(Totp.VerifyCode(key, now == "000000" ? "000001" : "000000"));
+            string currentCode = (string)generate.Invoke(null, new object[] { key, DateTimeOffset.UtcNow.ToUnixTimeSeconds() / 30 });
+            Assert.True(Totp.VerifyCode(key, currentCode));
+            Assert.False(Totp.VerifyCode(key, currentCode == "000000" ? "000001" : "000000"));
         }
 
         [Fact]

@@ -28,9 +28,9 @@ namespace PELROTIX.Tests.Model
             ModelDataTable.Create<Kanal_2>(connector);
             ModelDataTable.Create<Odpady_2>(connector);
 
-            string column = "SELECT [DATA_TYPE] FROM [INFORMATION_SCHEMA].[COLUMNS] WHERE [TABLE_NAME] = @p0 AND [COLUMN_NAME] = @p1";
-            Assert.Equal("char", _Server.Scalar(db, column, "kanal" + year, "dico"));
-            Assert.Equal("char", _Server.Scalar(db, column, "Odpady" + year, "PRIEZV"));
+            string columnTypeQuery = "SELECT [DATA_TYPE] FROM [INFORMATION_SCHEMA].[COLUMNS] WHERE [TABLE_NAME] = @p0 AND [COLUMN_NAME] = @p1";
+            Assert.Equal("char", _Server.Scalar(db, columnTypeQuery, "kanal" + year, "dico"));
+            Assert.Equal("char", _Server.Scalar(db, columnTypeQuery, "Odpady" + year, "PRIEZV"));
         }
 
         private Connector NewDaP()
