@@ -259,8 +259,8 @@ namespace dalrenix.Fenrevia
             {
                 query.Query = String.Format("SELECT ISNULL(MAX([{0}]), 0) + 1 AS [{0}] FROM [{1}].[dbo].[{2}] WITH (UPDLOCK, HOLDLOCK)",
                     nameof(ADRESAR.ID_ADR), Connector.DefaultConnector.LoginInfo.Databases.Get("Nordavan"), nameof(ADRESAR));
-                ResultSet_Table maxID = query.Execute();
-                adresarData.ADRESAR.ID_ADR = maxID.Rows[0].Columns[0].Value.ToInt32Value();
+                ResultSet_Table newID = query.Execute();
+                adresarData.ADRESAR.ID_ADR = newID.Rows[0].Columns[0].Value.ToInt32Value();
                 adresarData.ADRESAR.Insert(Connector.DefaultConnector);
                 if (adresarData.ADRESAR_EXT != null)
                 {
