@@ -17,7 +17,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 {
 	public partial class TaxEvidence : SQLDBOpModule, IEventSystemListener
 	{
-		// Were "using" aliases of the tables' DefinitionTable_Base_Static, which is a property, not a type.
+		// Short names for the tables' definitions (each table class's DefinitionTable_Base_Static, a property, so no "using" alias can name it).
 		private static DBObjectDefinition_Table SplatkyTable => PELROTIX.Model.Definitions.DaP.Tables.SPLATKY.DefinitionTable_Base_Static;
 		private static DBObjectDefinition_Table DovPredpisTable => PELROTIX.Model.Definitions.DaP.Tables.DOVPREDPIS.DefinitionTable_Base_Static;
 		private static DBObjectDefinition_Table NedoplTable => PELROTIX.Model.Definitions.DaP.Tables.NEDOPL.DefinitionTable_Base_Static;
