@@ -35,9 +35,9 @@ public partial class DaP : PELROTIXModule
 		    if (user[0] == null)
 		      return;
 		    PELROTIX.View.Views.DaP.IXVILIX_ActiveREG_UsersKodyView registraturaUsersKodyView = (PELROTIX.View.Views.DaP.IXVILIX_ActiveREG_UsersKodyView) user[0];
-		    int num1 = this.IXVILIX_Registratura_VyberBusinessUnit();
+		    int businessUnitID = this.IXVILIX_Registratura_VyberBusinessUnit();
 		    int?[] employeeIds = this.IXVILIX_Registratura_VyberEmployee();
-		    registraturaUsersKodyView.BusinessUnitID = num1;
+		    registraturaUsersKodyView.BusinessUnitID = businessUnitID;
 		    // Index 0 carries the employee ID and index 1 the user ID. Each .Value throws if the
 		    // dialog left that slot null.
 		    registraturaUsersKodyView.EmployeeID = employeeIds[0].Value;
@@ -206,18 +206,18 @@ public partial class DaP : PELROTIXModule
 		  {
 		    Konzola.WriteBeginningLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VyberCompany()"));
 		    this.IXVILIX_InitializeInstance();
-		    int num = Registratura.Instance.SelectCompanyDialog();
+		    int companyID = Registratura.Instance.SelectCompanyDialog();
 		    Konzola.WriteEndLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VyberCompany()"));
-		    return num;
+		    return companyID;
 		  }
 
 		  private int IXVILIX_Registratura_VyberAgenda()
 		  {
 		    Konzola.WriteBeginningLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VyberAgenda()"));
 		    this.IXVILIX_InitializeInstance();
-		    int num = Registratura.Instance.SelectAgendaDialog();
+		    int agendaID = Registratura.Instance.SelectAgendaDialog();
 		    Konzola.WriteEndLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VyberAgenda()"));
-		    return num;
+		    return agendaID;
 		  }
 
 		  private int IXVILIX_Registratura_VyberBusinessUnit()
@@ -228,9 +228,9 @@ public partial class DaP : PELROTIXModule
 		    if (string.IsNullOrWhiteSpace(this.Uzivatel))
 		      throw new Exception("Prihlasovací kód DaP nie je nastavený.");
 		    this.IXVILIX_RegistraturaNastavIDZakaznika();
-		    int num = Registratura.Instance.SelectBusinessUnitDialog();
+		    int businessUnitID = Registratura.Instance.SelectBusinessUnitDialog();
 		    Konzola.WriteEndLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_VyberBusinessUnit()"));
-		    return num;
+		    return businessUnitID;
 		  }
 
 		  private int?[] IXVILIX_Registratura_VyberEmployee()
