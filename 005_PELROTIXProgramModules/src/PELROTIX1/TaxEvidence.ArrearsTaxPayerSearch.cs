@@ -738,10 +738,10 @@ namespace PELROTIX.ProgramModules.PELROTIX1
             }
             else
             {
-                int num = 0;
+                int buildingNumberValue = 0;
                 // A non-numeric buildingNumber or identifier leaves OBEC or FOico at 0 instead of
                 // failing.
-                int.TryParse(buildingNumber, out num);
+                int.TryParse(buildingNumber, out buildingNumberValue);
                 int rc = 0;
                 int.TryParse(identifier, out rc);
 
@@ -781,7 +781,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 					MENO = givenName.ReplaceIfEmpty(givenName),
 					TITUL = title,
 					ULICA = string.Format("{0} {1}", streetName, streetNumber2).ReplaceIfEmpty(string.Empty).Trim(),
-					OBEC = num,
+					OBEC = buildingNumberValue,
 					PSC = zipCode,
 					NAZOV = municipality.ReplaceIfEmpty(string.Empty),
 					STATT = country.ReplaceIfEmpty(string.Empty),

@@ -1022,15 +1022,15 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
             try
             {
                 networkStream = InitConnection();
-                bool flag = false;
+                bool connected = false;
                 // Send throws on NAK or on no reply. The catch turns that into false.
                 var responseCom1 = ECR3ComMessage.Deserialize(Send(networkStream, new byte[] { ENQ }, false, null));
                 if (responseCom1.LeadByte != null && responseCom1.LeadByte == ACK)
                 {
-                    flag = true;
+                    connected = true;
                 }
                 CloseConnection(networkStream);
-                return flag;
+                return connected;
             }
             catch
             {
