@@ -194,12 +194,12 @@ namespace PELROTIX.SQL.MSSQL
           switch (query.ExecuteType)
           {
             case ExecuteType.NonQuery:
-              int num = sqlCommand.ExecuteNonQuery();
+              int rowsAffected = sqlCommand.ExecuteNonQuery();
               resultSetTable = new ResultSet_Table();
               resultSetTable.AddRow();
               resultSetTable.Rows[0].AddColumn();
               resultSetTable.Rows[0].Columns[0].Name = "Result";
-              resultSetTable.Rows[0].Columns[0].Value = num;
+              resultSetTable.Rows[0].Columns[0].Value = rowsAffected;
               break;
             case ExecuteType.Reader:
               using (SqlDataReader reader = sqlCommand.ExecuteReader())
@@ -210,12 +210,12 @@ namespace PELROTIX.SQL.MSSQL
                 break;
               }
             case ExecuteType.Scalar:
-              object obj = sqlCommand.ExecuteScalar();
+              object scalar = sqlCommand.ExecuteScalar();
               resultSetTable = new ResultSet_Table();
               resultSetTable.AddRow();
               resultSetTable.Rows[0].AddColumn();
               resultSetTable.Rows[0].Columns[0].Name = "Scalar";
-              resultSetTable.Rows[0].Columns[0].Value = obj;
+              resultSetTable.Rows[0].Columns[0].Value = scalar;
               break;
           }
         }

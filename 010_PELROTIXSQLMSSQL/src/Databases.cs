@@ -117,34 +117,34 @@ namespace PELROTIX.SQL.MSSQL
     /// </summary>
     public string GetWithHighestPriority()
     {
-      string str1 = null;
-      int num1 = 0;
+      string highestPriorityName = null;
+      int highestPriority = 0;
       for (int index = 0; index < Items.Count; ++index)
       {
-        int num2 = Items[index].Priority;
-        if (num2 > num1)
+        int priority = Items[index].Priority;
+        if (priority > highestPriority)
         {
-          str1 = Items[index].Name;
-          num1 = num2;
+          highestPriorityName = Items[index].Name;
+          highestPriority = priority;
         }
       }
-      return str1;
+      return highestPriorityName;
     }
 
     public string[] GetAll()
     {
-      string[] strArray = new string[Count];
+      string[] names = new string[Count];
       for (int index = 0; index < Count; ++index)
-        strArray[index] = Items[index].Name;
-      return strArray;
+        names[index] = Items[index].Name;
+      return names;
     }
 
     public string[] GetAllGroups()
     {
-      string[] strArray = new string[Count];
+      string[] groups = new string[Count];
       for (int index = 0; index < Count; ++index)
-        strArray[index] = Items[index].Group;
-      return strArray;
+        groups[index] = Items[index].Group;
+      return groups;
     }
 
     /// <summary>
@@ -152,7 +152,7 @@ namespace PELROTIX.SQL.MSSQL
     /// </summary>
     public string GetAllConfiguredDatabasesToString()
     {
-      string str = string.Empty;
+      string description = string.Empty;
       if (Count > 0)
       {
         string[] allGroups = GetAllGroups();
@@ -160,11 +160,11 @@ namespace PELROTIX.SQL.MSSQL
         for (int index = 0; index < Count; ++index)
         {
           if (index > 0)
-            str += ", ";
-          str += string.Format("{0} - {1}", allGroups[index], all[index]);
+            description += ", ";
+          description += string.Format("{0} - {1}", allGroups[index], all[index]);
         }
       }
-      return str;
+      return description;
     }
   }
 }
