@@ -24,7 +24,7 @@ namespace dalrenix.LORRAVO.DCOM
 			MethodID methodID = MethodCallTracing.GetMethodNameWithID(this);
 			SQLQueryCallerID qli = new SQLQueryCallerID(methodID.Name);
 			TaskProgressHostHandler.Instance.Show(methodID, "DCOM - Export - DaP - Fáza 1", "", false);
-			List<C_Druh> list = new List<C_Druh>();
+			List<C_Druh> druhy = new List<C_Druh>();
 			string zakaznik = Zakaznik;
 			// The phase-1 kinds are fixed per customer and not read from the database. A customer
 			// not listed gets an empty kind list, but the file is still written and the phase is
@@ -41,7 +41,7 @@ namespace dalrenix.LORRAVO.DCOM
 							{
 								if (zakaznik == "Veľké Ixroto")
 								{
-									list.Add(new C_Druh
+									druhy.Add(new C_Druh
 									{
 										C_Druh_Id = "VOD1",
 										Druh = "VODN",
@@ -54,7 +54,7 @@ namespace dalrenix.LORRAVO.DCOM
 							}
 							else
 							{
-								list.Add(new C_Druh
+								druhy.Add(new C_Druh
 								{
 									C_Druh_Id = "ZML1",
 									Druh = "ZMLN",
@@ -67,7 +67,7 @@ namespace dalrenix.LORRAVO.DCOM
 						}
 						else
 						{
-							list.Add(new C_Druh
+							druhy.Add(new C_Druh
 							{
 								C_Druh_Id = "ZML1",
 								Druh = "ZMLN",
@@ -76,7 +76,7 @@ namespace dalrenix.LORRAVO.DCOM
 								Uzavierka = new DateTime(2023, 12, 31),
 								Spis = 0
 							});
-							list.Add(new C_Druh
+							druhy.Add(new C_Druh
 							{
 								C_Druh_Id = "VDK1",
 								Druh = "UVPN",
@@ -89,7 +89,7 @@ namespace dalrenix.LORRAVO.DCOM
 					}
 					else
 					{
-						list.Add(new C_Druh
+						druhy.Add(new C_Druh
 						{
 							C_Druh_Id = "VOD1",
 							Druh = "VODN",
@@ -98,7 +98,7 @@ namespace dalrenix.LORRAVO.DCOM
 							Uzavierka = new DateTime(2023, 12, 31),
 							Spis = 0
 						});
-						list.Add(new C_Druh
+						druhy.Add(new C_Druh
 						{
 							C_Druh_Id = "PRS1",
 							Druh = "PRST",
@@ -111,7 +111,7 @@ namespace dalrenix.LORRAVO.DCOM
 				}
 				else
 				{
-					list.Add(new C_Druh
+					druhy.Add(new C_Druh
 					{
 						C_Druh_Id = "HRO1",
 						Druh = "HRON",
@@ -124,7 +124,7 @@ namespace dalrenix.LORRAVO.DCOM
 			}
 			else
 			{
-				list.Add(new C_Druh
+				druhy.Add(new C_Druh
 				{
 					C_Druh_Id = "HRO1",
 					Druh = "HRON",
@@ -133,7 +133,7 @@ namespace dalrenix.LORRAVO.DCOM
 					Uzavierka = new DateTime(2023, 12, 31),
 					Spis = 0
 				});
-				list.Add(new C_Druh
+				druhy.Add(new C_Druh
 				{
 					C_Druh_Id = "VOD1",
 					Druh = "VODN",
@@ -142,7 +142,7 @@ namespace dalrenix.LORRAVO.DCOM
 					Uzavierka = new DateTime(2023, 12, 31),
 					Spis = 0
 				});
-				list.Add(new C_Druh
+				druhy.Add(new C_Druh
 				{
 					C_Druh_Id = "ZML1",
 					Druh = "ZMLN",
@@ -158,7 +158,7 @@ namespace dalrenix.LORRAVO.DCOM
 			{
 				tenantId = TenantID,
 				cislo = 1,
-				Druh = list.ToArray()
+				Druh = druhy.ToArray()
 			};
 			// The file is written before the phase is registered. A failure while saving leaves
 			// migracneFazy unchanged.
@@ -190,28 +190,28 @@ namespace dalrenix.LORRAVO.DCOM
 			MethodID methodID = MethodCallTracing.GetMethodNameWithID(this);
 			SQLQueryCallerID qli = new SQLQueryCallerID(methodID.Name);
 			TaskProgressHostHandler.Instance.Show(methodID, "DCOM - Export - DaP - Fáza 2", "", false);
-			List<C_DruhRok> list = new List<C_DruhRok>();
+			List<C_DruhRok> druhyRoky = new List<C_DruhRok>();
 			// Rows with KS '02' are kept only when their access code is 'POZ'; every other KS
 			// passes. Years are compared as strings, so RokPrvy and RokPosledny must have the same
 			// width as Cispristup_Rok.
 			string selection = string.Format("[{0}] >= '{1}' AND [{0}] <= '{4}' AND ([{2}] <> '02' OR ([{2}] = '02' AND [{3}] = 'POZ'))", "Cispristup_Rok", RokPrvy, "Cispristup_KS", "Cispristup_Pristup", RokPosledny);
 			string order = string.Format("[{0}], [{1}], [{2}], [{3}]", "Cispristup_Rok", "Cispristup_Pristup", "DCOM_Druh", "DCOM_Kod");
-			ObservableCollection<DCOM_Mapovanie_Cispristup> observableCollection = ModelDataTable.Select<DCOM_Mapovanie_Cispristup>(Connector, selection, order);
-			for (int i = 0; i < observableCollection.Count; i++)
+			ObservableCollection<DCOM_Mapovanie_Cispristup> mapovaniaCispristup = ModelDataTable.Select<DCOM_Mapovanie_Cispristup>(Connector, selection, order);
+			for (int i = 0; i < mapovaniaCispristup.Count; i++)
 			{
 				// Progress and the cancel check run once per row. After a cancel the method
 				// returns at once, so no file is written, no phase is added and Hide is not
 				// called.
-				TaskProgressHostHandler.Instance.Show(methodID, "DCOM - Export - DaP - Fáza 2", $"DruhRok {i + 1}/{observableCollection.Count}", true);
+				TaskProgressHostHandler.Instance.Show(methodID, "DCOM - Export - DaP - Fáza 2", $"DruhRok {i + 1}/{mapovaniaCispristup.Count}", true);
 				if (TaskProgressHostHandler.Instance.GetCanceled(methodID))
 				{
 					return;
 				}
 				C_DruhRok item = new C_DruhRok
 				{
-					C_DruhRok_Id = $"{observableCollection[i].Cispristup_Rok}{observableCollection[i].Cispristup_Pristup}",
-					Druh = observableCollection[i].DCOM_Druh,
-					Rok = observableCollection[i].Cispristup_Rok,
+					C_DruhRok_Id = $"{mapovaniaCispristup[i].Cispristup_Rok}{mapovaniaCispristup[i].Cispristup_Pristup}",
+					Druh = mapovaniaCispristup[i].DCOM_Druh,
+					Rok = mapovaniaCispristup[i].Cispristup_Rok,
 					NeprenasatPreplatky = false,
 					ZaokMiest = 2,
 					ZaokAlg = -1,
@@ -225,53 +225,53 @@ namespace dalrenix.LORRAVO.DCOM
 					Nulovy = false,
 					PoznSum = false
 				};
-				list.Add(item);
+				druhyRoky.Add(item);
 			}
 			// The collection is released before its variable is reused for the next query.
-			ObjectDisposal.Dispose(observableCollection);
-			List<C_KodOds> list2 = new List<C_KodOds>();
+			ObjectDisposal.Dispose(mapovaniaCispristup);
+			List<C_KodOds> kodyOds = new List<C_KodOds>();
 			// This second pass reads every KS, including the '02' rows that the first pass
 			// dropped, so codes may refer to kinds that have no DruhRok entry.
 			selection = $"[{"Cispristup_Rok"}] >= '{RokPrvy}' AND [{"Cispristup_Rok"}] <= '{RokPosledny}'";
 			order = string.Format("[{0}], [{1}], [{2}], [{3}]", "Cispristup_Rok", "Cispristup_Pristup", "DCOM_Druh", "DCOM_Kod");
-			observableCollection = ModelDataTable.Select<DCOM_Mapovanie_Cispristup>(Connector, selection, order);
-			for (int j = 0; j < observableCollection.Count; j++)
+			mapovaniaCispristup = ModelDataTable.Select<DCOM_Mapovanie_Cispristup>(Connector, selection, order);
+			for (int j = 0; j < mapovaniaCispristup.Count; j++)
 			{
 				// The rate lookup takes only the access code, not the year. An access that appears
 				// in several years yields the same rate rows once per year; each code is kept once.
-				List<DCOM_Mapovanie_Sadzby> observableCollection2 = NajdiDistinctDCOMSadzby(observableCollection[j].Cispristup_Pristup);
-				for (int k = 0; k < observableCollection2.Count; k++)
+				List<DCOM_Mapovanie_Sadzby> sadzby = NajdiDistinctDCOMSadzby(mapovaniaCispristup[j].Cispristup_Pristup);
+				for (int k = 0; k < sadzby.Count; k++)
 				{
-					TaskProgressHostHandler.Instance.Show(methodID, "DCOM - Export - DaP - Fáza 2", $"KodOds - Prístup {j + 1}/{observableCollection.Count}, Sadzba {k + 1}/{observableCollection2.Count}", true);
+					TaskProgressHostHandler.Instance.Show(methodID, "DCOM - Export - DaP - Fáza 2", $"KodOds - Prístup {j + 1}/{mapovaniaCispristup.Count}, Sadzba {k + 1}/{sadzby.Count}", true);
 					if (TaskProgressHostHandler.Instance.GetCanceled(methodID))
 					{
 						return;
 					}
 					C_KodOds item = new C_KodOds
 					{
-						C_KodOds_Id = $"{observableCollection[j].Cispristup_Pristup}{observableCollection2[k].KoefDruh}",
-						Druh = observableCollection[j].DCOM_Druh,
-						Kod = (EnumKod)Enum.Parse(typeof(EnumKod), observableCollection[j].DCOM_Kod, ignoreCase: true),
-						Odsek = observableCollection2[k].DCOMOdsek,
-						Popis = observableCollection2[k].KoefPopis
+						C_KodOds_Id = $"{mapovaniaCispristup[j].Cispristup_Pristup}{sadzby[k].KoefDruh}",
+						Druh = mapovaniaCispristup[j].DCOM_Druh,
+						Kod = (EnumKod)Enum.Parse(typeof(EnumKod), mapovaniaCispristup[j].DCOM_Kod, ignoreCase: true),
+						Odsek = sadzby[k].DCOMOdsek,
+						Popis = sadzby[k].KoefPopis
 					};
-					if (!list2.Any(x => x.C_KodOds_Id == item.C_KodOds_Id))
+					if (!kodyOds.Any(x => x.C_KodOds_Id == item.C_KodOds_Id))
 					{
-						list2.Add(item);
+						kodyOds.Add(item);
 					}
 				}
-				ObjectDisposal.Dispose(observableCollection2);
+				ObjectDisposal.Dispose(sadzby);
 			}
-			ObjectDisposal.Dispose(observableCollection);
+			ObjectDisposal.Dispose(mapovaniaCispristup);
 			MigracnaDavkaKodyDruhy migracnaDavkaKodyDruhy = new MigracnaDavkaKodyDruhy
 			{
 				tenantId = TenantID,
 				cislo = 1,
-				Druh = list.ToArray(),
-				Kod = list2.ToArray()
+				Druh = druhyRoky.ToArray(),
+				Kod = kodyOds.ToArray()
 			};
 			SaveToFile(Kod_MigracnyBalik_Krok_DaP, Kod_MigracnyBalik_Faza_DaP2, "MS", true, Subor_MigracnaDavka_DaP_KodyDruhy, migracnaDavkaKodyDruhy);
-			MigracnaFaza item2 = new MigracnaFaza
+			MigracnaFaza faza = new MigracnaFaza
 			{
 				kod = Kod_MigracnyBalik_Faza_DaP2,
 				migracnySubor = new MigracnySubor[1]
@@ -283,7 +283,7 @@ namespace dalrenix.LORRAVO.DCOM
 					}
 				}
 			};
-			migracneFazy.Add(item2);
+			migracneFazy.Add(faza);
 			TaskProgressHostHandler.Instance.Hide(methodID);
 		}
 
@@ -295,52 +295,52 @@ namespace dalrenix.LORRAVO.DCOM
 			MethodID methodID = MethodCallTracing.GetMethodNameWithID(this);
 			SQLQueryCallerID qli = new SQLQueryCallerID(methodID.Name);
 			TaskProgressHostHandler.Instance.Show(methodID, "DCOM - Export - DaP - Fáza 3", "", false);
-			List<C_KodOdsCislo> list = new List<C_KodOdsCislo>();
+			List<C_KodOdsCislo> kodyOdsCisla = new List<C_KodOdsCislo>();
 			string selection = $"[{"SadzbaRok"}] >= '{RokPrvy}' AND [{"SadzbaRok"}] <= '{RokPosledny}'";
 			string order = string.Format("[{0}], [{1}], [{2}], [{3}]", "SadzbaRok", "SadzbaSkratka", "DCOMOdsek", "DCOMCislo");
-			ObservableCollection<DCOM_Mapovanie_Sadzby> observableCollection = ModelDataTable.Select<DCOM_Mapovanie_Sadzby>(Connector, selection, order);
-			for (int i = 0; i < observableCollection.Count; i++)
+			ObservableCollection<DCOM_Mapovanie_Sadzby> sadzby = ModelDataTable.Select<DCOM_Mapovanie_Sadzby>(Connector, selection, order);
+			for (int i = 0; i < sadzby.Count; i++)
 			{
-				TaskProgressHostHandler.Instance.Show(methodID, "DCOM - Export - DaP - Fáza 3", $"KodOdsCislo - {i + 1}/{observableCollection.Count}", true);
+				TaskProgressHostHandler.Instance.Show(methodID, "DCOM - Export - DaP - Fáza 3", $"KodOdsCislo - {i + 1}/{sadzby.Count}", true);
 				if (TaskProgressHostHandler.Instance.GetCanceled(methodID))
 				{
 					return;
 				}
 				// A missing DCOMCislo becomes 0. It is used both in the id suffix and in Cislo, so
 				// a null and an explicit 0 give the same id.
-				byte b = 0;
-				byte? b2 = observableCollection[i].DCOMCislo;
-				if (b2.HasValue)
+				byte dcomCislo = 0;
+				byte? dcomCisloOrNull = sadzby[i].DCOMCislo;
+				if (dcomCisloOrNull.HasValue)
 				{
-					b2 = observableCollection[i].DCOMCislo;
-					b = b2.Value;
+					dcomCisloOrNull = sadzby[i].DCOMCislo;
+					dcomCislo = dcomCisloOrNull.Value;
 				}
 				// The lookup uses year and rate abbreviation. The result is dereferenced without a
 				// check, so every rate row must have a matching access mapping.
-				DCOM_Mapovanie_Cispristup dCOM_Mapovanie_Cispristup = NajdiDCOMMapovanieCispristup(observableCollection[i].SadzbaRok, observableCollection[i].SadzbaSkratka);
+				DCOM_Mapovanie_Cispristup mapovanieCispristup = NajdiDCOMMapovanieCispristup(sadzby[i].SadzbaRok, sadzby[i].SadzbaSkratka);
 				C_KodOdsCislo item = new C_KodOdsCislo
 				{
-					C_KodOdsCislo_Id = $"{observableCollection[i].SadzbaSkratka}{observableCollection[i].KoefDruh}_{b}",
-					Druh = dCOM_Mapovanie_Cispristup.DCOM_Druh,
-					Kod = (EnumKod)Enum.Parse(typeof(EnumKod), dCOM_Mapovanie_Cispristup.DCOM_Kod, ignoreCase: true),
-					Cislo = b,
-					Odsek = observableCollection[i].DCOMOdsek,
-					Popis = observableCollection[i].KoefPopis
+					C_KodOdsCislo_Id = $"{sadzby[i].SadzbaSkratka}{sadzby[i].KoefDruh}_{dcomCislo}",
+					Druh = mapovanieCispristup.DCOM_Druh,
+					Kod = (EnumKod)Enum.Parse(typeof(EnumKod), mapovanieCispristup.DCOM_Kod, ignoreCase: true),
+					Cislo = dcomCislo,
+					Odsek = sadzby[i].DCOMOdsek,
+					Popis = sadzby[i].KoefPopis
 				};
-				list.Add(item);
+				kodyOdsCisla.Add(item);
 				// Each looked-up mapping is disposed after use, because one is fetched for every
 				// rate row.
-				ObjectDisposal.Dispose(dCOM_Mapovanie_Cispristup);
+				ObjectDisposal.Dispose(mapovanieCispristup);
 			}
-			ObjectDisposal.Dispose(observableCollection);
+			ObjectDisposal.Dispose(sadzby);
 			MigracnaDavkaSubkategoria migracnaDavkaSubkategoria = new MigracnaDavkaSubkategoria
 			{
 				tenantId = TenantID,
 				cislo = 1,
-				KodCislo = list.ToArray()
+				KodCislo = kodyOdsCisla.ToArray()
 			};
 			SaveToFile(Kod_MigracnyBalik_Krok_DaP, Kod_MigracnyBalik_Faza_DaP3, "MS", true, Subor_MigracnaDavka_DaP_KodySubkategorie, migracnaDavkaSubkategoria);
-			MigracnaFaza item2 = new MigracnaFaza
+			MigracnaFaza faza = new MigracnaFaza
 			{
 				kod = Kod_MigracnyBalik_Faza_DaP3,
 				migracnySubor = new MigracnySubor[1]
@@ -352,7 +352,7 @@ namespace dalrenix.LORRAVO.DCOM
 					}
 				}
 			};
-			migracneFazy.Add(item2);
+			migracneFazy.Add(faza);
 			TaskProgressHostHandler.Instance.Hide(methodID);
 		}
 
@@ -365,54 +365,54 @@ namespace dalrenix.LORRAVO.DCOM
 			MethodID methodID = MethodCallTracing.GetMethodNameWithID(this);
 			SQLQueryCallerID qli = new SQLQueryCallerID(methodID.Name);
 			TaskProgressHostHandler.Instance.Show(methodID, "DCOM - Export - DaP - Fáza 4", "", false);
-			List<C_KodRok> list = new List<C_KodRok>();
+			List<C_KodRok> kodyRoky = new List<C_KodRok>();
 			string selection = $"[{"SadzbaRok"}] >= '{RokPrvy}' AND [{"SadzbaRok"}] <= '{RokPosledny}'";
 			string order = string.Format("[{0}], [{1}], [{2}], [{3}]", "SadzbaRok", "SadzbaSkratka", "DCOMOdsek", "DCOMCislo");
-			ObservableCollection<DCOM_Mapovanie_Sadzby> observableCollection = ModelDataTable.Select<DCOM_Mapovanie_Sadzby>(Connector, selection, order);
-			for (int i = 0; i < observableCollection.Count; i++)
+			ObservableCollection<DCOM_Mapovanie_Sadzby> sadzby = ModelDataTable.Select<DCOM_Mapovanie_Sadzby>(Connector, selection, order);
+			for (int i = 0; i < sadzby.Count; i++)
 			{
-				TaskProgressHostHandler.Instance.Show(methodID, "DCOM - Export - DaP - Fáza 4", $"KodRok - Sadzba {i + 1}/{observableCollection.Count}", true);
+				TaskProgressHostHandler.Instance.Show(methodID, "DCOM - Export - DaP - Fáza 4", $"KodRok - Sadzba {i + 1}/{sadzby.Count}", true);
 				if (TaskProgressHostHandler.Instance.GetCanceled(methodID))
 				{
 					return;
 				}
-				DCOM_Mapovanie_Cispristup dCOM_Mapovanie_Cispristup = NajdiDCOMMapovanieCispristup(observableCollection[i].SadzbaRok, observableCollection[i].SadzbaSkratka);
+				DCOM_Mapovanie_Cispristup mapovanieCispristup = NajdiDCOMMapovanieCispristup(sadzby[i].SadzbaRok, sadzby[i].SadzbaSkratka);
 				// SadzbaRok must convert to a valid year (1–9999), otherwise the DateTime
 				// constructors below throw.
-				int num = observableCollection[i].SadzbaRok.ConvertToInt32Value();
+				int rok = sadzby[i].SadzbaRok.ConvertToInt32Value();
 				byte zaokCas = 0;
 				// Only kind "DZN" gets a time rounding of 4; every other kind keeps 0.
-				if (dCOM_Mapovanie_Cispristup.DCOM_Druh == "DZN")
+				if (mapovanieCispristup.DCOM_Druh == "DZN")
 				{
 					zaokCas = 4;
 				}
 				C_KodRok item = new C_KodRok
 				{
-					C_KodRok_Id = $"{observableCollection[i].SadzbaRok}{observableCollection[i].SadzbaSkratka}{observableCollection[i].KoefDruh}",
-					Druh = dCOM_Mapovanie_Cispristup.DCOM_Druh,
-					Rok = observableCollection[i].SadzbaRok.ToInt16Value(),
-					Kod = (EnumKod)Enum.Parse(typeof(EnumKod), dCOM_Mapovanie_Cispristup.DCOM_Kod, ignoreCase: true),
+					C_KodRok_Id = $"{sadzby[i].SadzbaRok}{sadzby[i].SadzbaSkratka}{sadzby[i].KoefDruh}",
+					Druh = mapovanieCispristup.DCOM_Druh,
+					Rok = sadzby[i].SadzbaRok.ToInt16Value(),
+					Kod = (EnumKod)Enum.Parse(typeof(EnumKod), mapovanieCispristup.DCOM_Kod, ignoreCase: true),
 					ZaokCas = zaokCas,
 					ZaokMiest = 2,
 					ZaokAlg = -1,
-					DefZaciatok = new DateTime(num, 1, 1),
+					DefZaciatok = new DateTime(rok, 1, 1),
 					DefZaciatokSpecified = true,
-					DefKoniec = new DateTime(num, 12, 31),
+					DefKoniec = new DateTime(rok, 12, 31),
 					DefKoniecSpecified = true,
 					PopisText2 = null
 				};
-				list.Add(item);
-				ObjectDisposal.Dispose(dCOM_Mapovanie_Cispristup);
+				kodyRoky.Add(item);
+				ObjectDisposal.Dispose(mapovanieCispristup);
 			}
-			ObjectDisposal.Dispose(observableCollection);
+			ObjectDisposal.Dispose(sadzby);
 			MigracnaDavkaKodyRoky migracnaDavkaKodyRoky = new MigracnaDavkaKodyRoky
 			{
 				tenantId = TenantID,
 				cislo = 1,
-				KodRok = list.ToArray()
+				KodRok = kodyRoky.ToArray()
 			};
 			SaveToFile(Kod_MigracnyBalik_Krok_DaP, Kod_MigracnyBalik_Faza_DaP4, "MS", true, Subor_MigracnaDavka_DaP_KodyRoky, migracnaDavkaKodyRoky);
-			MigracnaFaza item2 = new MigracnaFaza
+			MigracnaFaza faza = new MigracnaFaza
 			{
 				kod = Kod_MigracnyBalik_Faza_DaP4,
 				migracnySubor = new MigracnySubor[1]
@@ -424,7 +424,7 @@ namespace dalrenix.LORRAVO.DCOM
 					}
 				}
 			};
-			migracneFazy.Add(item2);
+			migracneFazy.Add(faza);
 			TaskProgressHostHandler.Instance.Hide(methodID);
 		}
 	}
