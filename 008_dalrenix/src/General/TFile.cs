@@ -129,44 +129,44 @@ namespace dalrenix.General
 		// Precitam DMSFile
 		public DMSFile oRead_File_ToDMSFile(string sourcePath)
 		{
-			DMSFile dMSFile = new DMSFile();
-			dMSFile.Data = File.ReadAllBytes(sourcePath);
-			dMSFile.FileName = Path.GetFileName(sourcePath);
+			DMSFile dmsFile = new DMSFile();
+			dmsFile.Data = File.ReadAllBytes(sourcePath);
+			dmsFile.FileName = Path.GetFileName(sourcePath);
 
 			string extension = Path.GetExtension(sourcePath);
 			if (extension == ".zep" || extension == ".xzep" || extension == ".asic" || extension == ".asice" || extension == ".asics")
 			{
-				dMSFile.IsSigned = true;
+				dmsFile.IsSigned = true;
 			}
 
 			string mimeType = MimeTypes.GetMimeType(extension);
 			if (!string.IsNullOrWhiteSpace(mimeType))
 			{
-				dMSFile.MimeType = mimeType;
+				dmsFile.MimeType = mimeType;
 			}
 
-			return dMSFile;
+			return dmsFile;
 		}
 		// Precitam DMSFile
 		public DMSFile Read_File_ToDMSFile1(string sourcePath)
 		{
-			DMSFile dMSFile = new DMSFile();
-			dMSFile.Data = File.ReadAllBytes(sourcePath);
-			dMSFile.FileName = Path.GetFileName(sourcePath);
+			DMSFile dmsFile = new DMSFile();
+			dmsFile.Data = File.ReadAllBytes(sourcePath);
+			dmsFile.FileName = Path.GetFileName(sourcePath);
 
 			string extension = Path.GetExtension(sourcePath);
 			if (extension == ".zep" || extension == ".xzep" || extension == ".asic" || extension == ".asice" || extension == ".asics")
 			{
-				dMSFile.IsSigned = true;
+				dmsFile.IsSigned = true;
 			}
 
 			string mimeType = MimeTypes.GetMimeType(extension);
 			if (!string.IsNullOrWhiteSpace(mimeType))
 			{
-				dMSFile.MimeType = mimeType;
+				dmsFile.MimeType = mimeType;
 			}
 
-			return dMSFile;
+			return dmsFile;
 		}
 		// Precitam DMSFile
 		public Response Read_File_ToDMSFile(string sourcePath)
@@ -187,9 +187,9 @@ namespace dalrenix.General
 			try
 			{
 				byte[] bytes = File.ReadAllBytes(sourcePath);
-				byte[] bytes2 = Encoding.Convert(Encoding.GetEncoding(1250), Encoding.UTF8, bytes);
-				string @string = Encoding.UTF8.GetString(bytes2);
-				File.WriteAllText(destinationPath, @string);
+				byte[] utf8Bytes = Encoding.Convert(Encoding.GetEncoding(1250), Encoding.UTF8, bytes);
+				string content = Encoding.UTF8.GetString(utf8Bytes);
+				File.WriteAllText(destinationPath, content);
 
 				return new Response(destinationPath);
 			}
@@ -534,9 +534,9 @@ namespace dalrenix.General
 		{
 			try
 			{
-				string text = Path.Combine(Path.GetDirectoryName(filePath), newFileName);
-				File.Move(filePath, text);
-				return new Response(text);
+				string newFilePath = Path.Combine(Path.GetDirectoryName(filePath), newFileName);
+				File.Move(filePath, newFilePath);
+				return new Response(newFilePath);
 			}
 			catch (Exception ex)
 			{
@@ -593,9 +593,9 @@ namespace dalrenix.General
 		{
 			try
 			{
-				List<string> list = new List<string>();
-				SearchForFiles_Processor(list, directory, subdirectories, fileName);
-				return new Response(list.ToArray());
+				List<string> foundFiles = new List<string>();
+				SearchForFiles_Processor(foundFiles, directory, subdirectories, fileName);
+				return new Response(foundFiles.ToArray());
 			}
 			catch (Exception ex)
 			{
@@ -619,9 +619,9 @@ namespace dalrenix.General
 
 				if (subdirectories)
 				{
-					foreach (DirectoryInfo directoryInfo2 in directoryInfo.GetDirectories())
+					foreach (DirectoryInfo subdirectory in directoryInfo.GetDirectories())
 					{
-						SearchForFiles_Processor(foundFiles, directoryInfo2.FullName, subdirectories, fileName);
+						SearchForFiles_Processor(foundFiles, subdirectory.FullName, subdirectories, fileName);
 					}
 				}
 			}
@@ -639,8 +639,8 @@ namespace dalrenix.General
 				Konzola.WriteBeginningLine("dalrenix.General.TFile.PrintFile(string path, bool async)");
 				Konzola.WriteLine("dalrenix.General.TFile.PrintFile(string path, bool async)", string.Format("Odoslanie na tlač.", new object[0]), new object[0]);
 				Process process = null;
-				string text = Path.GetExtension(path).ToUpper();
-				if (text == ".PDF")
+				string extension = Path.GetExtension(path).ToUpper();
+				if (extension == ".PDF")
 				{
 					if (string.IsNullOrWhiteSpace(AdobeAcrobatPath))
 					{
@@ -732,8 +732,8 @@ namespace dalrenix.General
 				Konzola.WriteBeginningLine(methodName);
 				Konzola.WriteLine(methodName, string.Format("Odoslanie na tlač.", new object[0]), new object[0]);
 
-				string text = Path.GetExtension(path).ToUpper();
-				if (text == ".PDF")
+				string extension = Path.GetExtension(path).ToUpper();
+				if (extension == ".PDF")
 				{
 					Konzola.WriteLine(methodName, string.Format("Tlač cez AcrobatReader.", new object[0]), new object[0]);
 
@@ -871,18 +871,18 @@ namespace dalrenix.General
 		public string File_Open_Byte(byte[] data, string fileName)
 		{
 			FileSystem.CleanPrintDirectories();
-			string text = Path.Combine(FileSystem.GetNewPrintDirectory(), fileName);
-			Create_File_From_Byte1(text, data);
-			return File_Open1(text);
+			string filePath = Path.Combine(FileSystem.GetNewPrintDirectory(), fileName);
+			Create_File_From_Byte1(filePath, data);
+			return File_Open1(filePath);
 		}
 
 		// Otvori subor z base64 stringu na zadanej ceste
 		public string File_Open_Base64(string dataBase64, string fileName)
 		{
 			FileSystem.CleanPrintDirectories();
-			string text = Path.Combine(FileSystem.GetNewPrintDirectory(), fileName);
-			Create_File_From_Base641(text, dataBase64);
-			return File_Open1(text);
+			string filePath = Path.Combine(FileSystem.GetNewPrintDirectory(), fileName);
+			Create_File_From_Base641(filePath, dataBase64);
+			return File_Open1(filePath);
 		}
 
 		public string Directory_Create1(string directoryPath)
@@ -928,9 +928,9 @@ namespace dalrenix.General
 		// Vymaze subory v adresari na zadanej ceste
 		public string Directory_Clear1(string directoryPath)
 		{
-			foreach (string text in Directory.GetFiles(directoryPath))
+			foreach (string filePath in Directory.GetFiles(directoryPath))
 			{
-				File.Delete(text);
+				File.Delete(filePath);
 			}
 			return directoryPath;
 		}
@@ -968,17 +968,17 @@ namespace dalrenix.General
 
 		public List<string> Directory_GetFiles(string directoryPath, bool recursive)
 		{
-			List<string> list = new List<string>();
-			list.AddRange(Directory.GetFiles(directoryPath));
+			List<string> files = new List<string>();
+			files.AddRange(Directory.GetFiles(directoryPath));
 			if (recursive)
 			{
 				string[] directories = Directory.GetDirectories(directoryPath);
 				for (int i = 0; i < directories.Length; i++)
 				{
-					list.AddRange(Directory_GetFiles(directories[i], recursive));
+					files.AddRange(Directory_GetFiles(directories[i], recursive));
 				}
 			}
-			return list;
+			return files;
 		}
 		// Zdroj: http://www.devarticles.com/c/a/C-Sharp/Recursion-in-C-diskmethod/3/
 		// Nacitam vsetky subory v zadanom adresari a jeho podadresaroch
@@ -997,10 +997,10 @@ namespace dalrenix.General
 		// ak je aspon jeden subor otvoreny tak vratim true, inak false
 		public bool Directory_IsAnyFileOpen(string directoryPath, bool recursive)
 		{
-			List<string> list = Directory_GetFiles(directoryPath, recursive);
-			for (int i = 0; i < list.Count; i++)
+			List<string> files = Directory_GetFiles(directoryPath, recursive);
+			for (int i = 0; i < files.Count; i++)
 			{
-				if (IsFileOpen(list[i]))
+				if (IsFileOpen(files[i]))
 				{
 					return true;
 				}
@@ -1096,31 +1096,31 @@ namespace dalrenix.General
 			{
 				// Zoznam nepovolených znakov
 				char[] invalidChars = new char[] { '\\', '/', ':', '*', '?', '"', '<', '>', '|' };
-				List<char> list = new List<char>();
+				List<char> foundInvalidChars = new List<char>();
 				for (int i = 0; i < fileName.Length; i++)
 				{
 					for (int j = 0; j < invalidChars.Length; j++)
 					{
-						if (fileName[i] == invalidChars[j] && !list.Contains(invalidChars[j]))
+						if (fileName[i] == invalidChars[j] && !foundInvalidChars.Contains(invalidChars[j]))
 						{
-							list.Add(invalidChars[j]);
+							foundInvalidChars.Add(invalidChars[j]);
 						}
 					}
 				}
-				if (list.Count == 0)
+				if (foundInvalidChars.Count == 0)
 				{
 					return new Response(true);
 				}
-				string text = "Názov súboru obsahuje nepovolené znaky: ";
-				for (int i = 0; i < list.Count; i++)
+				string message = "Názov súboru obsahuje nepovolené znaky: ";
+				for (int i = 0; i < foundInvalidChars.Count; i++)
 				{
 					if (i > 0)
 					{
-						text += ", ";
+						message += ", ";
 					}
-					text += list[i].ToString();
+					message += foundInvalidChars[i].ToString();
 				}
-				return new Response(1, text, false);
+				return new Response(1, message, false);
 			}
 			catch(Exception ex)
 			{
