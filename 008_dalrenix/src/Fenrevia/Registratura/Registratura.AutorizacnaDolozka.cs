@@ -196,7 +196,7 @@ namespace dalrenix.Fenrevia.Registratura
 
 
             // Vytvorenie DMS súboru.
-            DMSFile file2 = new DMSFile
+            DMSFile clauseFile = new DMSFile
             {
                 Data = System.Text.Encoding.UTF8.GetBytes(((IForm)form).Serialize()),
                 FileName = String.Format("{0}.{1}", ((IForm)form).Meta_Title, "xml")
@@ -217,51 +217,51 @@ namespace dalrenix.Fenrevia.Registratura
                 // is written as AUTOR_IDADR.
                 int.TryParse(r_zaznam.PRIDELENE_KOMU, out adr);
 
-                file2.metadata.ID_EXT_APP = r_zaznam.ID_ZAZNAM;
-                file2.metadata.VZNIK = "Vlastný";
-                file2.metadata.DRUH = "Pošta";
-                file2.metadata.TYP = "Odoslaná";
+                clauseFile.metadata.ID_EXT_APP = r_zaznam.ID_ZAZNAM;
+                clauseFile.metadata.VZNIK = "Vlastný";
+                clauseFile.metadata.DRUH = "Pošta";
+                clauseFile.metadata.TYP = "Odoslaná";
 
-                file2.metadata.NAZOV = ((IForm)form).Meta_Title;
+                clauseFile.metadata.NAZOV = ((IForm)form).Meta_Title;
 
-                file2.metadata.POPIS = r_zaznam.CISLO_KONANIA;
+                clauseFile.metadata.POPIS = r_zaznam.CISLO_KONANIA;
                 // Concatenating with an empty string turns a value of any type into text, and a
                 // null becomes "".
-                file2.metadata.EVC = "" + r_zaznam.EVC_ZAZNAM_ROK;
-                file2.metadata.SUBOR_FS = file2.FileName;
-                file2.metadata.VERZIA = 1;
-                file2.metadata.AUTOR_NAZ = r_zaznam.PRIDELENE_POPIS;
-                file2.metadata.AUTOR_IDADR = adr;
-                file2.metadata.PRISTUP = string.Empty;
-                file2.metadata.JAZYK = string.Empty;
-                file2.metadata.POZN = "Elektronická pošta";
-                file2.metadata.DETAIL1 = r_zaznam.DRUH_POSTY1;
-                file2.metadata.DETAIL2 = r_zaznam.DRUH_POSTY2;
-                file2.metadata.ROK = r_zaznam.ROK_DENNIK;
-                file2.metadata.EVC_DOKLAD = string.Empty;
-                file2.metadata.STUPEN_OCHR = string.Empty;
-                file2.metadata.FYZ_ULOZ = string.Empty;
-                file2.metadata.KAT_DOKL = string.Empty;
-                file2.metadata.DOBA_ARCH = 0;
+                clauseFile.metadata.EVC = "" + r_zaznam.EVC_ZAZNAM_ROK;
+                clauseFile.metadata.SUBOR_FS = clauseFile.FileName;
+                clauseFile.metadata.VERZIA = 1;
+                clauseFile.metadata.AUTOR_NAZ = r_zaznam.PRIDELENE_POPIS;
+                clauseFile.metadata.AUTOR_IDADR = adr;
+                clauseFile.metadata.PRISTUP = string.Empty;
+                clauseFile.metadata.JAZYK = string.Empty;
+                clauseFile.metadata.POZN = "Elektronická pošta";
+                clauseFile.metadata.DETAIL1 = r_zaznam.DRUH_POSTY1;
+                clauseFile.metadata.DETAIL2 = r_zaznam.DRUH_POSTY2;
+                clauseFile.metadata.ROK = r_zaznam.ROK_DENNIK;
+                clauseFile.metadata.EVC_DOKLAD = string.Empty;
+                clauseFile.metadata.STUPEN_OCHR = string.Empty;
+                clauseFile.metadata.FYZ_ULOZ = string.Empty;
+                clauseFile.metadata.KAT_DOKL = string.Empty;
+                clauseFile.metadata.DOBA_ARCH = 0;
 
-                file2.metadata_ext.Neplatny = string.Empty;
-                file2.metadata_ext.Platny_Do = string.Empty;
-                file2.metadata_ext.Nahradeny_ID = 0;
-                file2.metadata_ext.Busy = string.Empty;
-                file2.metadata_ext.Uziv_Busy = string.Empty;
-                file2.metadata_ext.ID_Podanie = string.Empty;
-                file2.metadata_ext.ID_Priloha = string.Empty;
-                file2.metadata_ext.JePodpis = false;
+                clauseFile.metadata_ext.Neplatny = string.Empty;
+                clauseFile.metadata_ext.Platny_Do = string.Empty;
+                clauseFile.metadata_ext.Nahradeny_ID = 0;
+                clauseFile.metadata_ext.Busy = string.Empty;
+                clauseFile.metadata_ext.Uziv_Busy = string.Empty;
+                clauseFile.metadata_ext.ID_Podanie = string.Empty;
+                clauseFile.metadata_ext.ID_Priloha = string.Empty;
+                clauseFile.metadata_ext.JePodpis = false;
                 // These flags mark the attachment as a form rather than a signature, and not
                 // queued for sending. The form type and version let it be opened again as the same
                 // form.
-                file2.metadata_ext.JeFormular = true;
-                file2.metadata_ext.NaOdoslanie = false;
-                file2.metadata_ext.TypFormulara = ((IForm)form).Meta_Name;
-                file2.metadata_ext.VerziaFormulara = ((IForm)form).Meta_Version;
+                clauseFile.metadata_ext.JeFormular = true;
+                clauseFile.metadata_ext.NaOdoslanie = false;
+                clauseFile.metadata_ext.TypFormulara = ((IForm)form).Meta_Name;
+                clauseFile.metadata_ext.VerziaFormulara = ((IForm)form).Meta_Version;
 
                 // Pripojenie prílohy.
-                PripojPrilohu_Ext(file2.metadata, file2.metadata_ext, file2.Data);
+                PripojPrilohu_Ext(clauseFile.metadata, clauseFile.metadata_ext, clauseFile.Data);
             }
             #endregion
 
@@ -270,7 +270,7 @@ namespace dalrenix.Fenrevia.Registratura
             ZmenZaznam(r_zaznam, "Vytvorenie listinného rovnopisu.");
 
             MethodCallLogging.LogEntry(LogEntryType.METHOD_END, methodName);
-            return file2;
+            return clauseFile;
         }
 
         /// <summary>
@@ -502,7 +502,7 @@ namespace dalrenix.Fenrevia.Registratura
 
             #region Tvorba DMS súboru.
             // Vytvorenie DMS súboru.
-            DMSFile file2 = new DMSFile
+            DMSFile clauseFile = new DMSFile
             {
                 Data = System.Text.Encoding.UTF8.GetBytes(((IForm)form).Serialize()),
                 FileName = String.Format("{0}.{1}", ((IForm)form).Meta_Title, "xml")
@@ -522,46 +522,46 @@ namespace dalrenix.Fenrevia.Registratura
                 // A non-numeric PRIDELENE_KOMU leaves adr at 0.
                 int.TryParse(r_zaznam.PRIDELENE_KOMU, out adr);
 
-                file2.metadata.ID_EXT_APP = r_zaznam.ID_ZAZNAM;
-                file2.metadata.VZNIK = "Vlastný";
-                file2.metadata.DRUH = "Pošta";
-                file2.metadata.TYP = "Odoslaná";
+                clauseFile.metadata.ID_EXT_APP = r_zaznam.ID_ZAZNAM;
+                clauseFile.metadata.VZNIK = "Vlastný";
+                clauseFile.metadata.DRUH = "Pošta";
+                clauseFile.metadata.TYP = "Odoslaná";
 
-                file2.metadata.NAZOV = ((IForm)form).Meta_Title;
+                clauseFile.metadata.NAZOV = ((IForm)form).Meta_Title;
 
-                file2.metadata.POPIS = r_zaznam.CISLO_KONANIA;
-                file2.metadata.EVC = "" + r_zaznam.EVC_ZAZNAM_ROK;
-                file2.metadata.SUBOR_FS = file2.FileName;
-                file2.metadata.VERZIA = 1;
-                file2.metadata.AUTOR_NAZ = r_zaznam.PRIDELENE_POPIS;
-                file2.metadata.AUTOR_IDADR = adr;
-                file2.metadata.PRISTUP = string.Empty;
-                file2.metadata.JAZYK = string.Empty;
-                file2.metadata.POZN = "Elektronická pošta";
-                file2.metadata.DETAIL1 = r_zaznam.DRUH_POSTY1;
-                file2.metadata.DETAIL2 = r_zaznam.DRUH_POSTY2;
-                file2.metadata.ROK = r_zaznam.ROK_DENNIK;
-                file2.metadata.EVC_DOKLAD = string.Empty;
-                file2.metadata.STUPEN_OCHR = string.Empty;
-                file2.metadata.FYZ_ULOZ = string.Empty;
-                file2.metadata.KAT_DOKL = string.Empty;
-                file2.metadata.DOBA_ARCH = 0;
+                clauseFile.metadata.POPIS = r_zaznam.CISLO_KONANIA;
+                clauseFile.metadata.EVC = "" + r_zaznam.EVC_ZAZNAM_ROK;
+                clauseFile.metadata.SUBOR_FS = clauseFile.FileName;
+                clauseFile.metadata.VERZIA = 1;
+                clauseFile.metadata.AUTOR_NAZ = r_zaznam.PRIDELENE_POPIS;
+                clauseFile.metadata.AUTOR_IDADR = adr;
+                clauseFile.metadata.PRISTUP = string.Empty;
+                clauseFile.metadata.JAZYK = string.Empty;
+                clauseFile.metadata.POZN = "Elektronická pošta";
+                clauseFile.metadata.DETAIL1 = r_zaznam.DRUH_POSTY1;
+                clauseFile.metadata.DETAIL2 = r_zaznam.DRUH_POSTY2;
+                clauseFile.metadata.ROK = r_zaznam.ROK_DENNIK;
+                clauseFile.metadata.EVC_DOKLAD = string.Empty;
+                clauseFile.metadata.STUPEN_OCHR = string.Empty;
+                clauseFile.metadata.FYZ_ULOZ = string.Empty;
+                clauseFile.metadata.KAT_DOKL = string.Empty;
+                clauseFile.metadata.DOBA_ARCH = 0;
 
-                file2.metadata_ext.Neplatny = string.Empty;
-                file2.metadata_ext.Platny_Do = string.Empty;
-                file2.metadata_ext.Nahradeny_ID = 0;
-                file2.metadata_ext.Busy = string.Empty;
-                file2.metadata_ext.Uziv_Busy = string.Empty;
-                file2.metadata_ext.ID_Podanie = string.Empty;
-                file2.metadata_ext.ID_Priloha = string.Empty;
-                file2.metadata_ext.JePodpis = false;
-                file2.metadata_ext.JeFormular = true;
-                file2.metadata_ext.NaOdoslanie = false;
-                file2.metadata_ext.TypFormulara = ((IForm)form).Meta_Name;
-                file2.metadata_ext.VerziaFormulara = ((IForm)form).Meta_Version;
+                clauseFile.metadata_ext.Neplatny = string.Empty;
+                clauseFile.metadata_ext.Platny_Do = string.Empty;
+                clauseFile.metadata_ext.Nahradeny_ID = 0;
+                clauseFile.metadata_ext.Busy = string.Empty;
+                clauseFile.metadata_ext.Uziv_Busy = string.Empty;
+                clauseFile.metadata_ext.ID_Podanie = string.Empty;
+                clauseFile.metadata_ext.ID_Priloha = string.Empty;
+                clauseFile.metadata_ext.JePodpis = false;
+                clauseFile.metadata_ext.JeFormular = true;
+                clauseFile.metadata_ext.NaOdoslanie = false;
+                clauseFile.metadata_ext.TypFormulara = ((IForm)form).Meta_Name;
+                clauseFile.metadata_ext.VerziaFormulara = ((IForm)form).Meta_Version;
 
                 // Pripojenie prílohy.
-                PripojPrilohu_Ext(file2.metadata, file2.metadata_ext, file2.Data);
+                PripojPrilohu_Ext(clauseFile.metadata, clauseFile.metadata_ext, clauseFile.Data);
             }
             #endregion
 
@@ -570,7 +570,7 @@ namespace dalrenix.Fenrevia.Registratura
             ZmenZaznam(r_zaznam, "Vytvorenie listinného rovnopisu.");
 
             MethodCallLogging.LogEntry(LogEntryType.METHOD_END, methodName);
-            return file2;
+            return clauseFile;
         }
 
 
