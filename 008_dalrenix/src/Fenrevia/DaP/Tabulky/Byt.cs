@@ -206,15 +206,15 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
         public void Insert()
         {
             Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Byt.Insert()");
-            string text = "";
+            string tmstPrefix = "";
             // A key is generated only when none is set. A caller-supplied tmst is inserted as
             // given, so re-inserting the same object repeats its key.
             if (string.IsNullOrWhiteSpace(this.tmst))
-                text += string.Format("SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); ");
+                tmstPrefix += string.Format("SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); ");
             // Positional VALUES: the parameter order must match the column order of each year's
             // table. The trailing SELECT reads back the key so the generated timestamp reaches the
             // caller.
-            string cmdText = text + string.Format(@"INSERT INTO [{0}].[dbo].[{1}] VALUES (@tmst, @rodcis, @priezvisko, @ks, @prav, @druh, @ulica, @supis, @cisku, @nazku, @parcela, @cisbytu, @vlastnik, @spravca, @chkpodiel, @chkbezpodiel, @spoluvl, @spoluvlurcdoh, @popis, @oslob, @r15a, @r15b, @r16a, @r16b, @r17a, @r17b, @r18a, @r18b, @r19, @r20, @r21a, @r21b, @poc_mesiacov, @r22a, @r22b, @r23a, @r23b, @p_dan_byt, @p_dan_nebyt, @p_dan, @r25, @lv, @el, @roknadobud, @pocobjekt, @dovulavy, @dat_osl_od, @osl_roky, @dat_oslob, @pocosl, @exp_doba, @dop_vym, @pozn, @free1, @free2, @perc_znizenie, @podielbyt1, @podielbyt, @podielbytspoluvl, @podielnebyt1, @podielnebyt, @podielnebytspoluvl, @parcela1, @pov_rodcis, @id_mcasti, @a_ins);SELECT [tmst] FROM [{0}].[dbo].[{1}] where [tmst] = @tmst;",
+            string cmdText = tmstPrefix + string.Format(@"INSERT INTO [{0}].[dbo].[{1}] VALUES (@tmst, @rodcis, @priezvisko, @ks, @prav, @druh, @ulica, @supis, @cisku, @nazku, @parcela, @cisbytu, @vlastnik, @spravca, @chkpodiel, @chkbezpodiel, @spoluvl, @spoluvlurcdoh, @popis, @oslob, @r15a, @r15b, @r16a, @r16b, @r17a, @r17b, @r18a, @r18b, @r19, @r20, @r21a, @r21b, @poc_mesiacov, @r22a, @r22b, @r23a, @r23b, @p_dan_byt, @p_dan_nebyt, @p_dan, @r25, @lv, @el, @roknadobud, @pocobjekt, @dovulavy, @dat_osl_od, @osl_roky, @dat_oslob, @pocosl, @exp_doba, @dop_vym, @pozn, @free1, @free2, @perc_znizenie, @podielbyt1, @podielbyt, @podielbytspoluvl, @podielnebyt1, @podielnebyt, @podielnebytspoluvl, @parcela1, @pov_rodcis, @id_mcasti, @a_ins);SELECT [tmst] FROM [{0}].[dbo].[{1}] where [tmst] = @tmst;",
                 PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name + this.year);
             
             using (SqlConnection sqlConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))

@@ -79,9 +79,9 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 		public static void Delete(int id)
 		{
 			Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pok_Ukon.Delete()");
-			string text =
+			string sqlTemplate =
 				@"DELETE FROM [{0}].[dbo].[{1}] WHERE [id] = @id";
-			string sql = string.Format(text, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+			string sql = string.Format(sqlTemplate, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 
 			using (SqlConnection MyConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
 			{
@@ -98,9 +98,9 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 		public static void DeleteAll_ID_Matrika_Pok(int id_matrika_pok)
 		{
 			Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pok_Ukon.DeleteAll_ID_Matrika_Pok()");
-			string text =
+			string sqlTemplate =
 				@"DELETE FROM [{0}].[dbo].[{1}] WHERE [id_matrika_pok] = @id_matrika_pok";
-			string sql = string.Format(text, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+			string sql = string.Format(sqlTemplate, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 
 			using (SqlConnection MyConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
 			{
@@ -120,12 +120,12 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 		public void Insert()
 		{
 			Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pok_Ukon.Insert()");
-			string text =
+			string sqlTemplate =
 				@"SET @tmst_insert = CURRENT_TIMESTAMP; " +
 				@"SET @tmst_update_last = CURRENT_TIMESTAMP; " +
 				@"INSERT INTO [{0}].[dbo].[{1}] VALUES (@tmst_insert, @tmst_update_last, @id_matrika_pok, @id_ukon, @poc_ukonov, @sadzba, @m_sadzba, @suma)";
 
-			string sql = string.Format(text, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+			string sql = string.Format(sqlTemplate, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 			using (SqlConnection MyConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
 			{
 				using (SqlCommand cmd = new SqlCommand(sql, MyConnection))
@@ -152,13 +152,13 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 		public static Matrika_Pok_Ukon Select(int id)
 		{
 			Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pok_Ukon.Select(int)");
-			string text =
+			string sqlTemplate =
 				@"SELECT [m_p_u].[id], [m_p_u].[tmst_insert], [m_p_u].[tmst_update_last], [m_p_u].[id_matrika_pok], [m_p_u].[id_ukon], [m_p_u].[poc_ukonov] , [m_u].[popis] AS [ukon], [m_p_u].[sadzba], [m_p_u].[m_sadzba], [m_p_u].[suma] " +
 				@"FROM [{0}].[dbo].[{1}] m_p_u " +
 				@"LEFT JOIN [{2}].[dbo].[{3}] m_u on [m_p_u].[id_ukon] = [m_u].[id] " +
 				@"WHERE [m_p_u].[id] = @id";
 
-			string sql = string.Format(text, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name, PrihlasovacieUdaje.Databazy.Vrat(Matrika_Ukon.db_group), Matrika_Ukon.table_name);
+			string sql = string.Format(sqlTemplate, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name, PrihlasovacieUdaje.Databazy.Vrat(Matrika_Ukon.db_group), Matrika_Ukon.table_name);
 			using (SqlConnection MyConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
 			{
 				using (SqlCommand cmd = new SqlCommand(sql, MyConnection))
@@ -200,12 +200,12 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 
 			ObservableCollection<Matrika_Pok_Ukon> myReturn = new ObservableCollection<Matrika_Pok_Ukon>();
 			Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pok_Ukon.Select(int)");
-			string text =
+			string sqlTemplate =
 				@"SELECT [m_p_u].[id], [m_p_u].[tmst_insert], [m_p_u].[tmst_update_last], [m_p_u].[id_matrika_pok], [m_p_u].[id_ukon], [m_p_u].[poc_ukonov] , [m_u].[popis] AS [ukon], [m_p_u].[sadzba], [m_p_u].[m_sadzba], [m_p_u].[suma] " +
 				@"FROM [{0}].[dbo].[{1}] m_p_u " +
 				@"LEFT JOIN [{2}].[dbo].[{3}] m_u on [m_p_u].[id_ukon] = [m_u].[id]";
 
-			string sql = string.Format(text, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name, PrihlasovacieUdaje.Databazy.Vrat(Matrika_Ukon.db_group), Matrika_Ukon.table_name);
+			string sql = string.Format(sqlTemplate, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name, PrihlasovacieUdaje.Databazy.Vrat(Matrika_Ukon.db_group), Matrika_Ukon.table_name);
 			if (id != 0)
 				sql = sql + string.Format(" WHERE [m_p_u].[id_matrika_pok] = {0}", id);
 
@@ -246,13 +246,13 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 		public void Update()
 		{
 			Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pok_Ukon.Update()");
-			string text =
+			string sqlTemplate =
 				@"SET @tmst_update_last = CURRENT_TIMESTAMP; " +
 				@"UPDATE [{0}].[dbo].[{1}] " +
 				@"SET [tmst_insert] = @tmst_insert, [tmst_update_last] = @tmst_update_last, [id_matrika_pok] = @id_matrika_pok, [id_ukon] = @id_ukon, [poc_ukonov] = @poc_ukonov, [sadzba] = @sadzba, [m_sadzba] = @m_sadzba, [suma] = @suma " +
 				@"WHERE [id] = @id";
 
-			string sql = string.Format(text, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+			string sql = string.Format(sqlTemplate, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 			using (SqlConnection MyConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
 			{
 				using (SqlCommand cmd = new SqlCommand(sql, MyConnection))

@@ -59,9 +59,9 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 		public static void Delete(int id)
 		{
 			Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pokladna.Delete()");
-			string text =
+			string sqlTemplate =
 				@"DELETE FROM [{0}].[dbo].[{1}] WHERE [id] = @id";
-			string sql = string.Format(text, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+			string sql = string.Format(sqlTemplate, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 
 			using (SqlConnection MyConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
 			{
@@ -82,13 +82,13 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 		public void Insert()
 		{
 			Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pokladna.Insert()");
-			string text =
+			string sqlTemplate =
 				@"SET @tmst_insert = CURRENT_TIMESTAMP; " +
 				@"SET @tmst_update_last = CURRENT_TIMESTAMP; " +
 				@"INSERT INTO [{0}].[dbo].[{1}] VALUES (@tmst_insert, @tmst_update_last, @nazov); " +
 				@"SELECT SCOPE_IDENTITY() as [id];";
 
-			string sql = string.Format(text, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+			string sql = string.Format(sqlTemplate, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 			using (SqlConnection MyConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
 			{
 				using (SqlCommand cmd = new SqlCommand(sql, MyConnection))
@@ -115,12 +115,12 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 		public static Matrika_Pokladna Select(int id)
 		{
 			Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pokladna.Select(int)");
-			string text =
+			string sqlTemplate =
 				@"SELECT [id], [tmst_insert], [tmst_update_last], [nazov] " +
 				@"FROM [{0}].[dbo].[{1}] " +
 				@"WHERE [id] = @id";
 
-			string sql = string.Format(text, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+			string sql = string.Format(sqlTemplate, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 			using (SqlConnection MyConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
 			{
 				using (SqlCommand cmd = new SqlCommand(sql, MyConnection))
@@ -153,11 +153,11 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 		{
 			ObservableCollection<Matrika_Pokladna> myReturn = new ObservableCollection<Matrika_Pokladna>();
 			Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pokladna.SelectAll_Collection)");
-			string text =
+			string sqlTemplate =
 				@"SELECT [id], [tmst_insert], [tmst_update_last], [nazov] " +
 				@"FROM [{0}].[dbo].[{1}]";
 
-			string sql = string.Format(text, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name); ;
+			string sql = string.Format(sqlTemplate, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name); ;
 			if (filter != "")
 				sql = sql + string.Format(" WHERE {0}", filter);
 			using (SqlConnection MyConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
@@ -191,13 +191,13 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 		public void Update()
 		{
 			Konzola.WriteBeginningLine("dalrenix.Fenrevia.DaP.Tabulky.Matrika_Pokladna.Update()");
-			string text =
+			string sqlTemplate =
 				@"SET @tmst_update_last = CURRENT_TIMESTAMP; " +
 				@"UPDATE [{0}].[dbo].[{1}] " +
 				@"SET [tmst_insert] = @tmst_insert, [tmst_update_last] = @tmst_update_last, [nazov] = @nazov " +
 				@"WHERE [id] = @id";
 
-			string sql = string.Format(text, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+			string sql = string.Format(sqlTemplate, PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 			using (SqlConnection MyConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
 			{
 				using (SqlCommand cmd = new SqlCommand(sql, MyConnection))

@@ -406,12 +406,12 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
                             // The query selects [TMST] but the reader is indexed by "tmst";
                             // SqlDataReader falls back to a case-insensitive name match, so this
                             // resolves.
-                            string str = sql_data_reader["tmst"].ToString().Trim();
+                            string firstTmst = sql_data_reader["tmst"].ToString().Trim();
 
                             Konzola.WriteEndLine("dalrenix.Fenrevia.DaP.Tabulky.Pes.Select_FirstTmst(int, string)");
 
                             // Vrátenie výsledku
-                            return str;
+                            return firstTmst;
                         }
 
                         // Ak záznam v tejto tabuľke nebol nájdený, vyhodí sa výnimka.

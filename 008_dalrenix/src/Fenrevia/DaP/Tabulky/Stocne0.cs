@@ -251,7 +251,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 										ObservableCollection<Stocne0> tbl = new ObservableCollection<Stocne0>();
 										while (reader.Read())
 										{
-												Stocne0 obj = new Stocne0(year)
+												Stocne0 row = new Stocne0(year)
 												{
 														tmst = reader["tmst"].ToString().Trim(),
 														rodcis = (int)reader["rodcis"],
@@ -319,7 +319,7 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 
 												};
 												Konzola.WriteEndLine($@"{Tabulky.Stocne.Namespace}.Select(int, string)");
-												tbl.Add(obj);
+												tbl.Add(row);
 										}
 										return tbl;
 								}
@@ -345,9 +345,9 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 										Konzola.WriteLine($@"{Tabulky.Stocne.Namespace}.Select_Count(int, string)", "Výber počtu záznamov z tabuľky {1} pre VS {0}", rodcis, table_name + p_year);
 										while (reader.Read())
 										{
-												int obj = (int)reader["count"];
+												int count = (int)reader["count"];
 												Konzola.WriteEndLine($@"{Tabulky.Stocne.Namespace}.Select_Count(int, string)");
-												return (obj);
+												return (count);
 										}
 										throw new RowNotInTableException(string.Format("Záznamy v {1} pre VS '{0}' sa nenašli.", rodcis, table_name + p_year));
 								}
