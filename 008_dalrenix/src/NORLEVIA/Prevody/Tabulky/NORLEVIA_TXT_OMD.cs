@@ -76,10 +76,10 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 		}
 		public static void Create()
 		{
-			string text = string.Format("IF NOT EXISTS (SELECT * FROM [{0}].[dbo].[SYSOBJECTS] WHERE name = '{1}') BEGIN CREATE TABLE [{0}].[dbo].[{1}]([id] [int] IDENTITY(1,1),[tmst] [varchar](24) NULL,[rodcis] [int],[porc] [int],[vs] [int],[nazov] [varchar](30) NULL,[csadzby] [int],[sadzba] [numeric](11,4),[pocet] [int],[dni1] [int],[dni2] [int],[ulava] [numeric](11,2),[predpis] [numeric](11,2),[uhrada] [numeric](11,2),[prevod] [numeric](11,2),[identcislo] [varchar](16) NULL,[ostatneudaje] [varchar](15) NULL) ON [PRIMARY] END", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+			string commandText = string.Format("IF NOT EXISTS (SELECT * FROM [{0}].[dbo].[SYSOBJECTS] WHERE name = '{1}') BEGIN CREATE TABLE [{0}].[dbo].[{1}]([id] [int] IDENTITY(1,1),[tmst] [varchar](24) NULL,[rodcis] [int],[porc] [int],[vs] [int],[nazov] [varchar](30) NULL,[csadzby] [int],[sadzba] [numeric](11,4),[pocet] [int],[dni1] [int],[dni2] [int],[ulava] [numeric](11,2),[predpis] [numeric](11,2),[uhrada] [numeric](11,2),[prevod] [numeric](11,2),[identcislo] [varchar](16) NULL,[ostatneudaje] [varchar](15) NULL) ON [PRIMARY] END", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 			using (SqlConnection sqlConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString_Admin))
 			{
-				using (SqlCommand sqlCommand = new SqlCommand(text, sqlConnection))
+				using (SqlCommand sqlCommand = new SqlCommand(commandText, sqlConnection))
 				{
 					sqlConnection.Open();
 					Konzola.WriteLine("dalrenix.NORLEVIA.Prevody.Tabulky.NORLEVIA_TXT_OMD.Create()", "Vytvorenie tabuľky {0}", new object[]
@@ -120,16 +120,16 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 		}
 		public static ObservableCollection<NORLEVIA_TXT_OMD> SelectAll_Collection(string filter)
 		{
-			ObservableCollection<NORLEVIA_TXT_OMD> observableCollection = new ObservableCollection<NORLEVIA_TXT_OMD>();
+			ObservableCollection<NORLEVIA_TXT_OMD> records = new ObservableCollection<NORLEVIA_TXT_OMD>();
 			Konzola.WriteBeginningLine("dalrenix.NORLEVIA.Prevody.Tabulky.NORLEVIA_TXT_OMD.SelectAll_Collection(string)");
-			string text = string.Format("SELECT id, tmst, rodcis, porc, vs, nazov, csadzby, sadzba, pocet, dni1, dni2, ulava, predpis, uhrada, prevod, identcislo, ostatneudaje FROM [{0}].[dbo].[{1}]", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+			string commandText = string.Format("SELECT id, tmst, rodcis, porc, vs, nazov, csadzby, sadzba, pocet, dni1, dni2, ulava, predpis, uhrada, prevod, identcislo, ostatneudaje FROM [{0}].[dbo].[{1}]", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 			if (filter != "")
 			{
-				text += string.Format("WHERE {0}", filter);
+				commandText += string.Format("WHERE {0}", filter);
 			}
 			using (SqlConnection sqlConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
 			{
-				using (SqlCommand sqlCommand = new SqlCommand(text, sqlConnection))
+				using (SqlCommand sqlCommand = new SqlCommand(commandText, sqlConnection))
 				{
 					sqlConnection.Open();
 					using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
@@ -140,7 +140,7 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 						});
 						while (sqlDataReader.Read())
 						{
-							observableCollection.Add(new NORLEVIA_TXT_OMD
+							records.Add(new NORLEVIA_TXT_OMD
 							{
 								id = (int)sqlDataReader["id"],
 								tmst = sqlDataReader["tmst"].ToString().Trim(),
@@ -165,12 +165,12 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 					}
 				}
 			}
-			return observableCollection;
+			return records;
 		}
 		public void SetValue(string property, object value)
 		{
-			string text = property.ToLower();
-			switch (text)
+			string propertyName = property.ToLower();
+			switch (propertyName)
 			{
 				case "id":
 					id = (int)value;

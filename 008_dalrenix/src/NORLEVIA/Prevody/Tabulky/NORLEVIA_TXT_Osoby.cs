@@ -71,10 +71,10 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 		}
 		public static void Create()
 		{
-			string text = string.Format("IF NOT EXISTS (SELECT * FROM [{0}].[dbo].[SYSOBJECTS] WHERE name = '{1}') BEGIN CREATE TABLE [{0}].[dbo].[{1}]([id] [int] IDENTITY(1,1),[tmst] [varchar](24) NULL,[rodcis] [int],[porc] [int],[vs] [int],[rc] [varchar](11) NULL,[ico] [varchar](10) NULL,[dic] [varchar](16) NULL,[priezvisko] [varchar](30) NULL,[meno] [varchar](30) NULL,[titul] [varchar](12) NULL,[email] [varchar](50) NULL,[ulica] [varchar](15) NULL,[cor] [varchar](12) NULL,[csup] [varchar](8) NULL,[psc] [varchar](5) NULL,[obec] [varchar](15) NULL,[stat] [varchar](12) NULL,[telefon] [varchar](20) NULL,[fax] [varchar](20) NULL,[ucet] [varchar](50) NULL) ON [PRIMARY] END", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+			string commandText = string.Format("IF NOT EXISTS (SELECT * FROM [{0}].[dbo].[SYSOBJECTS] WHERE name = '{1}') BEGIN CREATE TABLE [{0}].[dbo].[{1}]([id] [int] IDENTITY(1,1),[tmst] [varchar](24) NULL,[rodcis] [int],[porc] [int],[vs] [int],[rc] [varchar](11) NULL,[ico] [varchar](10) NULL,[dic] [varchar](16) NULL,[priezvisko] [varchar](30) NULL,[meno] [varchar](30) NULL,[titul] [varchar](12) NULL,[email] [varchar](50) NULL,[ulica] [varchar](15) NULL,[cor] [varchar](12) NULL,[csup] [varchar](8) NULL,[psc] [varchar](5) NULL,[obec] [varchar](15) NULL,[stat] [varchar](12) NULL,[telefon] [varchar](20) NULL,[fax] [varchar](20) NULL,[ucet] [varchar](50) NULL) ON [PRIMARY] END", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 			using (SqlConnection sqlConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString_Admin))
 			{
-				using (SqlCommand sqlCommand = new SqlCommand(text, sqlConnection))
+				using (SqlCommand sqlCommand = new SqlCommand(commandText, sqlConnection))
 				{
 					sqlConnection.Open();
 					Konzola.WriteLine("dalrenix.NORLEVIA.Prevody.Tabulky.NORLEVIA_TXT_Osoby.Create()", "Vytvorenie tabuľky {0}", new object[]
@@ -115,13 +115,13 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 		}
 		public static ObservableCollection<NORLEVIA_TXT_Osoby> SelectAll_Collection(string filter)
 		{
-			ObservableCollection<NORLEVIA_TXT_Osoby> observableCollection = new ObservableCollection<NORLEVIA_TXT_Osoby>();
+			ObservableCollection<NORLEVIA_TXT_Osoby> records = new ObservableCollection<NORLEVIA_TXT_Osoby>();
 			Konzola.WriteBeginningLine("dalrenix.NORLEVIA.Prevody.Tabulky.NORLEVIA_TXT_Osoby.SelectAll_Collection(string)");
-			string text = string.Format("SELECT id, tmst, rodcis, porc, vs, rc, ico, dic, priezvisko, meno, titul, email, ulica, cor, csup, psc, obec, stat, telefon, fax, ucet FROM [{0}].[dbo].[{1}]", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
-			if (!string.IsNullOrWhiteSpace(filter)) text += string.Format(" WHERE {0}", filter);
+			string commandText = string.Format("SELECT id, tmst, rodcis, porc, vs, rc, ico, dic, priezvisko, meno, titul, email, ulica, cor, csup, psc, obec, stat, telefon, fax, ucet FROM [{0}].[dbo].[{1}]", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+			if (!string.IsNullOrWhiteSpace(filter)) commandText += string.Format(" WHERE {0}", filter);
 			using (SqlConnection sqlConnection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
 			{
-				using (SqlCommand sqlCommand = new SqlCommand(text, sqlConnection))
+				using (SqlCommand sqlCommand = new SqlCommand(commandText, sqlConnection))
 				{
 					sqlConnection.Open();
 					using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
@@ -132,7 +132,7 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 						});
 						while (sqlDataReader.Read())
 						{
-							observableCollection.Add(new NORLEVIA_TXT_Osoby
+							records.Add(new NORLEVIA_TXT_Osoby
 							{
 								id = (int)sqlDataReader["id"],
 								tmst = sqlDataReader["tmst"].ToString().Trim(),
@@ -161,7 +161,7 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 					}
 				}
 			}
-			return observableCollection;
+			return records;
 		}
 		public void Update()
 		{
@@ -193,8 +193,8 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 		}
 		public void SetValue(string property, object value)
 		{
-			string text = property.ToLower();
-			switch (text)
+			string propertyName = property.ToLower();
+			switch (propertyName)
 			{
 				case "id":
 					id = (int)value;
