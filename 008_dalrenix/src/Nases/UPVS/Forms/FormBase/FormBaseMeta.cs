@@ -243,12 +243,12 @@ namespace dalrenix.Nases.UPVS.Forms.FormBase
 				{
 					return CheckConvertFromBase64(_meta_xsl_html_sign).TrimXMLDeclaration();
 				}
-				string text = CheckConvertFromBase64(PackageManager.Instance.Get_Form_XSLT_HTML_Sign(Meta_Name, Meta_Version)).TrimXMLDeclaration();
-				if (string.IsNullOrWhiteSpace(text))
+				string packageXsl = CheckConvertFromBase64(PackageManager.Instance.Get_Form_XSLT_HTML_Sign(Meta_Name, Meta_Version)).TrimXMLDeclaration();
+				if (string.IsNullOrWhiteSpace(packageXsl))
 				{
 					return Meta_Xsl_HTML;
 				}
-				return text;
+				return packageXsl;
 			}
 		}
 
@@ -478,7 +478,7 @@ namespace dalrenix.Nases.UPVS.Forms.FormBase
 		{
 			try
 			{
-				byte[] array = PDFFO.PDFFO.Instance.Generate(TransformToXSLFO());
+				byte[] pdfBytes = PDFFO.PDFFO.Instance.Generate(TransformToXSLFO());
 				// The directory must exist before writing. Failed Responses are rethrown so the
 				// outer catch turns them into one error Response.
 				Response response = TFile.Instance.Directory_Create(DaP.Instance.TempTlac);
@@ -486,15 +486,15 @@ namespace dalrenix.Nases.UPVS.Forms.FormBase
 				{
 					throw response.Error;
 				}
-				string text = Path.Combine(DaP.Instance.TempTlac, $"{Guid.NewGuid().ToString()}.{"pdf"}");
-				response = TFile.Instance.Create_File_From_Byte(text, array);
+				string pdfPath = Path.Combine(DaP.Instance.TempTlac, $"{Guid.NewGuid().ToString()}.{"pdf"}");
+				response = TFile.Instance.Create_File_From_Byte(pdfPath, pdfBytes);
 				if (response.ErrorCode != 0)
 				{
 					throw response.Error;
 				}
-				System.Diagnostics.Process.Start(text);
+				System.Diagnostics.Process.Start(pdfPath);
 				// The Response carries the PDF bytes, not the file path.
-				return new Response(array);
+				return new Response(pdfBytes);
 			}
 			catch (Exception error)
 			{
@@ -506,18 +506,18 @@ namespace dalrenix.Nases.UPVS.Forms.FormBase
 		{
 			try
 			{
-				string text = CheckConvertFromBase64(Meta_Xsl_HTML);
+				string xsl = CheckConvertFromBase64(Meta_Xsl_HTML);
 				// With no HTML stylesheet there is nothing to render, so this throws a message
 				// that names the form type and version.
-				if (string.IsNullOrWhiteSpace(text))
+				if (string.IsNullOrWhiteSpace(xsl))
 				{
 					throw new Exception($"HTML vizualizácia formulára typ: {Meta_Name} / verzia: {Meta_Version} nie je zadefinovaná.");
 				}
-				XslCompiledTransform andCacheTransform = GetAndCacheTransform(text);
+				XslCompiledTransform transform = GetAndCacheTransform(xsl);
 				StringWriter stringWriter = new StringWriter();
 				using (XmlReader xr = XmlReader.Create(new StringReader(Serialize_base())))
 				{
-					andCacheTransform.Transform(xr, null, stringWriter);
+					transform.Transform(xr, null, stringWriter);
 				}
 				return stringWriter.ToString();
 			}
@@ -531,14 +531,14 @@ namespace dalrenix.Nases.UPVS.Forms.FormBase
 		{
 			try
 			{
-				string text = CheckConvertFromBase64(Meta_Xsl_PDF);
-				XslCompiledTransform andCacheTransform = GetAndCacheTransform(text);
+				string xsl = CheckConvertFromBase64(Meta_Xsl_PDF);
+				XslCompiledTransform transform = GetAndCacheTransform(xsl);
 				// A plain StringWriter reports UTF-16. The UTF-8 writer makes the XSL-FO output
 				// declare UTF-8 for the PDF generator.
 				StringWriter stringWriter = new StringWriterWithEncoding(Encoding.UTF8);
 				using (XmlReader xr = XmlReader.Create(new StringReader(Serialize_base())))
 				{
-					andCacheTransform.Transform(xr, null, stringWriter);
+					transform.Transform(xr, null, stringWriter);
 				}
 				return stringWriter.ToString();
 			}
@@ -552,8 +552,8 @@ namespace dalrenix.Nases.UPVS.Forms.FormBase
 		{
 			try
 			{
-				Dictionary<string, XslCompiledTransform> dictionary = new Dictionary<string, XslCompiledTransform>();
-				if (!dictionary.TryGetValue(xslt, out var value))
+				Dictionary<string, XslCompiledTransform> cache = new Dictionary<string, XslCompiledTransform>();
+				if (!cache.TryGetValue(xslt, out var value))
 				{
 					value = new XslCompiledTransform();
 					XmlReaderSettings xmlReaderSettings = new XmlReaderSettings();
@@ -564,7 +564,7 @@ namespace dalrenix.Nases.UPVS.Forms.FormBase
 					{
 						value.Load(reader);
 					}
-					dictionary.Add(xslt, value);
+					cache.Add(xslt, value);
 				}
 				return value;
 			}
