@@ -95,16 +95,16 @@ namespace dalrenix.Nases.UPVS
         {
             try
             {
-                IXMLDataContainer xMLDataContainer = TryDeserialize(content);
+                IXMLDataContainer container = TryDeserialize(content);
 
-                if (xMLDataContainer == null)
+                if (container == null)
                 {
-                    XMLDataContainer_1_1 xMLDataContainer_1_1 = new XMLDataContainer_1_1();
+                    XMLDataContainer_1_1 container_1_1 = new XMLDataContainer_1_1();
 
-                    xMLDataContainer = xMLDataContainer_1_1.IDeserialize(content);
+                    container = container_1_1.IDeserialize(content);
                 }
 
-                return xMLDataContainer;
+                return container;
             }
             catch
             {
