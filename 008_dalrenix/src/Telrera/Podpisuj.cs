@@ -998,8 +998,8 @@ namespace dalrenix.Telrera
 		/// <param name="pridajCasovuPeciatku">true - Pridá podpis s časovou pečiatkou</param>
 		public Response Sign(bool pridajCasovuPeciatku)
 		{
-			Response res1 = null;
-			Response res2 = null;
+			Response errorResponse = null;
+			Response successResponse = null;
 				
 			try
 			{
@@ -1141,17 +1141,17 @@ namespace dalrenix.Telrera
 				// Only the first returned file is used, since signTogether=true in the query makes
 				// the app return all the sent files as one signed result; an empty files array
 				// throws and lands in the general catch.
-				res2 = new Response(respSigning.files[0].binaryData);
+				successResponse = new Response(respSigning.files[0].binaryData);
 			}
 			catch(WebException webExc)
 			{
 				string message = TryGetWebExceptionMessage(webExc);
 
-				res1 = new Response(1, message, null);
+				errorResponse = new Response(1, message, null);
 			}
 			catch(Exception error)
 			{
-				res1 = new Response(error);
+				errorResponse = new Response(error);
 			}
 				
 			// The queue is cleared on success and on failure alike, so each call to Sign consumes
@@ -1161,22 +1161,22 @@ namespace dalrenix.Telrera
 			// On failure the error is replaced with code 4041 when the app process has gone away,
 			// so callers can tell a closed app apart from a rejected request; logout is skipped on
 			// this path.
-			if (res1 != null)
+			if (errorResponse != null)
 			{
 				try
 				{
 					if (!CheckIsProcessRunning())
 					{
-						res1 = new Response(4041, "Program Podpisuj nie je spustený.", null);
+						errorResponse = new Response(4041, "Program Podpisuj nie je spustený.", null);
 					}
 				}
 				catch (Exception exc)
 				{
-					res1 = new Response(5001, exc.Message, null);
+					errorResponse = new Response(5001, exc.Message, null);
 				}
 				
-				Konzola.WriteLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(Sign)+"()", res1.ErrorMessage);
-				return res1;
+				Konzola.WriteLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(Sign)+"()", errorResponse.ErrorMessage);
+				return errorResponse;
 			}
 			
 			// Logout runs only after a successful result, and a failure there is only logged, so
@@ -1188,7 +1188,7 @@ namespace dalrenix.Telrera
 			
 			Konzola.WriteEndLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(Sign)+"()");
 			
-			return res2;
+			return successResponse;
 		}
 		
 		/// <summary>
@@ -1197,8 +1197,8 @@ namespace dalrenix.Telrera
 		/// </summary>
 		public Response AddAuthorizationClause()
 		{
-			Response res1 = null;
-			Response res2 = null;
+			Response errorResponse = null;
+			Response successResponse = null;
 				
 			try
 			{
@@ -1320,30 +1320,30 @@ namespace dalrenix.Telrera
 					resultFiles.Pridaj(dmsFile);
 				}
 				
-				res2 = new Response(resultFiles);
+				successResponse = new Response(resultFiles);
 			}
 			catch(WebException webExc)
 			{
 				string message = TryGetWebExceptionMessage(webExc);
 
-				res1 = new Response(1, message, null);
+				errorResponse = new Response(1, message, null);
 			}
 			catch(Exception error)
 			{
-				res1 = new Response(error);
+				errorResponse = new Response(error);
 			}
 				
 			SuboryNaPodpis.Clear();
 			
-			if (res1 != null)
+			if (errorResponse != null)
 			{
 				if (!CheckIsProcessRunning())
 				{
-					res1 = new Response(4041, "Program Podpisuj bol ukončený.", null);
+					errorResponse = new Response(4041, "Program Podpisuj bol ukončený.", null);
 				}
 				
-				Konzola.WriteLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(AddAuthorizationClause)+"()", res1.ErrorMessage);
-				return res1;
+				Konzola.WriteLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(AddAuthorizationClause)+"()", errorResponse.ErrorMessage);
+				return errorResponse;
 			}
 			
 			if (LogoutAfterCompletion)
@@ -1353,7 +1353,7 @@ namespace dalrenix.Telrera
 			
 			Konzola.WriteEndLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(AddAuthorizationClause)+"()");
 			
-			return res2;
+			return successResponse;
 		}
 		
 		/// <summary>
@@ -1362,8 +1362,8 @@ namespace dalrenix.Telrera
 		/// </summary>
 		public Response GetQualifiedConversionE2P()
 		{
-			Response res1 = null;
-			Response res2 = null;
+			Response errorResponse = null;
+			Response successResponse = null;
 				
 			try
 			{
@@ -1485,30 +1485,30 @@ namespace dalrenix.Telrera
 				dmsFile.MimeType = qualifiedConversionE2P.files[0].mediaType;
 				dmsFile.Data = Convert.FromBase64String(qualifiedConversionE2P.files[0].binaryData);
 				
-				res2 = new Response(dmsFile);
+				successResponse = new Response(dmsFile);
 			}
 			catch(WebException webExc)
 			{
 				string message = TryGetWebExceptionMessage(webExc);
 
-				res1 = new Response(1, message, null);
+				errorResponse = new Response(1, message, null);
 			}
 			catch(Exception error)
 			{
-				res1 = new Response(error);
+				errorResponse = new Response(error);
 			}
 				
 			SuboryNaPodpis.Clear();
 			
-			if (res1 != null)
+			if (errorResponse != null)
 			{
 				if (!CheckIsProcessRunning())
 				{
-					res1 = new Response(4041, "Program Podpisuj bol ukončený.", null);
+					errorResponse = new Response(4041, "Program Podpisuj bol ukončený.", null);
 				}				
 				
-				Konzola.WriteLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(GetQualifiedConversionP2E)+"()", res1.ErrorMessage);
-				return res1;
+				Konzola.WriteLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(GetQualifiedConversionP2E)+"()", errorResponse.ErrorMessage);
+				return errorResponse;
 			}
 			
 			if (LogoutAfterCompletion)
@@ -1518,7 +1518,7 @@ namespace dalrenix.Telrera
 			
 			Konzola.WriteEndLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(GetQualifiedConversionE2P)+"()");
 			
-			return res2;
+			return successResponse;
 		}
 		
 		/// <summary>
@@ -1526,8 +1526,8 @@ namespace dalrenix.Telrera
 		/// </summary>
 		public Response GetQualifiedConversionP2E()
 		{
-			Response res1 = null;
-			Response res2 = null;
+			Response errorResponse = null;
+			Response successResponse = null;
 				
 			try
 			{
@@ -1645,30 +1645,30 @@ namespace dalrenix.Telrera
 				dmsFile.MimeType = qualifiedConversionP2E.files[0].mediaType;
 				dmsFile.Data = Convert.FromBase64String(qualifiedConversionP2E.files[0].binaryData);
 				
-				res2 = new Response(dmsFile);
+				successResponse = new Response(dmsFile);
 			}
 			catch(WebException webExc)
 			{
 				string message = TryGetWebExceptionMessage(webExc);
 
-				res1 = new Response(1, message, null);
+				errorResponse = new Response(1, message, null);
 			}
 			catch(Exception error)
 			{
-				res1 = new Response(error);
+				errorResponse = new Response(error);
 			}
 				
 			SuboryNaPodpis.Clear();
 			
-			if (res1 != null)
+			if (errorResponse != null)
 			{
 				if (!CheckIsProcessRunning())
 				{
-					res1 = new Response(4041, "Program Podpisuj bol ukončený.", null);
+					errorResponse = new Response(4041, "Program Podpisuj bol ukončený.", null);
 				}				
 				
-				Konzola.WriteLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(GetQualifiedConversionE2P)+"()", res1.ErrorMessage);
-				return res1;
+				Konzola.WriteLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(GetQualifiedConversionE2P)+"()", errorResponse.ErrorMessage);
+				return errorResponse;
 			}
 			
 			if (LogoutAfterCompletion)
@@ -1678,7 +1678,7 @@ namespace dalrenix.Telrera
 			
 			Konzola.WriteEndLine("dalrenix.Telrera."+nameof(Podpisuj)+"."+nameof(GetQualifiedConversionE2P)+"()");
 			
-			return res2;
+			return successResponse;
 		}
 		
 		/// <summary>
