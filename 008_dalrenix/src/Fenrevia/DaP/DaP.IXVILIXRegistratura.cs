@@ -54,8 +54,8 @@ public partial class DaP : PELROTIXModule
 		    this.NastavDatabazuDaP();
 		    this.IXVILIX_RegistraturaNastavIDZakaznika();
 		    PELROTIX.SQL.MSSQL.Connector defaultConnector = PELROTIX.SQL.MSSQL.Connector.DefaultConnector;
-		    SQLQueryCallerID queryCallerId1 = new SQLQueryCallerID(methodName);
-		    SQLQuery query1 = defaultConnector.GetQuery(queryCallerId1);
+		    SQLQueryCallerID queryCallerId = new SQLQueryCallerID(methodName);
+		    SQLQuery query = defaultConnector.GetQuery(queryCallerId);
 		    try
 		    {
 		      CodebookCountry[] countryList = Registratura.Instance.CodebookService_GetCountryList();
@@ -72,8 +72,8 @@ public partial class DaP : PELROTIXModule
 		      // Each codebook is committed on its own and a new query is opened for the next one.
 		      // If, for example, the county fetch fails, only the county step is rolled back, and
 		      // the already committed countries and districts stay refreshed.
-		      query1.Commit(queryCallerId1);
-		      query1 = defaultConnector.GetQuery(queryCallerId1);
+		      query.Commit(queryCallerId);
+		      query = defaultConnector.GetQuery(queryCallerId);
 		      // Lists are loaded in the order countries, districts, counties, cities, matching the
 		      // IDs they carry: districts hold CountryID, counties hold DistrictID, and cities
 		      // hold CountryID and CountyID.
@@ -87,8 +87,8 @@ public partial class DaP : PELROTIXModule
 		          DistrictName = districtList[index].DistrictName,
 		          DistrictShortName = districtList[index].DistrictShortName
 		        }.Insert();
-		      query1.Commit(queryCallerId1);
-		      query1 = defaultConnector.GetQuery(queryCallerId1);
+		      query.Commit(queryCallerId);
+		      query = defaultConnector.GetQuery(queryCallerId);
 		      CodebookCounty[] countyList = Registratura.Instance.CodebookService_GetCountyList();
 		      ModelDataTable.Truncate<IXVILIX_ActiveREG_Counties>();
 		      for (int index = 0; index < countyList.Length; ++index)
@@ -98,8 +98,8 @@ public partial class DaP : PELROTIXModule
 		          CountyName = countyList[index].CountyName,
 		          DistrictID = countyList[index].DistrictID
 		        }.Insert();
-		      query1.Commit(queryCallerId1);
-		      query1 = defaultConnector.GetQuery(queryCallerId1);
+		      query.Commit(queryCallerId);
+		      query = defaultConnector.GetQuery(queryCallerId);
 		      CodebookCity[] cityList = Registratura.Instance.CodebookService_GetCityList();
 		      ModelDataTable.Truncate<IXVILIX_ActiveREG_Cities>();
 		      for (int index = 0; index < cityList.Length; ++index)
@@ -110,14 +110,14 @@ public partial class DaP : PELROTIXModule
 		          CountryID = cityList[index].CountryID,
 		          CountyID = cityList[index].CountyID
 		        }.Insert();
-		      query1.Commit(queryCallerId1);
+		      query.Commit(queryCallerId);
 		      MethodCallLogging.LogEntry(LogEntryType.Exit, methodName);
 		    }
 		    catch
 		    {
 		      // Rolls back only the query opened for the current codebook. Earlier commits stay,
 		      // and the exception is rethrown.
-		      query1.Rollback(queryCallerId1);
+		      query.Rollback(queryCallerId);
 		      throw;
 		    }
 		  }
@@ -130,16 +130,16 @@ public partial class DaP : PELROTIXModule
 		    // without reading the parameter table again.
 		    if (Registratura.Instance.IsCompanyInitialized)
 		      return;
-		    IXVILIX_ActiveREG_Parameters regParameters1 = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Parameters>(string.Format("[{0}] = 'CompanyID'", "ParameterName"), null);
-		    if (regParameters1 == null || string.IsNullOrWhiteSpace(regParameters1.ParameterValue))
+		    IXVILIX_ActiveREG_Parameters companyIdParameter = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Parameters>(string.Format("[{0}] = 'CompanyID'", "ParameterName"), null);
+		    if (companyIdParameter == null || string.IsNullOrWhiteSpace(companyIdParameter.ParameterValue))
 		      throw new Exception("IXVILIX ActiveRegistratura - CompanyID nie je nastavené.");
 		    // ParameterValue must hold an integer. Convert.ToInt32 throws on text such as "12a",
 		    // and that error propagates to the caller.
-		    int companyId = Convert.ToInt32(regParameters1.ParameterValue);
-		    IXVILIX_ActiveREG_Parameters regParameters2 = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Parameters>(string.Format("[{0}] = 'AgendaID'", "ParameterName"), null);
-		    if (regParameters2 == null || string.IsNullOrWhiteSpace(regParameters2.ParameterValue))
+		    int companyId = Convert.ToInt32(companyIdParameter.ParameterValue);
+		    IXVILIX_ActiveREG_Parameters agendaIdParameter = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Parameters>(string.Format("[{0}] = 'AgendaID'", "ParameterName"), null);
+		    if (agendaIdParameter == null || string.IsNullOrWhiteSpace(agendaIdParameter.ParameterValue))
 		      throw new Exception("IXVILIX ActiveRegistratura - AgendaID nie je nastavené.");
-		    int agendaId = Convert.ToInt32(regParameters2.ParameterValue);
+		    int agendaId = Convert.ToInt32(agendaIdParameter.ParameterValue);
 		    // The IDs are applied only after both parameters have been read and parsed, so a
 		    // missing AgendaID leaves the instance uninitialized, not half set.
 		    Registratura.SetInstanceOrganisationIDs(companyId, agendaId);
@@ -476,18 +476,18 @@ public partial class DaP : PELROTIXModule
 		  {
 		    Konzola.WriteBeginningLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_PripojPrilohu()"));
 		    this.IXVILIX_RegistraturaNastavIDZakaznika();
-		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users noeStart = this.IXVILIX_Registratura_VratUser(registraturnyZaznam.Kod);
-		    RegistryRecordFile registryRecordFile1 = new RegistryRecordFile();
-		    registryRecordFile1.RegistryRecordID = new int?(registraturnyZaznam.IDZaznamu_Int);
-		    registryRecordFile1.ContentBase64 = file.Data_BASE64;
-		    registryRecordFile1.FileName = file.FileName;
-		    registryRecordFile1.RegistryRecordFileType = "main";
-		    registryRecordFile1.Year = Convert.ToInt32(registraturnyZaznam.Rok);
-		    registryRecordFile1.EmployeeID = noeStart.EmployeeID;
-		    RegistryRecordFile registryRecordFile2 = Registratura.Instance.RegistryRecordService_InsertRegistryRecordFile(registryRecordFile1);
+		    PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users activeRegUser = this.IXVILIX_Registratura_VratUser(registraturnyZaznam.Kod);
+		    RegistryRecordFile recordFile = new RegistryRecordFile();
+		    recordFile.RegistryRecordID = new int?(registraturnyZaznam.IDZaznamu_Int);
+		    recordFile.ContentBase64 = file.Data_BASE64;
+		    recordFile.FileName = file.FileName;
+		    recordFile.RegistryRecordFileType = "main";
+		    recordFile.Year = Convert.ToInt32(registraturnyZaznam.Rok);
+		    recordFile.EmployeeID = activeRegUser.EmployeeID;
+		    RegistryRecordFile insertedRecordFile = Registratura.Instance.RegistryRecordService_InsertRegistryRecordFile(recordFile);
 		    // Stores the registry file ID on the DMS file, because the e-form step reads it from
 		    // the main file to list it among the signed form files.
-		    file.CustomExtensionProperties.SetProperty("IXVILIX.ActiveREG.FileID", registryRecordFile2.RegistryRecordFileID);
+		    file.CustomExtensionProperties.SetProperty("IXVILIX.ActiveREG.FileID", insertedRecordFile.RegistryRecordFileID);
 		    Konzola.WriteEndLine(string.Format("dalrenix.Fenrevia.DaP.DaP.IXVILIX_Registratura_PripojPrilohu()"));
 		  }
 
@@ -500,11 +500,11 @@ public partial class DaP : PELROTIXModule
 		      // Assumes a main file was attached earlier, so that the file ID property exists. The
 		      // (int) cast below requires the stored value to be an int.
 		      CustomExtensionProperty property = registraturnyZaznam.HlavnySubor.CustomExtensionProperties.GetProperty("IXVILIX.ActiveREG.FileID");
-		      PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users noeStart = this.IXVILIX_Registratura_VratUser(registraturnyZaznam.Kod);
+		      PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users activeRegUser = this.IXVILIX_Registratura_VratUser(registraturnyZaznam.Kod);
 		      RegistryRecordEForm registryRecordEforms = new RegistryRecordEForm();
 		      registryRecordEforms.RegistryRecordID = registraturnyZaznam.IDZaznamu_Int;
 		      registryRecordEforms.Year = Convert.ToInt32(registraturnyZaznam.Rok);
-		      registryRecordEforms.EmployeeID = noeStart.EmployeeID;
+		      registryRecordEforms.EmployeeID = activeRegUser.EmployeeID;
 		      // The form data is sent with Signed set to false. Only the main file's ID is listed
 		      // in SignedFormFiles.
 		      registryRecordEforms.Signed = new bool?(false);
@@ -529,8 +529,8 @@ public partial class DaP : PELROTIXModule
 		    // The eDesk data is fetched again when IDGovis is blank or when either the eDesk URI
 		    // or the status stored on the taxpayer differs from the contact. The taxpayer row is
 		    // saved only if that fetch changed it.
-		    string str = registraturnyZaznam.Evidpopl.IDGovis.Trim();
-		    if (string.IsNullOrWhiteSpace(str) || !(str == contact.EdeskUri) || !(registraturnyZaznam.Evidpopl.FAXP.Trim() == contact.EdeskStatus))
+		    string idGovis = registraturnyZaznam.Evidpopl.IDGovis.Trim();
+		    if (string.IsNullOrWhiteSpace(idGovis) || !(idGovis == contact.EdeskUri) || !(registraturnyZaznam.Evidpopl.FAXP.Trim() == contact.EdeskStatus))
 		    {
 		      this.IXVILIX_Registratura_ZiskajIDUPVS_Priamo(registraturnyZaznam.Evidpopl, contact, false);
 		      if (registraturnyZaznam.Evidpopl.Changed)
