@@ -535,10 +535,10 @@ namespace dalrenix.Fenrevia.DaP
         {
             // The parameters must arrive in this order: CompanyID first, then AgendaID. The chosen
             // values are only set on the views and are stored later when the window is saved.
-            View.Views.DaP.IXVILIX_ActiveREG_ParametersView view1 = (View.Views.DaP.IXVILIX_ActiveREG_ParametersView)parameters[0];//property 'CompanyID'
-            View.Views.DaP.IXVILIX_ActiveREG_ParametersView view2 = (View.Views.DaP.IXVILIX_ActiveREG_ParametersView)parameters[1];//property 'AgendaID'
-            view1.ParameterValue = this.IXVILIX_Registratura_VyberCompany().ToString();
-            view2.ParameterValue = this.IXVILIX_Registratura_VyberAgenda().ToString();
+            View.Views.DaP.IXVILIX_ActiveREG_ParametersView companyIdView = (View.Views.DaP.IXVILIX_ActiveREG_ParametersView)parameters[0];//property 'CompanyID'
+            View.Views.DaP.IXVILIX_ActiveREG_ParametersView agendaIdView = (View.Views.DaP.IXVILIX_ActiveREG_ParametersView)parameters[1];//property 'AgendaID'
+            companyIdView.ParameterValue = this.IXVILIX_Registratura_VyberCompany().ToString();
+            agendaIdView.ParameterValue = this.IXVILIX_Registratura_VyberAgenda().ToString();
         }
         #endregion
         #endregion
