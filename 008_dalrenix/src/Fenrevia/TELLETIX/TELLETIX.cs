@@ -906,13 +906,13 @@ namespace dalrenix.Fenrevia.TELLETIX
                             Data = bytes
                         };
 
-                        var response2 = TFile.Instance.GetFileMimeType(dmsFile.FileName);
-                        if (response2.ErrorCode != Response.NO_ERROR_ERROR_CODE)
+                        var mimeTypeResponse = TFile.Instance.GetFileMimeType(dmsFile.FileName);
+                        if (mimeTypeResponse.ErrorCode != Response.NO_ERROR_ERROR_CODE)
                         {
-                            throw response2.Error;
+                            throw mimeTypeResponse.Error;
                         }
 
-                        dmsFile.MimeType = response2.Result_String;
+                        dmsFile.MimeType = mimeTypeResponse.Result_String;
                         result.Pridaj(dmsFile);
                     }
                 }
@@ -948,13 +948,13 @@ namespace dalrenix.Fenrevia.TELLETIX
                             Data = bytes
                         };
 
-                        var response2 = TFile.Instance.GetFileMimeType(dmsFile.FileName);
-                        if (response2.ErrorCode != Response.NO_ERROR_ERROR_CODE)
+                        var mimeTypeResponse = TFile.Instance.GetFileMimeType(dmsFile.FileName);
+                        if (mimeTypeResponse.ErrorCode != Response.NO_ERROR_ERROR_CODE)
                         {
-                            throw response2.Error;
+                            throw mimeTypeResponse.Error;
                         }
 
-                        dmsFile.MimeType = response2.Result_String;
+                        dmsFile.MimeType = mimeTypeResponse.Result_String;
                         result.Pridaj(dmsFile);
                     }
                 }
