@@ -1619,53 +1619,53 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                 SQLDBConnector = this.SQLDBConnector
             };
 
-            PARAMSAM param = accounting.GetParameter("IRSP_TYP");
-            accounting.CheckParameter(param);
+            PARAMSAM clientTypeParam = accounting.GetParameter("IRSP_TYP");
+            accounting.CheckParameter(clientTypeParam);
             // The client type is compared uppercase, so "irsp2" selects IRSP2.
-            param.HODNOTA = param.HODNOTA.Trim().ToUpper();
+            clientTypeParam.HODNOTA = clientTypeParam.HODNOTA.Trim().ToUpper();
 
-            PARAMSAM param1 = accounting.GetParameter("IRSP_URL");
-            accounting.CheckParameter(param1);
-            param1.HODNOTA = param1.HODNOTA.Trim();
+            PARAMSAM urlParam = accounting.GetParameter("IRSP_URL");
+            accounting.CheckParameter(urlParam);
+            urlParam.HODNOTA = urlParam.HODNOTA.Trim();
 
-            PARAMSAM param2 = null;
-            PARAMSAM param3 = null;
+            PARAMSAM userNameParam = null;
+            PARAMSAM passwordParam = null;
 
             switch (callerModule)
             {
                 case ModuleGroup.Accounting:
-                    param2 = accounting.GetParameter("IRSP_ROZP_MENO");
-                    param3 = accounting.GetParameter("IRSP_ROZP_HESLO");
+                    userNameParam = accounting.GetParameter("IRSP_ROZP_MENO");
+                    passwordParam = accounting.GetParameter("IRSP_ROZP_HESLO");
                     break;
                 case ModuleGroup.Posta:
-                    param2 = accounting.GetParameter("IRSP_POSTA_MENO");
-                    param3 = accounting.GetParameter("IRSP_POSTA_HESLO");
+                    userNameParam = accounting.GetParameter("IRSP_POSTA_MENO");
+                    passwordParam = accounting.GetParameter("IRSP_POSTA_HESLO");
                     break;
                 case ModuleGroup.DaP:
-                    param2 = accounting.GetParameter("IRSP_DAP_MENO");
-                    param3 = accounting.GetParameter("IRSP_DAP_HESLO");
+                    userNameParam = accounting.GetParameter("IRSP_DAP_MENO");
+                    passwordParam = accounting.GetParameter("IRSP_DAP_HESLO");
                     break;
                 case ModuleGroup.Soc:
-                    param2 = accounting.GetParameter("IRSP_SOC_MENO");
-                    param3 = accounting.GetParameter("IRSP_SOC_HESLO");
+                    userNameParam = accounting.GetParameter("IRSP_SOC_MENO");
+                    passwordParam = accounting.GetParameter("IRSP_SOC_HESLO");
                     break;
             }
 
-            accounting.CheckParameter(param2);
-            param2.HODNOTA = param2.HODNOTA.Trim();
+            accounting.CheckParameter(userNameParam);
+            userNameParam.HODNOTA = userNameParam.HODNOTA.Trim();
             // The password is optional and is sent as an empty string when not configured. The
             // user name is required through CheckParameter.
-            if (param3 == null)
+            if (passwordParam == null)
             {
-                param3 = new PARAMSAM() { HODNOTA = string.Empty };
+                passwordParam = new PARAMSAM() { HODNOTA = string.Empty };
             }
             else
             {
-                param3.HODNOTA = param3.HODNOTA.Trim();
+                passwordParam.HODNOTA = passwordParam.HODNOTA.Trim();
             }
 
             IUPVSServiceClient client = null;
-            switch (param.HODNOTA)
+            switch (clientTypeParam.HODNOTA)
             {
                 case "IRSP2":
                     client = new IRSP2();
@@ -1674,19 +1674,19 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                     client = new ServiceClients.TELLETIX();
                     break;
                 default:
-                    throw new Exception(string.Format("Neznámy typ klienta ÚPVS: '{0}'.", param.HODNOTA));
+                    throw new Exception(string.Format("Neznámy typ klienta ÚPVS: '{0}'.", clientTypeParam.HODNOTA));
             }
 
             // Without a timeout, the client's own default is used.
             if (endpointTimeOut != null)
             {
-                client.CreateClient(param1.HODNOTA, endpointTimeOut.Value);
+                client.CreateClient(urlParam.HODNOTA, endpointTimeOut.Value);
             }
             else
             {
-                client.CreateClient(param1.HODNOTA);
+                client.CreateClient(urlParam.HODNOTA);
             }
-            client.SetAuthCredentials(param2.HODNOTA, param3.HODNOTA);
+            client.SetAuthCredentials(userNameParam.HODNOTA, passwordParam.HODNOTA);
 
             return client;
         }
