@@ -1024,8 +1024,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
                 networkStream = InitConnection();
                 bool connected = false;
                 // Send throws on NAK or on no reply. The catch turns that into false.
-                var responseCom1 = ECR3ComMessage.Deserialize(Send(networkStream, new byte[] { ENQ }, false, null));
-                if (responseCom1.LeadByte != null && responseCom1.LeadByte == ACK)
+                var responseCom = ECR3ComMessage.Deserialize(Send(networkStream, new byte[] { ENQ }, false, null));
+                if (responseCom.LeadByte != null && responseCom.LeadByte == ACK)
                 {
                     connected = true;
                 }
