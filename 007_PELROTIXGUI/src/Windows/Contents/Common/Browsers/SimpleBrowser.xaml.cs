@@ -1038,27 +1038,27 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
 
                 object selectedItem = SelectedItem;
 
-                ObjectSaveData saveData1 = new ObjectSaveData()
+                ObjectSaveData saveData = new ObjectSaveData()
                 {
                     OriginalObject = selectedItem,
                     NewObject = editedItem,
                     ObjectOwner = this,
                 };
 
-                EventStack eventStack1 = new EventStack();
+                EventStack eventStack = new EventStack();
 
-                eventStack1.AddItem(this, EventType.SPRAVANIE_POLOZIEK_NA_ULOZENIE, saveData1);
+                eventStack.AddItem(this, EventType.SPRAVANIE_POLOZIEK_NA_ULOZENIE, saveData);
 
-                InvokeEvent(eventStack1);
+                InvokeEvent(eventStack);
 
-                if (eventStack1.Canceled)
+                if (eventStack.Canceled)
                 {
                     return;
                 }
 
                 // Any SaveType value other than Add or Edit falls through without changing the
                 // list.
-                switch (saveData1.SaveType)
+                switch (saveData.SaveType)
                 {
                     case ObjectSaveResultType.Add:
 

@@ -368,18 +368,18 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
                         if (inpcEditItem != null)
                             inpcEditItem.PropertyChanged -= OnEditItemPropertyChanged;
 
-                        EventStack eventStack1 = new EventStack();
-                        eventStack1.AddItem(this, EventType.EditEnding, this.EditItem);
-                        InvokeEvent(eventStack1);
+                        EventStack eventStack = new EventStack();
+                        eventStack.AddItem(this, EventType.EditEnding, this.EditItem);
+                        InvokeEvent(eventStack);
                     }
 
                     // before edit start
                     if (value != null)
                     {
                         // Handlers of EditStarting still see the previous EditItem.
-                        EventStack eventStack1 = new EventStack();
-                        eventStack1.AddItem(this, EventType.EditStarting, value);
-                        InvokeEvent(eventStack1);
+                        EventStack eventStack = new EventStack();
+                        eventStack.AddItem(this, EventType.EditStarting, value);
+                        InvokeEvent(eventStack);
                     }
 
                     this._EditItem = value;
@@ -387,9 +387,9 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
                     // after edit start
                     if (this._EditItem != null)
                     {
-                        EventStack eventStack1 = new EventStack();
-                        eventStack1.AddItem(this, EventType.EditStarted, this.EditItem);
-                        InvokeEvent(eventStack1);
+                        EventStack eventStack = new EventStack();
+                        eventStack.AddItem(this, EventType.EditStarted, this.EditItem);
+                        InvokeEvent(eventStack);
 
                         // Attached after EditStarted, so changes made by its handlers are not
                         // reported as EditValueChanged.
@@ -563,20 +563,20 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
         {
             // The first entry names the collection with its original args; the second names this
             // context with null args.
-            EventStack eventStack1 = new EventStack();
-            eventStack1.AddItem(sender, EventType.CollectionChanged, e);
-            eventStack1.AddItem(this, EventType.CollectionChanged, null);
-            this.InvokeEvent(eventStack1);
+            EventStack eventStack = new EventStack();
+            eventStack.AddItem(sender, EventType.CollectionChanged, e);
+            eventStack.AddItem(this, EventType.CollectionChanged, null);
+            this.InvokeEvent(eventStack);
         }
         //-------------
         private void OnEditItemPropertyChanged(
             object sender,
             PropertyChangedEventArgs e)
         {
-            EventStack eventStack1 = new EventStack();
+            EventStack eventStack = new EventStack();
             // Args hold the edit item and the name of the changed property.
-            eventStack1.AddItem(this, EventType.EditValueChanged, new object[] { this.EditItem, e.PropertyName });
-            InvokeEvent(eventStack1);
+            eventStack.AddItem(this, EventType.EditValueChanged, new object[] { this.EditItem, e.PropertyName });
+            InvokeEvent(eventStack);
         }
         //-------------
         private void
