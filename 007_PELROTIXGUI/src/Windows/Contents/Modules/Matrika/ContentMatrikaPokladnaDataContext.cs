@@ -87,9 +87,9 @@ namespace PELROTIX.GUI.Windows.Contents.Modules.Matrika
                     {
                         YearsView.View.Filter = YearsFilterCondition;
                     }
-                    if (_Years is INotifyCollectionChanged value1)
+                    if (_Years is INotifyCollectionChanged current)
                     {
-                        value1.CollectionChanged += OnCollectionChanged;
+                        current.CollectionChanged += OnCollectionChanged;
                     }
                     NotifyPropertyChanged("Years");
 
@@ -165,9 +165,9 @@ namespace PELROTIX.GUI.Windows.Contents.Modules.Matrika
                     {
                         CashrsView.View.Filter = CashrsFilterCondition;
                     }
-                    if (_Cashrs is INotifyCollectionChanged value1)
+                    if (_Cashrs is INotifyCollectionChanged current)
                     {
-                        value1.CollectionChanged += OnCollectionChanged;
+                        current.CollectionChanged += OnCollectionChanged;
                     }
                     NotifyPropertyChanged("Cashrs");
 
@@ -237,9 +237,9 @@ namespace PELROTIX.GUI.Windows.Contents.Modules.Matrika
                     {
                         GroupsView.View.Filter = GroupsFilterCondition;
                     }
-                    if (_Groups is INotifyCollectionChanged value1)
+                    if (_Groups is INotifyCollectionChanged current)
                     {
-                        value1.CollectionChanged += OnCollectionChanged;
+                        current.CollectionChanged += OnCollectionChanged;
                     }
                     NotifyPropertyChanged("Groups");
 
@@ -309,9 +309,9 @@ namespace PELROTIX.GUI.Windows.Contents.Modules.Matrika
                     {
                         BooksView.View.Filter = BooksFilterCondition;
                     }
-                    if (_Books is INotifyCollectionChanged value1)
+                    if (_Books is INotifyCollectionChanged current)
                     {
-                        value1.CollectionChanged += OnCollectionChanged;
+                        current.CollectionChanged += OnCollectionChanged;
                     }
                     NotifyPropertyChanged("Books");
 
