@@ -77,13 +77,13 @@ namespace PELROTIX.Core.Mail
 
             // Each recipient is trimmed and checked; an empty entry, such as from a trailing ';',
             // fails the check and throws.
-            string[] to0 = to.Split(';');
-            for (int t = 0; t < to0.Length; t++)
+            string[] recipients = to.Split(';');
+            for (int t = 0; t < recipients.Length; t++)
             {
-                to0[t] = to0[t].Trim();
-                if (!IsEmailValid(to0[t]))
+                recipients[t] = recipients[t].Trim();
+                if (!IsEmailValid(recipients[t]))
                 {
-                    throw new ArgumentException(string.Format("{0} - {1}", "to", to0[t]));
+                    throw new ArgumentException(string.Format("{0} - {1}", "to", recipients[t]));
                 }
             }
             // When from is empty and user is not an address, from stays empty and the MailAddress
@@ -95,9 +95,9 @@ namespace PELROTIX.Core.Mail
 
             using (MailMessage mail = new MailMessage { Subject = subject, Body = text, From = new MailAddress(from) })
             {
-                for (int t = 0; t < to0.Length; t++)
+                for (int t = 0; t < recipients.Length; t++)
                 {
-                    mail.To.Add(new MailAddress(to0[t]));
+                    mail.To.Add(new MailAddress(recipients[t]));
                 }
 
                 // Text must not be null here. It is HTML only when the text begins with exactly
@@ -117,8 +117,8 @@ namespace PELROTIX.Core.Mail
                 {
                     // Attachment paths are not trimmed, so spaces after ';' become part of the
                     // path.
-                    string[] a0 = attachments.Split(';');
-                    foreach (string a in a0)
+                    string[] attachmentPaths = attachments.Split(';');
+                    foreach (string a in attachmentPaths)
                     {
                         mail.Attachments.Add(new Attachment(a));
                     }
