@@ -35,7 +35,7 @@ namespace dalrenix.NORRODEX
 
                 EndpointAddress endpointAddress = new EndpointAddress(uri);                                
                 System.ServiceModel.BasicHttpBinding binding = new System.ServiceModel.BasicHttpBinding();
-                binding.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.TransportCredentialOnly;
+                binding.Security.Mode = uri.StartsWith("https:", StringComparison.OrdinalIgnoreCase) ? System.ServiceModel.BasicHttpSecurityMode.Transport : System.ServiceModel.BasicHttpSecurityMode.TransportCredentialOnly;
                 binding.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.Basic;
                 binding.MaxReceivedMessageSize = 16777216;//16MB
                 binding.ReaderQuotas.MaxStringContentLength = 16777216;//16MB

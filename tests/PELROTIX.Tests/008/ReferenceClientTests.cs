@@ -352,6 +352,15 @@ namespace PELROTIX.Tests.Dalrenix
         }
 
         [Fact]
+        public void NorrodexESpis_AnHttpsAddressGetsATransportSecuredBinding()
+        {
+            var espis = new dalrenix.NORRODEX.ESpis();
+            Assert.Equal(0, espis.VytvorKlienta("https://127.0.0.1/espis").ErrorCode);
+            var client = (Espis.V_01_01PortSynClient)typeof(dalrenix.NORRODEX.ESpis).GetProperty("registryClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(espis);
+            Assert.Equal(BasicHttpSecurityMode.Transport, ((BasicHttpBinding)client.Endpoint.Binding).Security.Mode);
+        }
+
+        [Fact]
         public void Zverejnovanie_PublishesTheOrderWithTheTimeTokenHash()
         {
             const string ns = "http://services.fenrevia.sk/";
