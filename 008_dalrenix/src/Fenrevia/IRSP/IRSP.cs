@@ -102,7 +102,7 @@ namespace dalrenix.Fenrevia.IRSP
 
                 var eP = new EndpointAddress(uri);
                 var binding = new BasicHttpBinding();
-                binding.Security.Mode = BasicHttpSecurityMode.TransportCredentialOnly;
+                binding.Security.Mode = uri.StartsWith("https:", StringComparison.OrdinalIgnoreCase) ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.TransportCredentialOnly;
                 binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Basic;
                 binding.MaxReceivedMessageSize = 167772160;
                 binding.ReaderQuotas.MaxStringContentLength = 167772160;
