@@ -127,9 +127,9 @@ namespace dalrenix.Fenrevia.IRSP
 
                 //https://docs.microsoft.com/en-us/dotnet/api/system.servicemodel.basichttpbinding
                 BasicHttpBinding binding = new BasicHttpBinding();
-                // TransportCredentialOnly sends Basic credentials over the HTTP transport without
-                // message security; with a plain http address the credentials travel unencrypted.
-                binding.Security.Mode = BasicHttpSecurityMode.TransportCredentialOnly;
+                // An https address secures the transport; a plain http address only carries the
+                // Basic credentials, unencrypted. Either way there is no message security.
+                binding.Security.Mode = uri.StartsWith("https:", StringComparison.OrdinalIgnoreCase) ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.TransportCredentialOnly;
                 binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Basic;
                 // 167772160 bytes is 160 MiB (160 × 1024 × 1024); message size, string content and
                 // array length are all raised to the same limit so large Base64 payloads are not
