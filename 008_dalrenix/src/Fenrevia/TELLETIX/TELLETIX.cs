@@ -75,9 +75,9 @@ namespace dalrenix.Fenrevia.TELLETIX
                 System.Net.ServicePointManager.Expect100Continue = false;
 
                 var basicHttpBinding = new System.ServiceModel.BasicHttpBinding();
-                // Basic authentication over TransportCredentialOnly sends credentials without
-                // transport security unless the URI itself uses HTTPS.
-                basicHttpBinding.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.TransportCredentialOnly;
+                // Basic authentication: an https address secures the transport, while a plain http
+                // address (TransportCredentialOnly) sends the credentials without transport security.
+                basicHttpBinding.Security.Mode = uri.StartsWith("https:", StringComparison.OrdinalIgnoreCase) ? System.ServiceModel.BasicHttpSecurityMode.Transport : System.ServiceModel.BasicHttpSecurityMode.TransportCredentialOnly;
                 basicHttpBinding.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.Basic;
                 // 52428800 is 50 × 1024 × 1024 bytes. The message size, string and array quotas
                 // share this value so large Base64 documents are not rejected by the reader.
