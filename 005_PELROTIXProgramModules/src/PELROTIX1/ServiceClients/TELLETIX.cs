@@ -42,7 +42,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.ServiceClients
 
             var endpoint = new EndpointAddress(uri);
             var binding = new BasicHttpBinding();
-            binding.Security.Mode = BasicHttpSecurityMode.TransportCredentialOnly;
+            binding.Security.Mode = uri.StartsWith("https:", StringComparison.OrdinalIgnoreCase) ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.TransportCredentialOnly;
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Basic;
             binding.MaxReceivedMessageSize = 52428800;
             binding.ReaderQuotas.MaxStringContentLength = 52428800;
