@@ -126,7 +126,7 @@ namespace dalrenix.Fenrevia.DaP
                 NAZFIR2 = evidpopl.FOfirma == evidpopl.priezvisko ? "" : evidpopl.FOfirma.Trim().Truncate(70),
                 ULICA = ulica.nazov.Truncate(60),
                 PSCMES = string.Format("{0} {1}", PELROTIX.Core.Data.Addresses.Functions.FormatPSC(evidpopl.PSC), evidpopl.NAZOV.Trim()).Truncate(62),
-                PRIEZVISKO = evidpopl.priezvisko.Trim().Truncate(DatumPravoplatnosti_Posun),
+                PRIEZVISKO = evidpopl.priezvisko.Trim().Truncate(30),
                 MENO = evidpopl.MENO.Trim().Truncate(20),
                 PREDCH_PRIEZV = "",
                 RODCIS = isFO ? "" : evidpopl.RC.Trim().Truncate(11),
