@@ -106,22 +106,22 @@ namespace dalrenix.Fenrevia.DaP
                 else
                 {
                     // For other tax types the remainder comes from a per-year table named Format
-                    // followed by rok. The result of this query is not read, so no payment rows
-                    // are added for this block.
+                    // followed by rok.
                     query = Connector.DefaultConnector.GetQuery(callerID);
+                    ResultSet_Table rez;
 
                     try
                     {
                         // The table name is put together from Format and rok as text rather than
                         // passed as a parameter. Only rodcis is a parameter.
-                        query.Query = String.Format("SELECT [ZvysP_Dan] FROM [{0}].[{1}].[{2}] WHERE [Rodcis] = @Rodcis",
+                        query.Query = String.Format("SELECT [ZvysP_Dan], [Rodcis1] FROM [{0}].[{1}].[{2}] WHERE [Rodcis] = @Rodcis",
                                                     Connector.DefaultConnector.LoginInfo.Databases.Get(UhradaInternaDD),
                                                     "dbo",
                                                     String.Format("{0}{1}",
                                                                   DaPInfos[i].Format,
                                                                   rok));
                         query.Parameters.Add("Rodcis", SqlDbType.Int, rodcis);
-                        query.Execute();
+                        rez = query.Execute();
                         query.Commit(callerID);
                     }
                     catch (Exception)
@@ -130,6 +130,21 @@ namespace dalrenix.Fenrevia.DaP
                         // connection is not left inside an open transaction.
                         query.Rollback(callerID);
                         throw;
+                    }
+                    for (Int32 i1 = 0; i1 < rez.RowCount; i1++)
+                    {
+                        PaymentInfo paymentInfo = new PaymentInfo();
+                        // Symbol is "6" with the same layout as the blocks below: KS, two-digit
+                        // rodcis1, five-digit rodcis.
+                        paymentInfo.VariableSymbol = String.Format("{0}{1}{2}{3}", "6", DaPInfos[i].KS, rez.Rows[i1].GetColumnValue("Rodcis1").ConvertToInt32Value().ToStringZeroPadded(2), rodcis.ToStringZeroPadded(5));
+                        paymentInfo.Amount = rez.Rows[i1].GetColumnValue("ZvysP_Dan").ConvertToDecimalValue();
+
+                        DaPPaymentInfo DaPPaymentInfopredpisyDaP = new DaPPaymentInfo(paymentInfo)
+                        {
+                            Type = VratNazovTypuPredpisu("6"), //DovodnyPredpis
+                            Description = DaPInfos[i].Popis
+                        };
+                        paymentInfosDaP.Add(DaPPaymentInfopredpisyDaP);
                     }
                 }
 
