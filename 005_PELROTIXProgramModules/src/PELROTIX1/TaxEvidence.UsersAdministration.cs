@@ -430,6 +430,15 @@ namespace PELROTIX.ProgramModules.PELROTIX1
                     if (cispristupItem != null)
                     {
                         cispristupItems.Add(cispristupItem);
+
+                        pristupItems.Add(new pristup()
+                        {
+                            KOD                     = taxEvidendeUserInfo.Kod.KOD,
+                            PROGRAM                 = @"POPLATKY",
+                            PRISTUP                 = cispristupItem.PRISTUP,
+                            POPIS                   = string.Empty,
+                            spis                    = 0
+                        });
                     }
                 }
 

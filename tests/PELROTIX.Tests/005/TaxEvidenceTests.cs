@@ -1,9 +1,12 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using PELROTIX.Core;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;
 using PELROTIX.ProgramModules.PELROTIX1;
 using PELROTIX.ProgramModules.PELROTIX1.Classes.Common;
+using PELROTIX.ProgramModules.PELROTIX1.Classes.TaxEvidence;
 using PELROTIX.SQL.MSSQL;
 using Xunit;
 
@@ -123,6 +126,25 @@ namespace PELROTIX.Tests.ProgramModules
             Assert.Contains("Neznámy druh sadzby.", result.Messages);
             Assert.Contains("Oslobodená plocha je väčšia ako celková.", result.Messages);
             Assert.Equal(9.99m, ModelDataTable.SelectSingle<pozemky>(connector, "[tmst] = 'P2'").P_DAN);
+        }
+
+        [Fact]
+        public void AddUser_WritesTheUserAndAnAccessRowForTheChosenEvidence()
+        {
+            ModelDataTable.Create<kody>(connector);
+            ModelDataTable.Create<pristup>(connector);
+            ModelDataTable.Create<cispristup>(connector);
+            TestTables.InsertInto(new cispristup { tmst = "C1", PROGRAM = "POPLATKY", A_ROK = year.ToString(), KSYMBOL = "05", PRISTUP = "KO", POPIS = "Komunálny odpad" }, connector, "DaP", "cispristup");
+            var user = new TaxEvidendeUserInfo { Kod = new kody { tmst = string.Empty, KOD = "jn", rozne = "2013" } };
+            user.AccessibleItems.Add(new TaxEvidendeUserInfoCodeItem { EvidenceName = "Komunálny odpad" });
+
+            // The other AddUser takes a WPF content, whose parameters Mono cannot read: this one is declared first.
+            typeof(TaxEvidence).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
+                .First(m => m.Name == "AddUser" && m.GetParameters()[0].ParameterType == typeof(TaxEvidendeUserInfo))
+                .Invoke(taxEvidence, new object[] { user });
+
+            Assert.Equal(1, ModelDataTable.SelectCount<kody>(connector, "[KOD] = 'jn'", null));
+            Assert.Equal("KO", ModelDataTable.SelectSingle<pristup>(connector, "[KOD] = 'jn' AND [PROGRAM] = 'POPLATKY'").PRISTUP.Trim());
         }
 
         [Fact]
