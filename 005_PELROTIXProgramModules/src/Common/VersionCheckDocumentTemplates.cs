@@ -299,7 +299,6 @@ namespace PELROTIX.ProgramModules.Common
                 if (Http.UrlExists(upgradeVersionFileUri) && Http.UrlExists(upgradeFileUri))
                 {
                     UpgradeVersionFileAddress = upgradeVersionFileUri;
-                    UpgradeFileAddress = upgradeFileUri;
 
                     HttpWebRequest request = (HttpWebRequest)WebRequest.Create(UpgradeVersionFileAddress);
                     request.UserAgent = "PELROTIX";
@@ -312,6 +311,7 @@ namespace PELROTIX.ProgramModules.Common
                             && tempVersion > RemoteVersion)
                         {
                             RemoteVersion = tempVersion;
+                            UpgradeFileAddress = upgradeFileUri;
                         }
                     }
                 }
