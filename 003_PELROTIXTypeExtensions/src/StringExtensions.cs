@@ -708,8 +708,8 @@ namespace PELROTIX.TypeExtensions
 
         public static string[] SplitAtFirstSpecifiedCharacter(this String sender, char character)
         {
-            // The found character ends up in both parts. For example, "a-b" with '-' gives
-            // {"a-","-b"}. When it is not found, the result is {sender,""}.
+            // The found character goes into neither part. For example, "a-b" with '-' gives
+            // {"a","b"}. When it is not found, the result is {sender,""}.
             string[] splitArray = { sender, String.Empty };
 
             if (!String.IsNullOrEmpty(sender))
@@ -718,8 +718,8 @@ namespace PELROTIX.TypeExtensions
                 {
                     if (sender[i] == character)
                     {
-                        splitArray[0] = sender.Substring(0, i + 1);
-                        splitArray[1] = sender.Substring(i);
+                        splitArray[0] = sender.Substring(0, i);
+                        splitArray[1] = sender.Substring(i + 1);
                         break;
                     }
                 }

@@ -49,5 +49,11 @@ namespace PELROTIX.Tests.TypeExtensions
             Assert.True(list.Contains("adresar", StringComparison.OrdinalIgnoreCase));
             Assert.False(list.Contains("adresar", StringComparison.Ordinal));
         }
+
+        [Fact]
+        public void SplitAtFirstSpecifiedCharacter_LeavesTheCharacterOut()
+        {
+            Assert.Equal(new[] { "kluc", "hodnota=1" }, "kluc=hodnota=1".SplitAtFirstSpecifiedCharacter('='));
+        }
     }
 }
