@@ -6,9 +6,9 @@ namespace PELROTIX.MailUtil
 {
     /// <summary>
     /// MailUtil\PELROTIX.MailUtil.exe, which 011's EMail2.SendMail starts: sends one mail through EMail.Send from its
-    /// command line, EMail2's names each followed by its value (-smtpserver, -smtpport, -smtpssl, -smtpuser,
-    /// -smtppassword, -emailfrom, -emailto, -mailsubject, -mailcontent, -attachmentfiles ';'-separated). Exit code 0 when
-    /// sent, or 1 with the error on standard error (EMail2 raises it).
+    /// command line, EMail2's names each followed by its value (-smtpserver, -smtpport, -smtpssl, -smtpuser, -emailfrom,
+    /// -emailto, -mailsubject, -mailcontent, -attachmentfiles ';'-separated), and the password from the environment
+    /// variable PELROTIX_SMTPPASSWORD. Exit code 0 when sent, or 1 with the error on standard error (EMail2 raises it).
     /// </summary>
     public static class Program
     {
@@ -23,7 +23,7 @@ namespace PELROTIX.MailUtil
 
             try
             {
-                EMail.Send(Option("-smtpserver"), int.Parse(Option("-smtpport")), Option("-smtpuser"), Option("-smtppassword"), bool.Parse(Option("-smtpssl")),
+                EMail.Send(Option("-smtpserver"), int.Parse(Option("-smtpport")), Option("-smtpuser"), Environment.GetEnvironmentVariable("PELROTIX_SMTPPASSWORD"), bool.Parse(Option("-smtpssl")),
                     Option("-emailto"), Option("-emailfrom"), Option("-mailsubject"), Option("-mailcontent"), Option("-attachmentfiles"));
                 return 0;
             }

@@ -15,6 +15,7 @@ namespace PELROTIX.Core.Mail
         private const string StartupArgumentSmtpSSL = "-smtpssl";
         private const string StartupArgumentSmtpUser = "-smtpuser";
         private const string StartupArgumentSmtpPassword = "-smtppassword";
+        private const string SmtpPasswordEnvironmentVariable = "PELROTIX_SMTPPASSWORD";
         private const string StartupArgumentEmailFrom = "-emailfrom";
         private const string StartupArgumentEmailTo = "-emailto";
         private const string StartupArgumentMailSubject = "-mailsubject";
@@ -69,14 +70,14 @@ namespace PELROTIX.Core.Mail
                 throw new FileNotFoundException(string.Format("Modul pre odosielanie emailov nie je dostupný.\r\n\r\n{0}", exePath));
             }
 
-            // User, password and attachments are left out when blank; a null slot in string.Format
-            // formats as an empty string.
-            string startupParameters = string.Format("{0}{1}{2}{3}{4}{5}{6}{7}{8}{9}",
+            // User and attachments are left out when blank; a null slot in string.Format formats as
+            // an empty string. The password is not put on the command line, which other users can
+            // list: it goes in the helper's environment.
+            string startupParameters = string.Format("{0}{1}{2}{3}{4}{5}{6}{7}{8}",
                 "-smtpserver " + QuoteArgument(smtpServer),
                 " -smtpport " + smtpPort.ToString(),
                 " -smtpssl " + smtpSSL.ToString(),
                 (!string.IsNullOrWhiteSpace(smtpUser) ? " -smtpuser " + QuoteArgument(smtpUser) : null),
-                (!string.IsNullOrWhiteSpace(smtpPassowrd) ? " -smtppassword " + QuoteArgument(smtpPassowrd) : null),
                 " -emailfrom " + QuoteArgument(emailFrom),
                 " -emailto " + QuoteArgument(emailTo),
                 " -mailsubject " + QuoteArgument(mailSubject),
@@ -85,6 +86,12 @@ namespace PELROTIX.Core.Mail
 
             ProcessStartInfo start = new ProcessStartInfo(exePath);
             start.Arguments = startupParameters;
+            // The environment is handed on only when the shell is not used.
+            start.UseShellExecute = false;
+            if (!string.IsNullOrWhiteSpace(smtpPassowrd))
+            {
+                start.EnvironmentVariables[SmtpPasswordEnvironmentVariable] = smtpPassowrd;
+            }
             Process process = Process.Start(start);
             process.WaitForExit();
             // Only a positive exit code counts as failure; zero and negative codes return

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -139,7 +140,44 @@ namespace PELROTIX.Tests.HelperPrograms
             Assert.Equal("Chyba pri odosielaní správy: 1", error.Message);
         }
 
-        /// <summary>Answers one SMTP client (no extensions, every command accepted) and returns the message it sent.</summary>
+        [Fact]
+        public void ThePasswordReachesTheServer_ButNotTheProgramsCommandLine()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                Task<string> received = Task.Run(() => ReceiveOneMail(listener));
+                Task sent = Task.Run(() => new EMail2().SendMail("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, false, "podatelna", "heslo-7Q2", null,
+                    "podatelna@obec.example", null, "obcan@example.com", "Rozhodnutie", "Text", (string)null));
+
+                // The program's command line as process lists show it (/proc/<id>/cmdline), read while it runs.
+                string commandLine = null;
+                while (!sent.IsCompleted)
+                    commandLine = Directory.GetDirectories("/proc").Select(ReadCommandLine).FirstOrDefault(c => c.Contains("PELROTIX.MailUtil.exe")) ?? commandLine;
+                sent.Wait();
+
+                Assert.NotNull(commandLine);
+                Assert.DoesNotContain("heslo-7Q2", commandLine);
+                Assert.True(received.Wait(30000));
+                Assert.Contains("Password: heslo-7Q2", received.Result);
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        private static string ReadCommandLine(string processFolder)
+        {
+            try { return File.ReadAllText(Path.Combine(processFolder, "cmdline")); }
+            catch (Exception) { return string.Empty; }   // not a process, or it has ended
+        }
+
+        /// <summary>
+        /// Answers one SMTP client (AUTH LOGIN its one extension, every other command accepted) and returns the message it
+        /// sent, after the password it logged in with.
+        /// </summary>
         private static string ReceiveOneMail(TcpListener listener)
         {
             using (TcpClient client = listener.AcceptTcpClient())
@@ -150,6 +188,21 @@ namespace PELROTIX.Tests.HelperPrograms
                 writer.WriteLine("220 localhost");
                 for (string line = reader.ReadLine(); line != null && !line.StartsWith("QUIT"); line = reader.ReadLine())
                 {
+                    if (line.StartsWith("EHLO"))
+                    {
+                        writer.WriteLine("250-localhost");
+                        writer.WriteLine("250 AUTH LOGIN");
+                        continue;
+                    }
+                    if (line == "AUTH LOGIN")
+                    {
+                        writer.WriteLine("334 VXNlcm5hbWU6");
+                        reader.ReadLine();
+                        writer.WriteLine("334 UGFzc3dvcmQ6");
+                        mail.AppendLine("Password: " + Encoding.UTF8.GetString(Convert.FromBase64String(reader.ReadLine())));
+                        writer.WriteLine("235 OK");
+                        continue;
+                    }
                     if (line.StartsWith("DATA"))
                     {
                         writer.WriteLine("354 end with <CRLF>.<CRLF>");
