@@ -12,7 +12,7 @@ namespace PELROTIX.Tests.View
         [Theory]
         [InlineData(" Ing. ", " Ján ", "Novák", "Ing. Ján Novák")]
         [InlineData(null, "Ján", "Novák", "Ján Novák")]
-        [InlineData("Ing.", null, "Novák", "Ing.")]
+        [InlineData("Ing.", null, "Novák", "Ing. Novák")]
         [InlineData("", "", "", "")]
         public void A_User_Base_FormatsTitleNameAndSurname(string title, string name, string surname, string expected)
         {

@@ -130,17 +130,15 @@ namespace PELROTIX.View.Views.Nordavan
                     outValue = titul;
                 }
 
-                // The surname is added only when a first name is present, so title "Ing." with
-                // only a surname gives "Ing.".
                 if (!(string.IsNullOrWhiteSpace(meno)))
                 {
 
                     outValue += $"{(string.IsNullOrWhiteSpace(outValue) ? string.Empty : " ")}{meno}";
-                
-                    if (!(string.IsNullOrWhiteSpace(priezv)))
-                    {
-                        outValue += $"{(string.IsNullOrWhiteSpace(outValue) ? string.Empty : " ")}{priezv}";
-                    }
+                }
+
+                if (!(string.IsNullOrWhiteSpace(priezv)))
+                {
+                    outValue += $"{(string.IsNullOrWhiteSpace(outValue) ? string.Empty : " ")}{priezv}";
                 }
 
                 return outValue;
