@@ -454,10 +454,10 @@ namespace  dalrenix.Fenrevia.Tabulky   {
                 if (!string.IsNullOrEmpty(Uzivatel_Meno))
                 {
                     meno = meno + " " + Uzivatel_Meno;
-                    if (!string.IsNullOrEmpty(Uzivatel_Priezv))
-                    {
-                        meno = meno + " " + Uzivatel_Priezv;
-                    }
+                }
+                if (!string.IsNullOrEmpty(Uzivatel_Priezv))
+                {
+                    meno = meno + " " + Uzivatel_Priezv;
                 }
                 return meno;
             }
