@@ -100,5 +100,19 @@ namespace PELROTIX.Tests.View
 
             Assert.Equal("Pezinok", ModelDataTable.SelectSingle<Ciselnik_Okresy>("[OkresID] = @OkresID", Parameter("OkresID", 101), null).Nazov);
         }
+
+        [Fact]
+        public void Adresa_SavesAnEditedAddressInPlace()
+        {
+            ModelDataTable.Create<Zoznam_Adresy>();
+            new Zoznam_Adresy { RowGUID = Guid.NewGuid(), VlozeneCas = DateTime.Now, AdresaID = 7, Obec = "Senec", Ulica = "Hlavná" }.Insert();
+
+            Adresa address = new Adresa(ModelDataTable.SelectSingle<Zoznam_Adresy>("[AdresaID] = @AdresaID", Parameter("AdresaID", 7), null));
+            address.Ulica = "Nová";
+            address.Save();
+
+            Assert.Equal(1, ModelDataTable.SelectCount<Zoznam_Adresy>());
+            Assert.Equal("Nová", ModelDataTable.SelectSingle<Zoznam_Adresy>("[AdresaID] = @AdresaID", Parameter("AdresaID", 7), null).Ulica);
+        }
     }
 }

@@ -302,9 +302,7 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
 
 			try
 			{
-				// A changed existing row takes this path as well, so it is inserted again under a
-				// new ID rather than updated in place.
-				if (IsNew() || Changed)
+				if (IsNew())
 				{
 					// The audit columns are cleared before the insert, so they are not carried
 					// over from a copied or reloaded row.
@@ -323,8 +321,12 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
 
 					ModelTable_Zoznam_Adresy.Insert();
 				}
+				else if (Changed)
+				{
+					ModelTable_Zoznam_Adresy.Update();
+				}
 
-				// Commit runs even when nothing was inserted. Any exception rolls back and is
+				// Commit runs even when nothing was written. Any exception rolls back and is
 				// rethrown, and in that case Changed stays as it was.
 				query.Commit(caller);
 
