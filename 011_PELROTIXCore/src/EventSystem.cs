@@ -77,7 +77,7 @@ namespace PELROTIX.Core
 		EditValueChanged, Fill, ItemChanging, ItemDeleting, ItemInserting, KeyDeviceKeyDown, Keyboard_KeyDown,
 		MESSAGE_PROCESSING, MenuButton, MouseLeftButtonDown, OwnerChanged, Property, SaveExitEdit, SaveItemToDatabase,
 		ScanComplete, SelectionChange, TLACIDLO_FILTER, TLACIDLO_NASTAVENIA, TLACIDLO_TLAC, ValueChanged,
-		ValueCreated, ValueEmpty, ViewItemChanged, VisibilityChanged,
+		ValueCreated, ValueEmpty, ViewItemChanged, VisibilityChanged, Browser_Menu_Search, Browser_Menu_Sum,
 		Loaded = WindowLoaded,
 		Closing = WindowClosing,
 		Close = WindowClosed, HaveToDisposeAndEnableBackgroundWindow = WindowClosed, WINDOW_CLOSE = WindowClosed, WindowsClose = WindowClosed,

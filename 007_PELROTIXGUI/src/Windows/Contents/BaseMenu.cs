@@ -168,6 +168,10 @@ namespace PELROTIX.GUI.Windows.Contents
             {
                 eventItem.EventType = Core.EventType.Browser_Menu_EditItem;
             }
+            else if (sender == MenuButton_Filter)
+            {
+                eventItem.EventType = Core.EventType.TLACIDLO_FILTER;
+            }
             else if (sender == MenuButton_FirstItem)
             {
                 eventItem.EventType = Core.EventType.Browser_Menu_FirstItem;
@@ -192,6 +196,10 @@ namespace PELROTIX.GUI.Windows.Contents
             {
                 eventItem.EventType = Core.EventType.Browser_Menu_PreviousItem;
             }
+            else if (sender == MenuButton_Print)
+            {
+                eventItem.EventType = Core.EventType.TLACIDLO_TLAC;
+            }
             else if (sender == MenuButton_Refresh)
             {
                 eventItem.EventType = Core.EventType.Browser_Menu_Refresh;
@@ -204,6 +212,10 @@ namespace PELROTIX.GUI.Windows.Contents
             {
                 eventItem.EventType = Core.EventType.Browser_Menu_SaveItem;
             }
+            else if (sender == MenuButton_Search)
+            {
+                eventItem.EventType = Core.EventType.Browser_Menu_Search;
+            }
             else if (sender == MenuButton_SelectAll)
             {
                 eventItem.EventType = Core.EventType.Browser_Menu_SelectAll;
@@ -211,6 +223,10 @@ namespace PELROTIX.GUI.Windows.Contents
             else if (sender == MenuButton_SelectNone)
             {
                 eventItem.EventType = Core.EventType.Browser_Menu_SelectNone;
+            }
+            else if (sender == MenuButton_Sum)
+            {
+                eventItem.EventType = Core.EventType.Browser_Menu_Sum;
             }
 
             // This is a fresh stack and does not include the clicked item, unlike the generic
