@@ -29,6 +29,11 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
                 {
                     this._ViewItem = value;
                     this.NotifyPropertyChanged();
+
+                    // SimpleDetail builds its fields on this event.
+                    EventStack eventStack = new EventStack();
+                    eventStack.AddItem(this, EventType.ViewItemChanged, value);
+                    this.InvokeEvent(eventStack);
                 }
             }
         }
@@ -96,6 +101,14 @@ namespace PELROTIX.GUI.Windows.Contents.Common.Browsers
         #endregion
 
         #region protected methods
+        /// <summary>
+        /// Events raised while disabled are dropped, not queued.
+        /// </summary>
+        protected void InvokeEvent(EventStack eventStack)
+        {
+            if (!this.IsEventSystemDisabled && this.EventInvoked != null)
+                this.EventInvoked(eventStack);
+        }
         #endregion
 
         #region private methods
