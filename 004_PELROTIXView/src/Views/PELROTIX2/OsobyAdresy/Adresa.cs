@@ -63,7 +63,8 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
 			{
 				if (_ModelTable_Zoznam_Adresy == null)
 				{
-					_ModelTable_Zoznam_Adresy = new Zoznam_Adresy() { ParentObject = this };
+					_ModelTable_Zoznam_Adresy = new Zoznam_Adresy();
+					_ModelTable_Zoznam_Adresy.ParentObject = this;
 				}
 				return _ModelTable_Zoznam_Adresy;
 			}

@@ -46,7 +46,8 @@ namespace PELROTIX.View.Views.PELROTIX2.OsobyAdresy
 			{
 				if (_ModelTable_Ciselnik_Kraje == null)
 				{
-					_ModelTable_Ciselnik_Kraje = new Ciselnik_Kraje() { ParentObject = this };
+					_ModelTable_Ciselnik_Kraje = new Ciselnik_Kraje();
+					_ModelTable_Ciselnik_Kraje.ParentObject = this;
 				}
 				return _ModelTable_Ciselnik_Kraje;
 			}
