@@ -114,5 +114,14 @@ namespace PELROTIX.Tests.View
             Assert.Equal(1, ModelDataTable.SelectCount<Zoznam_Adresy>());
             Assert.Equal("Nová", ModelDataTable.SelectSingle<Zoznam_Adresy>("[AdresaID] = @AdresaID", Parameter("AdresaID", 7), null).Ulica);
         }
+
+        [Fact]
+        public void Adresa_SavesANewAddress()
+        {
+            ModelDataTable.Create<Zoznam_Adresy>();
+            new Adresa { Obec = "Senec", Ulica = "Hlavná" }.Save();
+
+            Assert.Equal("Hlavná", ModelDataTable.SelectSingle<Zoznam_Adresy>("[Obec] = 'Senec'").Ulica);
+        }
     }
 }

@@ -1,5 +1,6 @@
 using PELROTIX.Core;
 using PELROTIX.SQL.MSSQL;
+using PELROTIX.TypeExtensions;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -295,7 +296,7 @@ namespace PELROTIX.Model
             for (int i = 0; i < columns.Count; i++)
             {
                 if ((includeIdentityColumn || !columns[i].Identity) && !columns[i].Computed)
-                    stub.Parameters.Add(columns[i], ToParameterValue(values[i]));
+                    stub.Parameters.Add(columns[i], columns[i].UseDefaultValueForMinValueInsert && values[i].ValueIsSystemMin() ? DBNull.Value : ToParameterValue(values[i]));
             }
             return stub;
         }
