@@ -14,7 +14,6 @@ namespace PELROTIX.Core.Mail
         private const string StartupArgumentSmtpPort = "-smtpport";
         private const string StartupArgumentSmtpSSL = "-smtpssl";
         private const string StartupArgumentSmtpUser = "-smtpuser";
-        private const string StartupArgumentSmtpPassword = "-smtppassword";
         private const string SmtpPasswordEnvironmentVariable = "PELROTIX_SMTPPASSWORD";
         private const string StartupArgumentEmailFrom = "-emailfrom";
         private const string StartupArgumentEmailTo = "-emailto";
