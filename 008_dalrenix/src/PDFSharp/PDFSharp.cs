@@ -438,7 +438,11 @@ namespace dalrenix.PDFSharp
         {
           for (int i = 0; i < doc.PageCount; i++)
           {
-            PridajWatermark_Strana(doc.Pages[i], watermarkParams);
+            Response pageResponse = PridajWatermark_Strana(doc.Pages[i], watermarkParams);
+            if (pageResponse.ErrorCode != 0)
+            {
+              return pageResponse;
+            }
           }
 
           doc.Save(filePath);

@@ -51,6 +51,20 @@ namespace PELROTIX.Tests.Dalrenix
         }
 
         [Fact]
+        public void PridajWatermark_Dokument_AnItemFailingOnAPage_AnswersWithItsError_AndLeavesTheFileUnstamped()
+        {
+            Write55Lines();
+            byte[] before = File.ReadAllBytes(_path);
+            var watermarks = PdfJobs.Instance.Construct_List_WatermarkParams();
+            watermarks.Add_Param_I("KÓPIA", 0, "", 40, 0, 255, 0, 0, 128, 5, 0, 0, -361);
+            // Alpha 300 is past 255: the second item fails on the first page, after the first was drawn.
+            watermarks.Add_Param_I("KÓPIA", 0, "", 40, 0, 255, 0, 0, 300, 5, 0, 0, -361);
+
+            Assert.NotEqual(0, PdfJobs.Instance.PridajWatermark_Dokument(_path, watermarks).ErrorCode);
+            Assert.Equal(before, File.ReadAllBytes(_path));
+        }
+
+        [Fact]
         public void VratPocetStran_OfDataThatIsNoPdf_AnswersWithAnError()
         {
             var response = PdfJobs.Instance.VratPocetStran(new DMSFile { Data = new byte[] { 1, 2, 3 } });

@@ -2866,7 +2866,11 @@ namespace dalrenix.Fenrevia.Dms
                         {
                             throw r.Error;
                         }
-                        PDFSharp.PDFSharp.Instance.PridajWatermark_Dokument(pdfPath, watermarks);
+                        r = PDFSharp.PDFSharp.Instance.PridajWatermark_Dokument(pdfPath, watermarks);
+                        if (r.ErrorCode != 0)
+                        {
+                            throw r.Error;
+                        }
                         pdfFilePaths.Add(pdfPath);
                     }
                 }
