@@ -109,6 +109,21 @@ namespace PELROTIX.Tests.ProgramModules
         }
 
         [Fact]
+        public void PDVaj_DescribesALandTypeStoredAsRead_ByItsWholeName()
+        {
+            File.WriteAllLines(file, new[]
+            {
+                "Parcela;Poradie;LV;Číslo KÚ;Kataster;Druh;Výmera vlastník;Výmera užívateľ;Vzťah",
+                "1520/4/1;1;77;812345;Horná Ves;Orná pôda;800;300;V",
+                "1521;2;77;812345;Horná Ves;Záhrada;900;400;V",
+            }, Encoding.UTF8);
+
+            new TaxEvidenceImporterPDVaj().Import(file, 2024, 42, connector);
+
+            Assert.Equal(new[] { "Orná pôda, chmeľnice, vinice", "Záhrada" }, Lands().Select(o => o.POPIS.Trim()).ToArray());
+        }
+
+        [Fact]
         public void BadLine_LeavesNothing()
         {
             File.WriteAllLines(file, new[]

@@ -106,10 +106,10 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Importers
                     record.chkpodiel = (record.podiel > 1).ToStringJALBERIOLegacy3();
                     record.chkbezpodiel = (record.podiel <= 1).ToStringJALBERIOLegacy3();
                     record.r13 = r13;
-                    // POPIS is DRUH without its first three characters, e.g. "a  Orná pôda,
-                    // chmeľnice, vinice" becomes "Orná pôda, chmeľnice, vinice"; a DRUH shorter
-                    // than three characters throws and rolls back the import.
-                    record.POPIS = record.DRUH.Substring(3);
+                    // POPIS is DRUH without its code prefix, e.g. "a  Orná pôda, chmeľnice,
+                    // vinice" becomes "Orná pôda, chmeľnice, vinice"; a land type stored as read
+                    // has no prefix and is kept whole.
+                    record.POPIS = record.DRUH.Length > 3 && record.DRUH.Substring(1, 2) == "  " ? record.DRUH.Substring(3) : record.DRUH;
                     record.Insert(connector);
                     System.Threading.Thread.Sleep(10);
 
