@@ -119,8 +119,8 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data
                 }
                 else
                 {
-                    // PackageFile holds Base64 text, so this fallback is not XML; GetDigestValue
-                    // then yields an empty string unless IsStringXml accepts it.
+                    // PackageFile holds Base64 text, so this fallback is not XML; the digest
+                    // properties decode it before digesting.
                     return PackageFile?.XSLTPDF;
                 }
             }
@@ -165,6 +165,10 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data
         {
             get
             {
+                if (string.IsNullOrWhiteSpace(_MetaXslPDF) && !string.IsNullOrWhiteSpace(MetaXslPDF))
+                {
+                    return GetDigestValue(new StreamReader(new MemoryStream(Convert.FromBase64String(MetaXslPDF))).ReadToEnd());
+                }
                 return GetDigestValue(MetaXslPDF);
             }
         }
@@ -224,6 +228,10 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data
         {
             get
             {
+                if (string.IsNullOrWhiteSpace(_MetaXslHTML) && !string.IsNullOrWhiteSpace(MetaXslHTML))
+                {
+                    return GetDigestValue(new StreamReader(new MemoryStream(Convert.FromBase64String(MetaXslHTML))).ReadToEnd());
+                }
                 return GetDigestValue(MetaXslHTML);
             }
         }
@@ -283,6 +291,10 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data
         {
             get
             {
+                if (string.IsNullOrWhiteSpace(_MetaXslHTMLSign) && !string.IsNullOrWhiteSpace(MetaXslHTMLSign))
+                {
+                    return GetDigestValue(new StreamReader(new MemoryStream(Convert.FromBase64String(MetaXslHTMLSign))).ReadToEnd());
+                }
                 return GetDigestValue(MetaXslHTMLSign);
             }
         }
@@ -342,6 +354,10 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data
         {
             get
             {
+                if (string.IsNullOrWhiteSpace(_MetaXslTXT) && !string.IsNullOrWhiteSpace(MetaXslTXT))
+                {
+                    return GetDigestValue(new StreamReader(new MemoryStream(Convert.FromBase64String(MetaXslTXT))).ReadToEnd());
+                }
                 return GetDigestValue(MetaXslTXT);
             }
         }
