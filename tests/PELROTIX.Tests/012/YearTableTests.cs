@@ -67,5 +67,18 @@ namespace PELROTIX.Tests.Model
             Assert.Equal(2, ModelDataTable.SelectCount<stavby>(connector));
             Assert.Equal(2, ModelDataTable.SelectCount<penale1>(connector));
         }
+
+        [Fact]
+        public void OneOwnersTwoDogs_OfOneYear_AreBothMapped()
+        {
+            // As the DCOM export's dog load (Export.NacitajEvidencie) maps each dog of an owner.
+            Connector connector = NewDaP();
+            ModelDataTable.Create<DCOM_Mapovanie_Psy>(connector);
+            var date = new System.DateTime(2020, 1, 1);
+            foreach (int porcis in new[] { 1, 2 })
+                new DCOM_Mapovanie_Psy { Rodcis = 1348, Porcis = porcis, Rok = 2020, DatumNadobudnutia = date, DatumNarodenia = date, DatumOd = date, DatumDo = date }.Insert(connector);
+
+            Assert.Equal(2, ModelDataTable.SelectCount<DCOM_Mapovanie_Psy>(connector, "[Rodcis] = 1348 AND [Rok] = 2020"));
+        }
     }
 }

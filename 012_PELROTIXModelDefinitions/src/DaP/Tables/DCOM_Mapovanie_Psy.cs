@@ -9,9 +9,8 @@ using static PELROTIX.TypeExtensions.StringExtensions;
 namespace PELROTIX.Model.Definitions.DaP.Tables
 {
     /// <summary>
-    /// Row model for one dog-tax record exported to DCOM. The unique Rodcis_Rok index allows at
-    /// most one row per Rodcis in a given Rok, so two Porcis values under the same Rodcis cannot
-    /// share a year.
+    /// Row model for one dog-tax record exported to DCOM: one row per dog (Porcis) of an owner
+    /// (Rodcis) in a year (Rok), unique by Rok_Rodcis_Porcis.
     /// </summary>
     public class DCOM_Mapovanie_Psy : ModelDataTable, ITableDataClass
     {
@@ -63,7 +62,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
         public short NadobudnutiePsa { get { return (short)GetColumnValue("NadobudnutiePsa"); } set { SetColumnValue("NadobudnutiePsa", value); } }
         public string PoznamkaPrihlasenie { get { return GetColumnValue("PoznamkaPrihlasenie").ToStringValue(); } set { SetColumnValue("PoznamkaPrihlasenie", value.ToValue()); } }
         /// <summary>
-        /// Rok is smallint, so its maximum is 32767. It is part of both unique keys.
+        /// Rok is smallint, so its maximum is 32767. It is part of both indexes.
         /// </summary>
         public short Rok { get { return PELROTIX.TypeExtensions.ObjectExtensions.ConvertToInt16Value(GetColumnValue("Rok")); } set { SetColumnValue("Rok", value); } }
         public DateTime DatumOd { get { return PELROTIX.TypeExtensions.ObjectExtensions.ToDateTimeValue(GetColumnValue("DatumOd")); } set { SetColumnValue("DatumOd", value); } }
@@ -460,7 +459,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
             index = new DBObjectDefinition_Index
             {
                 Name = "Rodcis_Rok",
-                Type = SQLIndexType.Unique,
+                Type = SQLIndexType.Index,
                 ParentTable = tableDefinition,
             };
             index.AddColumn(new DBObject_IndexColumn
@@ -476,8 +475,8 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
             
             tableDefinition.AddIndex(index);
 
-            // Uniqueness of Rok, Rodcis and Porcis already follows from Rodcis_Rok. This key
-            // differs by putting Rok first, so the rows of one year sort together.
+            // One row per dog: an owner's several dogs of one year differ in Porcis. Rok comes
+            // first, so the rows of one year sort together.
             index = new DBObjectDefinition_Index
             {
                 Name = "Rok_Rodcis_Porcis",
