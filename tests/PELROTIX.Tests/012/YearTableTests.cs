@@ -69,6 +69,20 @@ namespace PELROTIX.Tests.Model
         }
 
         [Fact]
+        public void WasteRow_KeepsItsContainerAddressAndWeights()
+        {
+            Connector connector = NewDaP();
+            ModelDataTable.Create<Odpady_5>(connector);
+            new Odpady_5 { tmst = "O1", RODCIS = 1, PpdKG = 12.5m, VcnSuma = 30.25m, NadobaUlica = "Hlavná", NadobaOrC = "12" }.Insert(connector);
+
+            Odpady_5 read = ModelDataTable.SelectSingle<Odpady_5>(connector, "[tmst] = 'O1'");
+            Assert.Equal(12.5m, read.PpdKG);
+            Assert.Equal(30.25m, read.VcnSuma);
+            Assert.Equal("Hlavná", read.NadobaUlica.TrimEnd());
+            Assert.Equal("12", read.NadobaOrC.TrimEnd());
+        }
+
+        [Fact]
         public void OneOwnersTwoDogs_OfOneYear_AreBothMapped()
         {
             // As the DCOM export's dog load (Export.NacitajEvidencie) maps each dog of an owner.

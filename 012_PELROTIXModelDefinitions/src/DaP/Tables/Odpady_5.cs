@@ -184,8 +184,21 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
             // on insert.
             tableDefinition_.AddColumn(new DBObjectDefinition_Column() { Name = "typNadoby", Type = SqlDbType.Char, Size = 20, Nullable = false });
             tableDefinition_.AddColumn(new DBObjectDefinition_Column() { Name = "cisloNadoby", Type = SqlDbType.Char, Size = 20, Nullable = false });
-            // The last column added before the ParentTable pass.
             tableDefinition_.AddColumn(new DBObjectDefinition_Column() { Name = "cipNadoby", Type = SqlDbType.Char, Size = 20, Nullable = false });
+            // The weights and sums of the collected waste, with the precision and scale Odpady_4
+            // gives them; nullable like their decimal? properties.
+            tableDefinition_.AddColumn(new DBObjectDefinition_Column() { Name = "PpdKG", Type = SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 7, Scale = 2, Nullable = true });
+            tableDefinition_.AddColumn(new DBObjectDefinition_Column() { Name = "PpdSadzba", Type = SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 7, Scale = 5, Nullable = true });
+            tableDefinition_.AddColumn(new DBObjectDefinition_Column() { Name = "PpdSuma", Type = SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 10, Scale = 2, Nullable = true });
+            tableDefinition_.AddColumn(new DBObjectDefinition_Column() { Name = "PdkSuma", Type = SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 10, Scale = 2, Nullable = true });
+            tableDefinition_.AddColumn(new DBObjectDefinition_Column() { Name = "VcnKG", Type = SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 7, Scale = 2, Nullable = true });
+            tableDefinition_.AddColumn(new DBObjectDefinition_Column() { Name = "VcnSuma", Type = SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 10, Scale = 2, Nullable = true });
+            tableDefinition_.AddColumn(new DBObjectDefinition_Column() { Name = "VcnP_Dan", Type = SqlDbType.Decimal, Size = 9, IsNumeric = true, Precision = 10, Scale = 2, Nullable = true });
+            // The container's address, sized as in Odpady_4; non-nullable, since their properties
+            // cast straight to string. The last columns added before the ParentTable pass.
+            tableDefinition_.AddColumn(new DBObjectDefinition_Column() { Name = "NadobaUlica", Type = SqlDbType.Char, Size = 50, Nullable = false });
+            tableDefinition_.AddColumn(new DBObjectDefinition_Column() { Name = "NadobaOrC", Type = SqlDbType.Char, Size = 10, Nullable = false });
+            tableDefinition_.AddColumn(new DBObjectDefinition_Column() { Name = "NadobaSupC", Type = SqlDbType.Char, Size = 10, Nullable = false });
 
             // ParentTable back-references are set in one pass after every column has been added. A
             // column added below this loop would be left without its ParentTable.
