@@ -19,6 +19,7 @@ namespace PELROTIX.SQL.MSSQL
         private SQLIndexType _type;
         private System.Collections.ObjectModel.ObservableCollection<PELROTIX.SQL.MSSQL.DBObject_IndexColumn> _indexColumns;
         private ObservableCollection<string> _includeColumns;
+        private string _filter;
         private DBObjectDefinition_Table _ParentTable;
         #endregion
 
@@ -154,6 +155,25 @@ namespace PELROTIX.SQL.MSSQL
             }
         }
         /// <summary>
+        /// (Optional) The condition of a filtered index, written after WHERE, e.g. "[Col] IS NOT NULL"
+        /// so that a unique index admits any number of rows without a value.
+        /// </summary>
+        public string Filter
+        {
+            get
+            {
+                return _filter;
+            }
+            set
+            {
+                if (_filter != value)
+                {
+                    _filter = value;
+                    NotifyPropertyChanged(nameof(Filter));
+                }
+            }
+        }
+        /// <summary>
         /// (Required) After calling AddIndex on the table object or adding this property yourself, this will automatically become populated with the related table object.
         /// </summary>
         /// <value></value>
@@ -227,7 +247,7 @@ namespace PELROTIX.SQL.MSSQL
             // inserted verbatim after an optional "UNIQUE ", the enum names must be valid T-SQL
             // keywords. Requires ParentTable to be set, otherwise this throws.
             retVal.Query = string.Format("IF NOT EXISTS (SELECT [name] FROM [{12}].[{2}].[{3}] WHERE [object_id] = (SELECT [object_id] FROM [{12}].[{2}].[{4}] WHERE [name] = @{1}) AND [name] = @{6}) BEGIN" +
-                "    CREATE {13}{7} INDEX [{10}] ON [{12}].[{5}].[{11}]({8}){9} WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, SORT_IN_TEMPDB = OFF, DROP_EXISTING = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON)" +
+                "    CREATE {13}{7} INDEX [{10}] ON [{12}].[{5}].[{11}]({8}){9}{14} WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, SORT_IN_TEMPDB = OFF, DROP_EXISTING = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON)" +
                 " END;", new string[] {
                     ParentTable.Name,
                     "TableName".Append(guid),
@@ -242,7 +262,8 @@ namespace PELROTIX.SQL.MSSQL
                     Name,
                     ParentTable.Name,
                     connector.LoginInfo.Databases.Get(ParentTable.ParentDatabase.Group),
-                    Unique || Type.IsUnique() ? "UNIQUE " : string.Empty
+                    Unique || Type.IsUnique() ? "UNIQUE " : string.Empty,
+                    string.IsNullOrWhiteSpace(Filter) ? string.Empty : " WHERE " + Filter
                 });
             return retVal;
         }

@@ -283,7 +283,8 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
 
         /// <summary>
-        /// Builds the schema: fifteen columns, then three single-column unique indexes.
+        /// Builds the schema: fifteen columns, then three single-column unique indexes over the
+        /// rows that have a value.
         /// </summary>
         public static DBObjectDefinition_Table Definition()
         {
@@ -411,11 +412,13 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
             // before the variable is reassigned.
             DBObjectDefinition_Index Index;
             // A plain SQL Server unique index treats NULLs as equal, so at most one row could have
-            // a null AdjudgementId.
+            // a null AdjudgementId; each of the three indexes is therefore filtered to the rows
+            // that have a value.
             Index = new DBObjectDefinition_Index()
             {
                 Name = "AdjudgementId",
                 Type = SQLIndexType.Unique,
+                Filter = "[AdjudgementId] IS NOT NULL",
                 ParentTable = Result,
             };
             Index.AddColumn(new DBObject_IndexColumn()
@@ -430,6 +433,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
             {
                 Name = "Received",
                 Type = SQLIndexType.Unique,
+                Filter = "[Received] IS NOT NULL",
                 ParentTable = Result,
             };
             Index.AddColumn(new DBObject_IndexColumn()
@@ -442,6 +446,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
             {
                 Name = "RegistryId",
                 Type = SQLIndexType.Unique,
+                Filter = "[RegistryId] IS NOT NULL",
                 ParentTable = Result,
             };
             Index.AddColumn(new DBObject_IndexColumn()
