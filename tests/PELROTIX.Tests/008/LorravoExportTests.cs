@@ -1,7 +1,9 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
@@ -27,6 +29,7 @@ namespace PELROTIX.Tests.Dalrenix
         private static readonly XNamespace Bt = "http://schemas.dcom.sk/migration/bt";
         private static readonly XNamespace Adr = "http://schemas.dcom.sk/migration/adr";
         private static readonly XNamespace Oso = "http://schemas.dcom.sk/migration/oso";
+        private static readonly XNamespace Dap = "http://schemas.dcom.sk/migration/dap";
         private readonly string root = Path.Combine(Path.GetTempPath(), "dcom-migr-" + Guid.NewGuid().ToString("N"));
         private readonly string output;
         private readonly string xsd;
@@ -146,6 +149,30 @@ namespace PELROTIX.Tests.Dalrenix
             Assert.Empty(Directory.GetFiles(output, "*.xml"));
         }
 
+        [Fact]
+        public void DaPPhase5_AYearWithoutATaxLimit_GetsTheFlatsCalendarFromZero()
+        {
+            // Phase 5 (the code books by tax kind and year) for 2024, whose flats (BYT) have no danlimit parameter.
+            ModelDataTable.Create<paramsamo>();
+            ModelDataTable.Create<CisBanUcet>();
+            ModelDataTable.Create<DCOM_Mapovanie_Cispristup>();
+            ModelDataTable.Create<DCOM_Mapovanie_Sadzby>();
+            new DCOM_Mapovanie_Cispristup { Cispristup_Rok = 2024, Cispristup_Pristup = "BYT", Cispristup_KS = "02", DCOM_Druh = "DZN", DCOM_Kod = "DZN" }.Insert();
+            Export export = NewExport();
+            export.SuboryDoDB = false;
+            typeof(Export).GetField("RokPrvy", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(export, (short)2024);
+            typeof(Export).GetField("RokPosledny", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(export, (short)2024);
+            var fazy = new List<MigracnaFaza>();
+
+            typeof(Export).GetMethod("VytvorDaP_Faza5", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(export, new object[] { fazy });
+
+            Assert.Equal("isom-dap-f5", Assert.Single(fazy).kod);
+            XElement kalendar = Assert.Single(XElement.Load(Path.Combine(output, "MigracnaDavkaDaPZavisleKodRok.xml")).Elements(Dap + "SplatKal"));
+            Assert.Equal("2024BYT", (string)kalendar.Element(Dap + "C_SplatKal_Id"));
+            Assert.Equal(0m, (decimal)kalendar.Element(Dap + "SumaOd"));
+            Assert.Equal("DZN", (string)kalendar.Element(Dap + "DznKod"));
+        }
+
         /// <summary>
         /// The batch classes' own schema, by namespace, under the file names the export reads (Export.XSDs).
         /// </summary>
@@ -154,7 +181,7 @@ namespace PELROTIX.Tests.Dalrenix
             var schemas = new XmlSchemas();
             var exporter = new XmlSchemaExporter(schemas);
             var importer = new XmlReflectionImporter();
-            foreach (Type type in new[] { typeof(MigracnyBalik), typeof(BiznisValidacia), typeof(MigracnaDavkaAdresy), typeof(MigracnaDavkaFO), typeof(MigracnaDavkaPod) })
+            foreach (Type type in new[] { typeof(MigracnyBalik), typeof(BiznisValidacia), typeof(MigracnaDavkaAdresy), typeof(MigracnaDavkaFO), typeof(MigracnaDavkaPod), typeof(MigracnaDavkaZavisleKodDruh) })
                 exporter.ExportTypeMapping(importer.ImportTypeMapping(type));
             var files = new[] { "SimpleTypes.xsd", "BaseTypes.xsd", "adr.xsd", "oso.xsd", "evi.xsd", "dap.xsd", "pla.xsd" };
             var names = new[] { "st", "bt", "adr", "oso", "evi", "dap", "pla" };

@@ -266,7 +266,7 @@ namespace dalrenix.LORRAVO.DCOM
                                 // a nonzero SumaOd; every other type keeps 0.00.
                                 TmpSumaOd = vh_DanLimit.hodnota.Trim().Replace(".", ",").ConvertToDecimalValue();
                             }
-                            vh_DanLimit.Dispose();
+                            vh_DanLimit?.Dispose();
                         }
                     }
                     else

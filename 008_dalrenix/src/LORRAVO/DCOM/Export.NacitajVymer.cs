@@ -309,8 +309,9 @@ namespace dalrenix.LORRAVO.DCOM
 
             var paramsamo = NajdiParamsamo("danlimit", prizn.Rok.ToString());
             // The comma is replaced before an invariant-culture parse, so a stored "5,00" reads as
-            // 5.00 whatever the machine's culture.
-            decimal limit = Convert.ToDecimal(paramsamo.hodnota.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
+            // 5.00 whatever the machine's culture. A year without the parameter has the limit 0, as
+            // in phase 5's payment calendars.
+            decimal limit = Convert.ToDecimal(paramsamo?.hodnota.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
             ObjectDisposal.Dispose(paramsamo);
 
             decimal podiel_Psa = new Decimal(0, 0, 0, false, 2);
