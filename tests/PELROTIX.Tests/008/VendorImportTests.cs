@@ -1,13 +1,15 @@
 using System.IO;
 using dalrenix.CYVINOR.Prevody;
 using dalrenix.CYVINOR.Prevody.Tabulky;
+using dalrenix.NORLEVIA.Prevody.Tabulky;
 using Xunit;
 
 namespace PELROTIX.Tests.Dalrenix
 {
     /// <summary>
     /// Import of another vendor's data (CYVINOR): the fixed-width taxpayer list is read into the staging table, each
-    /// line split into name, birth number, address and person type.
+    /// line split into name, birth number, address and person type. NORLEVIA's staging rows keep an identifier made
+    /// from their code.
     /// </summary>
     [Collection("Dalrenix008")]
     public class VendorImportTests
@@ -53,6 +55,17 @@ namespace PELROTIX.Tests.Dalrenix
             Assert.Equal(".T.", po.typ.Trim());
             Assert.Equal("Stavby s.r.o.", po.priezvisko.Trim());
             File.Delete(file);
+        }
+
+        [Fact]
+        public void NorleviaDzN_OfAFullLengthCode_IsStoredUnderItsTenDigitIdentifier()
+        {
+            NORLEVIA_DBF_DzN.Create();
+            // Characters 8, 21, 14 give 814, characters 10-12 halved 6, 18, 16, 20 by three 286 and 4, 6, 2 by three 154.
+            new NORLEVIA_DBF_DzN { op = "1234567890123456789012", co = "1", predmet = "B", tpredmet = "Byt", ckat = 1, kataster = "Horná Ves", pc = "12" }.Insert();
+
+            NORLEVIA_DBF_DzN row = Assert.Single(NORLEVIA_DBF_DzN.SelectAll_Collection(""));
+            Assert.Equal(8146286154, row.identifikator);
         }
     }
 }

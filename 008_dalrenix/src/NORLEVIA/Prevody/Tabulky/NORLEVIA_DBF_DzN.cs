@@ -9,7 +9,7 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 {
     public class NORLEVIA_DBF_DzN
     {
-        private int _identifikator;
+        private long _identifikator;
 
         public static string table_name
         {
@@ -31,12 +31,12 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
 
         #region Unikat
 
-        public int identifikator
+        public long identifikator
         {
             get
             {
                 return
-                   Convert.ToInt32(
+                   Convert.ToInt64(
                        //znak 8 znak 21 znak 14
                        op.Substring(7, 1) +
                        op.Substring(20, 1) +
@@ -75,7 +75,7 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
         {
             string sql = string.Format(@"IF NOT EXISTS (SELECT * FROM [{0}].[dbo].[SYSOBJECTS] WHERE name = '{1}') " +
                 "BEGIN CREATE TABLE [{0}].[dbo].[{1}]" +
-                "([identifikator] [int]," +
+                "([identifikator] [bigint]," +
                 "[op] [varchar](22) NULL," +
                 "[co] [varchar](1) NULL," +
                 "[predmet] [varchar](1) NULL," +
@@ -146,7 +146,7 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
                             Object.Add(
                                 new NORLEVIA_DBF_DzN()
                                 {
-                                    _identifikator = (int)dr["identifikator"],
+                                    _identifikator = (long)dr["identifikator"],
                                     op = dr["op"].ToString().Trim(),
                                     co = dr["co"].ToString().Trim(),
                                     predmet = dr["predmet"].ToString().Trim(),
@@ -168,7 +168,7 @@ namespace dalrenix.NORLEVIA.Prevody.Tabulky
             switch (property.ToLower())
             {
                 case "identifikator":
-                    identifikator = (int)value;
+                    identifikator = Convert.ToInt64(value);
                     break;
                 case "op":
                     op = (string)value;
