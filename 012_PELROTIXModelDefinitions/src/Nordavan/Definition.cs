@@ -9407,7 +9407,7 @@ namespace PELROTIX.Model.Definitions.Nordavan
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "DifferentialBaseGUID", Type = SqlDbType.UniqueIdentifier, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "IsReadOnly", Type = SqlDbType.Bit, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "IsPresent", Type = SqlDbType.Bit, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
-            table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "TDEThumbprint", Type = SqlDbType.Int, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
+            table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "TDEThumbprint", Type = SqlDbType.VarBinary, Size = -1, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
 
             database_Nordavan.Tables.Add(table_Nordavan_my_fileListTable);
         }

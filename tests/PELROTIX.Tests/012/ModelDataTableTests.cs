@@ -154,6 +154,19 @@ namespace PELROTIX.Tests.Model
         }
 
         [Fact]
+        public void BackupFileListRow_KeepsTheBinaryThumbprintOfAnEncryptedDatabase()
+        {
+            Connector connector = ConnectorTo("Nordavan");
+            ModelDataTable.Create<my_fileListTable>(connector);
+            byte[] thumbprint = { 0x3A, 0x7F, 0x01, 0x9C, 0x55, 0x20, 0xE4, 0x11, 0x8B, 0x02, 0x6D, 0xF0, 0x47, 0x19, 0xA3, 0x5E, 0xC8, 0x90, 0x2B, 0x76 };
+            // A data file's row as RESTORE FILELISTONLY gives it for a TDE-encrypted database.
+            _Server.Execute(connector.LoginInfo.Databases.Get("Nordavan"), "INSERT INTO [dbo].[my_fileListTable] ([LogicalName], [Type], [TDEThumbprint]) VALUES (@p0, @p1, @p2)", "PELROTIX", "D", thumbprint);
+
+            my_fileListTable read = ModelDataTable.SelectSingle<my_fileListTable>(connector, null);
+            Assert.Equal<object>(thumbprint, read.TDEThumbprint);
+        }
+
+        [Fact]
         public void PELROTIX2Database_IsCreatedThroughItsDefinition_WithItsUser_AlsoWhenItExists()
         {
             // As the menu's start (PELROTIX2.Launcher.CheckDatabase) does at every start.

@@ -211,10 +211,14 @@ namespace PELROTIX.Model.Definitions.Nordavan.Tables
 	
 		public string UIHeader_IsPresent { get { return GetColumn("IsPresent").UIHeader; } }
 		public string UIDescription_IsPresent { get { return GetColumn("IsPresent").UIDescription; } }
-		public int? TDEThumbprint
+		/// <summary>
+		/// varbinary(32) in that result set: the thumbprint of the certificate that encrypts the
+		/// database, null for one that is not encrypted.
+		/// </summary>
+		public byte[] TDEThumbprint
 		{
-			get { return GetColumnValue("TDEThumbprint").ToIntNullableValue(); }
-			set { SetColumnValue("TDEThumbprint", value.NullableIntToDBValue()); }
+			get { return GetColumnValue("TDEThumbprint").ToByteArrayNullableValue(); }
+			set { SetColumnValue("TDEThumbprint", value.NullableByteArrayToDBValue()); }
 		}
 	
 		public string UIHeader_TDEThumbprint { get { return GetColumn("TDEThumbprint").UIHeader; } }
