@@ -6,8 +6,9 @@ namespace PELROTIX.Model.Definitions.Nordavan
     /// <summary>
     /// The Nordavan database model. Tables whose class carries its own Definition() take it from there; the others
     /// are generated from their classes' properties: each column with the SQL type of its property (text as
-    /// VarChar(max), decimal as Decimal(18,4)), NOT NULL where the getter cannot read NULL, tmst as the Char(24)
-    /// primary key, a NOT NULL int id as identity and a text id as the key, as the hand-written definitions have them. Sizes, indexes
+    /// VarChar(max), decimal as Decimal(18,4), but my_fileListTable's LSNs as RESTORE FILELISTONLY's Decimal(25,0)),
+    /// NOT NULL where the getter cannot read NULL, tmst as the Char(24) primary key, a NOT NULL int id as identity and
+    /// a text id as the key, as the hand-written definitions have them. Sizes, indexes
     /// and other keys are not known from the classes.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("table class properties", "")]
@@ -9394,16 +9395,16 @@ namespace PELROTIX.Model.Definitions.Nordavan
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "Size", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "MaxSize", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "FileID", Type = SqlDbType.BigInt, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
-            table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "CreateLSN", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
-            table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "DropLSN", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
+            table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "CreateLSN", Type = SqlDbType.Decimal, Precision = 25, Scale = 0, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
+            table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "DropLSN", Type = SqlDbType.Decimal, Precision = 25, Scale = 0, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "UniqueID", Type = SqlDbType.UniqueIdentifier, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
-            table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "ReadOnlyLSN", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
-            table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "ReadWriteLSN", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
+            table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "ReadOnlyLSN", Type = SqlDbType.Decimal, Precision = 25, Scale = 0, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
+            table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "ReadWriteLSN", Type = SqlDbType.Decimal, Precision = 25, Scale = 0, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "BackupSizeInBytes", Type = SqlDbType.BigInt, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "SourceBlockSize", Type = SqlDbType.Int, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "FileGroupID", Type = SqlDbType.Int, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "LogGroupGUID", Type = SqlDbType.UniqueIdentifier, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
-            table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "DifferentialBaseLSN", Type = SqlDbType.Decimal, Precision = 18, Scale = 4, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
+            table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "DifferentialBaseLSN", Type = SqlDbType.Decimal, Precision = 25, Scale = 0, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "DifferentialBaseGUID", Type = SqlDbType.UniqueIdentifier, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "IsReadOnly", Type = SqlDbType.Bit, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
             table_Nordavan_my_fileListTable.AddColumn(new DBObjectDefinition_Column() { Name = "IsPresent", Type = SqlDbType.Bit, Nullable = true, ParentTable = table_Nordavan_my_fileListTable });
