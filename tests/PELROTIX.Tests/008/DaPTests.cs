@@ -1,8 +1,10 @@
 using System;
 using System.Globalization;
+using System.Reflection;
 using System.Threading;
 using dalrenix.Fenrevia.DaP;
 using dalrenix.Fenrevia.DaP.Triedy;
+using Doklady = dalrenix.Fenrevia.DaP.Tabulky.Doklady;
 using PrihlasovacieUdaje = dalrenix.Fenrevia.Sql.PrihlasovacieUdaje;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;
@@ -213,6 +215,37 @@ namespace PELROTIX.Tests.Dalrenix
 
             Exception ex = Assert.Throws<Exception>(() => DaP.Instance.Nedoplatky_VzajomneSparovanie(preplatok, nedoplatok));
             Assert.Contains("rôznych poplatkov", ex.Message);
+        }
+    }
+
+    /// <summary>
+    /// DaP document table (Doklady): a row is written under the key the server gives it.
+    /// </summary>
+    [Collection("Dalrenix008")]
+    public class DaPDokladyTests
+    {
+        private readonly SqlStandIn server;
+        private readonly string dap;
+
+        public DaPDokladyTests(SqlStandIn server)
+        {
+            this.server = server;
+            dap = server.CreateDatabase("DaP");
+            DalrenixDb.Use(server, server.CreateDatabase("Nordavan"), dap);
+        }
+
+        [Fact]
+        public void Insert_WritesTheDocumentUnderTheServerKey()
+        {
+            server.Execute(dap, "CREATE TABLE [dbo].[Doklady] ([tmst] varchar(24), [program] varchar(10), [pristup] varchar(10), [popis] varchar(50), [meno] varchar(50), [format] varchar(10), [ksymbol] varchar(4), [datum_su] varchar(10), [spis] int, [blokuj] varchar(1), [predpis] varchar(10), [a_rok] varchar(4))");
+            Doklady doklad = new Doklady { Program = "DAP", Popis = "Rozhodnutie", Ksymbol = "02", Spis = 3, A_Rok = "2025" };
+
+            typeof(Doklady).GetMethod("Insert", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(doklad, null);
+
+            Doklady stored = Assert.Single(Doklady.SelectAll_Collection());
+            Assert.Equal("Rozhodnutie", stored.Popis);
+            Assert.Equal(3, stored.Spis);
+            Assert.NotEmpty(stored.Tmst);
         }
     }
 }
