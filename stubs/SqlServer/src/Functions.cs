@@ -62,6 +62,13 @@ namespace SqlServerStandIn
             F1("year", a => a == null ? null : (long)SqlType.ToDate(a, null).Year);
             F1("month", a => a == null ? null : (long)SqlType.ToDate(a, null).Month);
             F1("day", a => a == null ? null : (long)SqlType.ToDate(a, null).Day);
+            F("str", a =>
+            {
+                if (a[0] == null) return null;
+                int length = a.Length > 1 && a[1] != null ? (int)Convert.ToInt64(a[1]) : 10, decimals = a.Length > 2 && a[2] != null ? (int)Convert.ToInt64(a[2]) : 0;
+                var text = Math.Round(Convert.ToDouble(a[0], SqlType.Inv), decimals, MidpointRounding.AwayFromZero).ToString("F" + decimals, SqlType.Inv);
+                return text.Length > length ? new string('*', length) : text.PadLeft(length);
+            });
             F("space", a => a[0] == null ? null : new string(' ', (int)Convert.ToInt64(a[0])));
             F("replicate", a => a[0] == null || a[1] == null ? null : new StringBuilder().Insert(0, SqlType.ToText(a[0], null), (int)Convert.ToInt64(a[1])).ToString());
             F("tsql_left", a => a[0] == null || a[1] == null ? null : Cut(SqlType.ToText(a[0], null), Convert.ToInt64(a[1]), true));

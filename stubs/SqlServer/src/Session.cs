@@ -440,6 +440,7 @@ namespace SqlServerStandIn
             var items = Translator.Commas(t, i, end);
             bool assign = items.Count > 0 && t[items[0].from].K == TK.Var && items[0].to - items[0].from > 2 && t[items[0].from + 1].Is("=");
             var exprs = new List<string>();
+            var intoExprs = new List<string>();   // SELECT INTO names the new table's columns as the list does
             var names = new List<string>();
             var ranges = new List<(int from, int to)>();
             bool star = false;
@@ -448,7 +449,7 @@ namespace SqlServerStandIn
                 int from = a, to = z;
                 string alias = null;
                 if (assign) { from = a + 2; }
-                else if (t[z - 1].Is("*")) { star = true; exprs.Add(tr.Expr(t, a, z)); names.Add(null); ranges.Add((a, z)); continue; }
+                else if (t[z - 1].Is("*")) { star = true; exprs.Add(tr.Expr(t, a, z)); intoExprs.Add(exprs[^1]); names.Add(null); ranges.Add((a, z)); continue; }
                 else if (z - a > 2 && t[a].IsName && !Translator.Keywords.Contains(t[a].Up ?? "") && t[a + 1].Is("=")) { alias = t[a].V; from = a + 2; }
                 else if (z - a > 2 && t[z - 2].Up == "AS") { alias = t[z - 1].V; to = z - 2; }
                 else if (z - a >= 2 && (t[z - 1].K == TK.Name || t[z - 1].K == TK.Str || (t[z - 1].K == TK.Word && !Translator.Keywords.Contains(t[z - 1].Up)))
@@ -456,7 +457,9 @@ namespace SqlServerStandIn
                 { alias = t[z - 1].V; to = z - 1; }
                 bool column = Enumerable.Range(from, to - from).All(k => t[k].IsName || t[k].Is(".")) && !Translator.Keywords.Contains(t[to - 1].Up ?? "");
                 names.Add(alias ?? (column ? t[to - 1].V : ""));
-                exprs.Add(tr.Expr(t, from, to) + " AS " + Translator.Quote("c" + exprs.Count));
+                string expr = tr.Expr(t, from, to);
+                intoExprs.Add(expr + " AS " + Translator.Quote(names[^1] == "" ? "c" + exprs.Count : names[^1]));
+                exprs.Add(expr + " AS " + Translator.Quote("c" + exprs.Count));
                 ranges.Add((from, to));
             }
             int tailStart = end;
@@ -467,11 +470,12 @@ namespace SqlServerStandIn
                 create = tr.Table(Translator.Chain(t, ref k));
                 tailStart = k + 1;
             }
-            var sql = head + string.Join(", ", exprs) + " " + tr.Expr(t, tailStart, t.Count) + (limit != null ? " LIMIT " + limit : "");
+            string tail = " " + tr.Expr(t, tailStart, t.Count) + (limit != null ? " LIMIT " + limit : "");
+            var sql = head + string.Join(", ", exprs) + tail;
             if (create != null)
             {
                 Write();
-                Exec($"CREATE {(create.StartsWith("temp.") ? "TEMP " : "")}TABLE {create.Replace("temp.", "")} AS {sql}", tr.Args.ToArray());
+                Exec($"CREATE {(create.StartsWith("temp.") ? "TEMP " : "")}TABLE {create.Replace("temp.", "")} AS {head + string.Join(", ", intoExprs) + tail}", tr.Args.ToArray());
                 Done(CmdSelect, raw.sqlite3_changes(db));
                 return;
             }
