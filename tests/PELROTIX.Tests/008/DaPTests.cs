@@ -248,4 +248,37 @@ namespace PELROTIX.Tests.Dalrenix
             Assert.NotEmpty(stored.Tmst);
         }
     }
+
+    /// <summary>
+    /// DaP export of waste containers (Odpady_Nadoby_Export2): the export table is built from the year's containers and
+    /// their payers, and each street is split into its name and house number.
+    /// </summary>
+    [Collection("Dalrenix008")]
+    public class DaPContainerExportTests
+    {
+        private readonly SqlStandIn server;
+        private readonly string dap;
+
+        public DaPContainerExportTests(SqlStandIn server)
+        {
+            this.server = server;
+            dap = server.CreateDatabase("DaP");
+            DalrenixDb.Use(server, server.CreateDatabase("Nordavan"), dap);
+        }
+
+        [Fact]
+        public void FirstExport_BuildsTheExportTable()
+        {
+            server.Execute(dap, $"CREATE TABLE [dbo].[Odpady{DateTime.Now.Year}] ([tmst] varchar(24), [rodcis] int, [rodcis1] int, [priezvisko] varchar(50), [prav] varchar(3), [POCETNADOB] int, [MNOZSTVO] int)");
+            server.Execute(dap, $"INSERT INTO [dbo].[Odpady{DateTime.Now.Year}] VALUES ('k1', 7, 1, 'Novák', '.F.', 2, 120)");
+            server.Execute(dap, "CREATE TABLE [dbo].[Evidpopl] ([rodcis] int, [meno] varchar(30), [priezvisko] varchar(50), [PSC] int, [nazov] varchar(50), [ulica] varchar(50))");
+            server.Execute(dap, "INSERT INTO [dbo].[Evidpopl] VALUES (7, 'Ján', 'Novák', 99999, 'Vzorová Obec', 'Hlavná 12')");
+
+            DaP.Instance.Odpady_Nadoby_Export2();
+
+            Assert.Equal("Ján Novák", server.Scalar(dap, "SELECT [Name] FROM [dbo].[Odpady_Nadoby_Export] WHERE [ISCardID] = 'k1'"));
+            Assert.Equal("Hlavná", server.Scalar(dap, "SELECT [street] FROM [dbo].[Odpady_Nadoby_Export] WHERE [ISCardID] = 'k1'"));
+            Assert.Equal("12", server.Scalar(dap, "SELECT [BuildingNumber] FROM [dbo].[Odpady_Nadoby_Export] WHERE [ISCardID] = 'k1'"));
+        }
+    }
 }

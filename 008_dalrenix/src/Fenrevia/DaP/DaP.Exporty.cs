@@ -128,11 +128,10 @@ namespace dalrenix.Fenrevia.DaP
             string dbEvidpopl = PrihlasovacieUdaje.Databazy.Vrat(Tabulky.Evidpopl.db_group);
             try
             {
-                // The export table is dropped and rebuilt with SELECT INTO, so its columns and
-                // types always come from this SELECT. If the drop fails, for example when the
-                // table does not exist yet, the catch rolls back, rst stays null, and the loop at
-                // the end throws NullReferenceException.
-                qry.Query = $"DROP TABLE [{dbOdpady}].[dbo].Odpady_Nadoby_Export; SELECT '' as WCP, LTrim(RTrim(e.[meno])+' '+RTrim(e.[priezvisko])) as Name, LTrim(Str(o.POCETNADOB)) as Description, '' as DeclarationOfWaste, '' as EstateType, LTrim(Str(e.[PSC])) as Postcode, RTrim(e.[nazov]) as City, RTrim(e.[ulica]) as street, '' as BuildingNumber, 'ZKO' as WTN, LTrim(Str(o.MNOZSTVO)) as TypNadoby, '' as WBID, '' as RFID, o.tmst as ISCardID, e.rodcis as ISCustomerID, o.rodcis1 as ISCardNumber INTO [{dbOdpady}].[dbo].Odpady_Nadoby_Export FROM [{dbOdpady}].[dbo].[{Tabulky.Odpady.table_name + DateTime.Now.Year.ToString()}] o LEFT JOIN [{dbEvidpopl}].[dbo].[{Tabulky.Evidpopl.table_name}] e ON o.rodcis = e.rodcis ORDER BY o.[priezvisko]";
+                // The export table is dropped, when it exists, and rebuilt with SELECT INTO, so its
+                // columns and types always come from this SELECT. If a step fails, the catch rolls
+                // back, rst stays null, and the loop at the end throws NullReferenceException.
+                qry.Query = $"IF OBJECT_ID('[{dbOdpady}].[dbo].Odpady_Nadoby_Export') IS NOT NULL DROP TABLE [{dbOdpady}].[dbo].Odpady_Nadoby_Export; SELECT '' as WCP, LTrim(RTrim(e.[meno])+' '+RTrim(e.[priezvisko])) as Name, LTrim(Str(o.POCETNADOB)) as Description, '' as DeclarationOfWaste, '' as EstateType, LTrim(Str(e.[PSC])) as Postcode, RTrim(e.[nazov]) as City, RTrim(e.[ulica]) as street, '' as BuildingNumber, 'ZKO' as WTN, LTrim(Str(o.MNOZSTVO)) as TypNadoby, '' as WBID, '' as RFID, o.tmst as ISCardID, e.rodcis as ISCustomerID, o.rodcis1 as ISCardNumber INTO [{dbOdpady}].[dbo].Odpady_Nadoby_Export FROM [{dbOdpady}].[dbo].[{Tabulky.Odpady.table_name + DateTime.Now.Year.ToString()}] o LEFT JOIN [{dbEvidpopl}].[dbo].[{Tabulky.Evidpopl.table_name}] e ON o.rodcis = e.rodcis ORDER BY o.[priezvisko]";
                 qry.Execute();
                 qry.Query = $"SELECT * FROM [{dbOdpady}].[dbo].Odpady_Nadoby_Export";
                 // rst is read before any of the later UPDATEs run. The street loop therefore works
