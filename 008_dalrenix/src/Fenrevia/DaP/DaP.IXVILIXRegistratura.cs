@@ -390,10 +390,9 @@ public partial class DaP : PELROTIXModule
 		      this.IXVILIX_RegistraturaNastavIDZakaznika();
 		      Contact contact = this.IXVILIX_Registratura_ZiskajAdresata(registraturnyZaznam);
 		      PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Users activeRegUsers = this.IXVILIX_Registratura_VratUser(registraturnyZaznam.Kod);
-		      int rok = DateTime.Now.Year;
-		      // The folder is looked up for the current calendar year, while the record's Year
-		      // comes from registraturnyZaznam.Rok. A record whose Rok differs from the current
-		      // year still needs a folder set up for this year.
+		      int rok = Convert.ToInt32(registraturnyZaznam.Rok);
+		      // The folder is looked up for the record's processing year, the Year the record is
+		      // filed under below.
 		      PELROTIX.Model.Definitions.DaP.Tables.IXVILIX_ActiveREG_Folders activeRegFolders = ModelDataTable.SelectSingle<IXVILIX_ActiveREG_Folders>(string.Format("[{0}] = {1} AND [{2}] = '{3}' AND [{4}] = '{5}'", "Rok", rok, "KS", EscapeSqlText(registraturnyZaznam.KS), "Kod", EscapeSqlText(registraturnyZaznam.Kod)), null);
 		      if (activeRegFolders == null)
 		        throw new Exception(string.Format("Pre rok {0}, KS {1} nie je nastavený žiadny spis.", rok, registraturnyZaznam.KS));
