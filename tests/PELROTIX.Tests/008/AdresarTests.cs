@@ -1,9 +1,11 @@
 using System.Linq;
+using System.Reflection;
 using dalrenix.Fenrevia.DaP;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;
 using PELROTIX.Model.Definitions.Nordavan.Tables;
 using Xunit;
+using Adresar_Ext = dalrenix.Fenrevia.Tabulky.Adresar_Ext;
 
 namespace PELROTIX.Tests.Dalrenix
 {
@@ -76,6 +78,19 @@ namespace PELROTIX.Tests.Dalrenix
             System.Exception ex = Assert.Throws<System.Exception>(() => DaP.Instance.ExportEvidpoplDoAdresar(11));
             Assert.Contains("nevyplnená žiadna správna kombinácia", ex.Message);
             Assert.Empty(ModelDataTable.Select<ADRESAR>((string)null));
+        }
+
+        [Fact]
+        public void AnEditedIdentifierOfALoadedRow_MarksItChanged()
+        {
+            new ADRESAR_EXT { ID_ADR = 5, ID_UPVS = "ico://sk/36063606" }.Insert();
+            MethodInfo select = typeof(Adresar_Ext).GetMethod("Select", BindingFlags.NonPublic | BindingFlags.Static);
+
+            Adresar_Ext loaded = (Adresar_Ext)select.Invoke(null, new object[] { "5", Adresar_Ext.Typ.ID_ADR });
+            Assert.False(loaded.changed);
+
+            loaded.ID_CGIS = "cgis-5";
+            Assert.True(loaded.changed);
         }
     }
 }

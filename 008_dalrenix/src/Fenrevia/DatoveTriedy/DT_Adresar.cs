@@ -213,7 +213,8 @@ namespace dalrenix.Fenrevia.DatoveTriedy
                                 EX_APP_EID = reader["ex_app_eid"].ToString().Trim(),
                                 ID_UPVS = reader["id_upvs"].ToString().Trim(),
                                 ID_IISBA = reader["id_iisba"].ToString().Trim(),
-                                ID_CGIS = reader["id_cgis"].ToString().Trim()
+                                ID_CGIS = reader["id_cgis"].ToString().Trim(),
+                                changed = false
                             };
 
                             retVal.kirt = new Kirt()

@@ -115,8 +115,8 @@ namespace dalrenix.Fenrevia.Tabulky
                 }
 
                 /// <summary>
-                /// Set only from NotifyPropertyChanged, so it becomes true only when at least one
-                /// PropertyChanged handler is attached at the time of the change.
+                /// Set by NotifyPropertyChanged whenever a property value changes, whether or not a
+                /// PropertyChanged handler is attached; Select and SelectAll clear it after loading the row.
                 /// </summary>
                 public bool changed { get; set; }
 
@@ -129,10 +129,9 @@ namespace dalrenix.Fenrevia.Tabulky
                         if (PropertyChanged != null)
                         {
                                 PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
-                                // Without a subscriber the early exit above leaves changed
-                                // untouched, even though the field value was updated.
-                                changed = true; // This bool flag is used when deciding what operation to use to remove/save this object in the DB.
                         }
+                        // The flag is set whether or not a subscriber is attached.
+                        changed = true; // This bool flag is used when deciding what operation to use to remove/save this object in the DB.
                 }
 
 
@@ -241,6 +240,7 @@ namespace dalrenix.Fenrevia.Tabulky
                                                         // ToString, not null.
                                                         adresar_ext.ID_IISBA = dataReader["id_iisba"].ToString().Trim();
                                                         adresar_ext.ID_CGIS = dataReader["id_cgis"].ToString().Trim();
+                                                        adresar_ext.changed = false;
 
                                                         Konzola.WriteEndLine("dalrenix.Fenrevia.Tabulky.Adresar_Ext.Select(string, Typ)");
                                                         return adresar_ext;
@@ -286,7 +286,8 @@ namespace dalrenix.Fenrevia.Tabulky
                                                                 EX_APP_EID = dataReader["ex_app_eid"].ToString().Trim(),
                                                                 ID_UPVS = dataReader["id_upvs"].ToString().Trim(),
                                                                 ID_IISBA = dataReader["id_iisba"].ToString().Trim(),
-                                                                ID_CGIS = dataReader["id_cgis"].ToString().Trim()
+                                                                ID_CGIS = dataReader["id_cgis"].ToString().Trim(),
+                                                                changed = false
                                                         };
 
                                                         // This end line is written once per row read, and
