@@ -204,7 +204,8 @@ namespace dalrenix.Fenrevia.DatoveTriedy
                                 DAP_RODCIS = (Int32)reader["dap_rodcis"],
                                 DAP_RODCIS2 = (Int32)reader["dap_rodcis2"],
                                 ICO = reader["ico"].ToString().Trim(),
-                                ROZNE = reader["rozne"].ToString().Trim()
+                                ROZNE = reader["rozne"].ToString().Trim(),
+                                changed = false
                             };
 
                             retVal.adresar_ext = new Adresar_Ext()
@@ -221,7 +222,8 @@ namespace dalrenix.Fenrevia.DatoveTriedy
                             {
                                 Kiri = (Int32)reader["kiri"],
                                 Ua = reader["ua"].ToString().Trim(),
-                                Ubc = reader["ubc"].ToString().Trim()
+                                Ubc = reader["ubc"].ToString().Trim(),
+                                changed = false
                             };
 
                             // The end log line is written only on success. When no row is found,

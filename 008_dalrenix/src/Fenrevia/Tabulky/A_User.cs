@@ -471,8 +471,8 @@ namespace  dalrenix.Fenrevia.Tabulky   {
       private void NotifyPropertyChanged(string propertyName) {
          if (PropertyChanged != null) {
             PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
-            changed = true;
          }
+         changed = true;
       }
       #endregion Events
 
@@ -605,6 +605,7 @@ namespace  dalrenix.Fenrevia.Tabulky   {
                      result.Exe           = reader["exe"].ToString().Trim();
                      result.Dms           = reader["dms"].ToString().Trim(); 
                      result.Stupen_Ochr   = reader["stupen_ochr"].ToString().Trim();
+                     result.changed       = false;
                      Konzola.WriteEndLine("dalrenix.Fenrevia.Tabulky.A_User.Select(string)");                                       
                      return result;
                   }

@@ -112,6 +112,10 @@ namespace dalrenix.Fenrevia.Tabulky
             }
         }
 
+        /// <summary>
+        /// Set whenever a property value changes, whether or not a PropertyChanged handler is
+        /// attached; the Select methods clear it after loading the row.
+        /// </summary>
         public bool changed { get; set; }
         public event PropertyChangedEventHandler PropertyChanged;
         private void NotifyPropertyChanged(String propertyName)
@@ -119,8 +123,8 @@ namespace dalrenix.Fenrevia.Tabulky
             if (PropertyChanged != null)
             {
                 PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
-                changed = true;
             }
+            changed = true;
         }
 
         public Adresar()
@@ -302,6 +306,7 @@ namespace dalrenix.Fenrevia.Tabulky
                             item.DAP_RODCIS2 = (int)reader["dap_rodcis2"];
                             item.ICO = reader["ico"].ToString().Trim();
                             item.ROZNE = reader["rozne"].ToString().Trim();
+                            item.changed = false;
                             Konzola.WriteEndLine("dalrenix.Fenrevia.Tabulky.Adresar.Select(filter, parameters)");
                             return item;
                         }
@@ -389,6 +394,7 @@ namespace dalrenix.Fenrevia.Tabulky
                             item.DAP_RODCIS2 = (int)reader["dap_rodcis2"];
                             item.ICO = reader["ico"].ToString().Trim();
                             item.ROZNE = reader["rozne"].ToString().Trim();
+                            item.changed = false;
                             Konzola.WriteEndLine("dalrenix.Fenrevia.Tabulky.Adresar.Select(int)");
                             return item;
                         }
@@ -480,6 +486,7 @@ namespace dalrenix.Fenrevia.Tabulky
                                 DAP_RODCIS2 = (int)reader["dap_rodcis2"],
                                 ICO = reader["ico"].ToString().Trim(),
                                 ROZNE = reader["rozne"].ToString().Trim(),
+                                changed = false
                             });
                         }
                         Konzola.WriteEndLine("dalrenix.Fenrevia.Tabulky.Adresar.SelectAll_Collection(string)");

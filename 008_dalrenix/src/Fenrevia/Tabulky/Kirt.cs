@@ -72,16 +72,16 @@ namespace dalrenix.Fenrevia.Tabulky
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// The event is raised and changed is set only when a listener is attached; with no
-        /// subscriber, edits leave changed false.
+        /// The event is raised only when a listener is attached; changed is set either way, and
+        /// Select clears it after loading the row.
         /// </summary>
         private void NotifyPropertyChanged(string propertyName)
         {
             if (this.PropertyChanged != null)
             {
                 this.PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-                changed = true;
             }
+            changed = true;
         }
 
         #region konstruktory
@@ -154,6 +154,7 @@ namespace dalrenix.Fenrevia.Tabulky
                             res.Kiri = (int)dr["kiri"];
                             res.Ua = dr["ua"].ToString().Trim();
                             res.Ubc = dr["ubc"].ToString().Trim();
+                            res.changed = false;
 
                             Konzola.WriteEndLine("dalrenix.Fenrevia.Tabulky.Kirt.Select(id)");
                             return res;

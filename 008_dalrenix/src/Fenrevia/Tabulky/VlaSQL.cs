@@ -175,20 +175,20 @@ namespace dalrenix.Fenrevia.Tabulky
         }
 
         /// <summary>
-        /// Set true only when a listener is attached to PropertyChanged; with no subscriber edits
-        /// never mark the record changed.
+        /// Set true whenever a property value changes, whether or not a listener is attached to
+        /// PropertyChanged; Select clears it after loading the row.
         /// </summary>
         public bool changed { get; set; }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         private void NotifyPropertyChanged(String propertyName)
         {
-            // Both the event and the changed flag are skipped when nobody subscribed.
+            // The event is skipped when nobody subscribed; the changed flag is set either way.
             if (PropertyChanged != null)
             {
                 PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-                changed = true;
             }
+            changed = true;
         }
 
         public VlaSQL()
@@ -263,7 +263,7 @@ namespace dalrenix.Fenrevia.Tabulky
                         // The loop body returns on the first row, so it runs at most once.
                         while (sqlDataReader.Read())
                         {
-                            // The new object has no listeners, so filling it leaves changed false.
+                            // Filling the new object sets changed; it is cleared once the row is read.
                             VlaSQL vlaSql = new VlaSQL();
                             // ToString turns DBNull into an empty string, so a missing value reads
                             // back as "" rather than null.
@@ -273,6 +273,7 @@ namespace dalrenix.Fenrevia.Tabulky
                             vlaSql.NF2_Vla = sqlDataReader["nf2_vla"].ToString().Trim();
                             vlaSql.Uli_Vla = sqlDataReader["uli_vla"].ToString().Trim();
                             vlaSql.PSC_Vla = sqlDataReader["psc_vla"].ToString().Trim();
+                            vlaSql.changed = false;
 
                             Konzola.WriteEndLine("dalrenix.Fenrevia.Tabulky.VlaSQL.Select()");
                             return vlaSql;
