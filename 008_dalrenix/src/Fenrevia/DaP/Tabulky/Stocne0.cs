@@ -183,10 +183,11 @@ namespace dalrenix.Fenrevia.DaP.Tabulky
 				public void Insert()
 				{
 						Konzola.WriteBeginningLine($@"{Tabulky.Stocne.Namespace}.Insert()");
-						string sql = string.Empty;
-						// naplní hodnotu [tmst] aktuálnym dátumom a časom vloženia riadku do tabuľky
-						if (string.IsNullOrWhiteSpace(tmst)) sql += string.Format($"SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); ");
-						sql += string.Format(@"INSERT INTO [{0}].[dbo].[{1}] VALUES (@tmst, @rodcis, @dico, @priezvisko, @ks, @prav, @rodcis1, @obdobie, @datvyst, @splatnost, @mnozstvo, @jedcena, @p_dan, @pozn, @a_rok, @pokuty, @uhrp_dan, @spolu, @uhrpok, @zvysp_dan, @zvyspok, @platvodne1, @platvodne2, @platstocne1, @platstocne2, @vyrcislo, @datmontaze, @datpripojky, @doklad, @pocstav, @konstav, @datodcit, @vodne, @stocne, @konstav1, @datodcit1, @vodne1, @stocne1, @konstav2, @datodcit2, @vodne2, @stocne2, @konstav3, @datodcit3, @vodne3, @stocne3, @platvodne3, @platvodne4, @platstocne3, @platstocne4, @korekcia, @supcis, @vodsto, @vodsto1, @vodsto2, @vodsto3, @sctk, @odbmiesto, @pocet, @pocet1, @pocet2, @pocet3, @mnozstvo1);SELECT [tmst] FROM [{0}].[dbo].[{1}] where [tmst] = @tmst;",
+						string sql = "SET XACT_ABORT ON; BEGIN TRANSACTION; ";
+						// naplní hodnotu [tmst] aktuálnym dátumom a časom vloženia riadku do tabuľky; kým je už v tabuľke, načíta ho znova
+						if (string.IsNullOrWhiteSpace(tmst)) sql += string.Format("SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); WHILE EXISTS (SELECT 1 FROM [{0}].[dbo].[{1}] WITH (UPDLOCK, HOLDLOCK) WHERE [tmst] = @tmst) SET @tmst = CONVERT(VARCHAR(24), CURRENT_TIMESTAMP, 113); ",
+										PrihlasovacieUdaje.Databazy.Vrat(Tabulky.Stocne.db_group), Tabulky.Stocne.table_name + this.year);
+						sql += string.Format(@"INSERT INTO [{0}].[dbo].[{1}] VALUES (@tmst, @rodcis, @dico, @priezvisko, @ks, @prav, @rodcis1, @obdobie, @datvyst, @splatnost, @mnozstvo, @jedcena, @p_dan, @pozn, @a_rok, @pokuty, @uhrp_dan, @spolu, @uhrpok, @zvysp_dan, @zvyspok, @platvodne1, @platvodne2, @platstocne1, @platstocne2, @vyrcislo, @datmontaze, @datpripojky, @doklad, @pocstav, @konstav, @datodcit, @vodne, @stocne, @konstav1, @datodcit1, @vodne1, @stocne1, @konstav2, @datodcit2, @vodne2, @stocne2, @konstav3, @datodcit3, @vodne3, @stocne3, @platvodne3, @platvodne4, @platstocne3, @platstocne4, @korekcia, @supcis, @vodsto, @vodsto1, @vodsto2, @vodsto3, @sctk, @odbmiesto, @pocet, @pocet1, @pocet2, @pocet3, @mnozstvo1);COMMIT TRANSACTION;SELECT [tmst] FROM [{0}].[dbo].[{1}] where [tmst] = @tmst;",
 										PrihlasovacieUdaje.Databazy.Vrat(Tabulky.Stocne.db_group), Tabulky.Stocne.table_name + this.year);
 
 						using (SqlConnection cn = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
