@@ -79,5 +79,16 @@ namespace PELROTIX.Tests.Nases
             Assert.Equal(0, other.objects.Count);
             Assert.NotEqual("x", MessageParser.Parse_Eform_String("<Form><Meta><ID>x</ID></Meta></Form>").meta.id);
         }
+
+        [Fact]
+        public void Parse_Eform_HarmonogramProjektu_ReadsTheExpectedStartAndEndDates()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml("<HarmonogramProjektu><PredpokladanyDatumZaciatku>2024-03-01</PredpokladanyDatumZaciatku>" +
+                "<PredpokladanyDatumUkoncenia>2024-11-30</PredpokladanyDatumUkoncenia></HarmonogramProjektu>");
+            var harmonogram = MessageParser.Parse_Eform_HarmonogramProjektu(doc.DocumentElement);
+            Assert.Equal("2024-03-01", harmonogram.predpokladanyDatumZaciatku);
+            Assert.Equal("2024-11-30", harmonogram.predpokladanyDatumUkoncenia);
+        }
     }
 }

@@ -916,7 +916,7 @@ namespace dalrenix.Nases.UPVS.Messages.Parser
 
                 #region PredpokladanyDatumUkoncenia
 
-                xmlNodeZaznam = p_xmlNode.SelectSingleNode(@"./*[local-name()='predpokladanyDatumUkoncenia']");
+                xmlNodeZaznam = p_xmlNode.SelectSingleNode(@"./*[local-name()='PredpokladanyDatumUkoncenia']");
                 if (xmlNodeZaznam != null)
                 {
                     harmonogramProjektu.predpokladanyDatumUkoncenia = xmlNodeZaznam.InnerText;
