@@ -90,5 +90,15 @@ namespace PELROTIX.Tests.Nases
             Assert.Equal("2024-03-01", harmonogram.predpokladanyDatumZaciatku);
             Assert.Equal("2024-11-30", harmonogram.predpokladanyDatumUkoncenia);
         }
+
+        [Fact]
+        public void Body_Deserialize_ReadsTheDeliveryReportInItsFormsNamespace()
+        {
+            var body = dalrenix.Nases.UPVS.Forms.Body.Deserialize(
+                "<Body><DeliveryReport xmlns=\"http://schemas.gov.sk/form/ED.DeliveryReport/1.9\">" +
+                "<DeliveryInformation><DeliveryDate>2024-03-05T10:00:00</DeliveryDate></DeliveryInformation></DeliveryReport></Body>");
+            Assert.NotNull(body.DeliveryReport);
+            Assert.Equal("05.03.2024", body.DeliveryReport.DeliveryInformation.s_DeliveryDate);
+        }
     }
 }

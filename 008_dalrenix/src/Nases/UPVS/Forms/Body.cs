@@ -33,7 +33,7 @@ namespace dalrenix.Nases.UPVS.Forms
         /// <summary>
         /// Predstavitel doruceneho akceptovaneho upozornenia o prevzati odpovede odosielatela. Datovy kontajner pre odpoved pri akceptacnom procese.
         /// </summary>
-        [XmlElement(ElementName = "DeliveryReport", Namespace = "http://schemas.gov.sk/form/ED.DeliveryReport/1.8")]
+        [XmlElement(ElementName = "DeliveryReport", Namespace = "http://schemas.gov.sk/form/ED.DeliveryReport/1.9")]
         public DeliveryReport DeliveryReport { get; set; }
 
         /// <summary>
