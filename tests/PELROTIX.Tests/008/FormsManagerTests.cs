@@ -182,6 +182,13 @@ namespace PELROTIX.Tests.Nases
         }
 
         [Fact]
+        public void Form_UradnyListDoVlastnychRuk_1_10_ReadsBackItsOwnXml()
+        {
+            var letter = new UradnyListDoVlastnychRuk_1_10();
+            Assert.NotNull(letter.Deserialize(letter.Serialize()));
+        }
+
+        [Fact]
         public void Forms_KeepTheirValuesThroughXml_AndReadDisplayDatesDayFirst()
         {
             // A revocation request keeps the id of the notice it revokes.

@@ -112,10 +112,10 @@ namespace dalrenix.Nases.UPVS.Forms {
     //
     //  Deserialize from string
     //
-    public UradnyList_1_10 Deserialize(string content) {
+    public UradnyListDoVlastnychRuk_1_10 Deserialize(string content) {
       using (var stringReader = new StringReader(content)) {
         XmlSerializer xmlSerializer = new XmlSerializer(GetType());
-        return xmlSerializer.Deserialize(stringReader) as UradnyList_1_10;
+        return xmlSerializer.Deserialize(stringReader) as UradnyListDoVlastnychRuk_1_10;
       }
     }
 
