@@ -189,6 +189,15 @@ namespace PELROTIX.Tests.Nases
         }
 
         [Fact]
+        public void Vizualizuj_HTML_RefusesAFileThatIsNoXml()
+        {
+            var file = new DMSFile { FileName = "sken.pdf", MimeType = "application/pdf", Data = new byte[] { 0x25, 0x50, 0x44, 0x46 } };
+            Response refused = _manager.Vizualizuj_HTML(file);
+            Assert.NotEqual(0, refused.ErrorCode);
+            Assert.Contains("nie je možné vizualizovať do HTML", refused.ErrorMessage);
+        }
+
+        [Fact]
         public void Forms_KeepTheirValuesThroughXml_AndReadDisplayDatesDayFirst()
         {
             // A revocation request keeps the id of the notice it revokes.

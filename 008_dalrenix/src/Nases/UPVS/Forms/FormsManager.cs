@@ -519,7 +519,7 @@ namespace dalrenix.Nases.UPVS.Forms
 
                     subory = (List<DMSFile>)response.Result;
                 }
-                else if (dmsFile.FileName.ToLower().Contains(".xml") || dmsFile.MimeType != "application/vnd.gov.sk.xmldatacontainer+xml" || dmsFile.MimeType != "application/x-eform-xml" || dmsFile.MimeType != "application/xml")
+                else if (dmsFile.FileName.ToLower().Contains(".xml") || dmsFile.MimeType == "application/vnd.gov.sk.xmldatacontainer+xml" || dmsFile.MimeType == "application/x-eform-xml" || dmsFile.MimeType == "application/xml")
                 {
                     Konzola.WriteLine(nazovMetody, "Pridanie súboru na vizualizáciu.");
                     subory.Add(dmsFile);
