@@ -100,5 +100,14 @@ namespace PELROTIX.Tests.Nases
             Assert.NotNull(body.DeliveryReport);
             Assert.Equal("05.03.2024", body.DeliveryReport.DeliveryInformation.s_DeliveryDate);
         }
+
+        [Fact]
+        public void ConnectorMessagePart_ASetPropertyMarksThePartChanged_WithoutASubscriber()
+        {
+            var part = new dalrenix.Nases.UPVS.Connector.Tabulky.MessagePart();
+            Assert.False(part.changed);
+            part.Name = "priloha.pdf";
+            Assert.True(part.changed);
+        }
     }
 }

@@ -212,7 +212,8 @@ namespace dalrenix.Nases.UPVS.Connector
                                     Description = oRead["description"].ToString().Trim(),
                                     MimeType = oRead["mimeType"].ToString().Trim(),
                                     Name = oRead["name"].ToString().Trim(),
-                                    PartID = oRead["partid"].ToString().Trim()
+                                    PartID = oRead["partid"].ToString().Trim(),
+                                    changed = false
                                 });
                             }
                         }

@@ -106,10 +106,9 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
             if (this.PropertyChanged != null)
             {
                 this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
-                // The changed flag is set only when someone has subscribed to PropertyChanged;
-                // with no subscribers it stays false.
-                changed = true;
             }
+            // The changed flag is set whether or not someone has subscribed to PropertyChanged.
+            changed = true;
         }
         #endregion
 

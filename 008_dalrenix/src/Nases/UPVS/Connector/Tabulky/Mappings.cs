@@ -109,8 +109,8 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
             if (this.PropertyChanged != null)
             {
                 this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
-                changed = true;
             }
+            changed = true;
         }
         #endregion
 

@@ -278,8 +278,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
         public event System.ComponentModel.PropertyChangedEventHandler
             PropertyChanged;
         /// <summary>
-        /// The changed flag is set only when at least one handler is subscribed; with no
-        /// subscriber, property assignments leave changed as it was.
+        /// The changed flag is set whether or not a handler is subscribed.
         /// </summary>
         private void NotifyPropertyChanged(String propertyName)
         {
@@ -288,8 +287,8 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 PropertyChanged(this,
                     new System.ComponentModel.PropertyChangedEventArgs(
                         propertyName));
-                changed = true;
             }
+            changed = true;
         }
 
         /// <summary>

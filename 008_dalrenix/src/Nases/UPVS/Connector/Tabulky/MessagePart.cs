@@ -186,8 +186,7 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
         public event System.ComponentModel.PropertyChangedEventHandler
             PropertyChanged;
         /// <summary>
-        /// The changed flag is only set while someone is subscribed to PropertyChanged; without a
-        /// handler it stays unchanged.
+        /// The changed flag is set whether or not someone is subscribed to PropertyChanged.
         /// </summary>
         private void NotifyPropertyChanged(String propertyName)
         {
@@ -196,8 +195,8 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 PropertyChanged(this,
                     new System.ComponentModel.PropertyChangedEventArgs(
                         propertyName));
-                changed = true;
             }
+            changed = true;
         }
 
         /// <summary>

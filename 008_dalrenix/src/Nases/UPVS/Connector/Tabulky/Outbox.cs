@@ -341,8 +341,8 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
         public event System.ComponentModel.PropertyChangedEventHandler
             PropertyChanged;
         /// <summary>
-        /// changed becomes true only if a PropertyChanged handler is attached at the time of the
-        /// assignment.
+        /// changed becomes true on every assignment that changes a value, whether or not a
+        /// PropertyChanged handler is attached.
         /// </summary>
         private void NotifyPropertyChanged(String propertyName)
         {
@@ -351,8 +351,8 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
                 PropertyChanged(this,
                     new System.ComponentModel.PropertyChangedEventArgs(
                         propertyName));
-                changed = true;
             }
+            changed = true;
         }
 
         /// <summary>

@@ -48,23 +48,23 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
         private bool isSigned;
         private string mimeType;
         /// <summary>
-        /// Becomes true only when a property change is raised with a PropertyChanged subscriber
-        /// attached; otherwise it stays false.
+        /// Becomes true when a property change is raised, whether or not a PropertyChanged
+        /// subscriber is attached.
         /// </summary>
         public bool changed { get; set; }
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// The changed flag sits inside the null check, so without a subscriber an edit leaves
-        /// changed false.
+        /// The changed flag sits outside the null check, so an edit sets it also without a
+        /// subscriber.
         /// </summary>
         void NotifyPropertyChanged(string propertyName)
         {
             if (PropertyChanged != null)
             {
                 PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
-                changed = true;
             }
+            changed = true;
         }
 
         public int ID

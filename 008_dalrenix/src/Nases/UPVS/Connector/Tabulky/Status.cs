@@ -41,15 +41,15 @@ namespace dalrenix.Nases.UPVS.Connector.Tabulky
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// The changed flag is set only when a PropertyChanged subscriber exists.
+        /// The changed flag is set whether or not a PropertyChanged subscriber exists.
         /// </summary>
         void NotifyPropertyChanged(string propertyName)
         {
             if (PropertyChanged != null)
             {
                 PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
-                changed = true;
             }
+            changed = true;
         }
 
         public int ID
