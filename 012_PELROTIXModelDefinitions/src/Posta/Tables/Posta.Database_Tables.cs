@@ -208,9 +208,10 @@ namespace PELROTIX.Model.Definitions.Posta.Tables
 			index.IncludeColumns.Add("DeliveryID");
 			table.AddIndex(index);
 
-			// Not unique either: DeliveryID is null until a delivery is linked (DCOM_InsertItemID
-			// sets none), and a unique index would let only one such row in.
-			index = new PELROTIX.SQL.MSSQL.DBObjectDefinition_Index() { Name = "DeliveryID", Type = PELROTIX.SQL.MSSQL.SQLIndexType.NonClustered };
+			// Unique on DeliveryID alone, so one delivery can be linked to at most one row,
+			// whatever its Typ. Filtered to rows with a delivery: DeliveryID is null until one is
+			// linked (DCOM_InsertItemID sets none).
+			index = new PELROTIX.SQL.MSSQL.DBObjectDefinition_Index() { Name = "DeliveryID", Type = PELROTIX.SQL.MSSQL.SQLIndexType.NonClustered, Unique = true, Filter = "[DeliveryID] IS NOT NULL" };
 			index.AddColumn(new PELROTIX.SQL.MSSQL.DBObject_IndexColumn() { ColumnDefinition = table.GetColumn("DeliveryID"), SortDirection = PELROTIX.SQL.MSSQL.SQLColumnSortDirection.Ascending });
 			index.IncludeColumns.Add("DCOMID");
 			index.IncludeColumns.Add("RegistryID");
