@@ -94,5 +94,14 @@ namespace PELROTIX.Tests.Model
 
             Assert.Equal(2, ModelDataTable.SelectCount<DCOM_Mapovanie_Psy>(connector, "[Rodcis] = 1348 AND [Rok] = 2020"));
         }
+
+        [Fact]
+        public void PrintTextRow_WithoutACreationTime_IsStoredWithTheServersTime()
+        {
+            Connector connector = NewDaP();
+            ModelDataTable.Create<TlaclibText>(connector);
+            new TlaclibText { Sekcia = "A", Text = "x" }.Insert(connector);
+            Assert.InRange(ModelDataTable.SelectSingle<TlaclibText>(connector, "[Sekcia] = 'A'").Vytvorene, System.DateTime.Now.AddDays(-1), System.DateTime.Now.AddDays(1));
+        }
     }
 }

@@ -129,7 +129,7 @@ namespace PELROTIX.Model.Definitions.DaP.Tables
 
             {
                 DBObjectDefinition_Column idColumn = new DBObjectDefinition_Column() { Name = "Id", Type = SqlDbType.Int, Size = 4, Identity = true, Seed = 1, Increment = 1, Nullable = false };
-                DBObjectDefinition_Column vytvoreneColumn = new DBObjectDefinition_Column() { Name = "Vytvorene", Type = System.Data.SqlDbType.DateTime, Size = 8, Nullable = false, DefaultValue = "(getdate())" };
+                DBObjectDefinition_Column vytvoreneColumn = new DBObjectDefinition_Column() { Name = "Vytvorene", Type = System.Data.SqlDbType.DateTime, Size = 8, Nullable = false, DefaultValue = "(getdate())", UseDefaultValueForMinValueInsert = true };
                 DBObjectDefinition_Column sekciaColumn = new DBObjectDefinition_Column() { Name = "Sekcia", Type = System.Data.SqlDbType.VarChar, Size = 25, Nullable = true };
                 DBObjectDefinition_Column znackaColumn = new DBObjectDefinition_Column() { Name = "Znacka", Type = System.Data.SqlDbType.VarChar, Size = 25, Nullable = true };
                 DBObjectDefinition_Column ksColumn = new DBObjectDefinition_Column() { Name = "KS", Type = System.Data.SqlDbType.VarChar, Size = 10, Nullable = true };
