@@ -70,7 +70,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data
             {
                 if (PackageFile != null && !string.IsNullOrWhiteSpace(MetaXsd))
                 {
-                    return GetDigestValue(new StreamReader(new MemoryStream(Convert.FromBase64String(MetaXsd))).ReadToEnd());
+                    return GetPackageDigestValue(MetaXsd);
                 }
                 return GetDigestValue(MetaXsd);
             }
@@ -167,7 +167,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data
             {
                 if (string.IsNullOrWhiteSpace(_MetaXslPDF) && !string.IsNullOrWhiteSpace(MetaXslPDF))
                 {
-                    return GetDigestValue(new StreamReader(new MemoryStream(Convert.FromBase64String(MetaXslPDF))).ReadToEnd());
+                    return GetPackageDigestValue(MetaXslPDF);
                 }
                 return GetDigestValue(MetaXslPDF);
             }
@@ -230,7 +230,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data
             {
                 if (string.IsNullOrWhiteSpace(_MetaXslHTML) && !string.IsNullOrWhiteSpace(MetaXslHTML))
                 {
-                    return GetDigestValue(new StreamReader(new MemoryStream(Convert.FromBase64String(MetaXslHTML))).ReadToEnd());
+                    return GetPackageDigestValue(MetaXslHTML);
                 }
                 return GetDigestValue(MetaXslHTML);
             }
@@ -293,7 +293,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data
             {
                 if (string.IsNullOrWhiteSpace(_MetaXslHTMLSign) && !string.IsNullOrWhiteSpace(MetaXslHTMLSign))
                 {
-                    return GetDigestValue(new StreamReader(new MemoryStream(Convert.FromBase64String(MetaXslHTMLSign))).ReadToEnd());
+                    return GetPackageDigestValue(MetaXslHTMLSign);
                 }
                 return GetDigestValue(MetaXslHTMLSign);
             }
@@ -356,7 +356,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data
             {
                 if (string.IsNullOrWhiteSpace(_MetaXslTXT) && !string.IsNullOrWhiteSpace(MetaXslTXT))
                 {
-                    return GetDigestValue(new StreamReader(new MemoryStream(Convert.FromBase64String(MetaXslTXT))).ReadToEnd());
+                    return GetPackageDigestValue(MetaXslTXT);
                 }
                 return GetDigestValue(MetaXslTXT);
             }
@@ -389,6 +389,13 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.NASES.UPVS.Data
                 return new StreamReader(transform.GetOutput() as MemoryStream).ReadToEnd();
             }
             return string.Empty;
+        }
+        /// <summary>
+        /// GetDigestValue over package text, which is Base64; the reader drops a byte order mark.
+        /// </summary>
+        private string GetPackageDigestValue(string base64)
+        {
+            return GetDigestValue(new StreamReader(new MemoryStream(Convert.FromBase64String(base64))).ReadToEnd());
         }
         /// <summary>
         /// Base64 SHA-256 over the inclusive C14N form without comments, so whitespace inside tags
