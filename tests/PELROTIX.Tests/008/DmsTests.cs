@@ -114,6 +114,18 @@ namespace PELROTIX.Tests.Dalrenix
             }
         }
 
+        [Fact]
+        public void ASpreadsheetTransformedToPDF_IsRefusedAsNotConvertible()
+        {
+            var file = new DMSFile { Data = new byte[] { 0x50, 0x4B, 0x03, 0x04 } };
+            file.metadata.SUBOR_FS = "tabulka.xlsx";
+
+            Exception error = Record.Exception(() => new Dms("NOVAK").TransformToPDF(file));
+
+            Assert.IsNotType<NullReferenceException>(error);
+            Assert.Contains(".XLSX", error.Message);
+        }
+
         /// <summary>
         /// A document store that keeps its files in folders under the given one (Dms_sql "Nie").
         /// </summary>

@@ -3140,7 +3140,7 @@ namespace dalrenix.Fenrevia.Dms
                         returnFile.CustomExtensionProperties.CopyFrom(file.CustomExtensionProperties);
                         break;
                     default:
-                        break;
+                        throw new Exception(string.Format("Súbor typu '{0}' sa nedá transformovať na PDF.", ext));
                 }
             }
 
