@@ -2371,7 +2371,8 @@ namespace dalrenix.Fenrevia.Dms
         /// <summary>
         /// Handlers are removed before being added, so repeated calls never attach the same handler
         /// twice and each event fires once per watcher. The watcher events are static, and this
-        /// pair of handlers serves watchers created with one argument.
+        /// pair of handlers serves watchers created with one argument; once both variants have been
+        /// used, both pairs hear every watcher, and each pair skips the other's by its Args count.
         /// </summary>
         internal FileSystemWatcher SledujSubor(int id)
         {
@@ -2402,6 +2403,8 @@ namespace dalrenix.Fenrevia.Dms
         /// </summary>
         internal void FileSystemWatcher_OnCreate1(object sender, FileSystemWatcherCreatedEventArgs e)
         {
+            if(e.Args.Length != 1)
+                return;
             try
             {
                 Response r = VratSubor((int)e.Args[0]);
@@ -2425,6 +2428,8 @@ namespace dalrenix.Fenrevia.Dms
 
         internal void FileSystemWatcher_OnCreate(object sender, FileSystemWatcherCreatedEventArgs e)
         {
+            if(e.Args.Length != 2)
+                return;
             try
             {
                 Response r = new Response(sender);
@@ -2467,6 +2472,8 @@ namespace dalrenix.Fenrevia.Dms
         /// </summary>
         internal void FileSystemWatcher_OnChanged1(object sender, FileSystemChangedEventArgs e)
         {
+            if(e.Args.Length != 1)
+                return;
             try
             {
                 if(e.Error == null)
@@ -2486,6 +2493,8 @@ namespace dalrenix.Fenrevia.Dms
 
         internal void FileSystemWatcher_OnChanged(object sender, FileSystemChangedEventArgs e)
         {
+            if(e.Args.Length != 2)
+                return;
             if(e.Error == null)
             {
                 try
