@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows;
 using System.Windows.Documents;
 using dalrenix.ResponseHandling;
@@ -589,31 +590,24 @@ namespace dalrenix.General
                 RTFFromXSLT_ProcessTags(tp);
             }
 
-            // Each line becomes a single run. A tag anywhere in the line applies to the whole
-            // line. For example, "a<b>b</b>" gives a fully bold "ab".
-            Run lRun = new Run();
-            if (pStringPart.Contains("<b>"))
+            // Each tag turns its formatting on or off for the text after it, so each stretch of the
+            // line between tags becomes a run of its own, as RTFToXSLT wrote it. For example,
+            // "a<b>b</b>" gives a plain "a" and a bold "b". A closing tag with no open one before it
+            // stays in the text.
+            bool bold = false, italic = false, underline = false;
+            foreach (string part in Regex.Split(pStringPart, "(</?[biu]>)"))
             {
-                pStringPart = pStringPart.Replace("<b>", string.Empty);
-                // Closing tags are removed only when the matching opening tag is present. A lone
-                // </b> stays in the text.
-                pStringPart = pStringPart.Replace("</b>", string.Empty);
-                lRun.FontWeight = FontWeights.Bold;
+                if (part == "<b>" || (part == "</b>" && bold)) { bold = part == "<b>"; continue; }
+                if (part == "<i>" || (part == "</i>" && italic)) { italic = part == "<i>"; continue; }
+                if (part == "<u>" || (part == "</u>" && underline)) { underline = part == "<u>"; continue; }
+                if (part.Length == 0) continue;
+                Run lRun = new Run();
+                if (bold) lRun.FontWeight = FontWeights.Bold;
+                if (italic) lRun.FontStyle = FontStyles.Italic;
+                if (underline) lRun.TextDecorations = TextDecorations.Underline;
+                lRun.Text = part;
+                pParagraph.Inlines.Add(lRun);
             }
-            if (pStringPart.Contains("<i>"))
-            {
-                pStringPart = pStringPart.Replace("<i>", string.Empty);
-                pStringPart = pStringPart.Replace("</i>", string.Empty);
-                lRun.FontStyle = FontStyles.Italic;
-            }
-            if (pStringPart.Contains("<u>"))
-            {
-                pStringPart = pStringPart.Replace("<u>", string.Empty);
-                pStringPart = pStringPart.Replace("</u>", string.Empty);
-                lRun.TextDecorations = TextDecorations.Underline;
-            }
-            lRun.Text = pStringPart;
-            pParagraph.Inlines.Add(lRun);
         }
 
         private void RTFFromXSLT_ProcessTags(TextPart pTextPart)
