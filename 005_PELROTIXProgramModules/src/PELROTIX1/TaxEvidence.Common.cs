@@ -53,7 +53,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 		private void ParseTaxEvidenceUserInfoItem(ClassTaxEvidence.TaxEvidendeUserInfo tlaxEvidendeUserInfo, string item)
 		{
 			// A leading "*" marks the code as read-only. It is removed from the stored Kod and
-			// from the lookup in kody.
+			// from the lookups in kody and pristup.
 			bool readOnly = item.StartsWith("*");
 			string filter = string.Format("[{0}] = @{0}", kody.COL_KOD);
 			SQLParameters filterParams = new SQLParameters();
@@ -85,7 +85,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1
 			{
 				filter = string.Format("[{0}] = @{0}", pristup.COL_KOD);
 				filterParams.Clear();
-				filterParams.Add(pristup.DefinitionTable_Base_Static.GetColumn("KOD"), item);
+				filterParams.Add(pristup.DefinitionTable_Base_Static.GetColumn("KOD"), item.Replace("*", string.Empty));
 
 				pristup prist = ModelDataTable.SelectSingle<pristup>(SQLDBConnector, filter, filterParams);
 

@@ -148,6 +148,26 @@ namespace PELROTIX.Tests.ProgramModules
         }
 
         [Fact]
+        public void UserInfo_AReadOnlyCodeInTheCondition_IsListedReadOnly()
+        {
+            ModelDataTable.Create<kody>(connector);
+            ModelDataTable.Create<pristup>(connector);
+            ModelDataTable.Create<cispristup>(connector);
+            TestTables.InsertInto(new cispristup { tmst = "C1", PROGRAM = "POPLATKY", A_ROK = year.ToString(), KSYMBOL = "05", PRISTUP = "KO", POPIS = "Komunálny odpad" }, connector, "DaP", "cispristup");
+            TestTables.InsertInto(new kody { tmst = "K1", KOD = "jn" }, connector, "DaP", "kody");
+            TestTables.InsertInto(new pristup { tmst = "P1", KOD = "jn", PROGRAM = "POPLATKY", PRISTUP = "KO" }, connector, "DaP", "pristup");
+
+            // "*jn": the user reads jn's evidences without changing them.
+            var info = (TaxEvidendeUserInfo)typeof(TaxEvidence).GetMethod("ParseTaxEvidenceUserInfo", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(taxEvidence, new object[] { new kody { KOD = "boss", PODMIENKA = "[*jn]" } });
+
+            var item = Assert.Single(info.AccessibleItems);
+            Assert.Equal("jn", item.Kod);
+            Assert.Equal("Komunálny odpad", item.EvidenceName);
+            Assert.True(item.ReadOnly);
+        }
+
+        [Fact]
         public void ApartmentTax_AnExpiredExemption_IsNotSubtracted()
         {
             TestTables.CreateWithoutIndexes<byt>(connector, "DaP");
