@@ -193,6 +193,21 @@ namespace PELROTIX.Tests.ProgramModules
         }
 
         [Fact]
+        public void TerminalReply_WithUtf8TextInTheMessageField_IsRead()
+        {
+            // The header counts the data section in bytes; "á" and "é" are two bytes each in UTF-8.
+            byte[] data = Encoding.UTF8.GetBytes("\u001cmSchválené");
+            var header = new ECR3Header() { ProtocolName = "ECR3", ProtocolVersion = 3, Command = "1", SubCommand = "CP", SourceID = "POS", DestinationID = "ECR", SessionID = 7, PacketID = 1, DataLength = data.Length };
+            var frame = new List<byte> { STX };
+            frame.AddRange(Encoding.ASCII.GetBytes(header.Serialize()));
+            frame.AddRange(data);
+            frame.Add(ETX);
+            frame.Add(0);
+
+            Assert.Equal("Schválené", ECR3ComMessage.Deserialize(frame.ToArray()).Data.GetFieldValue("m"));
+        }
+
+        [Fact]
         public void TestConnection_IsFalseWhenTheTerminalAnswersNak()
         {
             var thread = new Thread(() =>

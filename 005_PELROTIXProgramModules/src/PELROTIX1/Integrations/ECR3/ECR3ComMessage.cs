@@ -66,7 +66,7 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
                     // The data section length comes from the header's DataLength, not from the
                     // frame size.
                     Byte[] dataBytes = data.GetSubArray(ECR3Header.HeaderLength + 1, result.Header.DataLength);
-                    String dataString = Encoding.ASCII.GetString(dataBytes);
+                    String dataString = Encoding.GetEncoding("ISO-8859-1").GetString(dataBytes);
                     result.Data = ECR3Data.Deserialize(dataString);
                 }
                 else

@@ -138,14 +138,15 @@ namespace PELROTIX.ProgramModules.PELROTIX1.Integrations.ECR3
                     // The empty element before the first FS is no field ("".Substring(1) throws).
                     if (fields[i].Length == 0)
                         continue;
-                    // For codes D, P and m the value goes through ASCII bytes and is decoded again
-                    // as UTF-8; other codes keep the text unchanged.
+                    // For codes D, P and m the value goes back to its bytes (one per character, as
+                    // ECR3ComMessage reads them) and is decoded again as UTF-8; other codes keep the
+                    // text unchanged.
                     if ((fields[i].Left(1) == "D") || (fields[i].Left(1) == "P") || (fields[i].Left(1) == "m"))
                     {
                         result.Fields.Add(new ECR3DataField()
                         {
                             Code = fields[i].Left(1),
-                            Value = Encoding.UTF8.GetString(Encoding.ASCII.GetBytes(fields[i].Substring(1)))
+                            Value = Encoding.UTF8.GetString(Encoding.GetEncoding("ISO-8859-1").GetBytes(fields[i].Substring(1)))
                         });
                     }
                     else
