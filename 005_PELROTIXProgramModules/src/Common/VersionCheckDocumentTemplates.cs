@@ -379,14 +379,17 @@ namespace PELROTIX.ProgramModules.Common
                 {
                     int exitCode = zipUtil.Decompress(DownloadsPath, DocumentTemplatesPath, 1, null, null, WindowCaption, WindowText, WindowSize, true, true);
                     MethodCallLogging.LogEntry(mid, $"Exit code: {exitCode}");
-                    success = true;
+                    success = exitCode == 0;
                 }
                 else
                 {
                     MethodCallLogging.LogEntry(mid, "Stiahnutý archív nie je platný.");
                 }
 
-                File.WriteAllText(LocalVersionFilePath, $"{this.RemoteVersion.ToString()};{CurrentDateTime.ToString("dd.MM.yyyy HH:mm:ss")}");
+                if (success)
+                {
+                    File.WriteAllText(LocalVersionFilePath, $"{this.RemoteVersion.ToString()};{CurrentDateTime.ToString("dd.MM.yyyy HH:mm:ss")}");
+                }
             }
 
             MethodCallLogging.LogEntry(LogEntryType.Exit, mid);
