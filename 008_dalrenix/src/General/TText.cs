@@ -597,16 +597,36 @@ namespace dalrenix.General
             bool bold = false, italic = false, underline = false;
             foreach (string part in Regex.Split(pStringPart, "(</?[biu]>)"))
             {
-                if (part == "<b>" || (part == "</b>" && bold)) { bold = part == "<b>"; continue; }
-                if (part == "<i>" || (part == "</i>" && italic)) { italic = part == "<i>"; continue; }
-                if (part == "<u>" || (part == "</u>" && underline)) { underline = part == "<u>"; continue; }
-                if (part.Length == 0) continue;
-                Run lRun = new Run();
-                if (bold) lRun.FontWeight = FontWeights.Bold;
-                if (italic) lRun.FontStyle = FontStyles.Italic;
-                if (underline) lRun.TextDecorations = TextDecorations.Underline;
-                lRun.Text = part;
-                pParagraph.Inlines.Add(lRun);
+                if (part == "<b>" || (part == "</b>" && bold))
+                {
+                    bold = part == "<b>";
+                }
+                else if (part == "<i>" || (part == "</i>" && italic))
+                {
+                    italic = part == "<i>";
+                }
+                else if (part == "<u>" || (part == "</u>" && underline))
+                {
+                    underline = part == "<u>";
+                }
+                else if (part.Length > 0)
+                {
+                    Run lRun = new Run();
+                    if (bold)
+                    {
+                        lRun.FontWeight = FontWeights.Bold;
+                    }
+                    if (italic)
+                    {
+                        lRun.FontStyle = FontStyles.Italic;
+                    }
+                    if (underline)
+                    {
+                        lRun.TextDecorations = TextDecorations.Underline;
+                    }
+                    lRun.Text = part;
+                    pParagraph.Inlines.Add(lRun);
+                }
             }
         }
 
