@@ -167,6 +167,18 @@ namespace PELROTIX.Tests.Model
         }
 
         [Fact]
+        public void Address_KeepsAMunicipalityNameLongerThanTenCharacters()
+        {
+            Connector connector = ConnectorTo("PELROTIX2");
+            ModelDataTable.Create<PELROTIX.Model.Definitions.PELROTIX2.Tables.Common_Addresses>(connector);
+            var row = new PELROTIX.Model.Definitions.PELROTIX2.Tables.Common_Addresses { StreetName = "Námestie SNP" };
+            row.SetColumnValue("Municipality", "Banská Bystrica");
+            row.Insert(connector);
+
+            Assert.Equal("Banská Bystrica", _Server.Scalar(connector.LoginInfo.Databases.Get("PELROTIX2"), "SELECT [Municipality] FROM [dbo].[Common_Addresses]"));
+        }
+
+        [Fact]
         public void PELROTIX2Database_IsCreatedThroughItsDefinition_WithItsUser_AlsoWhenItExists()
         {
             // As the menu's start (PELROTIX2.Launcher.CheckDatabase) does at every start.

@@ -178,11 +178,12 @@ namespace PELROTIX.Model.Definitions.PELROTIX2.Tables
                 UseDefaultValueForNullInsert = true,
                 ParentTable = table
             });
+            // The municipality's name, as wide as Ciselnik_Obce.Nazov and Zoznam_Adresy.Obec.
             table.AddColumn(new DBObjectDefinition_Column
             {
                 Name = "Municipality",
                 Type = SqlDbType.VarChar,
-                Size = 10,
+                Size = 255,
                 Nullable = false,
                 DefaultValue = "('')",
                 UseDefaultValueForNullInsert = true,

@@ -205,7 +205,7 @@ namespace PELROTIX.Model.Definitions.PELROTIX2.Tables
 			result.AddColumn(new DBObjectDefinition_Column() { Name = "SupisneCislo", Type = System.Data.SqlDbType.VarChar, Size = 10, Nullable = false, DefaultValue = "('')" });
 			result.AddColumn(new DBObjectDefinition_Column() { Name = "CisloBytu", Type = System.Data.SqlDbType.VarChar, Size = 10, Nullable = false, DefaultValue = "('')" });
 			result.AddColumn(new DBObjectDefinition_Column() { Name = "PSC", Type = System.Data.SqlDbType.VarChar, Size = 10, Nullable = false, DefaultValue = "('')" });
-			result.AddColumn(new DBObjectDefinition_Column() { Name = "Obec", Type = System.Data.SqlDbType.VarChar, Size = 10, Nullable = false, DefaultValue = "('')" });
+			result.AddColumn(new DBObjectDefinition_Column() { Name = "Obec", Type = System.Data.SqlDbType.VarChar, Size = 255, Nullable = false, DefaultValue = "('')" });
 			result.AddColumn(new DBObjectDefinition_Column() { Name = "Telefon", Type = System.Data.SqlDbType.VarChar, Size = 100, Nullable = false, DefaultValue = "('')" });
 			result.AddColumn(new DBObjectDefinition_Column() { Name = "Fax", Type = System.Data.SqlDbType.VarChar, Size = 100, Nullable = false, DefaultValue = "('')" });
 			result.AddColumn(new DBObjectDefinition_Column() { Name = "Email", Type = System.Data.SqlDbType.VarChar, Size = 100, Nullable = false, DefaultValue = "('')" });
