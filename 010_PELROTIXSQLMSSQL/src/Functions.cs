@@ -53,12 +53,12 @@ namespace PELROTIX.SQL.MSSQL
                 // scale are the same for both.
                 case SqlDbType.Decimal: return !isNumeric ? string.Format("Decimal({0},{1})", precision.ToString(), scale.ToString()) : string.Format("Numeric({0},{1})", precision.ToString(), scale.ToString());
                 case SqlDbType.Char: return size != -1 ? string.Format("Char({0})", size.ToString()) : string.Format("Char(max)");
-                // For the N types the size is halved before it is written, so a size of 100
-                // declares NChar(50). SqlDbTypeToStringType does not halve it, so the two methods
-                // give different lengths for the same size.
-                case SqlDbType.NChar: return size != -1 ? string.Format("NChar({0})", (size / 2).ToString()) : string.Format("NChar(max)");
+                // The size of NChar and NVarChar is in characters, as in SqlParameter.Size and in
+                // the column's CREATE (SqlDbTypeToStringType), so the variable holds what the
+                // column holds.
+                case SqlDbType.NChar: return size != -1 ? string.Format("NChar({0})", size.ToString()) : string.Format("NChar(max)");
                 case SqlDbType.VarChar: return size != -1 ? string.Format("VarChar({0})", size.ToString()) : string.Format("VarChar(max)");
-                case SqlDbType.NVarChar: return size != -1 ? string.Format("NVarChar({0})", (size / 2).ToString()) : string.Format("NVarChar(max)");
+                case SqlDbType.NVarChar: return size != -1 ? string.Format("NVarChar({0})", size.ToString()) : string.Format("NVarChar(max)");
                 case SqlDbType.Text: return size != -1 ? string.Format("Text({0})", size.ToString()) : string.Format("Text(max)");
                 case SqlDbType.NText: return size != -1 ? string.Format("NText({0})", (size / 2).ToString()) : string.Format("NText(max)");
                 case SqlDbType.Date: return string.Format("Date");
@@ -202,7 +202,7 @@ namespace PELROTIX.SQL.MSSQL
 
 
         /// <summary>
-        /// Same mapping as GetQueryString_Declare_Type, but the type names are bracketed and the
+        /// Same mapping as GetQueryString_Declare_Type, but the type names are bracketed; the
         /// size of the N types is written as given, so 100 gives [NVarChar](100).
         /// </summary>
         public static string SqlDbTypeToStringType(SqlDbType type, int size, int precision, int scale, bool isNumeric)

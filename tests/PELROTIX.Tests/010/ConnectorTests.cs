@@ -4,7 +4,7 @@ using Xunit;
 namespace PELROTIX.Tests.SQL
 {
     /// <summary>
-    /// Connector's per-caller transactions against the SQL Server stand-in.
+    /// Connector's per-caller transactions, and 010's statements, against the SQL Server stand-in.
     /// </summary>
     public class ConnectorTests : IClassFixture<SqlStandIn>
     {
@@ -37,6 +37,21 @@ namespace PELROTIX.Tests.SQL
 
             query.Commit(caller);
             Assert.Equal(7, _Server.Scalar(database, "SELECT [ID] FROM [dbo].[ZAZNAM]"));
+        }
+
+        [Fact]
+        public void RowInsert_KeepsAnNVarCharValueAsLongAsItsColumn()
+        {
+            string database = _Server.CreateDatabase("Posta");
+            var table = new HelperSQLTable { Name = "ADRESAT", DatabaseName = database };
+            table.Add("NAZOV", System.Data.SqlDbType.NVarChar, false, 40, 0, 0, true, null);
+            _Server.Execute("master", table.GetCreateString());
+            HelperSQLRow row = table.GetValueRow();
+            row.SetValue("NAZOV", "Mestský úrad Banská Bystrica");
+
+            _Server.Execute(database, row.GetInsertString());
+
+            Assert.Equal("Mestský úrad Banská Bystrica", _Server.Scalar(database, "SELECT [NAZOV] FROM [dbo].[ADRESAT]"));
         }
     }
 }
