@@ -286,7 +286,7 @@ namespace dalrenix.Fenrevia.DaP
             query = Connector.DefaultConnector.GetQuery( sqlQueryCallerID );
             // Only permits whose ComboPopis matches one of the listed texts exactly are read, so a
             // change in wording drops those rows.
-            query.Query = "SELECT e.RC as [e.RC], e.priezvisko as [e.priezvisko], e.meno as [e.meno], e.ulica as [e.ulica], e.psc as [e.psc], e.nazov as [e.nazov], v.Datum as [v.Datum], v.ComboPopis as [v.ComboPopis],v.datumod as [v.datumod], v.datumdo as [v.datumdo], v.POCETDNI as [v.POCETDNI], v.POCETVOZIDIEL as [v.POCETVOZIDIEL], v.EVIDCISLO as [v.EVIDCISLO], v.ulica as [v.ulica], v.parkovanie as [v.parkovanie], v.sadzba as [v.sadzba], v.P_DAN as [v.P_DAN] FROM vjazd2024 v LEFT JOIN evidpopl e on v.RODCIS = e.RODCIS WHERE v.COMBOPOPIS in ('b) ročný - FO s trvalým pobytom v HČM (bez možnosti parkovania)', 'c) ročný-FO s TP, al. vlastn.vzťahom k nehnut.v HČM(s možnosťou parkovania)', 'e) ročný - FO, PO (s možnosťou parkovania)', 'g) ročný - ŤZP, ŤZP/S (s možnosťou parkovania)', 'k1) ročný - výnimka pre vjazd udelená PZ alebo ministerstvom', 'l1) ročný-zásobovanie od 6:00 do 9:00 hprevádzok, lodí a kuriér. služby', '§7-e/ školy, cirkvi, náboženské spol., knižnice', '§7-f/ diplomati', '§7-b/ rozpočtové, príspevkové organizácie' )";
+            query.Query = $"SELECT e.RC as [e.RC], e.priezvisko as [e.priezvisko], e.meno as [e.meno], e.ulica as [e.ulica], e.psc as [e.psc], e.nazov as [e.nazov], v.Datum as [v.Datum], v.ComboPopis as [v.ComboPopis],v.datumod as [v.datumod], v.datumdo as [v.datumdo], v.POCETDNI as [v.POCETDNI], v.POCETVOZIDIEL as [v.POCETVOZIDIEL], v.EVIDCISLO as [v.EVIDCISLO], v.ulica as [v.ulica], v.parkovanie as [v.parkovanie], v.sadzba as [v.sadzba], v.P_DAN as [v.P_DAN] FROM [{Connector.DefaultConnector.LoginInfo.Databases.Get( UhradaInternaDD )}].[dbo].[vjazd2024] v LEFT JOIN [{Connector.DefaultConnector.LoginInfo.Databases.Get( UhradaInternaDD )}].[dbo].[evidpopl] e on v.RODCIS = e.RODCIS WHERE v.COMBOPOPIS in ('b) ročný - FO s trvalým pobytom v HČM (bez možnosti parkovania)', 'c) ročný-FO s TP, al. vlastn.vzťahom k nehnut.v HČM(s možnosťou parkovania)', 'e) ročný - FO, PO (s možnosťou parkovania)', 'g) ročný - ŤZP, ŤZP/S (s možnosťou parkovania)', 'k1) ročný - výnimka pre vjazd udelená PZ alebo ministerstvom', 'l1) ročný-zásobovanie od 6:00 do 9:00 hprevádzok, lodí a kuriér. služby', '§7-e/ školy, cirkvi, náboženské spol., knižnice', '§7-f/ diplomati', '§7-b/ rozpočtové, príspevkové organizácie' )";
             t = query.Execute();
             // The query is committed right after execution, before the rows are processed.
             query.Commit( sqlQueryCallerID );
@@ -310,22 +310,22 @@ namespace dalrenix.Fenrevia.DaP
             
 
             query = Connector.DefaultConnector.GetQuery( sqlQueryCallerID );
-            query.Query = string.Format( "SELECT TOP 1 * FROM DOKLADY WHERE A_ROK='{0}' and KS='{1}' and RODCIS={2} and RODCIS2={3} and DRUHDOKL='žiadosť' ORDER BY Convert(DateTime,TMST,103)", rok, ks, rodcis, rodcis1 );
+            query.Query = string.Format( "SELECT TOP 1 * FROM [{4}].[dbo].[DOKLADY] WHERE A_ROK='{0}' and KS='{1}' and RODCIS={2} and RODCIS2={3} and DRUHDOKL='žiadosť' ORDER BY Convert(DateTime,TMST,103)", rok, ks, rodcis, rodcis1, Connector.DefaultConnector.LoginInfo.Databases.Get( UhradaInternaDD ) );
             query.Execute();
             query.Commit( sqlQueryCallerID );
 
             query = Connector.DefaultConnector.GetQuery( sqlQueryCallerID );
-            query.Query = string.Format( "SELECT TOP 1 * FROM DOKLADY WHERE A_ROK='{0}' and KS='{1}' and RODCIS={2} and RODCIS2={3} and DRUHDOKL='oznámenie' ORDER BY Convert(DateTime,TMST,103)", rok, ks, rodcis, rodcis1 );
+            query.Query = string.Format( "SELECT TOP 1 * FROM [{4}].[dbo].[DOKLADY] WHERE A_ROK='{0}' and KS='{1}' and RODCIS={2} and RODCIS2={3} and DRUHDOKL='oznámenie' ORDER BY Convert(DateTime,TMST,103)", rok, ks, rodcis, rodcis1, Connector.DefaultConnector.LoginInfo.Databases.Get( UhradaInternaDD ) );
             query.Execute();
             query.Commit( sqlQueryCallerID );
 
             query = Connector.DefaultConnector.GetQuery( sqlQueryCallerID );
-            query.Query = string.Format( "SELECT TOP 1 * FROM DOKLADY WHERE A_ROK='{0}' and KS='{1}' and RODCIS={2} and RODCIS2={3} and DRUHDOKL='povolenie' ORDER BY Convert(DateTime,TMST,103)", rok, ks, rodcis, rodcis1 );
+            query.Query = string.Format( "SELECT TOP 1 * FROM [{4}].[dbo].[DOKLADY] WHERE A_ROK='{0}' and KS='{1}' and RODCIS={2} and RODCIS2={3} and DRUHDOKL='povolenie' ORDER BY Convert(DateTime,TMST,103)", rok, ks, rodcis, rodcis1, Connector.DefaultConnector.LoginInfo.Databases.Get( UhradaInternaDD ) );
             query.Execute();
             query.Commit( sqlQueryCallerID );
 
             query = Connector.DefaultConnector.GetQuery( sqlQueryCallerID );
-            query.Query = string.Format( "SELECT TOP 1 * FROM DOKLADY WHERE A_ROK='{0}' and KS='{1}' and RODCIS={2} and RODCIS2={3} and DRUHDOKL='rozhodnutie' ORDER BY Convert(DateTime,TMST,103)", rok, ks, rodcis, rodcis1 );
+            query.Query = string.Format( "SELECT TOP 1 * FROM [{4}].[dbo].[DOKLADY] WHERE A_ROK='{0}' and KS='{1}' and RODCIS={2} and RODCIS2={3} and DRUHDOKL='rozhodnutie' ORDER BY Convert(DateTime,TMST,103)", rok, ks, rodcis, rodcis1, Connector.DefaultConnector.LoginInfo.Databases.Get( UhradaInternaDD ) );
             query.Execute();
             query.Commit( sqlQueryCallerID );
 
