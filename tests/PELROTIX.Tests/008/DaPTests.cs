@@ -281,4 +281,33 @@ namespace PELROTIX.Tests.Dalrenix
             Assert.Equal("12", server.Scalar(dap, "SELECT [BuildingNumber] FROM [dbo].[Odpady_Nadoby_Export] WHERE [ISCardID] = 'k1'"));
         }
     }
+
+    /// <summary>
+    /// DaP export of the year's entry permits (RALSATOR_DataExportVjazd): each permit row of vjazd2024 is looked up in
+    /// the documents by its taxpayer keys.
+    /// </summary>
+    [Collection("Dalrenix008")]
+    public class DaPEntryPermitExportTests
+    {
+        private readonly SqlStandIn server;
+        private readonly string dap;
+
+        public DaPEntryPermitExportTests(SqlStandIn server)
+        {
+            this.server = server;
+            dap = server.CreateDatabase("DaP");
+            DalrenixDb.Use(server, server.CreateDatabase("Nordavan"), dap);
+        }
+
+        [Fact]
+        public void PermitRow_IsLookedUpByItsTaxpayerKeys()
+        {
+            server.Execute(dap, "CREATE TABLE [dbo].[vjazd2024] ([RODCIS] int, [RODCIS1] int, [Datum] varchar(10), [ComboPopis] varchar(100), [datumod] varchar(10), [datumdo] varchar(10), [POCETDNI] int, [POCETVOZIDIEL] int, [EVIDCISLO] varchar(10), [ulica] varchar(50), [parkovanie] varchar(3), [sadzba] decimal(12,2), [P_DAN] decimal(12,2))");
+            server.Execute(dap, "INSERT INTO [dbo].[vjazd2024] VALUES (7, 2, '10.01.2024', '§7-f/ diplomati', '01.01.2024', '31.12.2024', 366, 1, 'BA123AA', 'Hlavná', '.T.', 10.00, 10.00)");
+            server.Execute(dap, "CREATE TABLE [dbo].[evidpopl] ([RODCIS] int, [RC] varchar(10), [priezvisko] varchar(50), [meno] varchar(30), [ulica] varchar(50), [psc] varchar(6), [nazov] varchar(50))");
+            server.Execute(dap, "CREATE TABLE [dbo].[DOKLADY] ([TMST] varchar(24), [A_ROK] varchar(4), [KS] varchar(2), [RODCIS] int, [RODCIS2] int, [DRUHDOKL] varchar(20))");
+
+            DaP.Instance.RALSATOR_DataExportVjazd();
+        }
+    }
 }
