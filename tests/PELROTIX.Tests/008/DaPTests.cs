@@ -219,6 +219,45 @@ namespace PELROTIX.Tests.Dalrenix
     }
 
     /// <summary>
+    /// DaP repair of wrongly paired payments: the open assessments a property-tax payment may be paired with.
+    /// </summary>
+    [Collection("Dalrenix008")]
+    public class DaPPaymentPairingTests
+    {
+        private readonly SqlStandIn server;
+        private readonly string dap;
+
+        public DaPPaymentPairingTests(SqlStandIn server)
+        {
+            this.server = server;
+            dap = server.CreateDatabase("DaP");
+            DalrenixDb.Use(server, server.CreateDatabase("Nordavan"), dap);
+            ModelDataTable.Create<SPLATKY>();
+            ModelDataTable.Create<DOVPREDPIS>();
+            ModelDataTable.Create<penale1>();
+            ModelDataTable.Create<POKUTY>();
+            ModelDataTable.Create<NEDOPL>();
+        }
+
+        [Fact]
+        public void PropertyTaxPayment_IsOfferedOnlyThePropertyTaxAdditionalAssessments()
+        {
+            server.Execute(dap, "CREATE TABLE [dbo].[uhrady2025] ([DRUH] varchar(1), [kspopl] varchar(2), [RODCIS] int, [RODCIS1] int)");
+            new DOVPREDPIS { tmst = "d1", A_ROK = "2025", KS = "02", ID_MCASTI = 2, RODCIS = 7, rodcis1 = 1, ROK = "2025", PRAV = "1", DOVPREDPIS_property = 50.00m }.Insert();
+            new DOVPREDPIS { tmst = "d2", A_ROK = "2025", KS = "31", RODCIS = 7, rodcis1 = 2, ROK = "2025", PRAV = "2", DOVPREDPIS_property = 20.00m }.Insert();
+            uhrady uhrada = new uhrady { RODCIS = 7, kspopl = "02", kspopl1 = "" };
+            DaPInfo dapInfo = new DaPInfo { KS = DaP.KSDzN, Rozdel = DaP.RozdelDZN, NedoplRozdel = "DZN" };
+
+            var predpisy = (System.Collections.Generic.List<DaPPredpis>)typeof(DaP).GetMethod("Uhrady_OpravNespravneParovanie_Sparuj_NacitajNeuhradenePredpisy", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(DaP.Instance, new object[] { "2025", uhrada, dapInfo });
+
+            DaPPredpis predpis = Assert.Single(predpisy);
+            Assert.Equal("3", predpis.Druh);
+            Assert.Equal(1, predpis.Poradie);
+        }
+    }
+
+    /// <summary>
     /// DaP document table (Doklady): a row is written under the key the server gives it.
     /// </summary>
     [Collection("Dalrenix008")]

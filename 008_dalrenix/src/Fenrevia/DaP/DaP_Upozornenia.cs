@@ -173,6 +173,7 @@ namespace dalrenix.Fenrevia.DaP
                 query_rodcis +=
                     $" [{NazovStlpcaA_ROKDefault}] = @{parametreROKQuery}"
                     + $" AND [{NazovStlpcaRodcisDefault}] = @{parametreRodcisQuery}"
+                    + $" AND [{NazovStlpcaKSDefault}] = @{"DOVPREDPIS_KS_DZN"} AND [{"ID_MCASTI"}] = @{"DOVPREDPIS_KS1_DZN"}"
                     + $" AND (SELECT Count(*) from {uhradyTabulka}"
                     + $" WHERE [{"DRUH"}] = '{3}'"
                     + $" AND [{"kspopl"}] = @{parametreRozdeleniQuery}"
@@ -251,6 +252,7 @@ namespace dalrenix.Fenrevia.DaP
                 query_rodcis +=
                     $" [{NazovStlpcaA_ROKDefault}] = @{parametreROKQuery}"
                     + $" AND [{NazovStlpcaRodcisDefault}] = @{parametreRodcisQuery}"
+                    + $" AND [{NazovStlpcaKSDefault}] = @{"UROK_KS_DZN"} AND [{"ks1"}] = @{"UROK_KS1_DZN"}"
                     + $" AND (SELECT Count(*) from {uhradyTabulka}"
                     + $" WHERE [{"DRUH"}] = '{7}'"
                     + $" AND [{"kspopl"}] = @{parametreRozdeleniQuery}"
@@ -319,6 +321,7 @@ namespace dalrenix.Fenrevia.DaP
                 query_rodcis +=
                     $" [{NazovStlpcaA_ROKDefault}] = @{parametreROKQuery}"
                     + $" AND [{NazovStlpcaRodcisDefault}] = @{parametreRodcisQuery}"
+                    + $" AND [{NazovStlpcaKSDefault}] = @{"POKUTY_KS_DZN"} AND [{"ID_MCASTI"}] = @{"POKUTY_KS1_DZN"}"
                     + $" AND (SELECT Count(*) from {uhradyTabulka}"
                     + $" WHERE [{"DRUH"}] = '{8}'"
                     + $" AND [{"kspopl"}] = @{parametreRozdeleniQuery}"
@@ -387,7 +390,7 @@ namespace dalrenix.Fenrevia.DaP
                 query_rodcis +=
                     $" [{NazovStlpcaA_ROKDefault}] = @{parametreROKQuery}"
                     + $" AND [{NazovStlpcaRodcisDefault}] = @{parametreRodcisQuery}"
-                    + $" AND [{"typ"}] = @{"typ"}"
+                    + $" AND [{NazovStlpcaKSDefault}] = @{"NEDOPL_KS_DZN"} AND [{"typ"}] = @{"typ"}"
                     + $" AND (SELECT Count(*) from {uhradyTabulka}"
                     + $" WHERE [{"DRUH"}] = '{9}'"
                     + $" AND [{"kspopl"}] = @{parametreRozdeleniQuery}"
