@@ -5,6 +5,7 @@ using System.Threading;
 using dalrenix.Fenrevia.DaP;
 using dalrenix.Fenrevia.DaP.Triedy;
 using Doklady = dalrenix.Fenrevia.DaP.Tabulky.Doklady;
+using R_Tabula_Dokument = dalrenix.Fenrevia.Registratura.Tabulky.R_Tabula_Dokument;
 using PrihlasovacieUdaje = dalrenix.Fenrevia.Sql.PrihlasovacieUdaje;
 using PELROTIX.Model;
 using PELROTIX.Model.Definitions.DaP.Tables;
@@ -192,6 +193,38 @@ namespace PELROTIX.Tests.Dalrenix
             Assert.Equal("Ján", info.Name);
             Assert.Equal("02 1234", info.Phone);
             Assert.Equal("jn@obec.sk", info.EMail);
+        }
+    }
+
+    /// <summary>
+    /// The mail room's notice board (Registratura R_Tabula_Dokument): a document published for a registry record.
+    /// </summary>
+    [Collection("Dalrenix008")]
+    public class NoticeBoardDocumentTests : IDisposable
+    {
+        public NoticeBoardDocumentTests(SqlStandIn server)
+        {
+            DalrenixDb.Use(server, server.CreateDatabase("Nordavan"), server.CreateDatabase("DaP"));
+            string posta = server.CreateDatabase("Posta");
+            PrihlasovacieUdaje.Databazy.Pridaj("Posta", posta);
+            server.Execute(posta, "CREATE TABLE [dbo].[R_Tabula_Dokument] ([Id_Dokument] int IDENTITY(1,1) NOT NULL, [Id_Cuet] uniqueidentifier, [Id_Posta] varchar(24) NOT NULL, [Id_Autor] varchar(50), [Evidovane] datetime NOT NULL, "
+                + "[Evidoval] varchar(20) NOT NULL, [Upravene] datetime, [Stav] varchar(3) NOT NULL, [Autor] varchar(100), [Evc_Posta] varchar(50), [Znacka_Posta] varchar(50), [Nazov] varchar(50), [Popis_Dokument] varchar(1000), "
+                + "[Kod_Typ_Dokument] varchar(50), [Popis_Typ_Dokument] varchar(255), [Zverejnenie_Od] datetime NOT NULL, [Zverejnenie_Dni] int NOT NULL, [Zverejnenie_Ukoncene] datetime, [Kod_Typ_Ine] varchar(50), "
+                + "[Popis_Typ_Ine] varchar(255), [Zverejnene_Od_Ine] datetime, [Zverejnene_Do_Ine] datetime, [Poznamka] varchar(1000))");
+        }
+
+        public void Dispose()
+        {
+            PrihlasovacieUdaje.Databazy.Odstran("Posta");
+        }
+
+        [Fact]
+        public void DocumentOfARecord_IsFoundByTheRecordId()
+        {
+            new R_Tabula_Dokument { Id_Posta = "20250310101500000", Evidovane = DateTime.Now, Evidoval = "NOVAK", Stav = "ZVE", Zverejnenie_Od = DateTime.Today, Zverejnenie_Dni = 15 }.Insert();
+
+            Assert.True(R_Tabula_Dokument.ExistsIdZaznam("20250310101500000"));
+            Assert.False(R_Tabula_Dokument.ExistsIdZaznam("20250310101500001"));
         }
     }
 

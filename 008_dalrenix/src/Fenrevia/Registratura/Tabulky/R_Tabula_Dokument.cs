@@ -323,8 +323,8 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
         public static bool ExistsIdZaznam(string id_zaznam)
         {
             // Answers with a single 0 or 1, which ExecuteScalar reads as the first column of the
-            // first row.
-            string sql = string.Format("IF EXISTS(SELECT ID_ZAZNAM FROM [{0}].[dbo].[{1}] WHERE [id_zaznam] = @id_zaznam) SELECT 1 ELSE SELECT 0", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
+            // first row. The registry record's id is kept in Id_Posta.
+            string sql = string.Format("IF EXISTS(SELECT Id_Posta FROM [{0}].[dbo].[{1}] WHERE [Id_Posta] = @id_zaznam) SELECT 1 ELSE SELECT 0", PrihlasovacieUdaje.Databazy.Vrat(db_group), table_name);
 
             using (SqlConnection connection = new SqlConnection(PrihlasovacieUdaje.ConnectionString))
             {
