@@ -88,7 +88,7 @@ namespace dalrenix.Fenrevia.Registratura.Tabulky
             #region Nacitanie jednotlivych stlpcov do SqlParameters
 
             sqlParameters.Add("Id_Dokument", SqlDbType.Int).Value = Id_Dokument;
-            sqlParameters.Add("Id_Cuet", SqlDbType.UniqueIdentifier).Value = Id_Cuet;
+            sqlParameters.Add("Id_Cuet", SqlDbType.UniqueIdentifier).Value = Id_Cuet.NullablGuidToDBValue();
             sqlParameters.Add("Id_Posta", SqlDbType.VarChar).Value = Id_Posta.ToValue().Truncate(24);
             sqlParameters.Add("Id_Autor", SqlDbType.VarChar).Value = Id_Autor.ToValue().Truncate(50);
             sqlParameters.Add("Evidovane", SqlDbType.DateTime).Value = Evidovane;
